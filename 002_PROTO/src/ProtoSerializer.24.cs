@@ -1,0 +1,574 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using PROTO.Common;
+using PROTO.Enums;
+public sealed partial class ProtoSerializer : TypeModel {
+	/// <summary>
+	/// Writes every field of a ranker deck. UserId is always emitted, even when zero, while
+	/// HeroDeck is written only when set. Unknown fields captured on read are appended last, so
+	/// they survive a round trip.
+	/// </summary>
+	static void Write(PROTO.Common.EternityTowerRankerDeck obj, ProtoWriter writer) {
+		// The exact type must match. A subclass is rejected, because its extra members would have
+		// no field numbers here and would be lost silently.
+		if(!(obj.GetType() == typeof(PROTO.Common.EternityTowerRankerDeck))) ThrowUnexpectedSubtype(typeof(PROTO.Common.EternityTowerRankerDeck), obj.GetType());
+		var val1 = obj.UserId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val1, writer);
+		PROTO.Common.HeroDeck val2 = obj.HeroDeck;
+		if(val2 != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			// StartSubItem and EndSubItem must stay paired around the nested Write. The token
+			// carries the position where the nested message's length prefix is completed.
+			var token1 = ProtoWriter.StartSubItem(val2, writer);
+			Write(val2, writer);
+			ProtoWriter.EndSubItem(token1, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Reads fields until the end of the current message or sub-item. obj may be null, and it is
+	/// created lazily at the first field. The result is never null: an empty message yields a fresh
+	/// instance with default values.
+	/// </summary>
+	static PROTO.Common.EternityTowerRankerDeck Read(PROTO.Common.EternityTowerRankerDeck obj, ProtoReader reader) {
+		int num;
+		while((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber = num;
+			switch(fieldNumber) {
+				case 1:
+					// NoteObject registers the new instance with the reader as soon as it exists,
+					// before any of its fields are filled.
+					if(obj == null) { var tmp1 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					var val1 = reader.ReadInt64();
+					obj.UserId = val1;
+					break;
+				case 2:
+					if(obj == null) { var tmp2 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					// The existing HeroDeck is passed in, so a repeated field 2 merges into the
+					// same deck instead of replacing it.
+					PROTO.Common.HeroDeck val2 = obj.HeroDeck;
+					var token1 = ProtoReader.StartSubItem(reader);
+					var val3 = Read(val2, reader);
+					ProtoReader.EndSubItem(token1, reader);
+					PROTO.Common.HeroDeck val4 = val3;
+					// A null result leaves the current HeroDeck untouched, rather than clearing
+					// it.
+					if(val4 != null) obj.HeroDeck = val4;
+					break;
+				default: {
+					if(obj == null) { var tmp3 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					// Unrecognised field numbers are stored on obj, not discarded. The matching
+					// Write then appends them again.
+					reader.AppendExtensionData(obj);
+					break;
+				}
+			}
+		}
+		// Covers input with no fields at all, for example a zero-length sub-item, so callers never
+		// receive null.
+		if(obj == null) { var tmp4 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+		return obj;
+	}
+	/// <summary>
+	/// All eight fields are written unconditionally, so default values still cost bytes on the
+	/// wire. Ranks and FinishTime are 64-bit, and the other fields are 32-bit. A negative Int32
+	/// still takes ten bytes as a varint.
+	/// </summary>
+	static void Write(PROTO.Common.EternityTowerSeasonInfo obj, ProtoWriter writer) {
+		if(!(obj.GetType() == typeof(PROTO.Common.EternityTowerSeasonInfo))) ThrowUnexpectedSubtype(typeof(PROTO.Common.EternityTowerSeasonInfo), obj.GetType());
+		var val1 = obj.DeadHeroRank;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val1, writer);
+		var val2 = obj.ClearDurationRank;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val2, writer);
+		var val3 = obj.FinishTimeRank;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val3, writer);
+		var val4 = obj.TowerDifficulty;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val4, writer);
+		var val5 = obj.TowerLevel;
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val5, writer);
+		var val6 = obj.DeadHeroCount;
+		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val6, writer);
+		var val7 = obj.ClearDuration;
+		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val7, writer);
+		var val8 = obj.FinishTime;
+		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val8, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Fields may arrive in any order, and a repeated number overwrites the earlier value, because
+	/// the last one wins.
+	/// </summary>
+	static PROTO.Common.EternityTowerSeasonInfo Read(PROTO.Common.EternityTowerSeasonInfo obj, ProtoReader reader) {
+		int num;
+		while((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber = num;
+			switch(fieldNumber) {
+				case 1:
+					if(obj == null) { var tmp1 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					var val1 = reader.ReadInt64();
+					obj.DeadHeroRank = val1;
+					break;
+				case 2:
+					if(obj == null) { var tmp2 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					var val2 = reader.ReadInt64();
+					obj.ClearDurationRank = val2;
+					break;
+				case 3:
+					if(obj == null) { var tmp3 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					var val3 = reader.ReadInt64();
+					obj.FinishTimeRank = val3;
+					break;
+				case 4:
+					if(obj == null) { var tmp4 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+					var val4 = reader.ReadInt32();
+					obj.TowerDifficulty = val4;
+					break;
+				case 5:
+					if(obj == null) { var tmp5 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp5, reader); obj = tmp5; }
+					var val5 = reader.ReadInt32();
+					obj.TowerLevel = val5;
+					break;
+				case 6:
+					if(obj == null) { var tmp6 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp6, reader); obj = tmp6; }
+					var val6 = reader.ReadInt32();
+					obj.DeadHeroCount = val6;
+					break;
+				case 7:
+					if(obj == null) { var tmp7 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp7, reader); obj = tmp7; }
+					var val7 = reader.ReadInt32();
+					obj.ClearDuration = val7;
+					break;
+				case 8:
+					if(obj == null) { var tmp8 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp8, reader); obj = tmp8; }
+					var val8 = reader.ReadInt64();
+					obj.FinishTime = val8;
+					break;
+				default: {
+					if(obj == null) { var tmp9 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp9, reader); obj = tmp9; }
+					reader.AppendExtensionData(obj);
+					break;
+				}
+			}
+		}
+		if(obj == null) { var tmp10 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp10, reader); obj = tmp10; }
+		return obj;
+	}
+	/// <summary>
+	/// Reason is validated before writing. Only CLEAR, DEAD and RETREAT are accepted. Any other
+	/// value, including an undefined cast integer, throws instead of sending a number the receiver
+	/// would reject.
+	/// </summary>
+	static void Write(PROTO.Common.FinishStageRequest obj, ProtoWriter writer) {
+		if(!(obj.GetType() == typeof(PROTO.Common.FinishStageRequest))) ThrowUnexpectedSubtype(typeof(PROTO.Common.FinishStageRequest), obj.GetType());
+		PROTO.Enums.FinishStageReason val1 = obj.Reason;
+		// The field header is written before the switch. If the enum check throws, the writer is
+		// left with a header and no value, so the output must be discarded.
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		switch(val1) {
+			case FinishStageReason.FINISH_STAGE_REASON_CLEAR:
+				ProtoWriter.WriteInt32((int) FinishStageReason.FINISH_STAGE_REASON_CLEAR, writer);
+				break;
+			case FinishStageReason.FINISH_STAGE_REASON_DEAD:
+				ProtoWriter.WriteInt32((int) FinishStageReason.FINISH_STAGE_REASON_DEAD, writer);
+				break;
+			case FinishStageReason.FINISH_STAGE_REASON_RETREAT:
+				ProtoWriter.WriteInt32((int) FinishStageReason.FINISH_STAGE_REASON_RETREAT, writer);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(writer, val1);
+				break;
+		}
+		var val2 = obj.StageId;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val2, writer);
+		var val3 = obj.ClearLevel;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val3, writer);
+		var val4 = obj.ClearNpcPercent;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val4, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// reason is kept outside the loop only as scratch space. It is assigned to obj.Reason in the
+	/// same step, so an absent field 1 leaves Reason at the value obj already had.
+	/// </summary>
+	static PROTO.Common.FinishStageRequest Read(PROTO.Common.FinishStageRequest obj, ProtoReader reader) {
+		PROTO.Enums.FinishStageReason reason = default(PROTO.Enums.FinishStageReason);
+		int num;
+		while((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber = num;
+			switch(fieldNumber) {
+				// The position of default among the cases has no effect in C#. Matching is by
+				// value, not by order.
+				default:  {
+					if(obj == null) { var tmp1 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					reader.AppendExtensionData(obj);
+					break;
+				}
+				case 1:
+					if(obj == null) { var tmp6 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp6, reader); obj = tmp6; }
+					var val1 = reader.ReadInt32();
+					// This mirrors the writer's whitelist. An unknown wire value throws rather
+					// than storing an out-of-range enum, so adding a new reason needs both
+					// switches updated.
+					switch(val1) {
+						case (int) FinishStageReason.FINISH_STAGE_REASON_CLEAR:
+							reason = FinishStageReason.FINISH_STAGE_REASON_CLEAR;
+							break;
+						case (int) FinishStageReason.FINISH_STAGE_REASON_DEAD:
+							reason = FinishStageReason.FINISH_STAGE_REASON_DEAD;
+							break;
+						case (int) FinishStageReason.FINISH_STAGE_REASON_RETREAT:
+							reason = FinishStageReason.FINISH_STAGE_REASON_RETREAT;
+							break;
+						default:
+							reader.ThrowEnumException(typeof(PROTO.Enums.FinishStageReason), val1);
+							break;
+					}
+					obj.Reason = reason;
+					break;
+				case 2:
+					if(obj == null) { var tmp2 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					var val2 = reader.ReadInt32();
+					obj.StageId = val2;
+					break;
+				case 3:
+					if(obj == null) { var tmp3 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					var val3 = reader.ReadInt32();
+					obj.ClearLevel = val3;
+					break;
+				case 4:
+					if(obj == null) { var tmp4 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+					var val4 = reader.ReadInt32();
+					obj.ClearNpcPercent = val4;
+					break;
+			}
+		}
+		if(obj == null) { var tmp5 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp5, reader); obj = tmp5; }
+		return obj;
+	}
+	/// <summary>
+	/// Scalars are always written, and sub-messages and lists only when non-null. An empty list
+	/// writes nothing, so on read it cannot be told apart from a null list.
+	/// </summary>
+	static void Write(PROTO.Common.FinishStageResponse obj, ProtoWriter writer) {
+		if(!(obj.GetType() == typeof(PROTO.Common.FinishStageResponse))) ThrowUnexpectedSubtype(typeof(PROTO.Common.FinishStageResponse), obj.GetType());
+		var val1 = obj.ClearLevel;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val1, writer);
+		var val2 = obj.RewardHeroExp;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(val2, writer);
+		PROTO.Common.CompactUser val3 = obj.User;
+		// One token variable is reused for every nested item. This works only because each Start
+		// is closed by its End before the next begins.
+		SubItemToken token2;
+		if(val3 != null) {
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			token2 = ProtoWriter.StartSubItem(val3, writer);
+			Write(val3, writer);
+			ProtoWriter.EndSubItem(token2, writer);
+		}
+		List<PROTO.Common.Hero> val4 = obj.HeroList;
+		if(val4 != null) {
+			// Repeated fields are written unpacked, one header and length-prefixed message per
+			// element, in list order.
+			foreach(PROTO.Common.Hero current1 in val4) {
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				token2 = ProtoWriter.StartSubItem(current1, writer);
+				Write(current1, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		List<PROTO.Common.Item> val5 = obj.ItemList;
+		if(val5 != null) {
+			foreach(PROTO.Common.Item current2 in val5) {
+				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+				token2 = ProtoWriter.StartSubItem(current2, writer);
+				Write(current2, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		List<PROTO.Common.Item> val6 = obj.EquipmentList;
+		if(val6 != null) {
+			foreach(PROTO.Common.Item current3 in val6) {
+				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+				token2 = ProtoWriter.StartSubItem(current3, writer);
+				Write(current3, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		List<PROTO.Common.RewardObject> val7 = obj.EnterRewardList;
+		if(val7 != null) {
+			foreach(PROTO.Common.RewardObject current4 in val7) {
+				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+				token2 = ProtoWriter.StartSubItem(current4, writer);
+				Write(current4, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		List<PROTO.Common.RewardObject> val8 = obj.FirstClearRewardList;
+		if(val8 != null) {
+			foreach(PROTO.Common.RewardObject current5 in val8) {
+				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+				token2 = ProtoWriter.StartSubItem(current5, writer);
+				Write(current5, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		List<PROTO.Common.RewardObject> val9 = obj.InstageRewardList;
+		if(val9 != null) {
+			foreach(PROTO.Common.RewardObject current6 in val9) {
+				ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+				token2 = ProtoWriter.StartSubItem(current6, writer);
+				Write(current6, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		List<PROTO.Common.RewardObject> val10 = obj.ClearRewardList;
+		if(val10 != null) {
+			foreach(PROTO.Common.RewardObject current7 in val10) {
+				ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+				token2 = ProtoWriter.StartSubItem(current7, writer);
+				Write(current7, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		PROTO.Common.SocialDungeonInfo val11 = obj.OpenedSocialDungeon;
+		if(val11 != null) {
+			ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+			token2 = ProtoWriter.StartSubItem(val11, writer);
+			Write(val11, writer);
+			ProtoWriter.EndSubItem(token2, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Lists are filled element by element from consecutive headers with the same field number.
+	/// Interleaved occurrences of one field number keep appending to the same list.
+	/// </summary>
+	static PROTO.Common.FinishStageResponse Read(PROTO.Common.FinishStageResponse obj, ProtoReader reader) {
+		int num;
+		while((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber = num;
+			switch(fieldNumber) {
+				case 1:
+					if(obj == null) { var tmp1 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					var val1 = reader.ReadInt32();
+					obj.ClearLevel = val1;
+					break;
+				case 2:
+					if(obj == null) { var tmp2 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					var val2 = reader.ReadInt32();
+					obj.RewardHeroExp = val2;
+					break;
+				case 3:
+					if(obj == null) { var tmp3 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					PROTO.Common.CompactUser val3 = obj.User;
+					var token1 = ProtoReader.StartSubItem(reader);
+					var val4 = Read(val3, reader);
+					ProtoReader.EndSubItem(token1, reader);
+					PROTO.Common.CompactUser val5 = val4;
+					if(val5 != null) obj.User = val5;
+					break;
+				case 4:
+				{
+					if(obj == null) { var tmp4 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+					// val7 remembers whether obj already had a list. If it did, elements are
+					// appended in place and the setter is skipped. Only a newly created list is
+					// assigned, so existing contents are extended, not replaced.
+					List<PROTO.Common.Hero> val6 = obj.HeroList;
+					List<PROTO.Common.Hero> val7 = val6;
+					if(val6 == null) val6 = new List<PROTO.Common.Hero>();
+					// The current field number is captured so TryReadFieldHeader consumes only
+					// further elements of this same list. It stops, without consuming anything, at
+					// the first different header.
+					int num2 = reader.FieldNumber;
+					do {
+						var token2 = ProtoReader.StartSubItem(reader);
+						// Each element is read into null, so every entry is a new instance.
+						// Elements are never merged with one another.
+						var val8 = Read((PROTO.Common.Hero) null, reader);
+						ProtoReader.EndSubItem(token2, reader);
+						val6.Add(val8);
+					} while(reader.TryReadFieldHeader(num2));
+					// With two elements on the wire and HeroList initially null: a new list is
+					// built with a count of 2, val7 is null and differs from it, so the list is
+					// assigned. If HeroList already held 3 heroes, it ends with 5 and the setter
+					// is never called.
+					List<PROTO.Common.Hero> val9 = val7 == val6 ? null : val6;
+					if(val9 != null) obj.HeroList = val9;
+					break;
+				}
+				case 5:
+				{
+					if(obj == null) { var tmp5 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp5, reader); obj = tmp5; }
+					List<PROTO.Common.Item> val10 = obj.ItemList;
+					List<PROTO.Common.Item> val11 = val10;
+					if(val10 == null) val10 = new List<PROTO.Common.Item>();
+					int num3 = reader.FieldNumber;
+					do {
+						var token3 = ProtoReader.StartSubItem(reader);
+						var val12 = Read((PROTO.Common.Item) null, reader);
+						ProtoReader.EndSubItem(token3, reader);
+						val10.Add(val12);
+					} while(reader.TryReadFieldHeader(num3));
+					List<PROTO.Common.Item> val13 = val11 == val10 ? null : val10;
+					if(val13 != null) obj.ItemList = val13;
+					break;
+				}
+				case 6:
+				{
+					if(obj == null) { var tmp6 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp6, reader); obj = tmp6; }
+					List<PROTO.Common.Item> val14 = obj.EquipmentList;
+					List<PROTO.Common.Item> val15 = val14;
+					if(val14 == null) val14 = new List<PROTO.Common.Item>();
+					int num4 = reader.FieldNumber;
+					do {
+						var token4 = ProtoReader.StartSubItem(reader);
+						var val16 = Read((PROTO.Common.Item) null, reader);
+						ProtoReader.EndSubItem(token4, reader);
+						val14.Add(val16);
+					} while(reader.TryReadFieldHeader(num4));
+					List<PROTO.Common.Item> val17 = val15 == val14 ? null : val14;
+					if(val17 != null) obj.EquipmentList = val17;
+					break;
+				}
+				case 7:
+				{
+					if(obj == null) { var tmp7 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp7, reader); obj = tmp7; }
+					List<PROTO.Common.RewardObject> val18 = obj.EnterRewardList;
+					List<PROTO.Common.RewardObject> val19 = val18;
+					if(val18 == null) val18 = new List<PROTO.Common.RewardObject>();
+					int num5 = reader.FieldNumber;
+					do {
+						var token5 = ProtoReader.StartSubItem(reader);
+						var val20 = Read((PROTO.Common.RewardObject) null, reader);
+						ProtoReader.EndSubItem(token5, reader);
+						val18.Add(val20);
+					} while(reader.TryReadFieldHeader(num5));
+					List<PROTO.Common.RewardObject> val21 = val19 == val18 ? null : val18;
+					if(val21 != null) obj.EnterRewardList = val21;
+					break;
+				}
+				case 8:
+				{
+					if(obj == null) { var tmp8 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp8, reader); obj = tmp8; }
+					List<PROTO.Common.RewardObject> val22 = obj.FirstClearRewardList;
+					List<PROTO.Common.RewardObject> val23 = val22;
+					if(val22 == null) val22 = new List<PROTO.Common.RewardObject>();
+					int num6 = reader.FieldNumber;
+					do {
+						var token6 = ProtoReader.StartSubItem(reader);
+						var val24 = Read((PROTO.Common.RewardObject) null, reader);
+						ProtoReader.EndSubItem(token6, reader);
+						val22.Add(val24);
+					} while(reader.TryReadFieldHeader(num6));
+					List<PROTO.Common.RewardObject> val25 = val23 == val22 ? null : val22;
+					if(val25 != null) obj.FirstClearRewardList = val25;
+					break;
+				}
+				case 9:
+				{
+					if(obj == null) { var tmp9 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp9, reader); obj = tmp9; }
+					List<PROTO.Common.RewardObject> val26 = obj.InstageRewardList;
+					List<PROTO.Common.RewardObject> val27 = val26;
+					if(val26 == null) val26 = new List<PROTO.Common.RewardObject>();
+					int num7 = reader.FieldNumber;
+					do {
+						var token7 = ProtoReader.StartSubItem(reader);
+						var val28 = Read((PROTO.Common.RewardObject) null, reader);
+						ProtoReader.EndSubItem(token7, reader);
+						val26.Add(val28);
+					} while(reader.TryReadFieldHeader(num7));
+					List<PROTO.Common.RewardObject> val29 = val27 == val26 ? null : val26;
+					if(val29 != null) obj.InstageRewardList = val29;
+					break;
+				}
+				case 10:
+				{
+					if(obj == null) { var tmp10 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp10, reader); obj = tmp10; }
+					List<PROTO.Common.RewardObject> val30 = obj.ClearRewardList;
+					List<PROTO.Common.RewardObject> val31 = val30;
+					if(val30 == null) val30 = new List<PROTO.Common.RewardObject>();
+					int num8 = reader.FieldNumber;
+					do {
+						var token8 = ProtoReader.StartSubItem(reader);
+						var val32 = Read((PROTO.Common.RewardObject) null, reader);
+						ProtoReader.EndSubItem(token8, reader);
+						val30.Add(val32);
+					} while(reader.TryReadFieldHeader(num8));
+					List<PROTO.Common.RewardObject> val33 = val31 == val30 ? null : val30;
+					if(val33 != null) obj.ClearRewardList = val33;
+					break;
+				}
+				case 11:
+				{
+					if(obj == null) { var tmp11 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp11, reader); obj = tmp11; }
+					PROTO.Common.SocialDungeonInfo val34 = obj.OpenedSocialDungeon;
+					var token9 = ProtoReader.StartSubItem(reader);
+					// Like User in field 3, OpenedSocialDungeon merges into any existing instance,
+					// and a null result keeps the old value.
+					var val35 = Read(val34, reader);
+					ProtoReader.EndSubItem(token9, reader);
+					PROTO.Common.SocialDungeonInfo val36 = val35;
+					if(val36 != null) obj.OpenedSocialDungeon = val36;
+					break;
+				}
+				default: {
+					if(obj == null) { var tmp12 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp12, reader); obj = tmp12; }
+					reader.AppendExtensionData(obj);
+					break;
+				}
+			}
+		}
+		// A response with no fields still produces an object whose lists keep whatever the
+		// constructor set.
+		if(obj == null) { var tmp13 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp13, reader); obj = tmp13; }
+		return obj;
+	}
+	/// <summary>
+	/// Both nested messages are optional and are skipped when null. The three times are always
+	/// written as 64-bit varints, including zero.
+	/// </summary>
+	static void Write(PROTO.Common.Friend obj, ProtoWriter writer) {
+		if(!(obj.GetType() == typeof(PROTO.Common.Friend))) ThrowUnexpectedSubtype(typeof(PROTO.Common.Friend), obj.GetType());
+		PROTO.Common.TinyUser val1 = obj.User;
+		SubItemToken token3;
+		if(val1 != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			token3 = ProtoWriter.StartSubItem(val1, writer);
+			Write(val1, writer);
+			ProtoWriter.EndSubItem(token3, writer);
+		}
+		PROTO.Common.Hero val2 = obj.RepresentHero;
+		if(val2 != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			token3 = ProtoWriter.StartSubItem(val2, writer);
+			Write(val2, writer);
+			ProtoWriter.EndSubItem(token3, writer);
+		}
+		var val3 = obj.LastUsedTime;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val3, writer);
+		var val4 = obj.LastGiftSendTime;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val4, writer);
+		var val5 = obj.JoinTime;
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteInt64(val5, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+}

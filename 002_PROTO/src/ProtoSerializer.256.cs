@@ -1,0 +1,511 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// Type형 - Index LookUP 테이블 생성
+/// </summary>
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// The CLR runs this static constructor once per AppDomain, before the first instance is
+    /// created or any static member is touched. It is thread-safe, so the table is complete before
+    /// any serializer call reads it. If any Add below throws, the exception surfaces as a
+    /// TypeInitializationException, and ProtoSerializer stays unusable for the rest of the process.
+    /// </summary>
+    static ProtoSerializer()
+    {
+		// The capacity of 454 equals the number of entries, indices 0 through 453, so the
+		// dictionary never resizes while it is filled. Keep this number equal to the last index
+		// plus one whenever a type is added or removed.
+		knownTypes = new Dictionary<Type, int>(454); 
+		// Indices are dense, start at 0 and rise by exactly one per line, with no gaps or repeats.
+		// Dictionary.Add throws on a duplicate key, so listing the same type twice fails type
+		// initialization at startup rather than silently overwriting. Two types sharing an index
+		// is not caught here and must be avoided by hand.
+		knownTypes.Add(typeof(PROTO.AuthC2SGet), (int)0);
+		knownTypes.Add(typeof(PROTO.AuthC2SGetSecretKey), (int)1);
+		knownTypes.Add(typeof(PROTO.AuthC2SLogin), (int)2);
+		knownTypes.Add(typeof(PROTO.AuthC2SName), (int)3);
+		knownTypes.Add(typeof(PROTO.AuthC2SXignCode), (int)4);
+		knownTypes.Add(typeof(PROTO.AuthS2CError), (int)5);
+		knownTypes.Add(typeof(PROTO.AuthS2CGet), (int)6);
+		knownTypes.Add(typeof(PROTO.AuthS2CGetSecretKey), (int)7);
+		knownTypes.Add(typeof(PROTO.AuthS2CLogin), (int)8);
+		knownTypes.Add(typeof(PROTO.AuthS2CName), (int)9);
+		knownTypes.Add(typeof(PROTO.AuthS2CXignCode), (int)10);
+		// Request and response types are not paired by a fixed offset, so a response index cannot
+		// be computed from a request index. C2SBuyStoreRandomGoods is 11 and
+		// S2CBuyStoreRandomGoods is 281, a gap of 270. C2SPosting is 127 and S2CPosting is 409, a
+		// gap of 282. The gap grows because some S2C types, such as the chat notices, S2CPing and
+		// S2CSendMail, have no C2S counterpart.
+		knownTypes.Add(typeof(PROTO.C2SBuyStoreRandomGoods), (int)11);
+		knownTypes.Add(typeof(PROTO.C2SBuyStoreSocialGoods), (int)12);
+		knownTypes.Add(typeof(PROTO.C2SBuyStoreStaticGoods), (int)13);
+		knownTypes.Add(typeof(PROTO.C2SCancelToRequestFriend), (int)14);
+		knownTypes.Add(typeof(PROTO.C2SCancelToRequestFriendAll), (int)15);
+		knownTypes.Add(typeof(PROTO.C2SChannelInfo), (int)16);
+		knownTypes.Add(typeof(PROTO.C2SChargeDailyRouletteCount), (int)17);
+		knownTypes.Add(typeof(PROTO.C2SChatAuthenticate), (int)18);
+		knownTypes.Add(typeof(PROTO.C2SChatChangeRoom), (int)19);
+		knownTypes.Add(typeof(PROTO.C2SChatPing), (int)20);
+		knownTypes.Add(typeof(PROTO.C2SChatSay), (int)21);
+		knownTypes.Add(typeof(PROTO.C2SChatWhisper), (int)22);
+		knownTypes.Add(typeof(PROTO.C2SCompleteTutorial), (int)23);
+		knownTypes.Add(typeof(PROTO.C2SCompleteTutorial2), (int)24);
+		knownTypes.Add(typeof(PROTO.C2SCompoundHero), (int)25);
+		knownTypes.Add(typeof(PROTO.C2SCompoundItem), (int)26);
+		knownTypes.Add(typeof(PROTO.C2SConfirmFriend), (int)27);
+		knownTypes.Add(typeof(PROTO.C2SConfirmToEnchantEquipment), (int)28);
+		knownTypes.Add(typeof(PROTO.C2SConsumeItem), (int)29);
+		knownTypes.Add(typeof(PROTO.C2SDebugCommand), (int)30);
+		knownTypes.Add(typeof(PROTO.C2SDeleteForumReview), (int)31);
+		knownTypes.Add(typeof(PROTO.C2SDetachMail), (int)32);
+		knownTypes.Add(typeof(PROTO.C2SEnchantEquipment), (int)33);
+		knownTypes.Add(typeof(PROTO.C2SEnterAdventureStage), (int)34);
+		knownTypes.Add(typeof(PROTO.C2SEnterArenaMatchStage), (int)35);
+		knownTypes.Add(typeof(PROTO.C2SEnterDungeon), (int)36);
+		knownTypes.Add(typeof(PROTO.C2SEnterEpicQuest), (int)37);
+		knownTypes.Add(typeof(PROTO.C2SEnterEternityTower), (int)38);
+		knownTypes.Add(typeof(PROTO.C2SEnterRivalMatchStage), (int)39);
+		knownTypes.Add(typeof(PROTO.C2SEnterStage), (int)40);
+		knownTypes.Add(typeof(PROTO.C2SEquipItem), (int)41);
+		knownTypes.Add(typeof(PROTO.C2SExchangeToGold), (int)42);
+		knownTypes.Add(typeof(PROTO.C2SExpandBuilding), (int)43);
+		knownTypes.Add(typeof(PROTO.C2SExtendHeroSlot), (int)44);
+		knownTypes.Add(typeof(PROTO.C2SExtendStoreRandomSlot), (int)45);
+		knownTypes.Add(typeof(PROTO.C2SFinishAdventureStage), (int)46);
+		knownTypes.Add(typeof(PROTO.C2SFinishArenaMatchStage), (int)47);
+		knownTypes.Add(typeof(PROTO.C2SFinishDungeon), (int)48);
+		knownTypes.Add(typeof(PROTO.C2SFinishEpicQuest), (int)49);
+		knownTypes.Add(typeof(PROTO.C2SFinishEternityTower), (int)50);
+		knownTypes.Add(typeof(PROTO.C2SFinishRivalMatchStage), (int)51);
+		knownTypes.Add(typeof(PROTO.C2SFinishStage), (int)52);
+		knownTypes.Add(typeof(PROTO.C2SFriendSocialCoinGift), (int)53);
+		knownTypes.Add(typeof(PROTO.C2SFuseHero), (int)54);
+		knownTypes.Add(typeof(PROTO.C2SGetAbTestResources), (int)55);
+		knownTypes.Add(typeof(PROTO.C2SGetAchievementList), (int)56);
+		knownTypes.Add(typeof(PROTO.C2SGetAdminEventList), (int)57);
+		knownTypes.Add(typeof(PROTO.C2SGetAdventureZoneList), (int)58);
+		knownTypes.Add(typeof(PROTO.C2SGetAdventureZonePatternList), (int)59);
+		knownTypes.Add(typeof(PROTO.C2SGetArenaDefenseList), (int)60);
+		knownTypes.Add(typeof(PROTO.C2SGetArenaInfo), (int)61);
+		knownTypes.Add(typeof(PROTO.C2SGetArenaRankerList), (int)62);
+		knownTypes.Add(typeof(PROTO.C2SGetArenaSeasonInfo), (int)63);
+		knownTypes.Add(typeof(PROTO.C2SGetAttendanceList), (int)64);
+		knownTypes.Add(typeof(PROTO.C2SGetBuildingInfo), (int)65);
+		knownTypes.Add(typeof(PROTO.C2SGetCommandSkillInfo), (int)66);
+		knownTypes.Add(typeof(PROTO.C2SGetCompleteTutorialList), (int)67);
+		knownTypes.Add(typeof(PROTO.C2SGetDailyQuestList), (int)68);
+		knownTypes.Add(typeof(PROTO.C2SGetDailyRouletteInfo), (int)69);
+		knownTypes.Add(typeof(PROTO.C2SGetDungeonList), (int)70);
+		knownTypes.Add(typeof(PROTO.C2SGetEpicQuestInfo), (int)71);
+		knownTypes.Add(typeof(PROTO.C2SGetEquipmentList), (int)72);
+		knownTypes.Add(typeof(PROTO.C2SGetEternityTowerCurrSeasonInfo), (int)73);
+		knownTypes.Add(typeof(PROTO.C2SGetEternityTowerFriendList), (int)74);
+		knownTypes.Add(typeof(PROTO.C2SGetEternityTowerList), (int)75);
+		knownTypes.Add(typeof(PROTO.C2SGetEternityTowerPrevSeasonInfo), (int)76);
+		knownTypes.Add(typeof(PROTO.C2SGetEternityTowerRankerDeck), (int)77);
+		knownTypes.Add(typeof(PROTO.C2SGetEternityTowerRankerList), (int)78);
+		knownTypes.Add(typeof(PROTO.C2SGetForumReviews), (int)79);
+		// Nested enums get their own index, placed directly after their containing type.
+		// C2SGetForumReviews is 79, its SortType is 80, and C2SGetForumSummary moves on to 81.
+		// Every enum nested in a message type follows this pattern, and removing one shifts all
+		// later indices.
+		knownTypes.Add(typeof(PROTO.C2SGetForumReviews.SortType), (int)80);
+		knownTypes.Add(typeof(PROTO.C2SGetForumSummary), (int)81);
+		knownTypes.Add(typeof(PROTO.C2SGetFriendInfo), (int)82);
+		knownTypes.Add(typeof(PROTO.C2SGetFriendInfoById), (int)83);
+		knownTypes.Add(typeof(PROTO.C2SGetFriendList), (int)84);
+		knownTypes.Add(typeof(PROTO.C2SGetFriendRequestList), (int)85);
+		knownTypes.Add(typeof(PROTO.C2SGetFriendSocialDungeonList), (int)86);
+		knownTypes.Add(typeof(PROTO.C2SGetFriendWaitList), (int)87);
+		knownTypes.Add(typeof(PROTO.C2SGetGachaRotationOrder), (int)88);
+		knownTypes.Add(typeof(PROTO.C2SGetHeroDeckList), (int)89);
+		knownTypes.Add(typeof(PROTO.C2SGetHeroDetailInfo), (int)90);
+		knownTypes.Add(typeof(PROTO.C2SGetHeroItemEquipmentList), (int)91);
+		knownTypes.Add(typeof(PROTO.C2SGetHeroList), (int)92);
+		knownTypes.Add(typeof(PROTO.C2SGetHeroTeamList), (int)93);
+		knownTypes.Add(typeof(PROTO.C2SGetItemList), (int)94);
+		knownTypes.Add(typeof(PROTO.C2SGetLegionLevelMatchMaking), (int)95);
+		knownTypes.Add(typeof(PROTO.C2SGetNewMailList), (int)96);
+		knownTypes.Add(typeof(PROTO.C2SGetPosts), (int)97);
+		knownTypes.Add(typeof(PROTO.C2SGetRecommendFriendList), (int)98);
+		knownTypes.Add(typeof(PROTO.C2SGetReservedMailList), (int)99);
+		knownTypes.Add(typeof(PROTO.C2SGetRivalList), (int)100);
+		knownTypes.Add(typeof(PROTO.C2SGetServerTime), (int)101);
+		knownTypes.Add(typeof(PROTO.C2SGetStageHeroStatistics), (int)102);
+		knownTypes.Add(typeof(PROTO.C2SGetStoreInfo), (int)103);
+		knownTypes.Add(typeof(PROTO.C2SGetStoreRandomGoodsList), (int)104);
+		knownTypes.Add(typeof(PROTO.C2SGetStoreSocialGoodsList), (int)105);
+		knownTypes.Add(typeof(PROTO.C2SGetStoreSocialList), (int)106);
+		knownTypes.Add(typeof(PROTO.C2SGetStoreStaticGoodsList), (int)107);
+		knownTypes.Add(typeof(PROTO.C2SGetTotalMailList), (int)108);
+		knownTypes.Add(typeof(PROTO.C2SGetTrialHeroList), (int)109);
+		knownTypes.Add(typeof(PROTO.C2SGetUserAccount), (int)110);
+		knownTypes.Add(typeof(PROTO.C2SGetUserInfo), (int)111);
+		knownTypes.Add(typeof(PROTO.C2SGetUserMigrationInfo), (int)112);
+		knownTypes.Add(typeof(PROTO.C2SGetUserStatus), (int)113);
+		knownTypes.Add(typeof(PROTO.C2SGradeUpHero), (int)114);
+		knownTypes.Add(typeof(PROTO.C2SInitArenaRefreshTime), (int)115);
+		knownTypes.Add(typeof(PROTO.C2SLearnCommandSkill), (int)116);
+		knownTypes.Add(typeof(PROTO.C2SLevelUpBuilding), (int)117);
+		knownTypes.Add(typeof(PROTO.C2SLevelUpCommandSkill), (int)118);
+		knownTypes.Add(typeof(PROTO.C2SLevelUpEquipment), (int)119);
+		knownTypes.Add(typeof(PROTO.C2SLikeForumReview), (int)120);
+		knownTypes.Add(typeof(PROTO.C2SLockHero), (int)121);
+		knownTypes.Add(typeof(PROTO.C2SMailCount), (int)122);
+		knownTypes.Add(typeof(PROTO.C2SOpenAdventureZoneStarReward), (int)123);
+		knownTypes.Add(typeof(PROTO.C2SOpenGacha), (int)124);
+		knownTypes.Add(typeof(PROTO.C2SOpenGachaByMileageReward), (int)125);
+		knownTypes.Add(typeof(PROTO.C2SOpenGachaByStepUp), (int)126);
+		knownTypes.Add(typeof(PROTO.C2SPosting), (int)127);
+		knownTypes.Add(typeof(PROTO.C2SPotentialUpHero), (int)128);
+		knownTypes.Add(typeof(PROTO.C2SPrepareEnterAdventureStage), (int)129);
+		knownTypes.Add(typeof(PROTO.C2SPrepareEnterArenaMatchStage), (int)130);
+		knownTypes.Add(typeof(PROTO.C2SPrepareEnterRivalMatchStage), (int)131);
+		knownTypes.Add(typeof(PROTO.C2SPrepareEnterStage), (int)132);
+		knownTypes.Add(typeof(PROTO.C2SProductMineBuilbing), (int)133);
+		knownTypes.Add(typeof(PROTO.C2SProgressInGameAchievement), (int)134);
+		knownTypes.Add(typeof(PROTO.C2SProgressTutorial), (int)135);
+		knownTypes.Add(typeof(PROTO.C2SRecoveryStorePendingGoods), (int)136);
+		knownTypes.Add(typeof(PROTO.C2SRefreshHeroSkill), (int)137);
+		knownTypes.Add(typeof(PROTO.C2SRefreshUserInfo), (int)138);
+		knownTypes.Add(typeof(PROTO.C2SRejectFriend), (int)139);
+		knownTypes.Add(typeof(PROTO.C2SRejectFriendAll), (int)140);
+		knownTypes.Add(typeof(PROTO.C2SRemoveEquipment), (int)141);
+		knownTypes.Add(typeof(PROTO.C2SRemoveFriend), (int)142);
+		knownTypes.Add(typeof(PROTO.C2SRepresentHero), (int)143);
+		knownTypes.Add(typeof(PROTO.C2SRequestFriend), (int)144);
+		knownTypes.Add(typeof(PROTO.C2SRequestFriendByAccount), (int)145);
+		knownTypes.Add(typeof(PROTO.C2SResetDailyQuest), (int)146);
+		knownTypes.Add(typeof(PROTO.C2SReviveInstageHero), (int)147);
+		knownTypes.Add(typeof(PROTO.C2SSaveInstageActionClientLog), (int)148);
+		knownTypes.Add(typeof(PROTO.C2SSearchUserName), (int)149);
+		knownTypes.Add(typeof(PROTO.C2SSellEquipment), (int)150);
+		knownTypes.Add(typeof(PROTO.C2SSetAccountPortrait), (int)151);
+		knownTypes.Add(typeof(PROTO.C2SSetForumReview), (int)152);
+		knownTypes.Add(typeof(PROTO.C2SSquareInfo), (int)153);
+		knownTypes.Add(typeof(PROTO.C2SSupplyAttendanceReward), (int)154);
+		knownTypes.Add(typeof(PROTO.C2STakeAchievementReward), (int)155);
+		knownTypes.Add(typeof(PROTO.C2STakeArenaDailyQeustReward), (int)156);
+		knownTypes.Add(typeof(PROTO.C2STakeAttendanceReward), (int)157);
+		knownTypes.Add(typeof(PROTO.C2STakeDailyQuestCompleteReward), (int)158);
+		knownTypes.Add(typeof(PROTO.C2STakeDailyQuestReward), (int)159);
+		knownTypes.Add(typeof(PROTO.C2STakeDailyRouletteReward), (int)160);
+		knownTypes.Add(typeof(PROTO.C2STransformHero), (int)161);
+		knownTypes.Add(typeof(PROTO.C2STryToEnchantEquipment), (int)162);
+		knownTypes.Add(typeof(PROTO.C2SUnequipItem), (int)163);
+		knownTypes.Add(typeof(PROTO.C2SUpdateCommandSlotList), (int)164);
+		knownTypes.Add(typeof(PROTO.C2SUpdateHeroDeck), (int)165);
+		knownTypes.Add(typeof(PROTO.C2SValidateInstageAction), (int)166);
+		// The PROTO.Common block, indices 167 to 239, holds shared records reused inside many C2S
+		// and S2C messages. These are registered like top-level messages so each can be written
+		// and read on its own index.
+		knownTypes.Add(typeof(PROTO.Common.AchievementPoint), (int)167);
+		knownTypes.Add(typeof(PROTO.Common.AdminEventInfo), (int)168);
+		knownTypes.Add(typeof(PROTO.Common.AdventureZoneEncounterInfo), (int)169);
+		knownTypes.Add(typeof(PROTO.Common.AdventureZoneInfo), (int)170);
+		knownTypes.Add(typeof(PROTO.Common.AdventureZonePatternInfo), (int)171);
+		knownTypes.Add(typeof(PROTO.Common.AdventureZoneStageInfo), (int)172);
+		knownTypes.Add(typeof(PROTO.Common.AdventureZoneStarRewardInfo), (int)173);
+		knownTypes.Add(typeof(PROTO.Common.ArenaDailyQuest), (int)174);
+		knownTypes.Add(typeof(PROTO.Common.ArenaDefense), (int)175);
+		knownTypes.Add(typeof(PROTO.Common.ArenaMatch), (int)176);
+		knownTypes.Add(typeof(PROTO.Common.ArenaRanker), (int)177);
+		knownTypes.Add(typeof(PROTO.Common.ArenaRival), (int)178);
+		knownTypes.Add(typeof(PROTO.Common.ArenaSeasonRecord), (int)179);
+		knownTypes.Add(typeof(PROTO.Common.ArenaStats), (int)180);
+		knownTypes.Add(typeof(PROTO.Common.AttendanceInfo), (int)181);
+		knownTypes.Add(typeof(PROTO.Common.AttendanceInfo.RewardState), (int)182);
+		knownTypes.Add(typeof(PROTO.Common.BanInfo), (int)183);
+		knownTypes.Add(typeof(PROTO.Common.BuildingInfo), (int)184);
+		knownTypes.Add(typeof(PROTO.Common.CommandSkill), (int)185);
+		knownTypes.Add(typeof(PROTO.Common.CompactUser), (int)186);
+		knownTypes.Add(typeof(PROTO.Common.DungeonClearInfo), (int)187);
+		knownTypes.Add(typeof(PROTO.Common.DungeonInfo), (int)188);
+		knownTypes.Add(typeof(PROTO.Common.EnterStageRequest), (int)189);
+		knownTypes.Add(typeof(PROTO.Common.EnterStageResponse), (int)190);
+		knownTypes.Add(typeof(PROTO.Common.EpicQuestInfo), (int)191);
+		knownTypes.Add(typeof(PROTO.Common.EternityTowerClearInfo), (int)192);
+		knownTypes.Add(typeof(PROTO.Common.EternityTowerRanker), (int)193);
+		// Two distinct nested enums are both named Type: EternityTowerRanker.Type at 194 and
+		// WildCardRequest.Type at 239. They are separate keys because the key is the full type,
+		// not the short name.
+		knownTypes.Add(typeof(PROTO.Common.EternityTowerRanker.Type), (int)194);
+		knownTypes.Add(typeof(PROTO.Common.EternityTowerRankerDeck), (int)195);
+		knownTypes.Add(typeof(PROTO.Common.EternityTowerSeasonInfo), (int)196);
+		knownTypes.Add(typeof(PROTO.Common.FinishStageRequest), (int)197);
+		knownTypes.Add(typeof(PROTO.Common.FinishStageResponse), (int)198);
+		knownTypes.Add(typeof(PROTO.Common.Friend), (int)199);
+		knownTypes.Add(typeof(PROTO.Common.FriendSocialDungeon), (int)200);
+		knownTypes.Add(typeof(PROTO.Common.Hero), (int)201);
+		knownTypes.Add(typeof(PROTO.Common.HeroDeck), (int)202);
+		knownTypes.Add(typeof(PROTO.Common.HeroDeckBand), (int)203);
+		knownTypes.Add(typeof(PROTO.Common.HeroDeckParty), (int)204);
+		knownTypes.Add(typeof(PROTO.Common.HeroTeam), (int)205);
+		knownTypes.Add(typeof(PROTO.Common.InGameAchievementRequest), (int)206);
+		knownTypes.Add(typeof(PROTO.Common.InstageAction), (int)207);
+		knownTypes.Add(typeof(PROTO.Common.InstageActionRandom), (int)208);
+		knownTypes.Add(typeof(PROTO.Common.InstageObject), (int)209);
+		knownTypes.Add(typeof(PROTO.Common.Item), (int)210);
+		knownTypes.Add(typeof(PROTO.Common.Mail), (int)211);
+		knownTypes.Add(typeof(PROTO.Common.PrepareEnterStageResponse), (int)212);
+		knownTypes.Add(typeof(PROTO.Common.QuestInfo), (int)213);
+		knownTypes.Add(typeof(PROTO.Common.QuestInfo.AchievementRequestType), (int)214);
+		knownTypes.Add(typeof(PROTO.Common.QuestInfo.DailyQuestState), (int)215);
+		knownTypes.Add(typeof(PROTO.Common.RandomStoreGoods), (int)216);
+		knownTypes.Add(typeof(PROTO.Common.Ranker), (int)217);
+		knownTypes.Add(typeof(PROTO.Common.Review), (int)218);
+		knownTypes.Add(typeof(PROTO.Common.RewardObject), (int)219);
+		knownTypes.Add(typeof(PROTO.Common.SecretStore), (int)220);
+		knownTypes.Add(typeof(PROTO.Common.Skill), (int)221);
+		knownTypes.Add(typeof(PROTO.Common.SocialDungeonInfo), (int)222);
+		knownTypes.Add(typeof(PROTO.Common.SocialStore), (int)223);
+		knownTypes.Add(typeof(PROTO.Common.StageClearInfo), (int)224);
+		knownTypes.Add(typeof(PROTO.Common.StageHeroStatistics), (int)225);
+		knownTypes.Add(typeof(PROTO.Common.StaticStore), (int)226);
+		knownTypes.Add(typeof(PROTO.Common.StoreGoods), (int)227);
+		knownTypes.Add(typeof(PROTO.Common.StoreNormalGoods), (int)228);
+		knownTypes.Add(typeof(PROTO.Common.StoreRandomGoods), (int)229);
+		knownTypes.Add(typeof(PROTO.Common.StoreSocialGoods), (int)230);
+		knownTypes.Add(typeof(PROTO.Common.StoreStaticGoods), (int)231);
+		knownTypes.Add(typeof(PROTO.Common.TinyHero), (int)232);
+		knownTypes.Add(typeof(PROTO.Common.TinyUser), (int)233);
+		knownTypes.Add(typeof(PROTO.Common.TrialHeroInfo), (int)234);
+		knownTypes.Add(typeof(PROTO.Common.User), (int)235);
+		knownTypes.Add(typeof(PROTO.Common.UserStatus), (int)236);
+		knownTypes.Add(typeof(PROTO.Common.WaitFriend), (int)237);
+		knownTypes.Add(typeof(PROTO.Common.WildCardRequest), (int)238);
+		knownTypes.Add(typeof(PROTO.Common.WildCardRequest.Type), (int)239);
+		// In the PROTO.Enums block, several entries come in pairs: a type, then its nested Type
+		// enum, for example AdventureZoneState at 242 and AdventureZoneState.Type at 243. Both
+		// members of each pair need their own index.
+		knownTypes.Add(typeof(PROTO.Enums.AdventureZoneStarRewardState), (int)240);
+		knownTypes.Add(typeof(PROTO.Enums.AdventureZoneStarRewardState.Type), (int)241);
+		knownTypes.Add(typeof(PROTO.Enums.AdventureZoneState), (int)242);
+		knownTypes.Add(typeof(PROTO.Enums.AdventureZoneState.Type), (int)243);
+		knownTypes.Add(typeof(PROTO.Enums.AlarmCountIndex), (int)244);
+		knownTypes.Add(typeof(PROTO.Enums.AuthType), (int)245);
+		knownTypes.Add(typeof(PROTO.Enums.BanReason), (int)246);
+		knownTypes.Add(typeof(PROTO.Enums.BanType), (int)247);
+		knownTypes.Add(typeof(PROTO.Enums.EpicQuestState), (int)248);
+		knownTypes.Add(typeof(PROTO.Enums.EpicQuestState.Type), (int)249);
+		knownTypes.Add(typeof(PROTO.Enums.FinishStageReason), (int)250);
+		knownTypes.Add(typeof(PROTO.Enums.GachaType), (int)251);
+		knownTypes.Add(typeof(PROTO.Enums.HeroLockType), (int)252);
+		knownTypes.Add(typeof(PROTO.Enums.InstageActionRegenType), (int)253);
+		knownTypes.Add(typeof(PROTO.Enums.InstageActionSource), (int)254);
+		knownTypes.Add(typeof(PROTO.Enums.InstageActionType), (int)255);
+		knownTypes.Add(typeof(PROTO.Enums.InstageObjectType), (int)256);
+		knownTypes.Add(typeof(PROTO.Enums.Language), (int)257);
+		knownTypes.Add(typeof(PROTO.Enums.MailType), (int)258);
+		knownTypes.Add(typeof(PROTO.Enums.OsType), (int)259);
+		knownTypes.Add(typeof(PROTO.Enums.PostsType), (int)260);
+		knownTypes.Add(typeof(PROTO.Enums.PushMsgType), (int)261);
+		knownTypes.Add(typeof(PROTO.Enums.PushType), (int)262);
+		knownTypes.Add(typeof(PROTO.Enums.RepresentHeroType), (int)263);
+		knownTypes.Add(typeof(PROTO.Enums.ResultCode), (int)264);
+		knownTypes.Add(typeof(PROTO.Enums.RewardSource), (int)265);
+		knownTypes.Add(typeof(PROTO.Enums.RewardSource.Type), (int)266);
+		knownTypes.Add(typeof(PROTO.Enums.RewardType), (int)267);
+		knownTypes.Add(typeof(PROTO.Enums.UserState), (int)268);
+		knownTypes.Add(typeof(PROTO.Enums.UserState.Type), (int)269);
+		// The NpC2S and NpS2C types, indices 270 to 279, form a five-and-five block in the same
+		// order on both sides. Within this block the response index is the request index plus 5,
+		// but that holds only here.
+		knownTypes.Add(typeof(PROTO.NpC2SGoodsInfo), (int)270);
+		knownTypes.Add(typeof(PROTO.NpC2SPaymentPending), (int)271);
+		knownTypes.Add(typeof(PROTO.NpC2SPush), (int)272);
+		knownTypes.Add(typeof(PROTO.NpC2SWarehouseItem), (int)273);
+		knownTypes.Add(typeof(PROTO.NpC2SWarehousePending), (int)274);
+		knownTypes.Add(typeof(PROTO.NpS2CGoodsInfo), (int)275);
+		knownTypes.Add(typeof(PROTO.NpS2CPaymentPending), (int)276);
+		knownTypes.Add(typeof(PROTO.NpS2CPush), (int)277);
+		knownTypes.Add(typeof(PROTO.NpS2CWarehouseItem), (int)278);
+		knownTypes.Add(typeof(PROTO.NpS2CWarehousePending), (int)279);
+		// PacketId is registered as a type in its own right at 280, between the Np block and the
+		// S2C block.
+		knownTypes.Add(typeof(PROTO.PacketId), (int)280);
+		knownTypes.Add(typeof(PROTO.S2CBuyStoreRandomGoods), (int)281);
+		knownTypes.Add(typeof(PROTO.S2CBuyStoreSocialGoods), (int)282);
+		knownTypes.Add(typeof(PROTO.S2CBuyStoreStaticGoods), (int)283);
+		knownTypes.Add(typeof(PROTO.S2CCancelToRequestFriend), (int)284);
+		knownTypes.Add(typeof(PROTO.S2CCancelToRequestFriendAll), (int)285);
+		knownTypes.Add(typeof(PROTO.S2CChannelInfo), (int)286);
+		knownTypes.Add(typeof(PROTO.S2CChargeDailyRouletteCount), (int)287);
+		// Chat responses carry their nested Code, NoticeType, DurationNotice or Social enums right
+		// after them. The S2C indices in this stretch therefore advance faster than their matching
+		// C2S chat requests at 18 to 22.
+		knownTypes.Add(typeof(PROTO.S2CChatAdminNotice), (int)288);
+		knownTypes.Add(typeof(PROTO.S2CChatAdminNotice.DurationNotice), (int)289);
+		knownTypes.Add(typeof(PROTO.S2CChatAuthenticated), (int)290);
+		knownTypes.Add(typeof(PROTO.S2CChatAuthenticated.Code), (int)291);
+		knownTypes.Add(typeof(PROTO.S2CChatChangedRoom), (int)292);
+		knownTypes.Add(typeof(PROTO.S2CChatChangedRoom.Code), (int)293);
+		knownTypes.Add(typeof(PROTO.S2CChatKick), (int)294);
+		knownTypes.Add(typeof(PROTO.S2CChatKick.Code), (int)295);
+		knownTypes.Add(typeof(PROTO.S2CChatNotice), (int)296);
+		knownTypes.Add(typeof(PROTO.S2CChatNotice.NoticeType), (int)297);
+		knownTypes.Add(typeof(PROTO.S2CChatPong), (int)298);
+		knownTypes.Add(typeof(PROTO.S2CChatSaid), (int)299);
+		knownTypes.Add(typeof(PROTO.S2CChatSocial), (int)300);
+		knownTypes.Add(typeof(PROTO.S2CChatSocial.Social), (int)301);
+		knownTypes.Add(typeof(PROTO.S2CChatWhisper), (int)302);
+		knownTypes.Add(typeof(PROTO.S2CChatWhisper.Code), (int)303);
+		knownTypes.Add(typeof(PROTO.S2CChatWhispered), (int)304);
+		knownTypes.Add(typeof(PROTO.S2CCompleteTutorial), (int)305);
+		knownTypes.Add(typeof(PROTO.S2CCompleteTutorial2), (int)306);
+		knownTypes.Add(typeof(PROTO.S2CCompoundHero), (int)307);
+		knownTypes.Add(typeof(PROTO.S2CCompoundItem), (int)308);
+		knownTypes.Add(typeof(PROTO.S2CConfirmFriend), (int)309);
+		knownTypes.Add(typeof(PROTO.S2CConfirmToEnchantEquipment), (int)310);
+		knownTypes.Add(typeof(PROTO.S2CConsumeItem), (int)311);
+		knownTypes.Add(typeof(PROTO.S2CDebugCommand), (int)312);
+		knownTypes.Add(typeof(PROTO.S2CDeleteForumReview), (int)313);
+		knownTypes.Add(typeof(PROTO.S2CDetachMail), (int)314);
+		knownTypes.Add(typeof(PROTO.S2CEnchantEquipment), (int)315);
+		knownTypes.Add(typeof(PROTO.S2CEnterAdventureStage), (int)316);
+		knownTypes.Add(typeof(PROTO.S2CEnterArenaMatchStage), (int)317);
+		knownTypes.Add(typeof(PROTO.S2CEnterDungeon), (int)318);
+		knownTypes.Add(typeof(PROTO.S2CEnterEpicQuest), (int)319);
+		knownTypes.Add(typeof(PROTO.S2CEnterEternityTower), (int)320);
+		knownTypes.Add(typeof(PROTO.S2CEnterRivalMatchStage), (int)321);
+		knownTypes.Add(typeof(PROTO.S2CEnterStage), (int)322);
+		knownTypes.Add(typeof(PROTO.S2CEquipItem), (int)323);
+		knownTypes.Add(typeof(PROTO.S2CExchangeToGold), (int)324);
+		knownTypes.Add(typeof(PROTO.S2CExpandBuilding), (int)325);
+		knownTypes.Add(typeof(PROTO.S2CExtendHeroSlot), (int)326);
+		knownTypes.Add(typeof(PROTO.S2CExtendStoreRandomSlot), (int)327);
+		knownTypes.Add(typeof(PROTO.S2CFinishAdventureStage), (int)328);
+		knownTypes.Add(typeof(PROTO.S2CFinishArenaMatchStage), (int)329);
+		knownTypes.Add(typeof(PROTO.S2CFinishDungeon), (int)330);
+		knownTypes.Add(typeof(PROTO.S2CFinishEpicQuest), (int)331);
+		knownTypes.Add(typeof(PROTO.S2CFinishEternityTower), (int)332);
+		knownTypes.Add(typeof(PROTO.S2CFinishRivalMatchStage), (int)333);
+		knownTypes.Add(typeof(PROTO.S2CFinishStage), (int)334);
+		knownTypes.Add(typeof(PROTO.S2CFriendSocialCoinGift), (int)335);
+		knownTypes.Add(typeof(PROTO.S2CFuseHero), (int)336);
+		knownTypes.Add(typeof(PROTO.S2CGetAbTestResources), (int)337);
+		knownTypes.Add(typeof(PROTO.S2CGetAchievementList), (int)338);
+		knownTypes.Add(typeof(PROTO.S2CGetAdminEventList), (int)339);
+		knownTypes.Add(typeof(PROTO.S2CGetAdventureZoneList), (int)340);
+		knownTypes.Add(typeof(PROTO.S2CGetAdventureZonePatternList), (int)341);
+		knownTypes.Add(typeof(PROTO.S2CGetArenaDefenseList), (int)342);
+		knownTypes.Add(typeof(PROTO.S2CGetArenaInfo), (int)343);
+		knownTypes.Add(typeof(PROTO.S2CGetArenaRankerList), (int)344);
+		knownTypes.Add(typeof(PROTO.S2CGetArenaSeasonInfo), (int)345);
+		knownTypes.Add(typeof(PROTO.S2CGetAttendanceList), (int)346);
+		knownTypes.Add(typeof(PROTO.S2CGetBuildingInfo), (int)347);
+		knownTypes.Add(typeof(PROTO.S2CGetCommandSkillInfo), (int)348);
+		knownTypes.Add(typeof(PROTO.S2CGetCompleteTutorialList), (int)349);
+		knownTypes.Add(typeof(PROTO.S2CGetDailyQuestList), (int)350);
+		knownTypes.Add(typeof(PROTO.S2CGetDailyRouletteInfo), (int)351);
+		knownTypes.Add(typeof(PROTO.S2CGetDungeonList), (int)352);
+		knownTypes.Add(typeof(PROTO.S2CGetEpicQuestInfo), (int)353);
+		knownTypes.Add(typeof(PROTO.S2CGetEquipmentList), (int)354);
+		knownTypes.Add(typeof(PROTO.S2CGetEternityTowerCurrSeasonInfo), (int)355);
+		knownTypes.Add(typeof(PROTO.S2CGetEternityTowerFriendList), (int)356);
+		knownTypes.Add(typeof(PROTO.S2CGetEternityTowerList), (int)357);
+		knownTypes.Add(typeof(PROTO.S2CGetEternityTowerPrevSeasonInfo), (int)358);
+		knownTypes.Add(typeof(PROTO.S2CGetEternityTowerRankerDeck), (int)359);
+		knownTypes.Add(typeof(PROTO.S2CGetEternityTowerRankerList), (int)360);
+		knownTypes.Add(typeof(PROTO.S2CGetForumReviews), (int)361);
+		knownTypes.Add(typeof(PROTO.S2CGetForumSummary), (int)362);
+		knownTypes.Add(typeof(PROTO.S2CGetFriendInfo), (int)363);
+		knownTypes.Add(typeof(PROTO.S2CGetFriendInfoById), (int)364);
+		knownTypes.Add(typeof(PROTO.S2CGetFriendList), (int)365);
+		knownTypes.Add(typeof(PROTO.S2CGetFriendRequestList), (int)366);
+		knownTypes.Add(typeof(PROTO.S2CGetFriendSocialDungeonList), (int)367);
+		knownTypes.Add(typeof(PROTO.S2CGetFriendWaitList), (int)368);
+		knownTypes.Add(typeof(PROTO.S2CGetGachaRotationOrder), (int)369);
+		knownTypes.Add(typeof(PROTO.S2CGetHeroDeckList), (int)370);
+		knownTypes.Add(typeof(PROTO.S2CGetHeroDetailInfo), (int)371);
+		knownTypes.Add(typeof(PROTO.S2CGetHeroItemEquipmentList), (int)372);
+		knownTypes.Add(typeof(PROTO.S2CGetHeroList), (int)373);
+		knownTypes.Add(typeof(PROTO.S2CGetHeroTeamList), (int)374);
+		knownTypes.Add(typeof(PROTO.S2CGetItemList), (int)375);
+		knownTypes.Add(typeof(PROTO.S2CGetLegionLevelMatchMaking), (int)376);
+		knownTypes.Add(typeof(PROTO.S2CGetNewMailList), (int)377);
+		knownTypes.Add(typeof(PROTO.S2CGetPosts), (int)378);
+		knownTypes.Add(typeof(PROTO.S2CGetRecommendFriendList), (int)379);
+		knownTypes.Add(typeof(PROTO.S2CGetReservedMailList), (int)380);
+		knownTypes.Add(typeof(PROTO.S2CGetRivalList), (int)381);
+		knownTypes.Add(typeof(PROTO.S2CGetServerTime), (int)382);
+		knownTypes.Add(typeof(PROTO.S2CGetStageHeroStatistics), (int)383);
+		knownTypes.Add(typeof(PROTO.S2CGetStoreInfo), (int)384);
+		knownTypes.Add(typeof(PROTO.S2CGetStoreRandomGoodsList), (int)385);
+		knownTypes.Add(typeof(PROTO.S2CGetStoreSocialGoodsList), (int)386);
+		knownTypes.Add(typeof(PROTO.S2CGetStoreSocialList), (int)387);
+		knownTypes.Add(typeof(PROTO.S2CGetStoreStaticGoodsList), (int)388);
+		knownTypes.Add(typeof(PROTO.S2CGetTotalMailList), (int)389);
+		knownTypes.Add(typeof(PROTO.S2CGetTrialHeroList), (int)390);
+		knownTypes.Add(typeof(PROTO.S2CGetUserAccount), (int)391);
+		knownTypes.Add(typeof(PROTO.S2CGetUserInfo), (int)392);
+		knownTypes.Add(typeof(PROTO.S2CGetUserMigrationInfo), (int)393);
+		knownTypes.Add(typeof(PROTO.S2CGetUserStatus), (int)394);
+		knownTypes.Add(typeof(PROTO.S2CGradeUpHero), (int)395);
+		knownTypes.Add(typeof(PROTO.S2CInitArenaRefreshTime), (int)396);
+		knownTypes.Add(typeof(PROTO.S2CLearnCommandSkill), (int)397);
+		knownTypes.Add(typeof(PROTO.S2CLevelUpBuilding), (int)398);
+		knownTypes.Add(typeof(PROTO.S2CLevelUpCommandSkill), (int)399);
+		knownTypes.Add(typeof(PROTO.S2CLevelUpEquipment), (int)400);
+		knownTypes.Add(typeof(PROTO.S2CLikeForumReview), (int)401);
+		knownTypes.Add(typeof(PROTO.S2CLockHero), (int)402);
+		knownTypes.Add(typeof(PROTO.S2CMailCount), (int)403);
+		knownTypes.Add(typeof(PROTO.S2COpenAdventureZoneStarReward), (int)404);
+		knownTypes.Add(typeof(PROTO.S2COpenGacha), (int)405);
+		knownTypes.Add(typeof(PROTO.S2COpenGachaByMileageReward), (int)406);
+		knownTypes.Add(typeof(PROTO.S2COpenGachaByStepUp), (int)407);
+		knownTypes.Add(typeof(PROTO.S2CPing), (int)408);
+		knownTypes.Add(typeof(PROTO.S2CPosting), (int)409);
+		knownTypes.Add(typeof(PROTO.S2CPotentialUpHero), (int)410);
+		knownTypes.Add(typeof(PROTO.S2CPrepareEnterAdventureStage), (int)411);
+		knownTypes.Add(typeof(PROTO.S2CPrepareEnterArenaMatchStage), (int)412);
+		knownTypes.Add(typeof(PROTO.S2CPrepareEnterRivalMatchStage), (int)413);
+		knownTypes.Add(typeof(PROTO.S2CPrepareEnterStage), (int)414);
+		knownTypes.Add(typeof(PROTO.S2CProductMineBuilbing), (int)415);
+		knownTypes.Add(typeof(PROTO.S2CProgressInGameAchievement), (int)416);
+		knownTypes.Add(typeof(PROTO.S2CProgressTutorial), (int)417);
+		knownTypes.Add(typeof(PROTO.S2CRecoveryStorePendingGoods), (int)418);
+		knownTypes.Add(typeof(PROTO.S2CRefreshHeroSkill), (int)419);
+		knownTypes.Add(typeof(PROTO.S2CRefreshUserInfo), (int)420);
+		knownTypes.Add(typeof(PROTO.S2CRejectFriend), (int)421);
+		knownTypes.Add(typeof(PROTO.S2CRejectFriendAll), (int)422);
+		knownTypes.Add(typeof(PROTO.S2CRemoveEquipment), (int)423);
+		knownTypes.Add(typeof(PROTO.S2CRemoveFriend), (int)424);
+		knownTypes.Add(typeof(PROTO.S2CRepresentHero), (int)425);
+		knownTypes.Add(typeof(PROTO.S2CRequestFriend), (int)426);
+		knownTypes.Add(typeof(PROTO.S2CRequestFriendByAccount), (int)427);
+		knownTypes.Add(typeof(PROTO.S2CResetDailyQuest), (int)428);
+		knownTypes.Add(typeof(PROTO.S2CReviveInstageHero), (int)429);
+		knownTypes.Add(typeof(PROTO.S2CSaveInstageActionClientLog), (int)430);
+		knownTypes.Add(typeof(PROTO.S2CSearchUserName), (int)431);
+		knownTypes.Add(typeof(PROTO.S2CSellEquipment), (int)432);
+		knownTypes.Add(typeof(PROTO.S2CSendMail), (int)433);
+		knownTypes.Add(typeof(PROTO.S2CSetAccountPortrait), (int)434);
+		knownTypes.Add(typeof(PROTO.S2CSetForumReview), (int)435);
+		knownTypes.Add(typeof(PROTO.S2CSquareInfo), (int)436);
+		knownTypes.Add(typeof(PROTO.S2CSupplyAttendanceReward), (int)437);
+		knownTypes.Add(typeof(PROTO.S2CTakeAchievementReward), (int)438);
+		knownTypes.Add(typeof(PROTO.S2CTakeArenaDailyQeustReward), (int)439);
+		knownTypes.Add(typeof(PROTO.S2CTakeAttendanceReward), (int)440);
+		knownTypes.Add(typeof(PROTO.S2CTakeDailyQuestCompleteReward), (int)441);
+		knownTypes.Add(typeof(PROTO.S2CTakeDailyQuestReward), (int)442);
+		knownTypes.Add(typeof(PROTO.S2CTakeDailyRouletteReward), (int)443);
+		knownTypes.Add(typeof(PROTO.S2CTransformHero), (int)444);
+		knownTypes.Add(typeof(PROTO.S2CTryToEnchantEquipment), (int)445);
+		knownTypes.Add(typeof(PROTO.S2CUnequipItem), (int)446);
+		knownTypes.Add(typeof(PROTO.S2CUpdateCommandSlotList), (int)447);
+		knownTypes.Add(typeof(PROTO.S2CUpdateHeroDeck), (int)448);
+		knownTypes.Add(typeof(PROTO.S2CValidateInstageAction), (int)449);
+		// WarehouseItem at 450 is the last PROTO type. It sits apart from the Np block, after all
+		// S2C types, because the order follows the qualified name.
+		knownTypes.Add(typeof(PROTO.WarehouseItem), (int)450);
+		// The Services types sort after every PROTO type and take the final indices 451 to 453. A
+		// new type that sorts after Services.Versions would take 454, and the capacity above would
+		// need to rise to 455.
+		knownTypes.Add(typeof(Services.ePlatform), (int)451);
+		knownTypes.Add(typeof(Services.ePublisher), (int)452);
+		knownTypes.Add(typeof(Services.Versions), (int)453);
+    }
+}

@@ -1,0 +1,603 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Security;
+
+public sealed partial class ProtoSerializer : TypeModel
+{
+    /// <summary>
+    /// Reads one ResultCode value from the stream as a plain int32 and maps it to the enum member
+    /// for that wire number. The incoming value 'a' is never used: the result depends only on the
+    /// number read, so any earlier value of the field is replaced rather than merged.
+    /// </summary>
+    private static PROTO.Enums.ResultCode Read(PROTO.Enums.ResultCode a, ProtoReader b)
+    {
+        // Assigned by every case before the return. The default branch throws instead of
+        // assigning, so this initial value is never what gets returned.
+        PROTO.Enums.ResultCode c = default(PROTO.Enums.ResultCode);
+        // The field is read as a signed 32-bit integer. That is why the negative codes below can
+        // reach this switch. In the protobuf wire format, a negative int32 is written as a
+        // ten-byte varint, so a field holding -1 through -7 takes more bytes than a small positive
+        // code.
+        int d = b.ReadInt32();
+        // Wire numbers are matched by name, not by casting the int to the enum. Renumbering an
+        // enum member therefore does not change which wire number selects it, but a new member is
+        // never decoded until its own case is added here. C# rejects duplicate case labels at
+        // compile time, so each wire number can appear only once. The order of the cases has no
+        // effect on the result.
+        switch (d)
+        {
+            // Negative codes -1 through -7 all carry the CLT_ prefix. They are a separate band
+            // from 0 and the positive codes.
+            case -1: c = PROTO.Enums.ResultCode.CLT_PROTOCOL_SIZE_OUTRANGE_MAX; break;
+            case -2: c = PROTO.Enums.ResultCode.CLT_CANNOT_FIND_PROTOCOL_INFO; break;
+            case -3: c = PROTO.Enums.ResultCode.CLT_INCORRECT_PARAM; break;
+            case -4: c = PROTO.Enums.ResultCode.CLT_IS_OTHER_THREAD; break;
+            case -5: c = PROTO.Enums.ResultCode.CLT_CALL_BACK_EXPIRED; break;
+            case -6: c = PROTO.Enums.ResultCode.CLT_CONNECTION_IS_NOT_VALID; break;
+            case -7: c = PROTO.Enums.ResultCode.CLT_CONNECTION_LOST; break;
+            // Zero is matched like any other code. Reading a 0 yields SUCCESS through this case,
+            // not through the default value of c.
+            case 0: c = PROTO.Enums.ResultCode.SUCCESS; break;
+            case 1: c = PROTO.Enums.ResultCode.FAIL; break;
+            case 2: c = PROTO.Enums.ResultCode.INVALID_PARAMETER; break;
+            case 3: c = PROTO.Enums.ResultCode.INVALID_PACKET; break;
+            case 4: c = PROTO.Enums.ResultCode.INVALID_DATA; break;
+            case 5: c = PROTO.Enums.ResultCode.INVALID_OPERATION; break;
+            case 6: c = PROTO.Enums.ResultCode.INVALID_SYNC_TIME; break;
+            case 7: c = PROTO.Enums.ResultCode.INVALID_SESSION; break;
+            // From here on, codes are grouped in blocks that share a leading range, such as 21 to
+            // 27, 41 to 46 and 61 to 71. Numbers inside a block's range but missing from it still
+            // throw.
+            case 21: c = PROTO.Enums.ResultCode.INVALID_USER; break;
+            case 22: c = PROTO.Enums.ResultCode.INVALID_NICK_NAME; break;
+            case 23: c = PROTO.Enums.ResultCode.INVALID_ITEM; break;
+            case 24: c = PROTO.Enums.ResultCode.INVALID_ITEM_TYPE; break;
+            case 25: c = PROTO.Enums.ResultCode.INVALID_ITEM_COUNT; break;
+            case 26: c = PROTO.Enums.ResultCode.NOT_ENOUGH_RESOURCE_FOR_UPGRADE; break;
+            case 27: c = PROTO.Enums.ResultCode.FAIL_MAX_LEVEL; break;
+            case 31: c = PROTO.Enums.ResultCode.ALREADY_USED; break;
+            case 41: c = PROTO.Enums.ResultCode.INVALID_ASSET_TYPE; break;
+            case 42: c = PROTO.Enums.ResultCode.INVALID_ASSET_COUNT; break;
+            case 43: c = PROTO.Enums.ResultCode.NO_ASSET; break;
+            case 44: c = PROTO.Enums.ResultCode.NOT_ENOUGH_GOOGLE_ASSET; break;
+            case 45: c = PROTO.Enums.ResultCode.NOT_ENOUGH_FACEBOOK_ASSET; break;
+            case 46: c = PROTO.Enums.ResultCode.NOT_ENOUGH_QUEST_ASSET; break;
+            case 61: c = PROTO.Enums.ResultCode.INVALID_RAID_TYPE; break;
+            case 62: c = PROTO.Enums.ResultCode.INVALID_RAID_STARTED_STATE; break;
+            case 63: c = PROTO.Enums.ResultCode.INVALID_RAID_LEVEL; break;
+            case 64: c = PROTO.Enums.ResultCode.INVALID_RAID_LIMIT_COUNT; break;
+            case 65: c = PROTO.Enums.ResultCode.INVALID_RAID_START_COUNT; break;
+            case 66: c = PROTO.Enums.ResultCode.INVALID_RAID_REPEAT_COUNT; break;
+            case 67: c = PROTO.Enums.ResultCode.INVALID_RAID_MULTIPLE; break;
+            case 68: c = PROTO.Enums.ResultCode.INVALID_COUNT_FOR_PLUS_ONE; break;
+            case 69: c = PROTO.Enums.ResultCode.ALREADY_MAX_RAID_REPEAT_COUNT; break;
+            case 70: c = PROTO.Enums.ResultCode.ALREADY_MAX_RAID_LEVEL; break;
+            case 71: c = PROTO.Enums.ResultCode.INVALID_ITEM_BOSS_TYPE; break;
+            // The four-digit codes run in blocks of roughly a hundred (1001, 1101, 1201 and so
+            // on). Each block starts at the hundred plus one. Adding a code means adding its own
+            // case line to the right block.
+            case 1001: c = PROTO.Enums.ResultCode.INVALID_OLD_PWD; break;
+            case 1002: c = PROTO.Enums.ResultCode.INVALID_MAINTENANCE; break;
+            case 1003: c = PROTO.Enums.ResultCode.INVALID_DELETED_USER; break;
+            case 1004: c = PROTO.Enums.ResultCode.INVALID_NOT_FOUND_PRODUCT; break;
+            case 1005: c = PROTO.Enums.ResultCode.INVALID_REWARD; break;
+            case 1006: c = PROTO.Enums.ResultCode.INVALID_BLACKLIST_USER; break;
+            case 1007: c = PROTO.Enums.ResultCode.INVALID_ALREADY_DELETED_USER; break;
+            case 1008: c = PROTO.Enums.ResultCode.INVALID_VERSION; break;
+            case 1009: c = PROTO.Enums.ResultCode.INVALID_DELETE_USER_STATE; break;
+            case 1010: c = PROTO.Enums.ResultCode.INVALID_PLATFORM; break;
+            case 1011: c = PROTO.Enums.ResultCode.INVALID_CHARACTER; break;
+            case 1012: c = PROTO.Enums.ResultCode.INVALID_IOS_RECEIPT; break;
+            case 1013: c = PROTO.Enums.ResultCode.INVALID_IOS_RECEIPT_BUNDLEID; break;
+            case 1014: c = PROTO.Enums.ResultCode.INVALID_GOOGLE_RECEIPT; break;
+            case 1015: c = PROTO.Enums.ResultCode.INVALID_USER_VALIDATION; break;
+            case 1016: c = PROTO.Enums.ResultCode.INVALID_USE_GACHA_ITEM; break;
+            case 1017: c = PROTO.Enums.ResultCode.INVALID_COMMON_GACHA_USECNT; break;
+            case 1018: c = PROTO.Enums.ResultCode.INVALID_PREMIUM_GACHA_USECNT; break;
+            case 1019: c = PROTO.Enums.ResultCode.INVALID_GACHA_STATE; break;
+            case 1020: c = PROTO.Enums.ResultCode.NOT_ENOUGH_GACHA_ITEM; break;
+            case 1101: c = PROTO.Enums.ResultCode.INVALID_SCENARIO_CHAPTER; break;
+            case 1102: c = PROTO.Enums.ResultCode.INVALID_SCENARIO_EPISODE_INFO; break;
+            case 1201: c = PROTO.Enums.ResultCode.INVALID_ELITE_EXPLORE_TYPE; break;
+            case 1301: c = PROTO.Enums.ResultCode.INVALID_MISSION_COMPLETED_STATE; break;
+            case 1302: c = PROTO.Enums.ResultCode.INVALID_MISSION_COUNT; break;
+            case 1303: c = PROTO.Enums.ResultCode.INVALID_GATHER; break;
+            case 1304: c = PROTO.Enums.ResultCode.INVALID_INVESTIGATE; break;
+            case 1305: c = PROTO.Enums.ResultCode.INVALID_ACHIEVE_NIGHTMARE; break;
+            case 1306: c = PROTO.Enums.ResultCode.INVALID_CHECK_CHARACTER; break;
+            case 1307: c = PROTO.Enums.ResultCode.INVALID_CHECK_SHOP; break;
+            case 1308: c = PROTO.Enums.ResultCode.INVALID_USER_LEVEL; break;
+            case 1309: c = PROTO.Enums.ResultCode.INVALID_FIND_WEAPON; break;
+            case 1310: c = PROTO.Enums.ResultCode.INVALID_RARE_TREASURE_BOX; break;
+            case 1311: c = PROTO.Enums.ResultCode.INVALID_RAID_COUNT; break;
+            case 1312: c = PROTO.Enums.ResultCode.INVALID_DEFAULT_REWARD; break;
+            case 1313: c = PROTO.Enums.ResultCode.INVALID_COLAB_REWARD; break;
+            case 1314: c = PROTO.Enums.ResultCode.INVALID_COLAB_ACHIEVE; break;
+            case 1315: c = PROTO.Enums.ResultCode.INVALID_CONTINUED_ACHIEVE; break;
+            case 1316: c = PROTO.Enums.ResultCode.INVALID_TOTAL_ACHIEVE; break;
+            case 1317: c = PROTO.Enums.ResultCode.INVALID_DEVELOP_GACHA; break;
+            case 1318: c = PROTO.Enums.ResultCode.INVALID_USE_WEAPON_CRYPT; break;
+            case 1319: c = PROTO.Enums.ResultCode.ZERO_POINT_ALREADY_COMPLETE; break;
+            case 1401: c = PROTO.Enums.ResultCode.INVALID_CHARACTER_GRADE; break;
+            case 1402: c = PROTO.Enums.ResultCode.INVALID_CRYPT_BREAK; break;
+            case 1403: c = PROTO.Enums.ResultCode.INVALID_BASE_CHARACTER; break;
+            case 1404: c = PROTO.Enums.ResultCode.INVALID_FIND_LAST_EPISODE; break;
+            case 1501: c = PROTO.Enums.ResultCode.INVALID_DECK_NAME; break;
+            case 1502: c = PROTO.Enums.ResultCode.INVALID_DECK_LEADER; break;
+            case 1503: c = PROTO.Enums.ResultCode.INVALID_LAST_DECK; break;
+            case 1504: c = PROTO.Enums.ResultCode.INVALID_CHARACTER_COUNT; break;
+            case 1505: c = PROTO.Enums.ResultCode.INVALID_INITIATIVE_SKILL_LIST; break;
+            case 1506: c = PROTO.Enums.ResultCode.INVALID_MODIFY_USE_DECK; break;
+            case 1507: c = PROTO.Enums.ResultCode.INVALID_ELITEEXPLORE; break;
+            case 1508: c = PROTO.Enums.ResultCode.INVALID_DEV_EXPLORE; break;
+            case 1509: c = PROTO.Enums.ResultCode.INVALID_DECK_SLOT_ORDER; break;
+            case 1510: c = PROTO.Enums.ResultCode.INVALID_DECK_SLOT_MEMBER; break;
+            case 1511: c = PROTO.Enums.ResultCode.INVALID_CHARACTER_NAME; break;
+            case 1512: c = PROTO.Enums.ResultCode.INVALID_SENDNPC; break;
+            case 1513: c = PROTO.Enums.ResultCode.INVALID_CHARACTER_SKIN; break;
+            case 1514: c = PROTO.Enums.ResultCode.DO_NOT_SELECT_CHARACTER_SKIN; break;
+            case 1515: c = PROTO.Enums.ResultCode.CHARACTER_ALREADY_SKIN; break;
+            case 1601: c = PROTO.Enums.ResultCode.INVALID_GUILD_ID; break;
+            case 1602: c = PROTO.Enums.ResultCode.GUILD_INVITE_ALREADY_USER; break;
+            case 1603: c = PROTO.Enums.ResultCode.INVALID_GUILD_NAME; break;
+            case 1604: c = PROTO.Enums.ResultCode.INVALID_GUILD_LEVEL; break;
+            case 1605: c = PROTO.Enums.ResultCode.INVALID_GUILD_GRADE; break;
+            case 1606: c = PROTO.Enums.ResultCode.INVALID_GUILD_MEMBER_CNT; break;
+            case 1607: c = PROTO.Enums.ResultCode.INVALID_GUILD_UPGRADE_MEMBERCNT; break;
+            case 1608: c = PROTO.Enums.ResultCode.ALREADY_MAX_GUILD_UPGRADE_MEMBERCNT; break;
+            case 1609: c = PROTO.Enums.ResultCode.ALREADY_MAX_GUILD_UPGRADE_LEVEL; break;
+            case 1610: c = PROTO.Enums.ResultCode.INVALID_GUILD_POSITION; break;
+            case 1611: c = PROTO.Enums.ResultCode.INVALID_GUILD_MINAFFECT_MODE; break;
+            case 1612: c = PROTO.Enums.ResultCode.INVALID_GUILD_LEVELUP_CNT; break;
+            case 1613: c = PROTO.Enums.ResultCode.NULL_GUILD_TARGET_USER; break;
+            case 1614: c = PROTO.Enums.ResultCode.INVALID_GUILD_SEND_USER; break;
+            case 1615: c = PROTO.Enums.ResultCode.DUPLICATION_GUILD_REQUEST_USER; break;
+            case 1616: c = PROTO.Enums.ResultCode.INVALID_GUILD_INVITE_STATE; break;
+            case 1617: c = PROTO.Enums.ResultCode.INVALID_GUILD_EXPEL_STATE; break;
+            case 1618: c = PROTO.Enums.ResultCode.YET_GUILD_REQUEST; break;
+            case 1619: c = PROTO.Enums.ResultCode.INVALID_GUILD_INVITE_EXPEL_GRADE; break;
+            case 1620: c = PROTO.Enums.ResultCode.INVALID_GUILD_VICEMASTER_CNT; break;
+            case 1621: c = PROTO.Enums.ResultCode.INVALID_GUILD_GIVE_LEADER_STATE_MEMBER; break;
+            case 1622: c = PROTO.Enums.ResultCode.INVALID_GUILD_CHATTYPE; break;
+            case 1623: c = PROTO.Enums.ResultCode.CNT_GUILD_CHATLOG_MAX_OUTRANGE; break;
+            case 1624: c = PROTO.Enums.ResultCode.INVALID_GUILD_CHAT_UNIQUE; break;
+            case 1625: c = PROTO.Enums.ResultCode.INVALID_GUILD_COOPERATION_START; break;
+            case 1626: c = PROTO.Enums.ResultCode.INVALID_GUILD_COOPERATION_MEMBER; break;
+            case 1627: c = PROTO.Enums.ResultCode.INVALID_GUILD_CATEGORY; break;
+            case 1628: c = PROTO.Enums.ResultCode.INVALID_GUILD_IMG; break;
+            case 1629: c = PROTO.Enums.ResultCode.INVALID_GUILD_GREETING_LENGTH; break;
+            case 1630: c = PROTO.Enums.ResultCode.INVALID_GUILD_COOPERATION_PROGRESS; break;
+            case 1631: c = PROTO.Enums.ResultCode.INVALID_GUILD_COOPERATION_RESULT; break;
+            case 1632: c = PROTO.Enums.ResultCode.EXPIRED_GUILD_COOPERATION; break;
+            case 1633: c = PROTO.Enums.ResultCode.NO_MATCHING_GUILD_COOPERATION; break;
+            case 1634: c = PROTO.Enums.ResultCode.ALREADY_GO_GUILD_COOPERATION; break;
+            case 1635: c = PROTO.Enums.ResultCode.ALREADY_WIN_GUILD_COOPERATION; break;
+            case 1636: c = PROTO.Enums.ResultCode.NO_GUILD_COOPERATION; break;
+            case 1637: c = PROTO.Enums.ResultCode.NO_MATCHING_COOPERATION_ID; break;
+            case 1638: c = PROTO.Enums.ResultCode.INVALID_GUILD_COOPERATION_ROUND; break;
+            case 1639: c = PROTO.Enums.ResultCode.INVALID_GUILD_COOPERATION_TURN; break;
+            case 1701: c = PROTO.Enums.ResultCode.INVALID_SHOP_ITEM_COUNT; break;
+            case 1702: c = PROTO.Enums.ResultCode.INVALID_PRODUCT_ID; break;
+            case 1703: c = PROTO.Enums.ResultCode.INVALID_ROOM; break;
+            case 1704: c = PROTO.Enums.ResultCode.INVALID_LUCK; break;
+            case 1705: c = PROTO.Enums.ResultCode.INVALID_START_INFO; break;
+            case 1706: c = PROTO.Enums.ResultCode.INVALID_PKG_KIND; break;
+            case 1707: c = PROTO.Enums.ResultCode.INVALID_PRODUCT_TYPE; break;
+            case 1708: c = PROTO.Enums.ResultCode.CANNOT_BUY_IT_AGAIN; break;
+            case 1709: c = PROTO.Enums.ResultCode.INVALID_SW_PAYMODE; break;
+            case 1710: c = PROTO.Enums.ResultCode.INVALID_LTG_SHOP_KIND; break;
+            case 1711: c = PROTO.Enums.ResultCode.INVALID_LTG_SHOP_RESET_STATE; break;
+            case 1712: c = PROTO.Enums.ResultCode.INVALID_LTG_SHOP_USE_COST; break;
+            case 1713: c = PROTO.Enums.ResultCode.CLOSED_SHOP; break;
+            case 1714: c = PROTO.Enums.ResultCode.INVALID_USE_CURRENCY; break;
+            case 1715: c = PROTO.Enums.ResultCode.INVALID_LTG_SHOP_STATE; break;
+            case 1716: c = PROTO.Enums.ResultCode.INVALID_MAX_ALL_CLEAR; break;
+            case 1717: c = PROTO.Enums.ResultCode.INVALID_ALL_CLEAR_CONDITION; break;
+            case 1718: c = PROTO.Enums.ResultCode.INVALID_ALL_CLEAR_REWARD; break;
+            case 1719: c = PROTO.Enums.ResultCode.INVALID_LTG_TIME; break;
+            case 1720: c = PROTO.Enums.ResultCode.INVALID_PREMIUM_PACKAGE_EXPIRE_STATE; break;
+            case 1721: c = PROTO.Enums.ResultCode.INVALID_REMOVE_AD_EXPIRE_STATE; break;
+            case 1722: c = PROTO.Enums.ResultCode.INVALID_INVISIBLE_AD_POPUP; break;
+            case 1723: c = PROTO.Enums.ResultCode.NOTHING_THIS_MONTHCARD; break;
+            case 1724: c = PROTO.Enums.ResultCode.INVALID_USER_TIMESTAMP; break;
+            case 1725: c = PROTO.Enums.ResultCode.INVALID_CURRENCY_TYPE; break;
+            case 1726: c = PROTO.Enums.ResultCode.INVALID_ITEM_CLASS_TYPE; break;
+            case 1727: c = PROTO.Enums.ResultCode.INVALID_CONSUME_RESOURCE; break;
+            case 1728: c = PROTO.Enums.ResultCode.INVALID_ITEM_PURCHASE_LIMIT; break;
+            // 1729 has no case, so a message carrying 1729 throws even though the numbers on
+            // either side decode.
+            case 1730: c = PROTO.Enums.ResultCode.INVALID_ALERT_MILESTONE; break;
+            case 1731: c = PROTO.Enums.ResultCode.INVALID_MILESTONE_KIND; break;
+            case 1732: c = PROTO.Enums.ResultCode.INVALID_MODIFY_USE_MY_OFFICE; break;
+            case 1733: c = PROTO.Enums.ResultCode.INVALID_MY_OFFICE_SLOT; break;
+            case 1734: c = PROTO.Enums.ResultCode.INVALID_MY_OFFICE_SLOT_BOARD; break;
+            case 1735: c = PROTO.Enums.ResultCode.INVALID_MY_OFFICE_SLOT_POINT; break;
+            case 1736: c = PROTO.Enums.ResultCode.INVALID_MY_OFFICE_ITEM; break;
+            case 1737: c = PROTO.Enums.ResultCode.INVALID_MY_OFFICE_PRE_ITEM; break;
+            case 1738: c = PROTO.Enums.ResultCode.INVALID_MY_OFFICE_CURRENCY; break;
+            case 1739: c = PROTO.Enums.ResultCode.INVALID_OPEN_SLOT_COUNT; break;
+            // 1740 has no case and throws when read.
+            case 1741: c = PROTO.Enums.ResultCode.INVALID_INVEN_ITEM_TYPE; break;
+            case 1742: c = PROTO.Enums.ResultCode.INVALID_INVEN_AFFECT_TYPE; break;
+            case 1743: c = PROTO.Enums.ResultCode.INVALID_LTG_ADD_CATEGORY; break;
+            case 1801: c = PROTO.Enums.ResultCode.INVALID_FRIEND_REQUEST_COUNT; break;
+            case 1802: c = PROTO.Enums.ResultCode.INVALID_FRIEND_BLOCK_COUNT; break;
+            case 1803: c = PROTO.Enums.ResultCode.NULL_FRIEND_TARGET_USER; break;
+            case 1804: c = PROTO.Enums.ResultCode.YET_FRIEND_REQUEST; break;
+            case 1805: c = PROTO.Enums.ResultCode.ALREADY_FRIEND_USER; break;
+            case 1806: c = PROTO.Enums.ResultCode.NOT_FRIEND_USER; break;
+            case 1807: c = PROTO.Enums.ResultCode.IS_REJECTED_USER; break;
+            case 1808: c = PROTO.Enums.ResultCode.INVALID_SEND_FRIEND_USER; break;
+            case 1809: c = PROTO.Enums.ResultCode.DUPLICATION_FRIEND_REQUEST_USER; break;
+            case 1810: c = PROTO.Enums.ResultCode.INVALID_FRIEND_SEARCH_MAX_USER; break;
+            case 1811: c = PROTO.Enums.ResultCode.ALREADY_MAX_FRIEND_COUNT; break;
+            case 1812: c = PROTO.Enums.ResultCode.ALREADY_WAIT_USER; break;
+            case 1813: c = PROTO.Enums.ResultCode.INVALID_SEARCH_USER_NAME; break;
+            case 1814: c = PROTO.Enums.ResultCode.CANNOT_REGIST_OWN_USER; break;
+            case 1815: c = PROTO.Enums.ResultCode.NOT_EXCHANGABLE_USER; break;
+            case 1816: c = PROTO.Enums.ResultCode.REJECTED_EXCHANGE; break;
+            case 1817: c = PROTO.Enums.ResultCode.ALREADY_REGIST_REQUEST; break;
+            case 1818: c = PROTO.Enums.ResultCode.INVALID_REGIST_FRIEND_LIMIT; break;
+            case 1819: c = PROTO.Enums.ResultCode.ALREADY_IN_BLACKLIST; break;
+            case 1820: c = PROTO.Enums.ResultCode.INVALID_NOT_FOUND_USER; break;
+            case 1821: c = PROTO.Enums.ResultCode.CANNOT_SELECT_REASON; break;
+            case 1822: c = PROTO.Enums.ResultCode.CANNOT_FIND_USER_INFO; break;
+            case 1823: c = PROTO.Enums.ResultCode.CANNOT_FIND_USER_LOCATION; break;
+            case 1824: c = PROTO.Enums.ResultCode.OPEN_UNIQUE_STORE_USER_NODATA; break;
+            case 1901: c = PROTO.Enums.ResultCode.INVALID_SWAP_PVP_RANK; break;
+            case 1902: c = PROTO.Enums.ResultCode.INVALID_SWAP_RAID_RANK; break;
+            case 1903: c = PROTO.Enums.ResultCode.INVALID_PVP_ROOM_STATE; break;
+            case 1904: c = PROTO.Enums.ResultCode.INVALID_PVP_ROOM_TIMEOUT; break;
+            case 1905: c = PROTO.Enums.ResultCode.INVALID_PVP_ROOM_MATEID; break;
+            case 1906: c = PROTO.Enums.ResultCode.INVALID_WAIT_CANCEL_STATE; break;
+            case 1907: c = PROTO.Enums.ResultCode.INVALID_PVP_SCORE; break;
+            case 1908: c = PROTO.Enums.ResultCode.INVALID_PVP_RANK_GRADE; break;
+            case 1909: c = PROTO.Enums.ResultCode.INVALID_PVP_NOT_FOUND_RANKER; break;
+            case 1910: c = PROTO.Enums.ResultCode.PVP_ALREADY_WITHDRAW; break;
+            case 1911: c = PROTO.Enums.ResultCode.INVALID_PVP_RESULT; break;
+            case 1912: c = PROTO.Enums.ResultCode.INVALID_PVP_RANK; break;
+            case 1913: c = PROTO.Enums.ResultCode.PVP_ENEMY_INVALID; break;
+            case 1914: c = PROTO.Enums.ResultCode.PVP_LOAD; break;
+            case 1915: c = PROTO.Enums.ResultCode.PVP_GAME_START_FAIL; break;
+            case 1916: c = PROTO.Enums.ResultCode.PVP_SWAP_FAIL; break;
+            case 1917: c = PROTO.Enums.ResultCode.INVALID_PVP_FIRST_CHARGE_RATE; break;
+            case 1918: c = PROTO.Enums.ResultCode.INVALID_PVP_FIRST_CHARGE_NUM; break;
+            case 1919: c = PROTO.Enums.ResultCode.INVALID_PVP_ITEM_STATE; break;
+            case 1920: c = PROTO.Enums.ResultCode.INVALID_PVP_RANK_COUNT; break;
+            case 1921: c = PROTO.Enums.ResultCode.INVALID_PVP_ITEM_COUNT; break;
+            case 1922: c = PROTO.Enums.ResultCode.INVALID_PVP_COMPLETE_RATE; break;
+            case 1923: c = PROTO.Enums.ResultCode.INVALID_PVP_SEASON_ENDED; break;
+            case 1924: c = PROTO.Enums.ResultCode.INVAILD_PVP_MATCH_TYPE; break;
+            case 1925: c = PROTO.Enums.ResultCode.NO_PVP_INFO; break;
+            case 1926: c = PROTO.Enums.ResultCode.NO_PVP_SEASON_RECORD; break;
+            case 1927: c = PROTO.Enums.ResultCode.INVALID_PVP_HONOR_GET_RATE; break;
+            case 1928: c = PROTO.Enums.ResultCode.INVALID_PVP_GRADE_FREE; break;
+            case 1929: c = PROTO.Enums.ResultCode.INVALID_PVP_RANKER; break;
+            case 1930: c = PROTO.Enums.ResultCode.INVALID_PVP_COMPLETE_COUNT; break;
+            case 1931: c = PROTO.Enums.ResultCode.NOT_FOUND_PVP_PLAY_INFOS; break;
+            case 1932: c = PROTO.Enums.ResultCode.PVP_DUPLICATE_ROOM; break;
+            case 1933: c = PROTO.Enums.ResultCode.INVALID_PVP_SCORE_FRIEND_CNT; break;
+            case 1934: c = PROTO.Enums.ResultCode.NO_PVP_SEASON_MODE_INFO; break;
+            // 1990 and 1991 sit after the 1900 block and before 2001. They are matched only by
+            // their exact numbers.
+            case 1990: c = PROTO.Enums.ResultCode.RAID_LOAD; break;
+            case 1991: c = PROTO.Enums.ResultCode.INVALID_RAID_STATE; break;
+            case 2001: c = PROTO.Enums.ResultCode.INVALID_TOWER_CLEAR_SLOT; break;
+            case 2002: c = PROTO.Enums.ResultCode.INVALID_TOWER_SLOT_INDEX; break;
+            case 2003: c = PROTO.Enums.ResultCode.INVALID_TOWER_UNLOCK_COST; break;
+            case 2004: c = PROTO.Enums.ResultCode.INVALID_TOWER_LOCK_STATUS; break;
+            case 2005: c = PROTO.Enums.ResultCode.INVALID_TOWER_CURRENT_KEY; break;
+            case 2006: c = PROTO.Enums.ResultCode.INVALID_TOWER_INFO; break;
+            case 2007: c = PROTO.Enums.ResultCode.INVALID_TOWER_RESET_KEY; break;
+            case 2008: c = PROTO.Enums.ResultCode.INVALID_TOWER_ALREADY_CLEAR; break;
+            case 2009: c = PROTO.Enums.ResultCode.INVALID_TOWER_NO_KEY; break;
+            case 2010: c = PROTO.Enums.ResultCode.INVALID_TOWER_REWARD_STATUS; break;
+            case 2011: c = PROTO.Enums.ResultCode.INVALID_TOWER_SLOT_STATE; break;
+            case 2012: c = PROTO.Enums.ResultCode.INVALID_TOWER_SWEEP_LENGTH; break;
+            case 2013: c = PROTO.Enums.ResultCode.INVALID_TOWER_NOT_ALL_CLEAR; break;
+            case 2014: c = PROTO.Enums.ResultCode.INVALID_TOWER_NEXT_RESET_INFO; break;
+            case 2015: c = PROTO.Enums.ResultCode.INVALID_TOWER_SLOT_TYPE; break;
+            case 2016: c = PROTO.Enums.ResultCode.INVALID_TOWER_START_BATTLE; break;
+            case 2017: c = PROTO.Enums.ResultCode.INVALID_TOWER_END_BATTLE; break;
+            case 2018: c = PROTO.Enums.ResultCode.ALREADY_TOWER_START_BATTLE; break;
+            case 2019: c = PROTO.Enums.ResultCode.NO_TOWER_START_BATTLE; break;
+            case 2101: c = PROTO.Enums.ResultCode.INVALID_CHALLENGE_MODE; break;
+            case 2102: c = PROTO.Enums.ResultCode.INVALID_CHALLENGE_UNLOCK; break;
+            case 2103: c = PROTO.Enums.ResultCode.INVALID_EVENT_FLOOR; break;
+            case 2104: c = PROTO.Enums.ResultCode.INVALID_CHALLENGE_CLEAR_FLOOR; break;
+            case 2105: c = PROTO.Enums.ResultCode.INVALID_CHALLENGE_COMPLETE_COUNT; break;
+            case 2106: c = PROTO.Enums.ResultCode.INVALID_CHALLENGE_DEC_COST; break;
+            case 2201: c = PROTO.Enums.ResultCode.INVALID_WEAPON_CRYPT_LEVEL; break;
+            case 2202: c = PROTO.Enums.ResultCode.INVALID_STOCK_SLOT_INDEX; break;
+            case 2203: c = PROTO.Enums.ResultCode.INVALID_STOCK_SLOT_STATE; break;
+            case 2204: c = PROTO.Enums.ResultCode.INVALID_UNLOCK_STOCK_SLOT_COST; break;
+            case 2205: c = PROTO.Enums.ResultCode.INVALID_BUY_STOCK_RERUN_COST; break;
+            case 2206: c = PROTO.Enums.ResultCode.INVALID_WEAPON_INVALID_STOCK_SLOT_COUNT; break;
+            case 2207: c = PROTO.Enums.ResultCode.INVALID_SELECT_ID_DUPLICATION; break;
+            case 2208: c = PROTO.Enums.ResultCode.INVALID_AFFECT_FOR_COMPOSE; break;
+            case 2209: c = PROTO.Enums.ResultCode.INVALID_WEAPON_CRYPT_MAX_LIMIT_COUNT; break;
+            case 2210: c = PROTO.Enums.ResultCode.INVALID_WEAPON_LUCK; break;
+            case 2211: c = PROTO.Enums.ResultCode.INVALID_WEAPON_SKELETON_RAREDY_SLOT; break;
+            case 2212: c = PROTO.Enums.ResultCode.INVALID_SET_SKELETON_RARE; break;
+            case 2213: c = PROTO.Enums.ResultCode.INVALID_WEAPON_OPERATION_BECAUSE_SKELETON_RARE; break;
+            case 2214: c = PROTO.Enums.ResultCode.INVALID_WEAPON_INFO; break;
+            case 2215: c = PROTO.Enums.ResultCode.INVALID_LOCK_STOCK_RUNE_ID; break;
+            case 2216: c = PROTO.Enums.ResultCode.NOT_EXIST_LOCK_STOCK_RUNE_ID; break;
+            case 2217: c = PROTO.Enums.ResultCode.INVALID_WEAPON_ID; break;
+            case 2218: c = PROTO.Enums.ResultCode.INVALID_META_COUNT; break;
+            case 2219: c = PROTO.Enums.ResultCode.INVALID_FUSION_LEVEL; break;
+            case 2220: c = PROTO.Enums.ResultCode.INVALID_WEAPON_KEY; break;
+            case 2221: c = PROTO.Enums.ResultCode.INVALID_WEAPON_EXP; break;
+            case 2222: c = PROTO.Enums.ResultCode.INVALID_WEAPON_COST; break;
+            case 2223: c = PROTO.Enums.ResultCode.INVALID_MATERIAL_ADD_COALESCENCE_HOLE; break;
+            case 2224: c = PROTO.Enums.ResultCode.INVALID_KEYFRAME_FOR_COMPOSE; break;
+            case 2225: c = PROTO.Enums.ResultCode.INVALID_ALREADY_FULL_COALESCENCE; break;
+            case 2226: c = PROTO.Enums.ResultCode.INVALID_CANNOT_INTENSIFY_COALESCENCE_BECAUSE_IS_FULL; break;
+            case 2227: c = PROTO.Enums.ResultCode.INVALID_NOT_EXIST_COALESCENCE; break;
+            case 2228: c = PROTO.Enums.ResultCode.INVALID_NOT_EXIST_EMPTY_COALESCENCE; break;
+            case 2229: c = PROTO.Enums.ResultCode.INVALID_ALREADY_FULL_MIND_ECHO_PIP; break;
+            case 2230: c = PROTO.Enums.ResultCode.INVALID_NOT_EXIST_EMPTY_MIND_ECHO_PIP; break;
+            case 2231: c = PROTO.Enums.ResultCode.INVALID_TALENT_SKILL_POINT_NOT_ENOUGH; break;
+            case 2232: c = PROTO.Enums.ResultCode.INVALID_CAPABILITY_POINT_OVERFLOW; break;
+            case 2233: c = PROTO.Enums.ResultCode.INVALID_TALENT_TREE_CANCEL_ALREADY_POINT; break;
+            case 2234: c = PROTO.Enums.ResultCode.INVALID_TALENT_TREE_NOT_PRE_CONNECTED; break;
+            case 2235: c = PROTO.Enums.ResultCode.INVALID_TALENT_TREE_NOT_CANCEL; break;
+            case 2236: c = PROTO.Enums.ResultCode.INVALID_TALENT_TREE_POINT_RULE_BROKEN; break;
+            case 2237: c = PROTO.Enums.ResultCode.INVALID_TALENT_TREE_TAB; break;
+            case 2238: c = PROTO.Enums.ResultCode.INVALID_TALENT_TREE_LIMIT; break;
+            case 2239: c = PROTO.Enums.ResultCode.INVALID_WEAPON_LEVELUP_MATERIAL_CNT; break;
+            case 2240: c = PROTO.Enums.ResultCode.INVALID_TOWER_AFFECT; break;
+            case 2241: c = PROTO.Enums.ResultCode.INVALID_CRYPT_COUNT_SKELETON_RARE; break;
+            case 2242: c = PROTO.Enums.ResultCode.INVALID_RARE_SLOT; break;
+            case 2243: c = PROTO.Enums.ResultCode.INVALID_RATE_SKELETON_ADDOPTION; break;
+            case 2244: c = PROTO.Enums.ResultCode.INVALID_ADDOPTION_SKELETON_RARE_SLOT; break;
+            case 2245: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_SLOT_GRADE; break;
+            case 2246: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_SAME_CRYPT_INDEX; break;
+            case 2247: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_SAME_AFFECT_TYPE; break;
+            case 2248: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_SLOT_CHANGE_POSSIBLE; break;
+            case 2249: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_CHANCE_ALREADY_OPERATED; break;
+            case 2250: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_CHANCE_USE_LIST; break;
+            case 2251: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_CHANCE_COUNT; break;
+            case 2252: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_USED_RANDOM_WEAPON; break;
+            case 2253: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_SHOP_NOTRESET; break;
+            case 2254: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_SLOT_USABLE; break;
+            case 2255: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_BIND_COUNT; break;
+            case 2256: c = PROTO.Enums.ResultCode.INVALID_SKELETON_OTHER_SKILL_EQUIP; break;
+            case 2257: c = PROTO.Enums.ResultCode.INVALID_SKELETON_BIND_RARE_SLOT; break;
+            case 2258: c = PROTO.Enums.ResultCode.INVALID_SKELETON_SKIP; break;
+            // 2259 has no case, so this block skips from 2258 to 2260.
+            case 2260: c = PROTO.Enums.ResultCode.INVALID_SKELETON_RARE_LOCK_SLOT; break;
+            case 2261: c = PROTO.Enums.ResultCode.INVALID_WEAPON_SEND; break;
+            case 2301: c = PROTO.Enums.ResultCode.INVALID_CHAT_MSG; break;
+            case 2302: c = PROTO.Enums.ResultCode.INVALID_CHAT_MSG_LENGTH; break;
+            case 2303: c = PROTO.Enums.ResultCode.INVALID_CHAT_MSG_COUNT; break;
+            case 2304: c = PROTO.Enums.ResultCode.INVALID_CHAT_MSG_LEVEL; break;
+            case 2305: c = PROTO.Enums.ResultCode.INVALID_CHAT_MSG_STRING; break;
+            case 2306: c = PROTO.Enums.ResultCode.INVALID_CHAT_MSG_CHATID; break;
+            case 2307: c = PROTO.Enums.ResultCode.INVALID_RECEIVE_CHAT_USER; break;
+            case 2308: c = PROTO.Enums.ResultCode.INVALID_CHAT_MSG_MEDAL; break;
+            case 2309: c = PROTO.Enums.ResultCode.INVALID_CHAT_RECEIVE_BLACK_COUNT; break;
+            case 2310: c = PROTO.Enums.ResultCode.INVALID_CHAT_RECEIVE_BLOCKCOUNT; break;
+            case 2311: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_MSG; break;
+            case 2312: c = PROTO.Enums.ResultCode.INVALID_CHAT_NOTTOGETHER_FIRSTLETTER; break;
+            case 2313: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_VALID_HOUR; break;
+            case 2314: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_USED_CONDITION; break;
+            case 2315: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_MEMBER_COUNT; break;
+            case 2316: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_MIN_LEVEL; break;
+            case 2317: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_MAX_LEVEL; break;
+            case 2318: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_LEVEL_RANGE; break;
+            case 2319: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_LOOKING_FOR_BATTLE_ONLY; break;
+            case 2320: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_STORY_ONLY; break;
+            case 2321: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_STORYORBATTLE_TOGETHER; break;
+            case 2322: c = PROTO.Enums.ResultCode.INVALID_CHAT_SEEK_ID; break;
+            case 2401: c = PROTO.Enums.ResultCode.INVALID_MAIL_ID; break;
+            case 2402: c = PROTO.Enums.ResultCode.INVALID_MAIL_TYPE; break;
+            case 2403: c = PROTO.Enums.ResultCode.INVALID_MAIL_COUNT; break;
+            case 2404: c = PROTO.Enums.ResultCode.INVALID_TIME; break;
+            case 2405: c = PROTO.Enums.ResultCode.INVALID_FAVOR_ABANDON; break;
+            case 2406: c = PROTO.Enums.ResultCode.INVALID_FAVOR_TYPE; break;
+            case 2501: c = PROTO.Enums.ResultCode.INVALID_REWARD_TYPE; break;
+            case 2601: c = PROTO.Enums.ResultCode.INVALID_WEAPON_TAG; break;
+            case 2602: c = PROTO.Enums.ResultCode.INVALID_MIN_WEAPON_LV; break;
+            case 2603: c = PROTO.Enums.ResultCode.INVALID_WEAPON_SOURCE; break;
+            case 2604: c = PROTO.Enums.ResultCode.INVALID_WEAPON_ID_FILTER; break;
+            case 2605: c = PROTO.Enums.ResultCode.INVALID_LIST_SIZE; break;
+            case 2701: c = PROTO.Enums.ResultCode.INVALID_HONOR_MEDAL; break;
+            case 2702: c = PROTO.Enums.ResultCode.INVALID_LEVEL; break;
+            case 2703: c = PROTO.Enums.ResultCode.INVALID_EXP; break;
+            case 2704: c = PROTO.Enums.ResultCode.INVALID_LEVEL_GRADE_TYPE; break;
+            case 2705: c = PROTO.Enums.ResultCode.INVALID_GRADE_RESULT; break;
+            case 2706: c = PROTO.Enums.ResultCode.GRADE_COOLTIME_NOT_YET; break;
+            case 2707: c = PROTO.Enums.ResultCode.INVALID_COOLTIME_RESET_CURRENCY; break;
+            case 2708: c = PROTO.Enums.ResultCode.NOT_ENOUGH_COOLTIME_RESET_CURRENCY; break;
+            case 2709: c = PROTO.Enums.ResultCode.INVALID_LEVEL_MISSION_GROUP_CNT; break;
+            case 2801: c = PROTO.Enums.ResultCode.INVALID_EXPLORE_VALID; break;
+            case 2901: c = PROTO.Enums.ResultCode.INVALID_CONNECT_REWARD_TYPE; break;
+            case 2902: c = PROTO.Enums.ResultCode.INVALID_CONNECT_REWARD_QUEST_COMPLETE; break;
+            case 2903: c = PROTO.Enums.ResultCode.INVALID_CONNECT_REWARD_QUEST_UNLOCK; break;
+            case 3001: c = PROTO.Enums.ResultCode.INVALID_OUTGAME_EVENT_TYPE; break;
+            case 3002: c = PROTO.Enums.ResultCode.INVALID_COUNT_EVENT_TYPE; break;
+            case 3003: c = PROTO.Enums.ResultCode.INVALID_PERIOD_EVENT_TYPE; break;
+            case 3004: c = PROTO.Enums.ResultCode.INVALID_REWARD_EVENT_TYPE; break;
+            case 3005: c = PROTO.Enums.ResultCode.INVALID_RECEIVE_EVENT_TYPE; break;
+            case 3006: c = PROTO.Enums.ResultCode.INVALID_COUNT_EVENT; break;
+            case 3007: c = PROTO.Enums.ResultCode.NOT_BUYABLE_EVENT_TIME; break;
+            case 3008: c = PROTO.Enums.ResultCode.INVALID_PERIOD_EVENT; break;
+            case 3009: c = PROTO.Enums.ResultCode.INVALID_REWARD_EVENT; break;
+            case 3010: c = PROTO.Enums.ResultCode.INVALID_EVENT_COMPLETE_STATE; break;
+            case 3011: c = PROTO.Enums.ResultCode.ALREADY_EVENT_GET_ITEM; break;
+            case 3012: c = PROTO.Enums.ResultCode.INVALID_SPECIAL_EVENT_TYPE; break;
+            case 3013: c = PROTO.Enums.ResultCode.INVALID_JEWEL_TYPE; break;
+            case 3014: c = PROTO.Enums.ResultCode.INVALID_RE_EVENT_TYPE; break;
+            case 3015: c = PROTO.Enums.ResultCode.INVALID_EVENT_SHOP_TYPE; break;
+            case 3016: c = PROTO.Enums.ResultCode.INVALID_EVENT_SHOP_INFO; break;
+            case 3017: c = PROTO.Enums.ResultCode.INVALID_NOTICE_EVENT_TYPE; break;
+            case 3018: c = PROTO.Enums.ResultCode.NOT_ENOUGH_SPECIAL_EVENT_ASSET; break;
+            case 3019: c = PROTO.Enums.ResultCode.EVENT_SHOP_ALREADY_PURCHASED; break;
+            case 3020: c = PROTO.Enums.ResultCode.INVALID_EVENT_SEASON_STATUS; break;
+            case 3021: c = PROTO.Enums.ResultCode.INVALID_REDDOT_INFO; break;
+            case 3022: c = PROTO.Enums.ResultCode.INVALID_EVENT_QUEST_ID; break;
+            case 3023: c = PROTO.Enums.ResultCode.INVALID_EVENT_QUEST_UPDATE_INFO; break;
+            case 3024: c = PROTO.Enums.ResultCode.INVALID_CATCH_EVENT_INFO; break;
+            case 3025: c = PROTO.Enums.ResultCode.INVALID_EVENT_QUEST_SYNC_TYPE; break;
+            case 3026: c = PROTO.Enums.ResultCode.ALREADY_RESET_EVENT_QUEST_INFO; break;
+            case 3027: c = PROTO.Enums.ResultCode.INVALID_DROP_GROUP_INFO; break;
+            case 3028: c = PROTO.Enums.ResultCode.INVALID_ADD_QUEST_RESULT_REWARD_KIND; break;
+            case 3029: c = PROTO.Enums.ResultCode.INVALID_QUEST_RESULT_REWARD_KIND_INFO; break;
+            case 3030: c = PROTO.Enums.ResultCode.INVALID_ADD_QUEST_RESULT_CATEGORY_KIND; break;
+            case 3031: c = PROTO.Enums.ResultCode.INVALID_ADD_QUEST_RESULT_BOX_KIND; break;
+            case 3032: c = PROTO.Enums.ResultCode.INVALID_ADD_QUEST_RESULT_CHARACTER_KIND; break;
+            case 3033: c = PROTO.Enums.ResultCode.INVALID_INCORRECT_QUEST_STEP; break;
+            case 3034: c = PROTO.Enums.ResultCode.INVALID_INCORRECT_QUEST_GROUP_ID; break;
+            case 3035: c = PROTO.Enums.ResultCode.INVALID_NOT_FOUND_EVENT_SHOP_ITEM_INFO; break;
+            case 3036: c = PROTO.Enums.ResultCode.INVALID_PURCHASE_GROUP_COUNT; break;
+            case 3037: c = PROTO.Enums.ResultCode.INVALID_SEASON_SHOP_ITEM_COUNT; break;
+            case 3038: c = PROTO.Enums.ResultCode.NOT_SEASON_SHOP_PRODUCT_ID; break;
+            case 3039: c = PROTO.Enums.ResultCode.CLOSED_SEASON_SHOP; break;
+            case 3040: c = PROTO.Enums.ResultCode.INVALID_SEASON_SHOP_SLOT; break;
+            case 3041: c = PROTO.Enums.ResultCode.INVALID_SEASON_SHOP_ITEM_NO; break;
+            case 3042: c = PROTO.Enums.ResultCode.INVALID_SEASON_SHOP_USE_CURRENCY; break;
+            case 3043: c = PROTO.Enums.ResultCode.INVALID_SEASON_SHOP_STATE; break;
+            case 3044: c = PROTO.Enums.ResultCode.INVALID_EVENT_NOTICE_INFO; break;
+            case 3045: c = PROTO.Enums.ResultCode.INVALID_EVENT_CATCH_LIST_SIZE; break;
+            case 3046: c = PROTO.Enums.ResultCode.INVALID_EVENT_CATCH_LIST; break;
+            case 3047: c = PROTO.Enums.ResultCode.NOT_FOUND_EVENT_ORDER_INFO; break;
+            case 3048: c = PROTO.Enums.ResultCode.INVALID_BINGO_TRUE_TYPE; break;
+            case 3049: c = PROTO.Enums.ResultCode.INVALID_BINGO_LOTTERY_TYPE; break;
+            case 3050: c = PROTO.Enums.ResultCode.INVALID_LUCK_OVER_LOTTERY_COUNT; break;
+            case 3051: c = PROTO.Enums.ResultCode.INVALID_NOT_ENOUGH_LUCK; break;
+            case 3052: c = PROTO.Enums.ResultCode.INVALID_PACKAGE_MENU_TYPE; break;
+            case 3053: c = PROTO.Enums.ResultCode.INVALID_PACKAGE_MENU_NOT_OPENING; break;
+            case 3054: c = PROTO.Enums.ResultCode.INVALID_CATCH_EVENT_FAVOR; break;
+            case 3055: c = PROTO.Enums.ResultCode.INVALID_AVATAR_POWER_CATEGORY_TYPE; break;
+            case 3101: c = PROTO.Enums.ResultCode.INVALID_MISSION_EXP; break;
+            case 3102: c = PROTO.Enums.ResultCode.INVALID_MISSION_GROUP_CNT; break;
+            case 3103: c = PROTO.Enums.ResultCode.INVALID_MILESTONE; break;
+            case 3104: c = PROTO.Enums.ResultCode.INVALID_MISSION_COUNT_2; break;
+            case 3105: c = PROTO.Enums.ResultCode.INVALID_MISSION_REWARD_CNT; break;
+            case 3106: c = PROTO.Enums.ResultCode.INVALID_USE_MILESTONE_SLOT; break;
+            case 3107: c = PROTO.Enums.ResultCode.INVALID_MISSION_SLOT_EMPTY; break;
+            case 3201: c = PROTO.Enums.ResultCode.INVALID_COUNT_ACHIEVE; break;
+            case 3202: c = PROTO.Enums.ResultCode.INVALID_CHALLENGE_ACHIEVE; break;
+            case 3203: c = PROTO.Enums.ResultCode.INVALID_FIGURE_SET_ACHIEVE; break;
+            case 3204: c = PROTO.Enums.ResultCode.INVALID_ACHIEVE_COUNT; break;
+            case 3205: c = PROTO.Enums.ResultCode.INVALID_BOTH_ACHIEVE; break;
+            case 3206: c = PROTO.Enums.ResultCode.INVALID_KIND_GROUP_COUNT; break;
+            case 3301: c = PROTO.Enums.ResultCode.INVALID_TEAMSKILL_VALID; break;
+            case 3302: c = PROTO.Enums.ResultCode.INVALID_TSS_ROOM_STATE; break;
+            case 3303: c = PROTO.Enums.ResultCode.INVALID_TSS_ROOM_TIMEOUT; break;
+            case 3304: c = PROTO.Enums.ResultCode.INVALID_TSS_USER; break;
+            case 3305: c = PROTO.Enums.ResultCode.INVALID_TSS_SCORE; break;
+            case 3306: c = PROTO.Enums.ResultCode.INVALID_TSS_RANK_GRADE; break;
+            case 3307: c = PROTO.Enums.ResultCode.INVALID_TSS_RESULT; break;
+            case 3401: c = PROTO.Enums.ResultCode.INVALID_EQUIP_SEASON; break;
+            case 3501: c = PROTO.Enums.ResultCode.INVALID_SHOP_PARAM; break;
+            case 3502: c = PROTO.Enums.ResultCode.INVALID_SHOP_SLOT; break;
+            case 3503: c = PROTO.Enums.ResultCode.INVALID_SHOP_ITEM; break;
+            case 3504: c = PROTO.Enums.ResultCode.INVALID_SHOP_PURCHASED; break;
+            case 3601: c = PROTO.Enums.ResultCode.INVALID_EXKEYFRAME_USE_STAGE; break;
+            case 3701: c = PROTO.Enums.ResultCode.INVALID_WEAPON_CRYPT_OPTION_EQUIP; break;
+            case 3702: c = PROTO.Enums.ResultCode.INVALID_WEAPON_CRYPT_OPTION_END; break;
+            case 3703: c = PROTO.Enums.ResultCode.INVALID_WEAPON_CRYPT_OPTION; break;
+            case 3704: c = PROTO.Enums.ResultCode.INVALID_KEYFRAME_WEAPON_CRYPT_OPTION; break;
+            case 3801: c = PROTO.Enums.ResultCode.INVALID_RESOCALED_WITH_OPEN_TICKET_LIST; break;
+            case 3802: c = PROTO.Enums.ResultCode.INVALID_ENOUGH_OPEN_TICKET_COUNT_FOR_GACHA_TYPE; break;
+            case 3803: c = PROTO.Enums.ResultCode.INVALID_NOT_FOUND_GACHA_RESCALED_INFO; break;
+            case 3804: c = PROTO.Enums.ResultCode.NOT_AVAILABLE_GACHA_RESCALED; break;
+            case 3901: c = PROTO.Enums.ResultCode.INVALID_SURVEY_ASWER_ITEM_LIST; break;
+            case 3902: c = PROTO.Enums.ResultCode.INVALID_SURVEY_KIND; break;
+            case 3903: c = PROTO.Enums.ResultCode.INVALID_SURVEY_DATE; break;
+            case 3904: c = PROTO.Enums.ResultCode.INVALID_RIDE_SHOP_ITEM_INFO; break;
+            case 3905: c = PROTO.Enums.ResultCode.INVALID_CHECK_SURVEY; break;
+            // This label sits among the 39xx cases but matches 3806. Its position in the switch
+            // does not affect which number it matches, because only the label value counts.
+            case 3806: c = PROTO.Enums.ResultCode.INVALID_FINISH_SURVEY; break;
+            case 4001: c = PROTO.Enums.ResultCode.INVALID_BANNER_ID; break;
+            case 4002: c = PROTO.Enums.ResultCode.INVALID_BANNER_PARAM_SIZE; break;
+            case 4003: c = PROTO.Enums.ResultCode.INVALID_BANNER_PARM_OVER_SIZE; break;
+            case 4004: c = PROTO.Enums.ResultCode.INVALID_BANNER_NOT_USE; break;
+            case 4101: c = PROTO.Enums.ResultCode.INVALID_INQUIRY_pTYPE; break;
+            case 4102: c = PROTO.Enums.ResultCode.INVALID_INQUIRY_TITLE; break;
+            case 4201: c = PROTO.Enums.ResultCode.INVALID_CUSTOM_CATEGORY_TYPE; break;
+            case 4202: c = PROTO.Enums.ResultCode.INVALID_CUSTOM_DATA_PARM_OVER_SIZE; break;
+            case 4301: c = PROTO.Enums.ResultCode.INVALID_LOTTERY_EVENT_SLOT_INDEX; break;
+            case 4302: c = PROTO.Enums.ResultCode.INVALID_LOTTERY_EVENT_ITEM_INDEX; break;
+            case 4303: c = PROTO.Enums.ResultCode.INVALID_LOTTERY_EVENT_NOT_HAVE_CURRENCY; break;
+            case 4304: c = PROTO.Enums.ResultCode.INVALID_LOTTERY_EVENT_INDEX_USED; break;
+            case 4305: c = PROTO.Enums.ResultCode.INVALID_LOTTERY_EVENT_LIMIT_COUNT; break;
+            case 4306: c = PROTO.Enums.ResultCode.INVALID_LOTTERY_EVENT_SERIAL_KEY; break;
+            case 4401: c = PROTO.Enums.ResultCode.INVALID_RIDE_INDEX; break;
+            // The seven-digit codes start here. They are still well inside the int32 range (at
+            // most 2,147,483,647), so ReadInt32 reads them exactly. Each one is matched by its
+            // exact value, so two numbers next to each other in a list here are not a range.
+            case 1030001: c = PROTO.Enums.ResultCode.DUPLICATE_STAGE; break;
+            case 1030002: c = PROTO.Enums.ResultCode.INVALID_STAGE; break;
+            case 1030003: c = PROTO.Enums.ResultCode.INVALID_STAGE_CURRENCY; break;
+            case 1030004: c = PROTO.Enums.ResultCode.INVALID_LUCK_FOR_STAGE; break;
+            case 1030005: c = PROTO.Enums.ResultCode.INVALID_KEYFRAME_FOR_COMPOSE_TWO_KEYS; break;
+            case 1040001: c = PROTO.Enums.ResultCode.INVALID_MAX_INVEN_SLOT_COUNT; break;
+            case 1040002: c = PROTO.Enums.ResultCode.INVALID_UNLOCK_COST_KIND; break;
+            case 1040003: c = PROTO.Enums.ResultCode.INVALID_UNLOCK_COST_VALUE; break;
+            case 1040101: c = PROTO.Enums.ResultCode.INVALID_INVEN_ITEM_INDEX; break;
+            case 1040102: c = PROTO.Enums.ResultCode.INVALID_ADD_INVEN_ITEM; break;
+            // These 10530xx to 10537xx values are sparse, for example 1053010 then 1053043. Only
+            // the listed numbers decode.
+            case 1053010: c = PROTO.Enums.ResultCode.INVALID_REPEAT_LIST; break;
+            case 1053043: c = PROTO.Enums.ResultCode.ALREADY_ID_IN_LIST; break;
+            case 1053303: c = PROTO.Enums.ResultCode.INVALID_DECK_SORT_TYPE; break;
+            case 1053327: c = PROTO.Enums.ResultCode.INVALID_DECK_NAME_2; break;
+            case 1053329: c = PROTO.Enums.ResultCode.INVALID_DECK_INFO_UNUSABLE; break;
+            case 1053330: c = PROTO.Enums.ResultCode.INVALID_DECK_INFO_INDEX_DUPLICATION; break;
+            case 1053344: c = PROTO.Enums.ResultCode.EXISTENCE_CHARACTER_IN_DECK; break;
+            case 1053719: c = PROTO.Enums.ResultCode.INVALID_DEV_SV_TYPE; break;
+            case 1053734: c = PROTO.Enums.ResultCode.INVALID_MIND_ECHO_PIP_RESET_STATE; break;
+            case 1053746: c = PROTO.Enums.ResultCode.INVALID_NOT_EXIST_LOCK_RUNE_ID; break;
+            case 1053764: c = PROTO.Enums.ResultCode.INVALID_MIND_ECHO_PIP_RESET; break;
+            case 1053765: c = PROTO.Enums.ResultCode.INVALID_MIND_ECHO_PIP_USE_WEAPON; break;
+            case 1053766: c = PROTO.Enums.ResultCode.INVALID_NOT_EXIST_MIND_ECHO_PIP_EMPTY; break;
+            case 1053778: c = PROTO.Enums.ResultCode.INVALID_COOP_SLOT_STATE; break;
+            case 1101000: c = PROTO.Enums.ResultCode.INVALID_REWARD_SKELETON_OPEN; break;
+            case 1101001: c = PROTO.Enums.ResultCode.INVALID_TIMELIMIT_GACHA; break;
+            case 1101002: c = PROTO.Enums.ResultCode.INVALID_USE_TIMELIMIT_GACHA_ITEM; break;
+            case 1101003: c = PROTO.Enums.ResultCode.OVER_LIMIT_GROUP_RESET_COUNT; break;
+            case 1101004: c = PROTO.Enums.ResultCode.INVALID_PLAY_SCENARIO_GROUP; break;
+            case 1102001: c = PROTO.Enums.ResultCode.OVER_LIMIT_COUNT_JEWEL; break;
+            case 1102003: c = PROTO.Enums.ResultCode.NO_SKELETON_OPEN_TICKET_GACHA; break;
+            case 1102006: c = PROTO.Enums.ResultCode.NOT_EXIST_GACHA; break;
+            case 1102007: c = PROTO.Enums.ResultCode.NOT_EXIST_SCENARIO_GROUP; break;
+            // 1102999 sits after 1102007 in the same 1102xxx block. Any other number between them
+            // has no case and throws.
+            case 1102999: c = PROTO.Enums.ResultCode.OTHER_ERROR; break;
+            // The BUILDERR_ codes form their own 1180xxx and 1182xxx bands. 1180013 through
+            // 1180097 have no case and throw.
+            case 1180001: c = PROTO.Enums.ResultCode.BUILDERR_LOGIN_TITLE_DATA_NONE; break;
+            case 1180002: c = PROTO.Enums.ResultCode.BUILDERR_USER_DATA_IS_NULL; break;
+            case 1180003: c = PROTO.Enums.ResultCode.BUILDERR_USER_ESCAPE_DATA_IS_NULL; break;
+            case 1180004: c = PROTO.Enums.ResultCode.BUILDERR_USER_ZENNY_DATA_IS_NULL; break;
+            case 1180005: c = PROTO.Enums.ResultCode.BUILDERR_USER_TITLE_DATA_IS_NULL; break;
+            case 1180006: c = PROTO.Enums.ResultCode.BUILDERR_USER_ZENNY_COST_DATA_IS_NULL; break;
+            case 1180007: c = PROTO.Enums.ResultCode.BUILDERR_MST_WEAPON_ALLY_DATA_NONE; break;
+            case 1180008: c = PROTO.Enums.ResultCode.BUILDERR_STOCK_WEAPON_BIND; break;
+            case 1180009: c = PROTO.Enums.ResultCode.BUILDERR_COST_WEAPON_BIND; break;
+            case 1180010: c = PROTO.Enums.ResultCode.BUILDERR_USER_STATUS_DATA_NONE; break;
+            case 1180011: c = PROTO.Enums.ResultCode.BUILDERR_USER_STATUS_DATA_IS_NULL; break;
+            case 1180012: c = PROTO.Enums.ResultCode.BUILDERR_USER_STATUS_ZENNY_DATA_IS_NULL; break;
+            case 1180098: c = PROTO.Enums.ResultCode.BUILDERR_EXPERIENCE_CARD_COST_DATA_IS_NULL; break;
+            case 1180099: c = PROTO.Enums.ResultCode.BUILDERR_MONTH_CARD_COST_DATA_IS_NULL; break;
+            case 1182001: c = PROTO.Enums.ResultCode.BUILDERR_GACHA_COST_DATA_IS_NULL; break;
+            case 1182002: c = PROTO.Enums.ResultCode.BUILDERR_GACHA_USE_GACHA_DATA_IS_NULL; break;
+            case 1182003: c = PROTO.Enums.ResultCode.BUILDERR_GACHA_STATE_DATA_IS_NULL; break;
+            case 1182004: c = PROTO.Enums.ResultCode.BUILDERR_GACHA_SELECT_WEAPON_COST_DATA_IS_NULL; break;
+            case 1182005: c = PROTO.Enums.ResultCode.BUILDERR_GACHA_SELECT_WEAPON_DATA_IS_NULL; break;
+            case 1182006: c = PROTO.Enums.ResultCode.BUILDERR_GACHA_ALLY_WEAPON_COST_DATA_IS_NULL; break;
+            // ThrowEnumException reports the enum type and the raw number that was read. Because
+            // it throws, control never comes back to this branch, so nothing is assigned to c and
+            // nothing is returned. The break is there only because C# requires every switch
+            // section to end in a jump, and the compiler cannot tell that this call never returns.
+            default: b.ThrowEnumException(typeof(PROTO.Enums.ResultCode), d); break;
+        }
+        // Reached only from one of the explicit cases above, so c always holds the member that
+        // matches the number that was read.
+        return c;
+    }
+}

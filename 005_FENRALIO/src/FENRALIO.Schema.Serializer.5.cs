@@ -1,0 +1,1434 @@
+using FENRALIO;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+
+
+public sealed partial class FENRALIOSchemaSerializer : TypeModel
+{
+    private static DHeroData Read(DHeroData value, ProtoBuf.ProtoReader source)
+    {
+        EALRace Race = default(EALRace);
+        EALGender Gender = default(EALGender);
+        EALClass Class = default(EALClass);
+        EALRole Role = default(EALRole);
+        EALCharacterType Type = default(EALCharacterType);
+        EALHeroType HeroType = default(EALHeroType);
+        EALDamageType DamageType = default(EALDamageType);
+        EALAttribute Attribute = default(EALAttribute);
+        EALAttributeExpBonusType AttributveExpBonusType = default(EALAttributeExpBonusType);
+        EALActionType ActionAlias1 = default(EALActionType);
+        EALActionType ActionAlias2 = default(EALActionType);
+        EALActionType ActionAlias3 = default(EALActionType);
+        EALActionType ActionAlias4 = default(EALActionType);
+        EALActionType ActionAlias5 = default(EALActionType);
+        EALActionType ActionAlias6 = default(EALActionType);
+        EALHudSkillChangeType HudSkillChangeType = default(EALHudSkillChangeType);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            string x;
+            if (1 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_1 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_1, source);
+                    value = tmp_1;
+                }
+                x = source.ReadString();
+                if (null != x) value.Alias = x;
+                continue;
+            }
+            else if (2 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_0 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_0, source);
+                    value = tmp_0;
+                }
+                int _x = source.ReadInt32();
+                value.Id = ((int)(_x));
+                continue;
+            }
+            else if (3 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_2 = new DHeroData();
+                    ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
+                    value = tmp_2;
+                }
+                int _x = source.ReadInt32();
+                value.Level = ((int)(_x));
+                continue;
+            }
+            else if (4 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_3 = new DHeroData();
+                    ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
+                    value = tmp_3;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        Race = EALRace.KINGDOM;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALRace), ((int)(_x)));
+                        break;
+                }
+                value.Race = ((EALRace)(Race));
+                continue;
+            }
+            else if (5 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_4 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_4, source);
+                    value = tmp_4;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        Gender = EALGender.MALE;
+                        break;
+                    case 1:
+                        Gender = EALGender.FEMALE;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALGender), ((int)(_x)));
+                        break;
+                }
+                value.Gender = ((EALGender)(Gender));
+                continue;
+            }
+            else if (6 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_5 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_5, source);
+                    value = tmp_5;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        Class = EALClass.SWORDSMAN;
+                        break;
+                    case 1:
+                        Class = EALClass.MAGE;
+                        break;
+                    case 2:
+                        Class = EALClass.ARCHER;
+                        break;
+                    case 3:
+                        Class = EALClass.MONKS;
+                        break;
+                    case 4:
+                        Class = EALClass.KNIGHT;
+                        break;
+                    case 5:
+                        Class = EALClass.ASSASSIN;
+                        break;
+                    case 6:
+                        Class = EALClass.GAMBLER;
+                        break;
+                    case 7:
+                        Class = EALClass.ACHERON;
+                        break;
+                    case 8:
+                        Class = EALClass.TEMPLAR;
+                        break;
+                    case 9:
+                        Class = EALClass.SHAMAN;
+                        break;
+                    case 10:
+                        Class = EALClass.SAGE;
+                        break;
+                    case 11:
+                        Class = EALClass.IRREGULAR;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALClass), ((int)(_x)));
+                        break;
+                }
+                value.Class = ((EALClass)(Class));
+                continue;
+            }
+            else if (7 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_6 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_6, source);
+                    value = tmp_6;
+                }
+                int _x = source.ReadInt32();
+                value.StatAlias = ((int)(_x));
+                continue;
+            }
+            else if (8 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_7 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_7, source);
+                    value = tmp_7;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        Role = EALRole.NORMAL;
+                        break;
+                    case 1:
+                        Role = EALRole.SUPPORTER;
+                        break;
+                    case 2:
+                        Role = EALRole.SACRIFICIAL;
+                        break;
+                    case 3:
+                        Role = EALRole.HEALER;
+                        break;
+                    case 4:
+                        Role = EALRole.TANKER;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALRole), ((int)(_x)));
+                        break;
+                }
+                value.Role = ((EALRole)(Role));
+                continue;
+            }
+            else if (9 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_8 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_8, source);
+                    value = tmp_8;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        Type = EALCharacterType.NORMAL;
+                        break;
+                    case 1:
+                        Type = EALCharacterType.COMMANDER;
+                        break;
+                    case 2:
+                        Type = EALCharacterType.HERO;
+                        break;
+                    case 3:
+                        Type = EALCharacterType.HEROIC;
+                        break;
+                    case 4:
+                        Type = EALCharacterType.SUBNORMAL;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALCharacterType), ((int)(_x)));
+                        break;
+                }
+                value.Type = ((EALCharacterType)(Type));
+                continue;
+            }
+            else if (10 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_9 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_9, source);
+                    value = tmp_9;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        HeroType = EALHeroType.ALL;
+                        break;
+                    case 1:
+                        HeroType = EALHeroType.NORMAL;
+                        break;
+                    case 2:
+                        HeroType = EALHeroType.LEGENDARY;
+                        break;
+                    case 3:
+                        HeroType = EALHeroType.EQUIP_HERO;
+                        break;
+                    case 4:
+                        HeroType = EALHeroType.EQUIP_HERO_AWAKEN;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALHeroType), ((int)(_x)));
+                        break;
+                }
+                value.HeroType = ((EALHeroType)(HeroType));
+                continue;
+            }
+            else if (11 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_10 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_10, source);
+                    value = tmp_10;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        DamageType = EALDamageType.PHYSICAL;
+                        break;
+                    case 1:
+                        DamageType = EALDamageType.MAGICAL;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALDamageType), ((int)(_x)));
+                        break;
+                }
+                value.DamageType = ((EALDamageType)(DamageType));
+                continue;
+            }
+            else if (12 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_11 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_11, source);
+                    value = tmp_11;
+                }
+                int _x = source.ReadInt32();
+                value.AggroMultiply = ((int)(_x));
+                continue;
+            }
+            else if (13 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_12 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_12, source);
+                    value = tmp_12;
+                }
+                x = source.ReadString();
+                if (null != x) value.AppearanceAlias = x;
+                continue;
+            }
+            else if (14 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_13 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_13, source);
+                    value = tmp_13;
+                }
+                x = source.ReadString();
+                if (null != x) value.AppearanceType = x;
+                continue;
+            }
+            else if (15 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_14 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_14, source);
+                    value = tmp_14;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        Attribute = EALAttribute.NONE;
+                        break;
+                    case 1:
+                        Attribute = EALAttribute.COURAGE;
+                        break;
+                    case 2:
+                        Attribute = EALAttribute.JUSTICE;
+                        break;
+                    case 3:
+                        Attribute = EALAttribute.WISDOM;
+                        break;
+                    case 4:
+                        Attribute = EALAttribute.TRUTH;
+                        break;
+                    case 5:
+                        Attribute = EALAttribute.TEMPEST;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALAttribute), ((int)(_x)));
+                        break;
+                }
+                value.Attribute = ((EALAttribute)(Attribute));
+                continue;
+            }
+            else if (16 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_15 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_15, source);
+                    value = tmp_15;
+                }
+                int _x = source.ReadInt32();
+                value.Name = ((int)(_x));
+                continue;
+            }
+            else if (17 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_16 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_16, source);
+                    value = tmp_16;
+                }
+                int _x = source.ReadInt32();
+                value.BaseGrade = ((int)(_x));
+                continue;
+            }
+            else if (18 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_17 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_17, source);
+                    value = tmp_17;
+                }
+                int _x = source.ReadInt32();
+                value.StatBaseGrade = ((int)(_x));
+                continue;
+            }
+            else if (19 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_18 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_18, source);
+                    value = tmp_18;
+                }
+                int _x = source.ReadInt32();
+                value.BaseTalent = ((int)(_x));
+                continue;
+            }
+            else if (20 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_19 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_19, source);
+                    value = tmp_19;
+                }
+                x = source.ReadString();
+                if (null != x) value.HeroGroup = x;
+                continue;
+            }
+            else if (21 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_20 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_20, source);
+                    value = tmp_20;
+                }
+                x = source.ReadString();
+                if (null != x) value.LogicHeroGroup = x;
+                continue;
+            }
+            else if (22 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_21 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_21, source);
+                    value = tmp_21;
+                }
+                int _x = source.ReadInt32();
+                value.HeroTeam1 = ((int)(_x));
+                continue;
+            }
+            else if (23 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_22 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_22, source);
+                    value = tmp_22;
+                }
+                int _x = source.ReadInt32();
+                value.HeroTeam2 = ((int)(_x));
+                continue;
+            }
+            else if (24 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_23 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_23, source);
+                    value = tmp_23;
+                }
+                int _x = source.ReadInt32();
+                value.HeroTeam3 = ((int)(_x));
+                continue;
+            }
+            else if (25 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_24 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_24, source);
+                    value = tmp_24;
+                }
+                int _x = source.ReadInt32();
+                value.HeroTeam4 = ((int)(_x));
+                continue;
+            }
+            else if (26 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_25 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_25, source);
+                    value = tmp_25;
+                }
+                bool _x = source.ReadBoolean();
+                value.TeamStoryHero1 = ((bool)(_x));
+                continue;
+            }
+            else if (27 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_26 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_26, source);
+                    value = tmp_26;
+                }
+                bool _x = source.ReadBoolean();
+                value.TeamStoryHero2 = ((bool)(_x));
+                continue;
+            }
+            else if (28 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_27 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_27, source);
+                    value = tmp_27;
+                }
+                bool _x = source.ReadBoolean();
+                value.TeamStoryHero3 = ((bool)(_x));
+                continue;
+            }
+            else if (29 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_28 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_28, source);
+                    value = tmp_28;
+                }
+                bool _x = source.ReadBoolean();
+                value.TeamStoryHero4 = ((bool)(_x));
+                continue;
+            }
+            else if (30 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_29 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_29, source);
+                    value = tmp_29;
+                }
+                bool _x = source.ReadBoolean();
+                value.CreationMaxLevel = ((bool)(_x));
+                continue;
+            }
+            else if (31 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_30 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_30, source);
+                    value = tmp_30;
+                }
+                bool _x = source.ReadBoolean();
+                value.CannotGradeUp = ((bool)(_x));
+                continue;
+            }
+            else if (32 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_31 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_31, source);
+                    value = tmp_31;
+                }
+                bool _x = source.ReadBoolean();
+                value.AttributeExpBonus = ((bool)(_x));
+                continue;
+            }
+            else if (33 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_32 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_32, source);
+                    value = tmp_32;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        AttributveExpBonusType = EALAttributeExpBonusType.RACE;
+                        break;
+                    case 1:
+                        AttributveExpBonusType = EALAttributeExpBonusType.GENDER;
+                        break;
+                    case 2:
+                        AttributveExpBonusType = EALAttributeExpBonusType.CLASS;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALAttributeExpBonusType), ((int)(_x)));
+                        break;
+                }
+                value.AttributeExpBonusType = ((EALAttributeExpBonusType)(AttributveExpBonusType));
+                continue;
+            }
+            else if (34 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_33 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_33, source);
+                    value = tmp_33;
+                }
+                bool _x = source.ReadBoolean();
+                value.CreationLocked = ((bool)(_x));
+                continue;
+            }
+            else if (35 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_34 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_34, source);
+                    value = tmp_34;
+                }
+                int _x = source.ReadInt32();
+                value.UnlockLegionLevel = ((int)(_x));
+                continue;
+            }
+            else if (36 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_35 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_35, source);
+                    value = tmp_35;
+                }
+                x = source.ReadString();
+                if (null != x) value.Brain = x;
+                continue;
+            }
+            else if (37 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_36 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_36, source);
+                    value = tmp_36;
+                }
+                x = source.ReadString();
+                if (null != x) value.PvpBrain = x;
+                continue;
+            }
+            else if (38 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_37 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_37, source);
+                    value = tmp_37;
+                }
+                bool _x = source.ReadBoolean();
+                value.bBlockSkillMove = ((bool)(_x));
+                continue;
+            }
+            else if (39 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_38 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_38, source);
+                    value = tmp_38;
+                }
+                int _x = source.ReadInt32();
+                value.AttackRange = ((int)(_x));
+                continue;
+            }
+            else if (40 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_39 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_39, source);
+                    value = tmp_39;
+                }
+                int _x = source.ReadInt32();
+                value.Radius = ((int)(_x));
+                continue;
+            }
+            else if (41 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_40 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_40, source);
+                    value = tmp_40;
+                }
+                int _x = source.ReadInt32();
+                value.LogicalRadiusM = ((int)(_x));
+                continue;
+            }
+            else if (42 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_41 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_41, source);
+                    value = tmp_41;
+                }
+                int _x = source.ReadInt32();
+                value.LogicalRadiusL = ((int)(_x));
+                continue;
+            }
+            else if (43 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_42 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_42, source);
+                    value = tmp_42;
+                }
+                int _x = source.ReadInt32();
+                value.MoveSpeed = ((int)(_x));
+                continue;
+            }
+            else if (44 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_43 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_43, source);
+                    value = tmp_43;
+                }
+                int _x = source.ReadInt32();
+                value.AggroRange = ((int)(_x));
+                continue;
+            }
+            else if (45 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_44 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_44, source);
+                    value = tmp_44;
+                }
+                int _x = source.ReadInt32();
+                value.AllyAggroRange = ((int)(_x));
+                continue;
+            }
+            else if (46 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_45 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_45, source);
+                    value = tmp_45;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        ActionAlias1 = EALActionType.NONE;
+                        break;
+                    case 1:
+                        ActionAlias1 = EALActionType.IDLE;
+                        break;
+                    case 2:
+                        ActionAlias1 = EALActionType.SPECIAL;
+                        break;
+                    case 3:
+                        ActionAlias1 = EALActionType.DIE;
+                        break;
+                    case 4:
+                        ActionAlias1 = EALActionType.RESPAWN;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        break;
+                }
+                value.ActionAlias1 = ((EALActionType)(ActionAlias1));
+                continue;
+            }
+            else if (47 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_46 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_46, source);
+                    value = tmp_46;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        ActionAlias2 = EALActionType.NONE;
+                        break;
+                    case 1:
+                        ActionAlias2 = EALActionType.IDLE;
+                        break;
+                    case 2:
+                        ActionAlias2 = EALActionType.SPECIAL;
+                        break;
+                    case 3:
+                        ActionAlias2 = EALActionType.DIE;
+                        break;
+                    case 4:
+                        ActionAlias2 = EALActionType.RESPAWN;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        break;
+                }
+                value.ActionAlias2 = ((EALActionType)(ActionAlias2));
+                continue;
+            }
+            else if (48 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_47 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_47, source);
+                    value = tmp_47;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        ActionAlias3 = EALActionType.NONE;
+                        break;
+                    case 1:
+                        ActionAlias3 = EALActionType.IDLE;
+                        break;
+                    case 2:
+                        ActionAlias3 = EALActionType.SPECIAL;
+                        break;
+                    case 3:
+                        ActionAlias3 = EALActionType.DIE;
+                        break;
+                    case 4:
+                        ActionAlias3 = EALActionType.RESPAWN;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        break;
+                }
+                value.ActionAlias3 = ((EALActionType)(ActionAlias3));
+                continue;
+            }
+            else if (49 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_48 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_48, source);
+                    value = tmp_48;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        ActionAlias4 = EALActionType.NONE;
+                        break;
+                    case 1:
+                        ActionAlias4 = EALActionType.IDLE;
+                        break;
+                    case 2:
+                        ActionAlias4 = EALActionType.SPECIAL;
+                        break;
+                    case 3:
+                        ActionAlias4 = EALActionType.DIE;
+                        break;
+                    case 4:
+                        ActionAlias4 = EALActionType.RESPAWN;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        break;
+                }
+                value.ActionAlias4 = ((EALActionType)(ActionAlias4));
+                continue;
+            }
+            else if (50 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_49 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_49, source);
+                    value = tmp_49;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        ActionAlias5 = EALActionType.NONE;
+                        break;
+                    case 1:
+                        ActionAlias5 = EALActionType.IDLE;
+                        break;
+                    case 2:
+                        ActionAlias5 = EALActionType.SPECIAL;
+                        break;
+                    case 3:
+                        ActionAlias5 = EALActionType.DIE;
+                        break;
+                    case 4:
+                        ActionAlias5 = EALActionType.RESPAWN;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        break;
+                }
+                value.ActionAlias5 = ((EALActionType)(ActionAlias5));
+                continue;
+            }
+            else if (51 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_50 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_50, source);
+                    value = tmp_50;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        ActionAlias6 = EALActionType.NONE;
+                        break;
+                    case 1:
+                        ActionAlias6 = EALActionType.IDLE;
+                        break;
+                    case 2:
+                        ActionAlias6 = EALActionType.SPECIAL;
+                        break;
+                    case 3:
+                        ActionAlias6 = EALActionType.DIE;
+                        break;
+                    case 4:
+                        ActionAlias6 = EALActionType.RESPAWN;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        break;
+                }
+                value.ActionAlias6 = ((EALActionType)(ActionAlias6));
+                continue;
+            }
+            else if (52 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_51 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_51, source);
+                    value = tmp_51;
+                }
+                int _x = source.ReadInt32();
+                value.DefaultSpawnSkillAlias = ((int)(_x));
+                continue;
+            }
+            else if (53 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_52 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_52, source);
+                    value = tmp_52;
+                }
+                int _x = source.ReadInt32();
+                value.AdditionalSpawnSkillAlias = ((int)(_x));
+                continue;
+            }
+            else if (54 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_53 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_53, source);
+                    value = tmp_53;
+                }
+                int _x = source.ReadInt32();
+                value.SpawnEffect1 = ((int)(_x));
+                continue;
+            }
+            else if (55 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_54 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_54, source);
+                    value = tmp_54;
+                }
+                int _x = source.ReadInt32();
+                value.SpawnEffect2 = ((int)(_x));
+                continue;
+            }
+            else if (56 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_55 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_55, source);
+                    value = tmp_55;
+                }
+                int _x = source.ReadInt32();
+                value.ArenaSpawnEffect1 = ((int)(_x));
+                continue;
+            }
+            else if (57 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_56 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_56, source);
+                    value = tmp_56;
+                }
+                int _x = source.ReadInt32();
+                value.ArenaSpawnEffect2 = ((int)(_x));
+                continue;
+            }
+            else if (58 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_57 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_57, source);
+                    value = tmp_57;
+                }
+                int _x = source.ReadInt32();
+                value.AdditionalSpawnEffect = ((int)(_x));
+                continue;
+            }
+            else if (59 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_58 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_58, source);
+                    value = tmp_58;
+                }
+                int _x = source.ReadInt32();
+                value.CreationSkillAlias1 = ((int)(_x));
+                continue;
+            }
+            else if (60 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_59 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_59, source);
+                    value = tmp_59;
+                }
+                int _x = source.ReadInt32();
+                value.CreationSkillAlias2 = ((int)(_x));
+                continue;
+            }
+            else if (61 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_60 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_60, source);
+                    value = tmp_60;
+                }
+                int _x = source.ReadInt32();
+                value.CreationSkillAlias3 = ((int)(_x));
+                continue;
+            }
+            else if (62 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_61 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_61, source);
+                    value = tmp_61;
+                }
+                int _x = source.ReadInt32();
+                value.CreationSkillAlias4 = ((int)(_x));
+                continue;
+            }
+            else if (63 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_62 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_62, source);
+                    value = tmp_62;
+                }
+                int _x = source.ReadInt32();
+                value.ChildSkillAlias1 = ((int)(_x));
+                continue;
+            }
+            else if (64 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_63 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_63, source);
+                    value = tmp_63;
+                }
+                int _x = source.ReadInt32();
+                value.ChildSkillAlias2 = ((int)(_x));
+                continue;
+            }
+            else if (65 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_64 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_64, source);
+                    value = tmp_64;
+                }
+                int _x = source.ReadInt32();
+                value.ChildSkillAlias3 = ((int)(_x));
+                continue;
+            }
+            else if (66 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_65 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_65, source);
+                    value = tmp_65;
+                }
+                int _x = source.ReadInt32();
+                value.RaidSkillAlias = ((int)(_x));
+                continue;
+            }
+            else if (67 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_66 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_66, source);
+                    value = tmp_66;
+                }
+                int _x = source.ReadInt32();
+                value.TransformSkillAlias = ((int)(_x));
+                continue;
+            }
+            else if (68 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_67 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_67, source);
+                    value = tmp_67;
+                }
+                int _x = source.ReadInt32();
+                value.SkillSlot1_Layer1 = ((int)(_x));
+                continue;
+            }
+            else if (69 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_68 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_68, source);
+                    value = tmp_68;
+                }
+                int _x = source.ReadInt32();
+                value.SkillSlot1_Layer2 = ((int)(_x));
+                continue;
+            }
+            else if (70 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_69 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_69, source);
+                    value = tmp_69;
+                }
+                int _x = source.ReadInt32();
+                value.SkillSlot1_Layer3 = ((int)(_x));
+                continue;
+            }
+            else if (71 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_70 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_70, source);
+                    value = tmp_70;
+                }
+                int _x = source.ReadInt32();
+                value.SkillSlot2_Layer1 = ((int)(_x));
+                continue;
+            }
+            else if (72 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_71 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_71, source);
+                    value = tmp_71;
+                }
+                int _x = source.ReadInt32();
+                value.SkillSlot2_Layer2 = ((int)(_x));
+                continue;
+            }
+            else if (73 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_72 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_72, source);
+                    value = tmp_72;
+                }
+                int _x = source.ReadInt32();
+                value.SkillSlot2_Layer3 = ((int)(_x));
+                continue;
+            }
+            else if (74 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_73 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_73, source);
+                    value = tmp_73;
+                }
+                int _x = source.ReadInt32();
+                value.SkillHudDefault = ((int)(_x));
+                continue;
+            }
+            else if (75 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_74 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_74, source);
+                    value = tmp_74;
+                }
+                int _x = source.ReadInt32();
+                switch (_x)
+                {
+                    case 0:
+                        HudSkillChangeType = EALHudSkillChangeType.SLOT;
+                        break;
+                    case 1:
+                        HudSkillChangeType = EALHudSkillChangeType.FACIAL;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(EALHudSkillChangeType), ((int)(_x)));
+                        break;
+                }
+                value.SkillHudChangeType = ((EALHudSkillChangeType)(HudSkillChangeType));
+                continue;
+            }
+            else if (76 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_75 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_75, source);
+                    value = tmp_75;
+                }
+                int _x = source.ReadInt32();
+                value.SkillHudChange = ((int)(_x));
+                continue;
+            }
+            else if (77 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_76 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_76, source);
+                    value = tmp_76;
+                }
+                int _x = source.ReadInt32();
+                value.RaidSkillSlot = ((int)(_x));
+                continue;
+            }
+            else if (78 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_77 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_77, source);
+                    value = tmp_77;
+                }
+                bool _x = source.ReadBoolean();
+                value.UIIconInitMez = ((bool)(_x));
+                continue;
+            }
+            else if (79 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_78 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_78, source);
+                    value = tmp_78;
+                }
+                bool _x = source.ReadBoolean();
+                value.UIIconComboMez = ((bool)(_x));
+                continue;
+            }
+            else if (80 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_79 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_79, source);
+                    value = tmp_79;
+                }
+                bool _x = source.ReadBoolean();
+                value.UIIconWildcard = ((bool)(_x));
+                continue;
+            }
+            else if (81 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_80 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_80, source);
+                    value = tmp_80;
+                }
+                bool _x = source.ReadBoolean();
+                value.bForceHiddenHPBar = ((bool)(_x));
+                continue;
+            }
+            else if (82 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_81 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_81, source);
+                    value = tmp_81;
+                }
+                int _x = source.ReadInt32();
+                value.Stat = ((int)(_x));
+                continue;
+            }
+            else if (83 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_82 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_82, source);
+                    value = tmp_82;
+                }
+                x = source.ReadString();
+                if (null != x) value.potential1 = x;
+                continue;
+            }
+            else if (84 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_83 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_83, source);
+                    value = tmp_83;
+                }
+                x = source.ReadString();
+                if (null != x) value.TransformHero = x;
+                continue;
+            }
+            else if (85 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_84 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_84, source);
+                    value = tmp_84;
+                }
+                bool _x = source.ReadBoolean();
+                value.awaken = ((bool)(_x));
+                continue;
+            }
+            else if (86 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_85 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_85, source);
+                    value = tmp_85;
+                }
+                x = source.ReadString();
+                if (null != x) value.TransformSkill = x;
+                continue;
+            }
+            else if (87 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_86 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_86, source);
+                    value = tmp_86;
+                }
+                bool _x = source.ReadBoolean();
+                value.RarityEffect = ((bool)(_x));
+                continue;
+            }
+            else if (88 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_87 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_87, source);
+                    value = tmp_87;
+                }
+                int _x = source.ReadInt32();
+                value.AcquireAlias = ((int)(_x));
+                continue;
+            }
+            else if (89 == num)
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_88 = new DHeroData();
+                    ProtoReader.NoteObject(tmp_88, source);
+                    value = tmp_88;
+                }
+                bool _x = source.ReadBoolean();
+                value.UIHideTeamMark = ((bool)(_x));
+                continue;
+            }
+            else
+            {
+                if (null == value)
+                {
+                    DHeroData tmp_89 = new DHeroData();
+                    ProtoBuf.ProtoReader.NoteObject(tmp_89, source);
+                    value = tmp_89;
+                }
+                source.SkipField();
+                continue;
+            }
+        }
+        if (null == value)
+        {
+            DHeroData tmp_90 = new DHeroData();
+            ProtoReader.NoteObject(tmp_90, source);
+            value = tmp_90;
+        }
+        return value;
+    }
+}

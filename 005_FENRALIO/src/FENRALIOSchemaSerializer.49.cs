@@ -1,0 +1,421 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using FENRALIO;
+
+public sealed partial class FENRALIOSchemaSerializer : TypeModel
+{
+  /// <summary>
+  /// Any wire value from 0 to 134 inclusive is cast straight to the enum, so each member's
+  /// underlying value must equal its wire number. For example, 135 or -1 is rejected with an enum
+  /// error. The first argument only selects this overload by its type.
+  /// </summary>
+  private static EALQuestConditionType Read(EALQuestConditionType x, ProtoReader source)
+  {
+    // This is returned only after the range check passes; a rejected number ends the method
+    // through the enum error instead.
+    EALQuestConditionType obj = default(EALQuestConditionType);
+    int num = source.ReadInt32();
+    if (num >= 0 && num <= 134)
+      obj = (EALQuestConditionType) num;
+    else
+      source.ThrowEnumException(typeof (EALQuestConditionType), num);
+    return obj;
+  }
+
+  /// <summary>
+  /// Only NONE has a wire number (0), and every other EALRace member is refused. This matches the
+  /// reader, which accepts only 0.
+  /// </summary>
+  private static void Write(EALRace x, ProtoWriter dest)
+  {
+    // The field header goes out before the member is checked, so an unmapped member fails after
+    // its header is already written.
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRace.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  private static EALRace Read(EALRace x, ProtoReader source)
+  {
+    EALRace obj = default(EALRace);
+    int num = source.ReadInt32();
+    if (num != 0)
+      source.ThrowEnumException(typeof (EALRace), num);
+    else
+      obj = EALRace.NONE;
+    return obj;
+  }
+
+  /// <summary>
+  /// Wire numbers are chosen by member name, not by underlying value: NONE=0, PARTY=1, RAID=2. Any
+  /// change here must be repeated in the matching Read, or stored data decodes to a different
+  /// member.
+  /// </summary>
+  private static void Write(EALRaidEffectTargetType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRaidEffectTargetType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRaidEffectTargetType.PARTY)
+      ProtoWriter.WriteInt32(1, dest);
+    else if (x == EALRaidEffectTargetType.RAID)
+      ProtoWriter.WriteInt32(2, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// This is the inverse of the writer above. 0, 1 and 2 return NONE, PARTY and RAID; any other
+  /// number, including a negative one, is rejected.
+  /// </summary>
+  private static EALRaidEffectTargetType Read(EALRaidEffectTargetType x, ProtoReader source)
+  {
+    EALRaidEffectTargetType obj = default(EALRaidEffectTargetType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        if (num != 2)
+          source.ThrowEnumException(typeof (EALRaidEffectTargetType), num);
+        else
+          obj = EALRaidEffectTargetType.RAID;
+      else
+        obj = EALRaidEffectTargetType.PARTY;
+    else
+      obj = EALRaidEffectTargetType.NONE;
+    return obj;
+  }
+
+  /// <summary>
+  /// Each named member gets its own wire number from 0 to 5. For example, D is written as 4, and a
+  /// value equal to none of the six is refused.
+  /// </summary>
+  private static void Write(EALRaidFlagType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRaidFlagType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRaidFlagType.A)
+      ProtoWriter.WriteInt32(1, dest);
+    else if (x == EALRaidFlagType.B)
+      ProtoWriter.WriteInt32(2, dest);
+    else if (x == EALRaidFlagType.C)
+      ProtoWriter.WriteInt32(3, dest);
+    else if (x == EALRaidFlagType.D)
+      ProtoWriter.WriteInt32(4, dest);
+    else if (x == EALRaidFlagType.E)
+      ProtoWriter.WriteInt32(5, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// Reads 0 to 5 back as NONE and A through E; 6 or a negative number is rejected.
+  /// </summary>
+  private static EALRaidFlagType Read(EALRaidFlagType x, ProtoReader source)
+  {
+    EALRaidFlagType obj = default(EALRaidFlagType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        if (num != 2)
+          if (num != 3)
+            if (num != 4)
+              if (num != 5)
+                source.ThrowEnumException(typeof (EALRaidFlagType), num);
+              else
+                obj = EALRaidFlagType.E;
+            else
+              obj = EALRaidFlagType.D;
+          else
+            obj = EALRaidFlagType.C;
+        else
+          obj = EALRaidFlagType.B;
+      else
+        obj = EALRaidFlagType.A;
+    else
+      obj = EALRaidFlagType.NONE;
+    return obj;
+  }
+
+  /// <summary>
+  /// RAIDHARD is written as 3, and the reader below maps 3 back to RAIDHARD. Both methods must keep
+  /// the same table.
+  /// </summary>
+  private static void Write(EALRarityType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRarityType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRarityType.NORMAL)
+      ProtoWriter.WriteInt32(1, dest);
+    else if (x == EALRarityType.RAIDNORMAL)
+      ProtoWriter.WriteInt32(2, dest);
+    else if (x == EALRarityType.RAIDHARD)
+      ProtoWriter.WriteInt32(3, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  private static EALRarityType Read(EALRarityType x, ProtoReader source)
+  {
+    EALRarityType obj = default(EALRarityType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        if (num != 2)
+          if (num != 3)
+            source.ThrowEnumException(typeof (EALRarityType), num);
+          else
+            obj = EALRarityType.RAIDHARD;
+        else
+          obj = EALRarityType.RAIDNORMAL;
+      else
+        obj = EALRarityType.NORMAL;
+    else
+      obj = EALRarityType.NONE;
+    return obj;
+  }
+
+  /// <summary>
+  /// There are six members with wire numbers 0 to 5. For example, RACE is written as 4 and PARTY as
+  /// 5.
+  /// </summary>
+  private static void Write(EALReferenceAbility x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALReferenceAbility.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALReferenceAbility.RAID)
+      ProtoWriter.WriteInt32(1, dest);
+    else if (x == EALReferenceAbility.DEPARTMENT)
+      ProtoWriter.WriteInt32(2, dest);
+    else if (x == EALReferenceAbility.ROLE)
+      ProtoWriter.WriteInt32(3, dest);
+    else if (x == EALReferenceAbility.RACE)
+      ProtoWriter.WriteInt32(4, dest);
+    else if (x == EALReferenceAbility.PARTY)
+      ProtoWriter.WriteInt32(5, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// This mirrors the writer above, so 4 reads back as RACE; anything outside 0 to 5 is rejected.
+  /// </summary>
+  private static EALReferenceAbility Read(EALReferenceAbility x, ProtoReader source)
+  {
+    EALReferenceAbility obj = default(EALReferenceAbility);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        if (num != 2)
+          if (num != 3)
+            if (num != 4)
+              if (num != 5)
+                source.ThrowEnumException(typeof (EALReferenceAbility), num);
+              else
+                obj = EALReferenceAbility.PARTY;
+            else
+              obj = EALReferenceAbility.RACE;
+          else
+            obj = EALReferenceAbility.ROLE;
+        else
+          obj = EALReferenceAbility.DEPARTMENT;
+      else
+        obj = EALReferenceAbility.RAID;
+    else
+      obj = EALReferenceAbility.NONE;
+    return obj;
+  }
+
+  /// <summary>
+  /// Only NONE (0) and DAILY (1) can be written; any other member is refused.
+  /// </summary>
+  private static void Write(EALRepetitionType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRepetitionType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRepetitionType.DAILY)
+      ProtoWriter.WriteInt32(1, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// 0 gives NONE and 1 gives DAILY; any other number is rejected.
+  /// </summary>
+  private static EALRepetitionType Read(EALRepetitionType x, ProtoReader source)
+  {
+    EALRepetitionType obj = default(EALRepetitionType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        source.ThrowEnumException(typeof (EALRepetitionType), num);
+      else
+        obj = EALRepetitionType.DAILY;
+    else
+      obj = EALRepetitionType.NONE;
+    return obj;
+  }
+
+  private static void Write(EALRewardGroupType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRewardGroupType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRewardGroupType.JOURNEY)
+      ProtoWriter.WriteInt32(1, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  private static EALRewardGroupType Read(EALRewardGroupType x, ProtoReader source)
+  {
+    EALRewardGroupType obj = default(EALRewardGroupType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        source.ThrowEnumException(typeof (EALRewardGroupType), num);
+      else
+        obj = EALRewardGroupType.JOURNEY;
+    else
+      obj = EALRewardGroupType.NONE;
+    return obj;
+  }
+
+  private static void Write(EALRewardMemberType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRewardMemberType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRewardMemberType.ALL)
+      ProtoWriter.WriteInt32(1, dest);
+    else if (x == EALRewardMemberType.LEADER)
+      ProtoWriter.WriteInt32(2, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  private static EALRewardMemberType Read(EALRewardMemberType x, ProtoReader source)
+  {
+    EALRewardMemberType obj = default(EALRewardMemberType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        if (num != 2)
+          source.ThrowEnumException(typeof (EALRewardMemberType), num);
+        else
+          obj = EALRewardMemberType.LEADER;
+      else
+        obj = EALRewardMemberType.ALL;
+    else
+      obj = EALRewardMemberType.NONE;
+    return obj;
+  }
+
+  private static void Write(EALRewardPopupType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRewardPopupType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRewardPopupType.BATTLE)
+      ProtoWriter.WriteInt32(1, dest);
+    else if (x == EALRewardPopupType.HALL)
+      ProtoWriter.WriteInt32(2, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  private static EALRewardPopupType Read(EALRewardPopupType x, ProtoReader source)
+  {
+    EALRewardPopupType obj = default(EALRewardPopupType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        if (num != 2)
+          source.ThrowEnumException(typeof (EALRewardPopupType), num);
+        else
+          obj = EALRewardPopupType.HALL;
+      else
+        obj = EALRewardPopupType.BATTLE;
+    else
+      obj = EALRewardPopupType.NONE;
+    return obj;
+  }
+
+  /// <summary>
+  /// NONE through TRICKSTER are written as 0 to 4 in declaration order of these checks, not by
+  /// underlying value.
+  /// </summary>
+  private static void Write(EALRole x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALRole.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else if (x == EALRole.ATTACKER)
+      ProtoWriter.WriteInt32(1, dest);
+    else if (x == EALRole.DEFENDER)
+      ProtoWriter.WriteInt32(2, dest);
+    else if (x == EALRole.HEALER)
+      ProtoWriter.WriteInt32(3, dest);
+    else if (x == EALRole.TRICKSTER)
+      ProtoWriter.WriteInt32(4, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// Reads 0 to 4 back to the same members as the writer; 5 or above is rejected.
+  /// </summary>
+  private static EALRole Read(EALRole x, ProtoReader source)
+  {
+    EALRole obj = default(EALRole);
+    int num = source.ReadInt32();
+    if (num != 0)
+      if (num != 1)
+        if (num != 2)
+          if (num != 3)
+            if (num != 4)
+              source.ThrowEnumException(typeof (EALRole), num);
+            else
+              obj = EALRole.TRICKSTER;
+          else
+            obj = EALRole.HEALER;
+        else
+          obj = EALRole.DEFENDER;
+      else
+        obj = EALRole.ATTACKER;
+    else
+      obj = EALRole.NONE;
+    return obj;
+  }
+
+  /// <summary>
+  /// Only NONE can be written; every other EALSalePeriodType member is refused.
+  /// </summary>
+  private static void Write(EALSalePeriodType x, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    if (x == EALSalePeriodType.NONE)
+      ProtoWriter.WriteInt32(0, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// Any nonzero number is rejected, so a successful read always yields NONE.
+  /// </summary>
+  private static EALSalePeriodType Read(EALSalePeriodType x, ProtoReader source)
+  {
+    EALSalePeriodType obj = default(EALSalePeriodType);
+    int num = source.ReadInt32();
+    if (num != 0)
+      source.ThrowEnumException(typeof (EALSalePeriodType), num);
+    else
+      obj = EALSalePeriodType.NONE;
+    return obj;
+  }
+}

@@ -1,0 +1,377 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using FENRALIO;
+
+public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Serializes one DAdminEventData as fields 1 to 25 in ascending tag order, which is the order
+    /// protobuf readers handle most cheaply. The tag numbers and the enum wire numbers below form
+    /// the wire contract. Changing either breaks data already written and readers built against it.
+    /// </summary>
+    private static void Write(FENRALIO.DAdminEventData source, ProtoBuf.ProtoWriter writer)
+    {
+        DAdminEventData obj = source;
+        // Only the exact type is accepted. A subclass would carry members this writer never emits,
+        // so it is rejected here instead of being silently truncated.
+        if(obj.GetType() != typeof(FENRALIO.DAdminEventData)) TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdminEventData), obj.GetType());
+        // Null strings are skipped entirely. A reader therefore cannot tell a null from a field
+        // that was never set. An empty string is still written, with a zero length.
+        string val = obj.Alias;
+        if (val != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(val, writer);
+        }
+        // Int32 fields are always written, even when zero. Negative values take ten bytes as a
+        // varint, because WriteInt32 sign-extends to 64 bits.
+        int val0 = obj.id;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val0, writer);
+        // Each enum maps explicitly by name to a wire number, not by its underlying value.
+        // Reordering or renumbering the C# enum therefore leaves the output unchanged, but any new
+        // member must also get a case here.
+        FENRALIO.EALAdminEventType val1 = obj.EventType;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        switch (val1)
+        {
+            case FENRALIO.EALAdminEventType.EALAET_LOGIN:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALAdminEventType.EALAET_LOGOUT:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALAdminEventType.EALAET_USED:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            // An undefined value, such as one produced by casting an arbitrary int, throws at this
+            // point. The field header has already been written, so the writer's output is
+            // incomplete and must not be used.
+            default:
+                ProtoWriter.ThrowEnumException(writer, val1);
+                break;
+        }
+        // The four content-type fields (tags 4, 12, 13 and 14) share the same 0 to 8 mapping. A
+        // member added to EALAdminContentType must be added to all four switches, or only some
+        // fields will accept it.
+        FENRALIO.EALAdminContentType val2 = obj.ContentType_1;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        switch (val2)
+        {
+            case FENRALIO.EALAdminContentType.EALACT_PET:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_EXP:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+                ProtoWriter.WriteInt32(5, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+                ProtoWriter.WriteInt32(6, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+                ProtoWriter.WriteInt32(7, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+                ProtoWriter.WriteInt32(8, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, val2);
+                break;
+        }
+        // ContentAlias_1 to ContentAlias_7 occupy tags 5 to 11, which sit between ContentType_1
+        // (tag 4) and ContentType_2 (tag 12). Tags follow this layout, not the property numbering.
+        string val3 = obj.ContentAlias_1;
+        if (val3 != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(val3, writer);
+        }
+        string val4 = obj.ContentAlias_2;
+        if (val4 != null)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoWriter.WriteString(val4, writer);
+        }
+        string val5 = obj.ContentAlias_3;
+        if (val5 != null)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            ProtoWriter.WriteString(val5, writer);
+        }
+        string val6 = obj.ContentAlias_4;
+        if (val6 != null)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+            ProtoWriter.WriteString(val6, writer);
+        }
+        string val7 = obj.ContentAlias_5;
+        if (val7 != null)
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+            ProtoWriter.WriteString(val7, writer);
+        }
+        string val8 = obj.ContentAlias_6;
+        if (val8 != null)
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+            ProtoWriter.WriteString(val8, writer);
+        }
+        string val9 = obj.ContentAlias_7;
+        if (val9 != null)
+        {
+            ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+            ProtoWriter.WriteString(val9, writer);
+        }
+        FENRALIO.EALAdminContentType val10 = obj.ContentType_2;
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+        switch (val10)
+        {
+            case FENRALIO.EALAdminContentType.EALACT_PET:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_EXP:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+                ProtoWriter.WriteInt32(5, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+                ProtoWriter.WriteInt32(6, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+                ProtoWriter.WriteInt32(7, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+                ProtoWriter.WriteInt32(8, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, val10);
+                break;
+        }
+        FENRALIO.EALAdminContentType val11 = obj.ContentType_3;
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+        switch (val11)
+        {
+            case FENRALIO.EALAdminContentType.EALACT_PET:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_EXP:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+                ProtoWriter.WriteInt32(5, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+                ProtoWriter.WriteInt32(6, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+                ProtoWriter.WriteInt32(7, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+                ProtoWriter.WriteInt32(8, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, val11);
+                break;
+        }
+        FENRALIO.EALAdminContentType val12 = obj.ContentType_4;
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+        switch (val12)
+        {
+            case FENRALIO.EALAdminContentType.EALACT_PET:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_EXP:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+                ProtoWriter.WriteInt32(5, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+                ProtoWriter.WriteInt32(6, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+                ProtoWriter.WriteInt32(7, writer);
+                break;
+            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+                ProtoWriter.WriteInt32(8, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, val12);
+                break;
+        }
+        // These operation kinds use wire numbers 0 to 17 in the listed order. Inserting a new case
+        // in the middle would shift every later number. New members should take the next free
+        // number, 18.
+        FENRALIO.EALAdminOperationType val13 = obj.OperationType;
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+        switch (val13)
+        {
+            case FENRALIO.EALAdminOperationType.EALAOT_GUILD_ANNOUNCE:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_SET_GM_NICKNAME:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_PAY_ITEM_PRICE:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_PAY_CBUS_ITEM_PRICE:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_APPLY_REWARD_ITEM:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_VEHICLE_MINRAP_CHECK:
+                ProtoWriter.WriteInt32(5, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_DECLINEEVENT:
+                ProtoWriter.WriteInt32(6, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_DIMINISHEDRETURNS:
+                ProtoWriter.WriteInt32(7, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_SERVER_ANNOUNCE_PANDEMIC:
+                ProtoWriter.WriteInt32(8, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_NEXTSERVER_ANNOUNCE_PANDEMIC:
+                ProtoWriter.WriteInt32(9, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_LET_ANNOUNCE_PANDEMIC_PRE:
+                ProtoWriter.WriteInt32(10, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_LET_GOTO_PANDEMIC_SERVER:
+                ProtoWriter.WriteInt32(11, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_JUST_START_PANDEMIC:
+                ProtoWriter.WriteInt32(12, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_SET_BACKUP_BOSS_STATE:
+                ProtoWriter.WriteInt32(13, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_FORCED_OVERLAP_START:
+                ProtoWriter.WriteInt32(14, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_FORCED_OVERLAP_END:
+                ProtoWriter.WriteInt32(15, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_HEAL_MONSTER_FOR_LASTNODE:
+                ProtoWriter.WriteInt32(16, writer);
+                break;
+            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_GROBAL_WARFAREKICKOFF_MESSAGE:
+                ProtoWriter.WriteInt32(17, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, val13);
+                break;
+        }
+        // The open-kind members share the EALAOT_ prefix with the operation kinds but belong to a
+        // separate enum, EALAdminOpenType, with its own wire numbers 0 to 5. For example,
+        // EALAOT_OPEN is written as 1 here, while wire value 1 in field 15 means
+        // EALAOT_SET_GM_NICKNAME.
+        FENRALIO.EALAdminOpenType val14 = obj.OpenType;
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+        switch (val14)
+        {
+            case FENRALIO.EALAdminOpenType.EALAOT_CLOSE:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALAdminOpenType.EALAOT_OPEN:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALAdminOpenType.EALAOT_RESET:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALAdminOpenType.EALAOT_SHOW:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case FENRALIO.EALAdminOpenType.EALAOT_INFO:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            case FENRALIO.EALAdminOpenType.EALAOT_ADD:
+                ProtoWriter.WriteInt32(5, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, val14);
+                break;
+        }
+        string val15 = obj.StrValue;
+        if (val15 != null)
+        {
+            ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
+            ProtoWriter.WriteString(val15, writer);
+        }
+        // IntValue is written unconditionally. Unlike StrValue, there is no way to mark it as
+        // absent.
+        int val16 = obj.IntValue;
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val16, writer);
+        string val17 = obj.TidName;
+        if (val17 != null)
+        {
+            ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+            ProtoWriter.WriteString(val17, writer);
+        }
+        int val18 = obj.TidBuffNameForClient;
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val18, writer);
+        int val19 = obj.TidBuffDescForClient;
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val19, writer);
+        int val20 = obj.TidBuffEffectForClient;
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val20, writer);
+        // A bool is written as a one-byte varint, either 0 or 1. False is still emitted because it
+        // is not treated as a default.
+        bool val21 = obj.bShowBuffIcon;
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(val21, writer);
+        // IconTextureAlias and IntValueTextureAlias are ints written as varints, even though the
+        // other alias fields are strings.
+        int val22 = obj.IconTextureAlias;
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val22, writer);
+        int val23 = obj.IntValueTextureAlias;
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val23, writer);
+    }
+}

@@ -1,0 +1,1010 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Serializers;
+using FENRALIO;
+
+public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
+  /// <summary>
+  /// Writes one DAdditionalStatData as protobuf fields 1 to 29 in ascending order: Alias, Class,
+  /// Role, Attribute, eight (Stat, Diff, Percent) triples, then AutoKey. The order is fixed
+  /// straight-line code, so equal records always give equal bytes. Worked size for a record with a
+  /// null Alias, enums at wire value 0 and all ints 0: fields 2 to 15 cost a one-byte header plus
+  /// one value byte, 14 × 2 = 28 bytes. Fields 16 to 29 need a two-byte header, 14 × 3 = 42 bytes.
+  /// That makes 70 bytes in all.
+  /// </summary>
+  private static void Write(FENRALIO.DAdditionalStatData obj, ProtoWriter dest) {
+    // Exact type comparison, not an "is" test. A subclass instance could carry members that this
+    // method never writes, so it is refused before any byte reaches dest. A null obj also fails on
+    // this line, through GetType, and likewise leaves dest untouched.
+    if(obj.GetType() != typeof(FENRALIO.DAdditionalStatData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdditionalStatData), obj.GetType());
+    // Alias is the only member that may be left out. default(string) is null, so only a null Alias
+    // skips field 1. An empty string is still written: tag byte 10 (1 << 3 | wire type 2) and a
+    // zero length, two bytes. The stream therefore tells a null Alias apart from an empty one.
+    string tmp1 = obj.Alias; if(tmp1 != default(string)) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+    // The brace after WriteString only opens a scope. The block runs whether or not Alias was
+    // written, so Class, Role, Attribute and Stat1 are always present.
+    ProtoWriter.WriteString(tmp1, dest); }{
+      // Class, Role and Attribute also go out as numbers fixed by the switch cases, not by the
+      // enum's underlying value. Reordering or renumbering an enum leaves the output unchanged.
+      // Editing a case value here changes the meaning of every record already written.
+      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      // obj.Class is read once for the switch. Each case writes exactly one value after the header
+      // written just above, and there is no path that writes two.
+      switch(obj.Class) {
+        // Class wire values 0 to 11 are contiguous and all below 128, so each fits in one varint
+        // byte. With tag byte 16 (2 << 3 | 0) the whole field is two bytes.
+        case FENRALIO.EALClass.Fighter: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALClass.Lancer: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALClass.Mage: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALClass.Priest: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALClass.Thief: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALClass.Archer: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALClass.Brawler: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALClass.Sniper: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALClass.Trooper: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALClass.Miner: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALClass.Bard: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALClass.Dancer: ProtoWriter.WriteInt32(11, dest); break;
+        // Any Class value outside these twelve cases throws. The field 2 header has already been
+        // written by then, so dest ends with a header and no value after it. Whenever this method
+        // throws, everything written to dest must be discarded rather than flushed or reused.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Class); break;
+      }
+      // Role is field 3, tag byte 24 (3 << 3 | 0), with five values, 0 to 4. As with Class, the
+      // header goes out before the value is checked.
+      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      switch(obj.Role) {
+        // Attacker takes wire value 0, so the lowest Role still produces a two-byte field rather
+        // than being omitted.
+        case FENRALIO.EALRole.Attacker: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALRole.Ace: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALRole.Duelist: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALRole.Cannoneer: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALRole.Destroyer: ProtoWriter.WriteInt32(4, dest); break;
+        // An undefined Role, such as an int cast to EALRole, throws here. By then dest already
+        // holds fields 1 and 2 and the field 3 header.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Role); break;
+      }
+      // Attribute is field 4, tag byte 32.
+      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      switch(obj.Attribute) {
+        // None maps to 0 but is still written explicitly. Only a null Alias is ever left out of
+        // the stream.
+        case FENRALIO.EALAttribute.None: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAttribute.Force: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAttribute.Earth: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAttribute.Cocoon: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAttribute.Moon: ProtoWriter.WriteInt32(4, dest); break;
+        // Sun at 5 is the highest Attribute value. Any value not listed above falls to the default
+        // branch and throws.
+        case FENRALIO.EALAttribute.Sun: ProtoWriter.WriteInt32(5, dest); break;
+        default: ProtoWriter.ThrowEnumException(dest, obj.Attribute); break;
+      }
+      // The eight stat slots all follow one pattern. For slot n (1 to 8) the ability is field
+      // 3n+2, its amount Diff n is field 3n+3, and Percent n is field 3n+4. Slot 1 gives 5, 6, 7
+      // and slot 8 gives 26, 27, 28, which leaves 29 for AutoKey. Inserting a field between slots
+      // would shift every later number, and records already stored would then be read against the
+      // wrong fields. New fields belong after 29.
+      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      // Abilities are written as explicit wire numbers, 0 to 100, taken from the order of these
+      // 101 cases, not from the enum's underlying integer. The same table appears eight times,
+      // once per slot, and the copies must stay identical. A member added or moved in one switch
+      // but not the others would encode the same ability as different numbers depending on its
+      // slot.
+      switch(obj.Stat1) {
+        // Strength takes wire value 0, so a stat slot holding Strength with zero Diff and Percent
+        // still costs six bytes within fields 5 to 7. It is not dropped as a default.
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        // Unkown1 sits at 33, between ConBonus (32) and MoveAddition (34). The numbering is
+        // positional: its place in this list, not its name, fixes the stored value, and the same
+        // position must be kept in all eight tables.
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        // Unkown63 at 100 is the highest ability value. Anything up to 127 still fits in one
+        // varint byte, so adding up to 27 more abilities keeps the value at one byte. The 128th
+        // value onward would need two.
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // An ability outside the 101 cases throws after the field 5 header is written. Diff1,
+        // Percent1 and every later field are never reached, so nothing beyond that header appears
+        // in dest.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat1); break;
+      }
+    }int tmp7 = obj.Diff1; ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    // Diff1 (field 6) and Percent1 (field 7) are always written, zero included, so a 0 costs a
+    // header byte plus a value byte. WriteInt32 encodes through a varint that sign-extends to 64
+    // bits. A negative number therefore takes ten bytes: -1 needs ten, while 1 needs one. Values
+    // from 128 upward need two or more bytes; 150 becomes 0x96 0x01.
+    ProtoWriter.WriteInt32(tmp7, dest);int tmp9 = obj.Percent1; ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    // Percent1 is written as given. Nothing in this method limits it to 0 to 100, so any int32,
+    // negative included, is accepted.
+    ProtoWriter.WriteInt32(tmp9, dest);{
+      // Stat2 is field 8 (3 × 2 + 2), tag byte 64.
+      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      // Same table as Stat1. A value present in Stat1's table but missing here would pass slot 1
+      // and throw in slot 2, after the first seven fields and the field 8 header are already in
+      // dest.
+      switch(obj.Stat2) {
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // Throwing here leaves fields 1 to 7 complete in dest, followed by a bare field 8 header.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat2); break;
+      }
+    }int tmp13 = obj.Diff2; ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+    // Diff2 is field 9 and Percent2 is field 10 (3 × 2 + 4). Both are always written and follow
+    // the same varint sizing as Diff1 and Percent1.
+    ProtoWriter.WriteInt32(tmp13, dest);int tmp15 = obj.Percent2; ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+    ProtoWriter.WriteInt32(tmp15, dest);{
+      // Stat3 is field 11 (3 × 3 + 2), tag byte 88.
+      ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+      switch(obj.Stat3) {
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // Throwing here leaves a bare field 11 header after ten complete fields.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat3); break;
+      }
+    }int tmp19 = obj.Diff3; ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+    // Diff3 is field 12 and Percent3 is field 13, still one-byte headers (96 and 104).
+    ProtoWriter.WriteInt32(tmp19, dest);int tmp21 = obj.Percent3; ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+    ProtoWriter.WriteInt32(tmp21, dest);{
+      // Stat4 is field 14 (3 × 4 + 2), tag byte 112.
+      ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+      switch(obj.Stat4) {
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // Throwing here leaves a bare field 14 header after thirteen complete fields.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat4); break;
+      }
+    }int tmp25 = obj.Diff4; ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+    // Diff4 at field 15 is the last field whose header fits in one byte (15 << 3 = 120). Percent4
+    // at field 16 gives 128, which needs two varint bytes, 0x80 0x01. Every field from here
+    // through AutoKey pays that extra header byte.
+    ProtoWriter.WriteInt32(tmp25, dest);int tmp27 = obj.Percent4; ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+    ProtoWriter.WriteInt32(tmp27, dest);{
+      // Stat5 is field 17 (3 × 5 + 2). Its tag is 136, written as 0x88 0x01, so the field is three
+      // bytes with a one-byte value.
+      ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+      switch(obj.Stat5) {
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // Throwing here leaves a bare field 17 header in dest.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat5); break;
+      }
+    }int tmp31 = obj.Diff5; ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+    // Diff5 is field 18 and Percent5 is field 19, each with a two-byte header.
+    ProtoWriter.WriteInt32(tmp31, dest);int tmp33 = obj.Percent5; ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+    ProtoWriter.WriteInt32(tmp33, dest);{
+      // Stat6 is field 20 (3 × 6 + 2).
+      ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+      switch(obj.Stat6) {
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // Throwing here leaves a bare field 20 header in dest.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat6); break;
+      }
+    }int tmp37 = obj.Diff6; ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+    // Diff6 is field 21 and Percent6 is field 22.
+    ProtoWriter.WriteInt32(tmp37, dest);int tmp39 = obj.Percent6; ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+    ProtoWriter.WriteInt32(tmp39, dest);{
+      // Stat7 is field 23 (3 × 7 + 2).
+      ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+      switch(obj.Stat7) {
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // Throwing here leaves a bare field 23 header in dest.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat7); break;
+      }
+    }int tmp43 = obj.Diff7; ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+    // Diff7 is field 24 and Percent7 is field 25.
+    ProtoWriter.WriteInt32(tmp43, dest);int tmp45 = obj.Percent7; ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+    ProtoWriter.WriteInt32(tmp45, dest);{
+      // Stat8 is field 26 (3 × 8 + 2), the last stat slot.
+      ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+      switch(obj.Stat8) {
+        case FENRALIO.EALAbility.Strength: ProtoWriter.WriteInt32(0, dest); break;
+        case FENRALIO.EALAbility.Background: ProtoWriter.WriteInt32(1, dest); break;
+        case FENRALIO.EALAbility.Intelligence: ProtoWriter.WriteInt32(2, dest); break;
+        case FENRALIO.EALAbility.Perception: ProtoWriter.WriteInt32(3, dest); break;
+        case FENRALIO.EALAbility.Encouragement: ProtoWriter.WriteInt32(4, dest); break;
+        case FENRALIO.EALAbility.Control: ProtoWriter.WriteInt32(5, dest); break;
+        case FENRALIO.EALAbility.Weight: ProtoWriter.WriteInt32(6, dest); break;
+        case FENRALIO.EALAbility.Move: ProtoWriter.WriteInt32(7, dest); break;
+        case FENRALIO.EALAbility.Jump: ProtoWriter.WriteInt32(8, dest); break;
+        case FENRALIO.EALAbility.Cut: ProtoWriter.WriteInt32(9, dest); break;
+        case FENRALIO.EALAbility.Spd: ProtoWriter.WriteInt32(10, dest); break;
+        case FENRALIO.EALAbility.Luck: ProtoWriter.WriteInt32(11, dest); break;
+        case FENRALIO.EALAbility.Height: ProtoWriter.WriteInt32(12, dest); break;
+        case FENRALIO.EALAbility.Hp: ProtoWriter.WriteInt32(13, dest); break;
+        case FENRALIO.EALAbility.Rhp: ProtoWriter.WriteInt32(14, dest); break;
+        case FENRALIO.EALAbility.Mp: ProtoWriter.WriteInt32(15, dest); break;
+        case FENRALIO.EALAbility.Rmp: ProtoWriter.WriteInt32(16, dest); break;
+        case FENRALIO.EALAbility.AtSDef: ProtoWriter.WriteInt32(17, dest); break;
+        case FENRALIO.EALAbility.AtLDef: ProtoWriter.WriteInt32(18, dest); break;
+        case FENRALIO.EALAbility.AtBDef: ProtoWriter.WriteInt32(19, dest); break;
+        case FENRALIO.EALAbility.AtDefRes: ProtoWriter.WriteInt32(20, dest); break;
+        case FENRALIO.EALAbility.AtPDef: ProtoWriter.WriteInt32(21, dest); break;
+        case FENRALIO.EALAbility.AtPRes: ProtoWriter.WriteInt32(22, dest); break;
+        case FENRALIO.EALAbility.AtDefDiv: ProtoWriter.WriteInt32(23, dest); break;
+        case FENRALIO.EALAbility.AtPDiv: ProtoWriter.WriteInt32(24, dest); break;
+        case FENRALIO.EALAbility.Atk: ProtoWriter.WriteInt32(25, dest); break;
+        case FENRALIO.EALAbility.Blk: ProtoWriter.WriteInt32(26, dest); break;
+        case FENRALIO.EALAbility.StrBonus: ProtoWriter.WriteInt32(27, dest); break;
+        case FENRALIO.EALAbility.BackBonus: ProtoWriter.WriteInt32(28, dest); break;
+        case FENRALIO.EALAbility.IntBonus: ProtoWriter.WriteInt32(29, dest); break;
+        case FENRALIO.EALAbility.PerBonus: ProtoWriter.WriteInt32(30, dest); break;
+        case FENRALIO.EALAbility.EncBonus: ProtoWriter.WriteInt32(31, dest); break;
+        case FENRALIO.EALAbility.ConBonus: ProtoWriter.WriteInt32(32, dest); break;
+        case FENRALIO.EALAbility.Unkown1: ProtoWriter.WriteInt32(33, dest); break;
+        case FENRALIO.EALAbility.MoveAddition: ProtoWriter.WriteInt32(34, dest); break;
+        case FENRALIO.EALAbility.JumpAddition: ProtoWriter.WriteInt32(35, dest); break;
+        case FENRALIO.EALAbility.CutAddition: ProtoWriter.WriteInt32(36, dest); break;
+        case FENRALIO.EALAbility.SpdAddition: ProtoWriter.WriteInt32(37, dest); break;
+        case FENRALIO.EALAbility.LukAddition: ProtoWriter.WriteInt32(38, dest); break;
+        case FENRALIO.EALAbility.Unkown2: ProtoWriter.WriteInt32(39, dest); break;
+        case FENRALIO.EALAbility.Unkown3: ProtoWriter.WriteInt32(40, dest); break;
+        case FENRALIO.EALAbility.Unkown4: ProtoWriter.WriteInt32(41, dest); break;
+        case FENRALIO.EALAbility.Unkown5: ProtoWriter.WriteInt32(42, dest); break;
+        case FENRALIO.EALAbility.Unkown6: ProtoWriter.WriteInt32(43, dest); break;
+        case FENRALIO.EALAbility.Unkown7: ProtoWriter.WriteInt32(44, dest); break;
+        case FENRALIO.EALAbility.Unkown8: ProtoWriter.WriteInt32(45, dest); break;
+        case FENRALIO.EALAbility.Unkown9: ProtoWriter.WriteInt32(46, dest); break;
+        case FENRALIO.EALAbility.Unkown10: ProtoWriter.WriteInt32(47, dest); break;
+        case FENRALIO.EALAbility.Unkown11: ProtoWriter.WriteInt32(48, dest); break;
+        case FENRALIO.EALAbility.Unkown12: ProtoWriter.WriteInt32(49, dest); break;
+        case FENRALIO.EALAbility.Unkown13: ProtoWriter.WriteInt32(50, dest); break;
+        case FENRALIO.EALAbility.Unkown14: ProtoWriter.WriteInt32(51, dest); break;
+        case FENRALIO.EALAbility.Unkown15: ProtoWriter.WriteInt32(52, dest); break;
+        case FENRALIO.EALAbility.Unkown16: ProtoWriter.WriteInt32(53, dest); break;
+        case FENRALIO.EALAbility.Unkown17: ProtoWriter.WriteInt32(54, dest); break;
+        case FENRALIO.EALAbility.Unkown18: ProtoWriter.WriteInt32(55, dest); break;
+        case FENRALIO.EALAbility.Unkown19: ProtoWriter.WriteInt32(56, dest); break;
+        case FENRALIO.EALAbility.Unkown20: ProtoWriter.WriteInt32(57, dest); break;
+        case FENRALIO.EALAbility.Unkown21: ProtoWriter.WriteInt32(58, dest); break;
+        case FENRALIO.EALAbility.Unkown22: ProtoWriter.WriteInt32(59, dest); break;
+        case FENRALIO.EALAbility.Unkown23: ProtoWriter.WriteInt32(60, dest); break;
+        case FENRALIO.EALAbility.Unkown24: ProtoWriter.WriteInt32(61, dest); break;
+        case FENRALIO.EALAbility.Unkown25: ProtoWriter.WriteInt32(62, dest); break;
+        case FENRALIO.EALAbility.Unkown26: ProtoWriter.WriteInt32(63, dest); break;
+        case FENRALIO.EALAbility.Unkown27: ProtoWriter.WriteInt32(64, dest); break;
+        case FENRALIO.EALAbility.Unkown28: ProtoWriter.WriteInt32(65, dest); break;
+        case FENRALIO.EALAbility.Unkown29: ProtoWriter.WriteInt32(66, dest); break;
+        case FENRALIO.EALAbility.Unkown30: ProtoWriter.WriteInt32(67, dest); break;
+        case FENRALIO.EALAbility.Unkown31: ProtoWriter.WriteInt32(68, dest); break;
+        case FENRALIO.EALAbility.Unkown32: ProtoWriter.WriteInt32(69, dest); break;
+        case FENRALIO.EALAbility.Unkown33: ProtoWriter.WriteInt32(70, dest); break;
+        case FENRALIO.EALAbility.Unkown34: ProtoWriter.WriteInt32(71, dest); break;
+        case FENRALIO.EALAbility.Unkown35: ProtoWriter.WriteInt32(72, dest); break;
+        case FENRALIO.EALAbility.Unkown36: ProtoWriter.WriteInt32(73, dest); break;
+        case FENRALIO.EALAbility.Unkown37: ProtoWriter.WriteInt32(74, dest); break;
+        case FENRALIO.EALAbility.Unkown38: ProtoWriter.WriteInt32(75, dest); break;
+        case FENRALIO.EALAbility.Unkown39: ProtoWriter.WriteInt32(76, dest); break;
+        case FENRALIO.EALAbility.Unkown40: ProtoWriter.WriteInt32(77, dest); break;
+        case FENRALIO.EALAbility.Unkown41: ProtoWriter.WriteInt32(78, dest); break;
+        case FENRALIO.EALAbility.Unkown42: ProtoWriter.WriteInt32(79, dest); break;
+        case FENRALIO.EALAbility.Unkown43: ProtoWriter.WriteInt32(80, dest); break;
+        case FENRALIO.EALAbility.Unkown44: ProtoWriter.WriteInt32(81, dest); break;
+        case FENRALIO.EALAbility.Unkown45: ProtoWriter.WriteInt32(82, dest); break;
+        case FENRALIO.EALAbility.Unkown46: ProtoWriter.WriteInt32(83, dest); break;
+        case FENRALIO.EALAbility.Unkown47: ProtoWriter.WriteInt32(84, dest); break;
+        case FENRALIO.EALAbility.Unkown48: ProtoWriter.WriteInt32(85, dest); break;
+        case FENRALIO.EALAbility.Unkown49: ProtoWriter.WriteInt32(86, dest); break;
+        case FENRALIO.EALAbility.Unkown50: ProtoWriter.WriteInt32(87, dest); break;
+        case FENRALIO.EALAbility.Unkown51: ProtoWriter.WriteInt32(88, dest); break;
+        case FENRALIO.EALAbility.Unkown52: ProtoWriter.WriteInt32(89, dest); break;
+        case FENRALIO.EALAbility.Unkown53: ProtoWriter.WriteInt32(90, dest); break;
+        case FENRALIO.EALAbility.Unkown54: ProtoWriter.WriteInt32(91, dest); break;
+        case FENRALIO.EALAbility.Unkown55: ProtoWriter.WriteInt32(92, dest); break;
+        case FENRALIO.EALAbility.Unkown56: ProtoWriter.WriteInt32(93, dest); break;
+        case FENRALIO.EALAbility.Unkown57: ProtoWriter.WriteInt32(94, dest); break;
+        case FENRALIO.EALAbility.Unkown58: ProtoWriter.WriteInt32(95, dest); break;
+        case FENRALIO.EALAbility.Unkown59: ProtoWriter.WriteInt32(96, dest); break;
+        case FENRALIO.EALAbility.Unkown60: ProtoWriter.WriteInt32(97, dest); break;
+        case FENRALIO.EALAbility.Unkown61: ProtoWriter.WriteInt32(98, dest); break;
+        case FENRALIO.EALAbility.Unkown62: ProtoWriter.WriteInt32(99, dest); break;
+        case FENRALIO.EALAbility.Unkown63: ProtoWriter.WriteInt32(100, dest); break;
+        // Throwing here leaves fields 1 to 25 and a bare field 26 header in dest, with no Diff8,
+        // Percent8 or AutoKey.
+        default: ProtoWriter.ThrowEnumException(dest, obj.Stat8); break;
+      }
+    }int tmp49 = obj.Diff8; ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+    // Diff8 is field 27 and Percent8 is field 28, which closes the eighth triple.
+    ProtoWriter.WriteInt32(tmp49, dest);int tmp51 = obj.Percent8; ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+    // AutoKey, field 29, is written last and always, even when 0. Its header is 29 << 3 = 232, two
+    // bytes (0xE8 0x01). It is a signed int32 varint like Diff and Percent, so a negative key
+    // takes ten bytes plus the header.
+    ProtoWriter.WriteInt32(tmp51, dest);int tmp53 = obj.AutoKey; ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+    // This method writes no length or terminator of its own. Where the record ends in the stream
+    // is set by whatever wraps this call.
+    ProtoWriter.WriteInt32(tmp53, dest);
+  }
+}

@@ -1,0 +1,596 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
+{
+	/// <summary>
+	/// Writes one DStoreData as protobuf fields 1 to 19, in ascending field order. Each enum is
+	/// written as a fixed wire number chosen here rather than its C# value, so reordering or
+	/// renumbering an enum member leaves the stream unchanged. Changing any number in these
+	/// mappings stops stored data from reading back as the same member.
+	/// </summary>
+	private static void Write(global::FENRALIO.DStoreData obj, ProtoBuf.ProtoWriter dest)
+	{
+		// Only the exact type is accepted. A derived instance throws here because this writer
+		// knows only the fields declared on DStoreData and would silently drop any extra ones.
+		if (obj.GetType() != typeof(global::FENRALIO.DStoreData))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreData), obj.GetType());
+		}
+		// Plain int fields are always written, even when zero, so a reader sees an explicit 0
+		// rather than an absent field.
+		int num = obj.StoreId;
+		// The header byte is the field number shifted left three bits, plus the wire type. For
+		// field 1 as Variant that is (1<<3)|0 = 8.
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		// WriteInt32 writes a negative value as a full 64-bit varint, so a negative id such as -1
+		// takes ten bytes on the wire instead of one.
+		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		string text = obj.Alias;
+		// A null string writes no field at all, so a reader cannot tell null from a field that was
+		// never set. An empty string is still written, as a zero-length field.
+		if (text != null)
+		{
+			// For field 2 as String the header is (2<<3)|2 = 18, followed by the UTF-8 byte length
+			// and then the bytes.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(text, dest);
+		}
+		global::FENRALIO.EALStoreType storeType = obj.StoreType;
+		// Every enum header is written before its value is checked. A value outside the listed
+		// members throws while writing this field, so the whole record fails instead of the field
+		// being skipped.
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+		global::FENRALIO.EALStoreType eALStoreType = storeType;
+		// STORE_DAILY, STORE_WEEKLY and STORE_MONTHLY map to 0, 1 and 2. Any other value throws.
+		if (eALStoreType != global::FENRALIO.EALStoreType.STORE_DAILY)
+		{
+			if (eALStoreType != global::FENRALIO.EALStoreType.STORE_WEEKLY)
+			{
+				if (eALStoreType != global::FENRALIO.EALStoreType.STORE_MONTHLY)
+				{
+					ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreType);
+				}
+				else
+				{
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+				}
+			}
+			else
+			{
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			}
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		global::FENRALIO.EALStoreOpenType openType = obj.OpenType;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+		global::FENRALIO.EALStoreOpenType eALStoreOpenType = openType;
+		// TIME_TO_TIME maps to 0 and ELAPSED_TIME maps to 1. Any other opening mode throws.
+		if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.TIME_TO_TIME)
+		{
+			if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.ELAPSED_TIME)
+			{
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreOpenType);
+			}
+			else
+			{
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			}
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		int openingTimeSec = obj.OpeningTimeSec;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(openingTimeSec, dest);
+		int autoResetInterval = obj.AutoResetInterval;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(autoResetInterval, dest);
+		global::FENRALIO.EALCurrencyType manualResetType = obj.ManualResetType;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+		global::FENRALIO.EALCurrencyType eALCurrencyType = manualResetType;
+		// The manual reset currency uses its own mapping, from NONE = 0 up to COUPON = 6. It is
+		// separate from the EALItemType mapping used by the shown currency fields, so the two
+		// lists must be kept apart.
+		if (eALCurrencyType != global::FENRALIO.EALCurrencyType.NONE)
+		{
+			if (eALCurrencyType != global::FENRALIO.EALCurrencyType.GOLD)
+			{
+				if (eALCurrencyType != global::FENRALIO.EALCurrencyType.SILVER)
+				{
+					if (eALCurrencyType != global::FENRALIO.EALCurrencyType.SILVER_BOUND)
+					{
+						if (eALCurrencyType != global::FENRALIO.EALCurrencyType.REPUTATION)
+						{
+							if (eALCurrencyType != global::FENRALIO.EALCurrencyType.WARDROBE)
+							{
+								if (eALCurrencyType != global::FENRALIO.EALCurrencyType.COUPON)
+								{
+									ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALCurrencyType);
+								}
+								else
+								{
+									ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+								}
+							}
+							else
+							{
+								ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+							}
+						}
+						else
+						{
+							ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+						}
+					}
+					else
+					{
+						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+					}
+				}
+				else
+				{
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+				}
+			}
+			else
+			{
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			}
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		int manualResetValue = obj.ManualResetValue;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(manualResetValue, dest);
+		string text2 = obj.Partition;
+		if (text2 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(text2, dest);
+		}
+		global::FENRALIO.EALStoreGroupType storeGroupType = obj.StoreGroupType;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+		global::FENRALIO.EALStoreGroupType eALStoreGroupType = storeGroupType;
+		// The group type maps in declaration order from EVENT_RANK = 0 to
+		// EVENT_IMPERIAL_BEST_ATHLETIC_PERSON_RANK = 15. A new group member needs its own branch
+		// here, or it will throw.
+		if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_RANK)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_SPIN)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_SCRATCH_LOTTO)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_SCRATCH_STAMP)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_FIGHT)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_RALLY_POINT)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_BOSS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_LAND)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_CROSS_SERVER_RANK)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_PROBABILITY)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_FOR_GIFT)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_MAGIC)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_DIQI)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_IMPERIAL_BEST_ATHLETIC)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_THE_LORD_RANK)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+		}
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_IMPERIAL_BEST_ATHLETIC_PERSON_RANK)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreGroupType);
+		}
+		string text3 = obj.StoreNameTid;
+		// Field 11 follows the same null rule as Alias: a null StoreNameTid writes nothing.
+		if (text3 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(text3, dest);
+		}
+		int discountRateForVIP = obj.DiscountRateForVIP;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+		// The VIP discount rate is written unchanged. No range is enforced here, so negative or
+		// oversized values pass through.
+		ProtoBuf.ProtoWriter.WriteInt32(discountRateForVIP, dest);
+		global::FENRALIO.EALStoreTagType storeTagType = obj.StoreTagType;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+		global::FENRALIO.EALStoreTagType eALStoreTagType = storeTagType;
+		// The tag maps NONE, HOT, NEW and SALE to 0 to 3. Any other value throws.
+		if (eALStoreTagType != global::FENRALIO.EALStoreTagType.NONE)
+		{
+			if (eALStoreTagType != global::FENRALIO.EALStoreTagType.HOT)
+			{
+				if (eALStoreTagType != global::FENRALIO.EALStoreTagType.NEW)
+				{
+					if (eALStoreTagType != global::FENRALIO.EALStoreTagType.SALE)
+					{
+						ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreTagType);
+					}
+					else
+					{
+						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+					}
+				}
+				else
+				{
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+				}
+			}
+			else
+			{
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+			}
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		// The three shown currency slots, fields 14 to 16, share one identical EALItemType mapping
+		// from EAL_IT_NORMAL = 0 to EAL_IT_TEAMFAMOUS = 15. An edit to one chain must be repeated
+		// in the other two, or the slots will encode the same item type differently.
+		global::FENRALIO.EALItemType showCurrencyType = obj.ShowCurrencyType1;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+		global::FENRALIO.EALItemType eALItemType = showCurrencyType;
+		if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_NORMAL)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GOLD)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GIFT)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_SILVER)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_MEDAL)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_FABAO)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_EQUIP)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_RUNE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_STONE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ITEM)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_DEBRIS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_CARD)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_BOOK)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ZOODEBRIS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_REPUTATION)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_TEAMFAMOUS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALItemType);
+		}
+		// The same local variable is reused for the second slot. It is always reassigned before
+		// the checks, so no value carries over from slot 1.
+		global::FENRALIO.EALItemType showCurrencyType2 = obj.ShowCurrencyType2;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+		eALItemType = showCurrencyType2;
+		if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_NORMAL)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GOLD)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GIFT)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_SILVER)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_MEDAL)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_FABAO)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_EQUIP)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_RUNE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_STONE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ITEM)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_DEBRIS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_CARD)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_BOOK)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ZOODEBRIS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_REPUTATION)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_TEAMFAMOUS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALItemType);
+		}
+		global::FENRALIO.EALItemType showCurrencyType3 = obj.ShowCurrencyType3;
+		// From field 16 on, the header no longer fits in one byte. (16<<3)|0 = 128 is written as a
+		// two-byte varint, so every header from here on costs two bytes.
+		ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
+		eALItemType = showCurrencyType3;
+		if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_NORMAL)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GOLD)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GIFT)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_SILVER)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_MEDAL)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_FABAO)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_EQUIP)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_RUNE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_STONE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ITEM)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_DEBRIS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_CARD)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_BOOK)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ZOODEBRIS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_REPUTATION)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+		}
+		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_TEAMFAMOUS)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALItemType);
+		}
+		global::FENRALIO.EALBuildingType conditionBuildingType = obj.ConditionBuildingType;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
+		global::FENRALIO.EALBuildingType eALBuildingType = conditionBuildingType;
+		// The building mapping runs from BUILDING_TAVERN = 0 to BUILDING_BOOKSTAGE = 19. Any
+		// building missing from this chain throws, even if it is a valid member of the enum.
+		if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_TAVERN)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_FORGE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_ARENA)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BLACKMARKET)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_ARMORY)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_PRISON)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_HOUYUAN)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_TOWER)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BADGE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_FABAO)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_JCCAMP)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_DIQIBATTLE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BAOSHIFANG)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_EXCHANGEZOO)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BOOKROOM)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_RUNE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_MAGIC)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_COUPON)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_JINGMAI)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+		}
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BOOKSTAGE)
+		{
+			ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+		}
+		else
+		{
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALBuildingType);
+		}
+		bool bAlwaysOpenWhenLogin = obj.bAlwaysOpenWhenLogin;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
+		// The boolean is written as a varint of 0 or 1.
+		ProtoBuf.ProtoWriter.WriteBoolean(bAlwaysOpenWhenLogin, dest);
+		int bGTextureAlias = obj.BGTextureAlias;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
+		// The background texture alias is an int and is always written, even when it is zero.
+		ProtoBuf.ProtoWriter.WriteInt32(bGTextureAlias, dest);
+	}
+}

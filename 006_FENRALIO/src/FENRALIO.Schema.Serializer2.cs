@@ -1,0 +1,675 @@
+public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes a DSkillGroupData as protobuf fields 1 to 12. The field numbers and wire types here
+    /// must stay the same as in the matching Read, because the field number is the only thing that
+    /// ties a stored value to its property. Renumbering a field would make existing data land in
+    /// the wrong property.
+    /// </summary>
+    private static void Write(FENRALIO.DSkillGroupData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (((object)obj)!=null)
+        {
+            // Only the exact type is written. A derived instance throws, because this layout has
+            // no field that records a subtype, and a derived object written here would come back
+            // as the base type with its extra state lost.
+            if(((object)obj).GetType() != typeof(FENRALIO.DSkillGroupData))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillGroupData), ((object)obj).GetType());
+        }
+        // The null check on obj only covers the subtype test. A null obj still reaches this cast
+        // and the member access that follows it.
+        string propVal0 = ((FENRALIO.DSkillGroupData)obj).Alias;
+        // A null Alias writes no field at all. Reading it back leaves the target's Alias as it
+        // was, so null and absent mean the same thing on the wire.
+        if(propVal0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
+        }
+        int propVal1 = ((FENRALIO.DSkillGroupData)obj).phaseStartWaitTime;
+        // The integer fields are written on every call, even when they are zero, so a read always
+        // sets them. Each one is encoded as a varint. A negative value takes ten bytes, while a
+        // small positive value such as 300 takes two.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal1, writer);
+        int propVal2 = ((FENRALIO.DSkillGroupData)obj).waitTime;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
+        int propVal3 = ((FENRALIO.DSkillGroupData)obj).prob1;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
+        int propVal4 = ((FENRALIO.DSkillGroupData)obj).SkillAlias1;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal4, writer);
+        int propVal5 = ((FENRALIO.DSkillGroupData)obj).prob2;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal5, writer);
+        int propVal6 = ((FENRALIO.DSkillGroupData)obj).SkillAlias2;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal6, writer);
+        int propVal7 = ((FENRALIO.DSkillGroupData)obj).prob3;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal7, writer);
+        int propVal8 = ((FENRALIO.DSkillGroupData)obj).SkillAlias3;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal8, writer);
+        int propVal9 = ((FENRALIO.DSkillGroupData)obj).prob4;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal9, writer);
+        int propVal10 = ((FENRALIO.DSkillGroupData)obj).SkillAlias4;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal10, writer);
+        FENRALIO.EALSkillSeqFunction propVal11 = ((FENRALIO.DSkillGroupData)obj).function;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+        // The header for field 12 has already been written before the value is checked. An
+        // unlisted enum value therefore throws after a partial record has gone out, and the
+        // writer's output is left incomplete.
+        switch(propVal11)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal11);
+                break;
+            case (FENRALIO.EALSkillSeqFunction)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALSkillSeqFunction)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+        }
+    }
+    /// <summary>
+    /// Rebuilds a DSkillGroupData from the fields in any order, filling in the object passed by the
+    /// caller or, when that is null, a new one made when the first field arrives. Fields that never
+    /// appear keep the values the constructor gave them, so an empty message still yields a default
+    /// object rather than null.
+    /// </summary>
+    private static FENRALIO.DSkillGroupData Read(FENRALIO.DSkillGroupData obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        switch(num)
+        {
+            case 1:
+                // The new object is registered with NoteObject before any field is assigned, so
+                // that the reader can track this instance as it is filled. Every case repeats this
+                // check because there is no telling which field number will come first on the
+                // wire.
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                {
+                    string propVal = reader.ReadString();
+                    // A string read from the wire replaces Alias only when it is not null, so an
+                    // existing Alias on a caller-supplied object is never overwritten with null.
+                    if(propVal != null)
+                        ((FENRALIO.DSkillGroupData)obj).Alias = propVal;
+                }
+                break;
+            case 2:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).phaseStartWaitTime = reader.ReadInt32();
+                break;
+            case 3:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).waitTime = reader.ReadInt32();
+                break;
+            case 4:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).prob1 = reader.ReadInt32();
+                break;
+            case 5:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).SkillAlias1 = reader.ReadInt32();
+                break;
+            case 6:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).prob2 = reader.ReadInt32();
+                break;
+            case 7:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).SkillAlias2 = reader.ReadInt32();
+                break;
+            case 8:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).prob3 = reader.ReadInt32();
+                break;
+            case 9:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).SkillAlias3 = reader.ReadInt32();
+                break;
+            case 10:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).prob4 = reader.ReadInt32();
+                break;
+            case 11:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                ((FENRALIO.DSkillGroupData)obj).SkillAlias4 = reader.ReadInt32();
+                break;
+            case 12:
+                {
+                    if(obj==null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                    FENRALIO.EALSkillSeqFunction propVal = default(FENRALIO.EALSkillSeqFunction);
+                    int enumValue = reader.ReadInt32();
+                    // Only 0 and 1 are accepted for EALSkillSeqFunction. Any other number throws,
+                    // so an enum member added on one side without regenerating this serializer
+                    // makes the read fail instead of storing an unknown value. For example, a
+                    // stored 2 raises an exception and does not become a cast enum value.
+                    switch(enumValue)
+                    {
+                        default:
+                            reader.ThrowEnumException(typeof(FENRALIO.EALSkillSeqFunction), enumValue);
+                            break;
+                        case 0:
+                            propVal = (FENRALIO.EALSkillSeqFunction)0;
+                            break;
+                        case 1:
+                            propVal = (FENRALIO.EALSkillSeqFunction)1;
+                            break;
+                    }
+                    ((FENRALIO.DSkillGroupData)obj).function = propVal;
+                }
+                break;
+            // Unknown field numbers are skipped so that data carrying extra fields can still be
+            // read. The object is still created first, so a message that holds only unknown fields
+            // returns a default record instead of null.
+            default:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+                reader.SkipField();
+                break;
+        }
+        // A message with no fields at all never enters the loop, so the object is made here.
+        // Without this, an empty payload would return null instead of a default record.
+        if(obj == null)
+            ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
+        return (FENRALIO.DSkillGroupData)obj;
+    }
+    /// <summary>
+    /// Writes a DSkillHudData as fields 1 to 14. Fields 3 to 8 hold the two slots by three layers
+    /// as plain integers, and fields 9 to 14 hold the matching EALHudSkillActiveType values in the
+    /// same slot and layer order.
+    /// </summary>
+    private static void Write(FENRALIO.DSkillHudData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (((object)obj)!=null)
+        {
+            // As with skill groups, a subclass instance is rejected here, because this layout has
+            // no way to record which subtype was written.
+            if(((object)obj).GetType() != typeof(FENRALIO.DSkillHudData))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillHudData), ((object)obj).GetType());
+        }
+        string propVal0 = ((FENRALIO.DSkillHudData)obj).Alias;
+        if(propVal0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
+        }
+        int propVal1 = ((FENRALIO.DSkillHudData)obj).ID;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal1, writer);
+        int propVal2 = ((FENRALIO.DSkillHudData)obj).Slot1_Layer1;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
+        int propVal3 = ((FENRALIO.DSkillHudData)obj).Slot1_Layer2;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
+        int propVal4 = ((FENRALIO.DSkillHudData)obj).Slot1_Layer3;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal4, writer);
+        int propVal5 = ((FENRALIO.DSkillHudData)obj).Slot2_Layer1;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal5, writer);
+        int propVal6 = ((FENRALIO.DSkillHudData)obj).Slot2_Layer2;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal6, writer);
+        int propVal7 = ((FENRALIO.DSkillHudData)obj).Slot2_Layer3;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal7, writer);
+        FENRALIO.EALHudSkillActiveType propVal8 = ((FENRALIO.DSkillHudData)obj).ActiveType1_1;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+        // EALHudSkillActiveType accepts only 0, 1 and 2. Each of the six active-type fields checks
+        // this on its own, so adding an enum member requires updating all six write switches and
+        // all six read switches.
+        switch(propVal8)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal8);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)2:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+        }
+        FENRALIO.EALHudSkillActiveType propVal9 = ((FENRALIO.DSkillHudData)obj).ActiveType1_2;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+        switch(propVal9)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal9);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)2:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+        }
+        FENRALIO.EALHudSkillActiveType propVal10 = ((FENRALIO.DSkillHudData)obj).ActiveType1_3;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+        switch(propVal10)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal10);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)2:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+        }
+        FENRALIO.EALHudSkillActiveType propVal11 = ((FENRALIO.DSkillHudData)obj).ActiveType2_1;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+        switch(propVal11)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal11);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)2:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+        }
+        FENRALIO.EALHudSkillActiveType propVal12 = ((FENRALIO.DSkillHudData)obj).ActiveType2_2;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+        switch(propVal12)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal12);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)2:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+        }
+        FENRALIO.EALHudSkillActiveType propVal13 = ((FENRALIO.DSkillHudData)obj).ActiveType2_3;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+        switch(propVal13)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal13);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case (FENRALIO.EALHudSkillActiveType)2:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+        }
+    }
+    /// <summary>
+    /// Reads a DSkillHudData in the same way as the skill group reader. Fields may arrive in any
+    /// order, and missing fields leave the object's current values untouched.
+    /// </summary>
+    private static FENRALIO.DSkillHudData Read(FENRALIO.DSkillHudData obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        switch(num)
+        {
+            case 1:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                {
+                    string propVal = reader.ReadString();
+                    if(propVal != null)
+                        ((FENRALIO.DSkillHudData)obj).Alias = propVal;
+                }
+                break;
+            case 2:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                ((FENRALIO.DSkillHudData)obj).ID = reader.ReadInt32();
+                break;
+            case 3:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                ((FENRALIO.DSkillHudData)obj).Slot1_Layer1 = reader.ReadInt32();
+                break;
+            case 4:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                ((FENRALIO.DSkillHudData)obj).Slot1_Layer2 = reader.ReadInt32();
+                break;
+            case 5:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                ((FENRALIO.DSkillHudData)obj).Slot1_Layer3 = reader.ReadInt32();
+                break;
+            case 6:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                ((FENRALIO.DSkillHudData)obj).Slot2_Layer1 = reader.ReadInt32();
+                break;
+            case 7:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                ((FENRALIO.DSkillHudData)obj).Slot2_Layer2 = reader.ReadInt32();
+                break;
+            case 8:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                ((FENRALIO.DSkillHudData)obj).Slot2_Layer3 = reader.ReadInt32();
+                break;
+            case 9:
+                {
+                    if(obj==null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                    FENRALIO.EALHudSkillActiveType propVal = default(FENRALIO.EALHudSkillActiveType);
+                    int enumValue = reader.ReadInt32();
+                    // Any number other than 0, 1 or 2 throws before the property is assigned. That
+                    // leaves ActiveType1_1 unchanged on the object, although fields read earlier
+                    // in this message have already been applied to it.
+                    switch(enumValue)
+                    {
+                        default:
+                            reader.ThrowEnumException(typeof(FENRALIO.EALHudSkillActiveType), enumValue);
+                            break;
+                        case 0:
+                            propVal = (FENRALIO.EALHudSkillActiveType)0;
+                            break;
+                        case 1:
+                            propVal = (FENRALIO.EALHudSkillActiveType)1;
+                            break;
+                        case 2:
+                            propVal = (FENRALIO.EALHudSkillActiveType)2;
+                            break;
+                    }
+                    ((FENRALIO.DSkillHudData)obj).ActiveType1_1 = propVal;
+                }
+                break;
+            case 10:
+                {
+                    if(obj==null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                    FENRALIO.EALHudSkillActiveType propVal = default(FENRALIO.EALHudSkillActiveType);
+                    int enumValue = reader.ReadInt32();
+                    switch(enumValue)
+                    {
+                        default:
+                            reader.ThrowEnumException(typeof(FENRALIO.EALHudSkillActiveType), enumValue);
+                            break;
+                        case 0:
+                            propVal = (FENRALIO.EALHudSkillActiveType)0;
+                            break;
+                        case 1:
+                            propVal = (FENRALIO.EALHudSkillActiveType)1;
+                            break;
+                        case 2:
+                            propVal = (FENRALIO.EALHudSkillActiveType)2;
+                            break;
+                    }
+                    ((FENRALIO.DSkillHudData)obj).ActiveType1_2 = propVal;
+                }
+                break;
+            case 11:
+                {
+                    if(obj==null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                    FENRALIO.EALHudSkillActiveType propVal = default(FENRALIO.EALHudSkillActiveType);
+                    int enumValue = reader.ReadInt32();
+                    switch(enumValue)
+                    {
+                        default:
+                            reader.ThrowEnumException(typeof(FENRALIO.EALHudSkillActiveType), enumValue);
+                            break;
+                        case 0:
+                            propVal = (FENRALIO.EALHudSkillActiveType)0;
+                            break;
+                        case 1:
+                            propVal = (FENRALIO.EALHudSkillActiveType)1;
+                            break;
+                        case 2:
+                            propVal = (FENRALIO.EALHudSkillActiveType)2;
+                            break;
+                    }
+                    ((FENRALIO.DSkillHudData)obj).ActiveType1_3 = propVal;
+                }
+                break;
+            case 12:
+                {
+                    if(obj==null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                    FENRALIO.EALHudSkillActiveType propVal = default(FENRALIO.EALHudSkillActiveType);
+                    int enumValue = reader.ReadInt32();
+                    switch(enumValue)
+                    {
+                        default:
+                            reader.ThrowEnumException(typeof(FENRALIO.EALHudSkillActiveType), enumValue);
+                            break;
+                        case 0:
+                            propVal = (FENRALIO.EALHudSkillActiveType)0;
+                            break;
+                        case 1:
+                            propVal = (FENRALIO.EALHudSkillActiveType)1;
+                            break;
+                        case 2:
+                            propVal = (FENRALIO.EALHudSkillActiveType)2;
+                            break;
+                    }
+                    ((FENRALIO.DSkillHudData)obj).ActiveType2_1 = propVal;
+                }
+                break;
+            case 13:
+                {
+                    if(obj==null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                    FENRALIO.EALHudSkillActiveType propVal = default(FENRALIO.EALHudSkillActiveType);
+                    int enumValue = reader.ReadInt32();
+                    switch(enumValue)
+                    {
+                        default:
+                            reader.ThrowEnumException(typeof(FENRALIO.EALHudSkillActiveType), enumValue);
+                            break;
+                        case 0:
+                            propVal = (FENRALIO.EALHudSkillActiveType)0;
+                            break;
+                        case 1:
+                            propVal = (FENRALIO.EALHudSkillActiveType)1;
+                            break;
+                        case 2:
+                            propVal = (FENRALIO.EALHudSkillActiveType)2;
+                            break;
+                    }
+                    ((FENRALIO.DSkillHudData)obj).ActiveType2_2 = propVal;
+                }
+                break;
+            case 14:
+                {
+                    if(obj==null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                    FENRALIO.EALHudSkillActiveType propVal = default(FENRALIO.EALHudSkillActiveType);
+                    int enumValue = reader.ReadInt32();
+                    switch(enumValue)
+                    {
+                        default:
+                            reader.ThrowEnumException(typeof(FENRALIO.EALHudSkillActiveType), enumValue);
+                            break;
+                        case 0:
+                            propVal = (FENRALIO.EALHudSkillActiveType)0;
+                            break;
+                        case 1:
+                            propVal = (FENRALIO.EALHudSkillActiveType)1;
+                            break;
+                        case 2:
+                            propVal = (FENRALIO.EALHudSkillActiveType)2;
+                            break;
+                    }
+                    ((FENRALIO.DSkillHudData)obj).ActiveType2_3 = propVal;
+                }
+                break;
+            // Skipping unknown fields lets data that carries additional HUD fields still be read
+            // by this layout.
+            default:
+                if(obj==null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+                reader.SkipField();
+                break;
+        }
+        // Ensures that an empty message returns a default DSkillHudData rather than null.
+        if(obj == null)
+            ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
+        return (FENRALIO.DSkillHudData)obj;
+    }
+    /// <summary>
+    /// Writes a DSkillSequenceData as fields 1 to 16. The skill group references, fields 5 to 14,
+    /// are strings and are each omitted when null. A sequence that uses only its first three groups
+    /// therefore writes only fields 5, 6 and 7 for them.
+    /// </summary>
+    private static void Write(FENRALIO.DSkillSequenceData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (((object)obj)!=null)
+        {
+            // Exact-type check, for the same reason as the other writers: a derived type cannot be
+            // represented in this layout.
+            if(((object)obj).GetType() != typeof(FENRALIO.DSkillSequenceData))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillSequenceData), ((object)obj).GetType());
+        }
+        string propVal0 = ((FENRALIO.DSkillSequenceData)obj).Alias;
+        if(propVal0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
+        }
+        FENRALIO.EALSequenceType propVal1 = ((FENRALIO.DSkillSequenceData)obj).SequenceType;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        // SequenceType allows only 0 and 1. Its header has already been written when a bad value
+        // throws.
+        switch(propVal1)
+        {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal1);
+                break;
+            case (FENRALIO.EALSequenceType)0:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case (FENRALIO.EALSequenceType)1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+        }
+        // rangeMin and rangeMax are written as given. Nothing here checks that the minimum does
+        // not exceed the maximum.
+        int propVal2 = ((FENRALIO.DSkillSequenceData)obj).rangeMin;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
+        int propVal3 = ((FENRALIO.DSkillSequenceData)obj).rangeMax;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
+        string propVal4 = ((FENRALIO.DSkillSequenceData)obj).skillGroup1;
+        if(propVal4 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal4, writer);
+        }
+        string propVal5 = ((FENRALIO.DSkillSequenceData)obj).skillGroup2;
+        if(propVal5 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal5, writer);
+        }
+        string propVal6 = ((FENRALIO.DSkillSequenceData)obj).skillGroup3;
+        if(propVal6 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal6, writer);
+        }
+        string propVal7 = ((FENRALIO.DSkillSequenceData)obj).skillGroup4;
+        if(propVal7 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal7, writer);
+        }
+        string propVal8 = ((FENRALIO.DSkillSequenceData)obj).skillGroup5;
+        if(propVal8 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal8, writer);
+        }
+        string propVal9 = ((FENRALIO.DSkillSequenceData)obj).skillGroup6;
+        if(propVal9 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal9, writer);
+        }
+        string propVal10 = ((FENRALIO.DSkillSequenceData)obj).skillGroup7;
+        if(propVal10 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal10, writer);
+        }
+        string propVal11 = ((FENRALIO.DSkillSequenceData)obj).skillGroup8;
+        if(propVal11 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal11, writer);
+        }
+        string propVal12 = ((FENRALIO.DSkillSequenceData)obj).skillGroup9;
+        if(propVal12 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal12, writer);
+        }
+        string propVal13 = ((FENRALIO.DSkillSequenceData)obj).skillGroup10;
+        if(propVal13 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal13, writer);
+        }
+        // A null changeBrainSpecial is omitted in the same way as the skill group strings.
+        string propVal14 = ((FENRALIO.DSkillSequenceData)obj).changeBrainSpecial;
+        if(propVal14 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(propVal14, writer);
+        }
+        // skillSpecial is always written, even when it is zero, and it is the last field of the
+        // record.
+        int propVal15 = ((FENRALIO.DSkillSequenceData)obj).skillSpecial;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(propVal15, writer);
+    }
+}

@@ -1,0 +1,367 @@
+using System;
+using FENRALIO;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
+  /// <summary>
+  /// Reads one DRewardEquipmentData message field by field. A null instance is created lazily on
+  /// the first field, or after the loop if the stream has no fields, so the result is never null. A
+  /// non-null instance is filled in place, and fields absent from the stream keep their current
+  /// values.
+  /// </summary>
+  private static global::FENRALIO.DRewardEquipmentData Read(global::FENRALIO.DRewardEquipmentData instance, global::ProtoBuf.ProtoReader source) {
+    int num;
+    // ReadFieldHeader returns zero or less at the end of the message, which ends the loop. Fields
+    // may arrive in any order and a repeated field number overwrites the earlier value.
+    while((num = source.ReadFieldHeader()) > 0)
+    {
+      string prop;
+      switch (num) {
+        case 1:
+          // NoteObject registers the new object with the reader right after construction, so
+          // reference tracking sees it before any field is applied. Each case repeats this guard
+          // because any field may be the first one read.
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          prop = source.ReadString();
+          // A null string leaves the existing Alias untouched rather than clearing it.
+          if(prop != null) instance.Alias = prop;
+          break;
+        case 2:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          // Fields 2 to 11 alternate set alias and set weight, so set slot n uses field 2n for the
+          // alias and 2n+1 for the weight. For example, slot 3 is fields 6 and 7.
+          instance.SetAlias01 = source.ReadInt32();
+          break;
+        case 3:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetWeight01 = source.ReadInt32();
+          break;
+        case 4:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetAlias02 = source.ReadInt32();
+          break;
+        case 5:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetWeight02 = source.ReadInt32();
+          break;
+        case 6:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetAlias03 = source.ReadInt32();
+          break;
+        case 7:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetWeight03 = source.ReadInt32();
+          break;
+        case 8:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetAlias04 = source.ReadInt32();
+          break;
+        case 9:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetWeight04 = source.ReadInt32();
+          break;
+        case 10:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetAlias05 = source.ReadInt32();
+          break;
+        case 11:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.SetWeight05 = source.ReadInt32();
+          break;
+        case 12:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          // Fields 12 to 35 alternate item and weight, so item slot n uses field 10+2n and its
+          // weight uses 11+2n. For example, Item12 is 34 and Weight12 is 35.
+          instance.Item01 = source.ReadInt32();
+          break;
+        case 13:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight01 = source.ReadInt32();
+          break;
+        case 14:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item02 = source.ReadInt32();
+          break;
+        case 15:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight02 = source.ReadInt32();
+          break;
+        case 16:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item03 = source.ReadInt32();
+          break;
+        case 17:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight03 = source.ReadInt32();
+          break;
+        case 18:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item04 = source.ReadInt32();
+          break;
+        case 19:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight04 = source.ReadInt32();
+          break;
+        case 20:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item05 = source.ReadInt32();
+          break;
+        case 21:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight05 = source.ReadInt32();
+          break;
+        case 22:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item06 = source.ReadInt32();
+          break;
+        case 23:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight06 = source.ReadInt32();
+          break;
+        case 24:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item07 = source.ReadInt32();
+          break;
+        case 25:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight07 = source.ReadInt32();
+          break;
+        case 26:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item08 = source.ReadInt32();
+          break;
+        case 27:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight08 = source.ReadInt32();
+          break;
+        case 28:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item09 = source.ReadInt32();
+          break;
+        case 29:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight09 = source.ReadInt32();
+          break;
+        case 30:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item10 = source.ReadInt32();
+          break;
+        case 31:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight10 = source.ReadInt32();
+          break;
+        case 32:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item11 = source.ReadInt32();
+          break;
+        case 33:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight11 = source.ReadInt32();
+          break;
+        case 34:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Item12 = source.ReadInt32();
+          break;
+        case 35:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.Weight12 = source.ReadInt32();
+          break;
+        case 36:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          // Rarity weights 1 to 4 take fields 36 to 39, so weight n sits at field 35+n.
+          instance.RarityWeight1 = source.ReadInt32();
+          break;
+        case 37:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.RarityWeight2 = source.ReadInt32();
+          break;
+        case 38:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.RarityWeight3 = source.ReadInt32();
+          break;
+        case 39:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.RarityWeight4 = source.ReadInt32();
+          break;
+        case 40:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          prop = source.ReadString();
+          // As with Alias, a null read keeps the previous RewardInfoAlias value.
+          if(prop != null) instance.RewardInfoAlias = prop;
+          break;
+        case 41:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          instance.AutoKey = source.ReadInt32();
+          break;
+        default:
+          if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+          // Unknown field numbers are skipped, so data written with extra fields still loads. An
+          // instance is still created first so the method returns an object even when every field
+          // is unknown.
+          source.SkipField();
+          break;
+      }
+    }
+    // An empty message, or one whose header loop ends at once, still yields a fresh, registered
+    // default instance.
+    if(instance == null) { instance = new global::FENRALIO.DRewardEquipmentData(); ProtoReader.NoteObject(instance, source); }
+    return instance;
+  }
+  /// <summary>
+  /// Writes one DRewardInfoData as fields 1 to 24 in ascending order. String fields are omitted
+  /// when null. Every int, bool and enum field is always written, even when it is zero or false, so
+  /// a reader sees explicit values for them.
+  /// </summary>
+  private static void Write(global::FENRALIO.DRewardInfoData instance, global::ProtoBuf.ProtoWriter dest) {
+    // Only the exact type is accepted. A derived instance throws here, because this writer would
+    // emit only the base fields and silently drop the subtype's data.
+    if((object)instance.GetType() != typeof(global::FENRALIO.DRewardInfoData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DRewardInfoData), instance.GetType());
+    string prop0 = instance.Alias;
+    if(prop0 != null)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+      ProtoWriter.WriteString(prop0, dest);
+    }
+    int prop1 = instance.IconTextureAlias;
+      // The header is written before the value each time, and both the field number and the wire
+      // type must match what the reader expects. Renumbering any field breaks previously written
+      // data.
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop1, dest);
+    int prop2 = instance.CategoryDesc;
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop2, dest);
+    int prop3 = instance.Name;
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop3, dest);
+    int prop4 = instance.RewardDesc;
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop4, dest);
+    global::FENRALIO.EALRewardPopupType prop5 = instance.RewardPopupType;
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+      // The enum is mapped to its wire number by explicit cases instead of a cast, so the stored
+      // numbers stay fixed even if the enum's underlying values are reordered.
+      switch (prop5) {
+        case global::FENRALIO.EALRewardPopupType.EALRewardPopupType_INVALID:
+          ProtoWriter.WriteInt32(0, dest);
+          break;
+        case global::FENRALIO.EALRewardPopupType.EALRewardPopupType_HERO:
+          ProtoWriter.WriteInt32(1, dest);
+          break;
+        case global::FENRALIO.EALRewardPopupType.EALRewardPopupType_AMOUNT:
+          ProtoWriter.WriteInt32(2, dest);
+          break;
+        default:
+          // An enum value outside the mapped cases throws instead of writing an unknown number.
+          // Note that the field 6 header has already been written by this point.
+          ProtoWriter.ThrowEnumException(dest, prop5);
+          break;
+      }
+    bool prop6 = instance.bHeroConfinitePiece;
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+      // Booleans are written as varints, so true becomes 1 and false becomes 0.
+      ProtoWriter.WriteBoolean(prop6, dest);
+    bool prop7 = instance.bAccessory;
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+      ProtoWriter.WriteBoolean(prop7, dest);
+    int prop8 = instance.ItemAlias;
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop8, dest);
+    string prop9 = instance.SetItem1Alias;
+    if(prop9 != null)
+    {
+      ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+      // Set items 1 to 4 take fields 10 to 13, so set item n is field 9+n, and each is emitted
+      // only when its string is non-null.
+      ProtoWriter.WriteString(prop9, dest);
+    }
+    string prop10 = instance.SetItem2Alias;
+    if(prop10 != null)
+    {
+      ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+      ProtoWriter.WriteString(prop10, dest);
+    }
+    string prop11 = instance.SetItem3Alias;
+    if(prop11 != null)
+    {
+      ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+      ProtoWriter.WriteString(prop11, dest);
+    }
+    string prop12 = instance.SetItem4Alias;
+    if(prop12 != null)
+    {
+      ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+      ProtoWriter.WriteString(prop12, dest);
+    }
+    int prop13 = instance.DefaultGradeValue;
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop13, dest);
+    int prop14 = instance.MaxGradeValue;
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop14, dest);
+    int prop15 = instance.DefaultRarity;
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop15, dest);
+    int prop16 = instance.MaxRarity;
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop16, dest);
+    int prop17 = instance.HeroLevel;
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop17, dest);
+    string prop18 = instance.HeroAlias;
+    if(prop18 != null)
+    {
+      ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
+      ProtoWriter.WriteString(prop18, dest);
+    }
+    int prop19 = instance.SetDataId;
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop19, dest);
+    int prop20 = instance.Count;
+      ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop20, dest);
+    int prop21 = instance.AcquireAlias;
+      ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+      ProtoWriter.WriteInt32(prop21, dest);
+    global::FENRALIO.EALAdventureTier prop22 = instance.UnlockAdventureTier;
+      ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
+      // The adventure tiers map INVALID through INFERNO to 0 through 6. A new tier needs its own
+      // case here, otherwise writing it throws.
+      switch (prop22) {
+        case global::FENRALIO.EALAdventureTier.EALAdventureTier_INVALID:
+          ProtoWriter.WriteInt32(0, dest);
+          break;
+        case global::FENRALIO.EALAdventureTier.EALAdventureTier_FRONT:
+          ProtoWriter.WriteInt32(1, dest);
+          break;
+        case global::FENRALIO.EALAdventureTier.EALAdventureTier_HARD:
+          ProtoWriter.WriteInt32(2, dest);
+          break;
+        case global::FENRALIO.EALAdventureTier.EALAdventureTier_ULTRAHARD:
+          ProtoWriter.WriteInt32(3, dest);
+          break;
+        case global::FENRALIO.EALAdventureTier.EALAdventureTier_INSANE:
+          ProtoWriter.WriteInt32(4, dest);
+          break;
+        case global::FENRALIO.EALAdventureTier.EALAdventureTier_HELL:
+          ProtoWriter.WriteInt32(5, dest);
+          break;
+        case global::FENRALIO.EALAdventureTier.EALAdventureTier_INFERNO:
+          ProtoWriter.WriteInt32(6, dest);
+          break;
+        default:
+          // As with the popup type, the header for field 23 already precedes this throw.
+          ProtoWriter.ThrowEnumException(dest, prop22);
+          break;
+      }
+    string prop23 = instance.RewardInfoGroupAlias;
+    if(prop23 != null)
+    {
+      ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
+      // Field 24 is the last field, and when RewardInfoGroupAlias is null the message ends at
+      // field 23.
+      ProtoWriter.WriteString(prop23, dest);
+    }
+  }
+}

@@ -1,0 +1,925 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using FENRALIO;
+
+public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
+{
+	
+	/// <summary>
+	/// Reads one skill UI action event entry from the stream. If instance is null, a new object is
+	/// created only once the first field header (or the end of the message) is reached, so an empty
+	/// message still yields a fresh, default-valued object rather than null. An instance passed in
+	/// is filled in place, and fields absent from the stream keep whatever values it already held.
+	/// </summary>
+	private static global::FENRALIO.DSkillUIActionEventData Read(global::FENRALIO.DSkillUIActionEventData instance, ProtoReader source)
+	{
+		// Holds the decoded flag between the switch and the assignment. Every case either sets it
+		// or throws, so the default value is never stored for an unknown wire number.
+		global::FENRALIO.EALFlag val6 = default(global::FENRALIO.EALFlag);
+		int fieldNumber;
+		// ReadFieldHeader returns zero at the end of the current message, which ends the loop.
+		// Fields may arrive in any order, and a repeated field number simply overwrites the
+		// earlier value.
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+			case 1:
+				// Each case creates the object lazily and registers it with NoteObject before any
+				// value is read, so reference tracking sees the same object the caller gets back.
+				if (instance == null)
+				{
+					global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
+				}
+				string text = source.ReadString();
+				// A null string leaves the existing Alias unchanged instead of clearing it, which
+				// matters when reading into a pre-filled instance.
+				if (text != null)
+				{
+					instance.Alias = text;
+				}
+				continue;
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSkillUIActionEventData val2 = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val2, source);
+					instance = val2;
+				}
+				int num = source.ReadInt32();
+				instance.MaxCount = num;
+				continue;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSkillUIActionEventData val3 = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val3, source);
+					instance = val3;
+				}
+				int num = source.ReadInt32();
+				instance.Prob = num;
+				continue;
+			}
+			case 4:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSkillUIActionEventData val4 = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val4, source);
+					instance = val4;
+				}
+				int num = source.ReadInt32();
+				// Wire numbers 0 to 109 map one to one onto EALFlag members in declaration order.
+				// The mapping is spelled out member by member, so inserting or reordering enum
+				// members changes what old data decodes to unless these cases are updated as well.
+				// Adding a new member needs a new case here, or its wire number will be rejected.
+				switch (num)
+				{
+				case 0:
+					val6 = global::FENRALIO.EALFlag.None;
+					break;
+				case 1:
+					val6 = global::FENRALIO.EALFlag.EAL_DRAIN_ALL_HP;
+					break;
+				case 2:
+					val6 = global::FENRALIO.EALFlag.EAL_ACTION_CONTINUE;
+					break;
+				case 3:
+					val6 = global::FENRALIO.EALFlag.EAL_ACTION_MAX;
+					break;
+				case 4:
+					val6 = global::FENRALIO.EALFlag.EAL_ACTION_FAIL;
+					break;
+				case 5:
+					val6 = global::FENRALIO.EALFlag.EAL_ACTION_JOY_FULL;
+					break;
+				case 6:
+					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_CONTINUE;
+					break;
+				case 7:
+					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_MAX;
+					break;
+				case 8:
+					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_1;
+					break;
+				case 9:
+					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_2;
+					break;
+				case 10:
+					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_3;
+					break;
+				case 11:
+					val6 = global::FENRALIO.EALFlag.EAL_ATACK_X;
+					break;
+				case 12:
+					val6 = global::FENRALIO.EALFlag.EAL_SHOT_X;
+					break;
+				case 13:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW1;
+					break;
+				case 14:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW2;
+					break;
+				case 15:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW3;
+					break;
+				case 16:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW4;
+					break;
+				case 17:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW5;
+					break;
+				case 18:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW6;
+					break;
+				case 19:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND1;
+					break;
+				case 20:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND2;
+					break;
+				case 21:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND3;
+					break;
+				case 22:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND4;
+					break;
+				case 23:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND5;
+					break;
+				case 24:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND6;
+					break;
+				case 25:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_PRESS_ON;
+					break;
+				case 26:
+					val6 = global::FENRALIO.EALFlag.EAL_STANCE_PRESS_OFF;
+					break;
+				case 27:
+					val6 = global::FENRALIO.EALFlag.EAL_SWITCH_1;
+					break;
+				case 28:
+					val6 = global::FENRALIO.EALFlag.EAL_SWITCH_2;
+					break;
+				case 29:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_1;
+					break;
+				case 30:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_2;
+					break;
+				case 31:
+					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_1;
+					break;
+				case 32:
+					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_2;
+					break;
+				case 33:
+					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_3;
+					break;
+				case 34:
+					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_4;
+					break;
+				case 35:
+					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_5;
+					break;
+				case 36:
+					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_6;
+					break;
+				case 37:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_1;
+					break;
+				case 38:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_2;
+					break;
+				case 39:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_3;
+					break;
+				case 40:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_4;
+					break;
+				case 41:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_5;
+					break;
+				case 42:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_6;
+					break;
+				case 43:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_7;
+					break;
+				case 44:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_8;
+					break;
+				case 45:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_9;
+					break;
+				case 46:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_10;
+					break;
+				case 47:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_11;
+					break;
+				case 48:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_12;
+					break;
+				case 49:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_13;
+					break;
+				case 50:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_14;
+					break;
+				case 51:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_15;
+					break;
+				case 52:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_16;
+					break;
+				case 53:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_17;
+					break;
+				case 54:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_18;
+					break;
+				case 55:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_19;
+					break;
+				case 56:
+					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_20;
+					break;
+				case 57:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_1;
+					break;
+				case 58:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_2;
+					break;
+				case 59:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_3;
+					break;
+				case 60:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_4;
+					break;
+				case 61:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_5;
+					break;
+				case 62:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_6;
+					break;
+				case 63:
+					val6 = global::FENRALIO.EALFlag.EAL_FASTEN_1;
+					break;
+				case 64:
+					val6 = global::FENRALIO.EALFlag.EAL_FASTEN_2;
+					break;
+				case 65:
+					val6 = global::FENRALIO.EALFlag.EAL_FASTEN_3;
+					break;
+				case 66:
+					val6 = global::FENRALIO.EALFlag.EAL_JOBPOINT_100;
+					break;
+				case 67:
+					val6 = global::FENRALIO.EALFlag.EAL_CALC_RATE;
+					break;
+				case 68:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_SCALE;
+					break;
+				case 69:
+					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_SCALE_MAX;
+					break;
+				case 70:
+					val6 = global::FENRALIO.EALFlag.EAL_COMBO_EXTEND;
+					break;
+				case 71:
+					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_ATTACK;
+					break;
+				case 72:
+					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_BUFF;
+					break;
+				case 73:
+					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_DEFENCE;
+					break;
+				case 74:
+					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_OTHER;
+					break;
+				case 75:
+					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_NONE;
+					break;
+				case 76:
+					val6 = global::FENRALIO.EALFlag.EAL_CONTINUE_ON;
+					break;
+				case 77:
+					val6 = global::FENRALIO.EALFlag.EAL_CONTINUE_OFF;
+					break;
+				case 78:
+					val6 = global::FENRALIO.EALFlag.EAL_IGNORE_IS_RUN;
+					break;
+				case 79:
+					val6 = global::FENRALIO.EALFlag.EAL_RESET_COOLTIME;
+					break;
+				case 80:
+					val6 = global::FENRALIO.EALFlag.EAL_RESET_COOLTIME_GLOBAL;
+					break;
+				case 81:
+					val6 = global::FENRALIO.EALFlag.EAL_RESET_COOLTIME_ALREADY;
+					break;
+				case 82:
+					val6 = global::FENRALIO.EALFlag.EAL_RESET_BTN_MODE;
+					break;
+				case 83:
+					val6 = global::FENRALIO.EALFlag.EAL_LOOP_BTN_MODE;
+					break;
+				case 84:
+					val6 = global::FENRALIO.EALFlag.EAL_SELL_BTN_MODE;
+					break;
+				case 85:
+					val6 = global::FENRALIO.EALFlag.EAL_BUFF_SPOT;
+					break;
+				case 86:
+					val6 = global::FENRALIO.EALFlag.EAL_BACK_ATTACK;
+					break;
+				case 87:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_1;
+					break;
+				case 88:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_2;
+					break;
+				case 89:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_3;
+					break;
+				case 90:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_4;
+					break;
+				case 91:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_5;
+					break;
+				case 92:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_SELF;
+					break;
+				case 93:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_ADD;
+					break;
+				case 94:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_RND;
+					break;
+				case 95:
+					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_REFLECT;
+					break;
+				case 96:
+					val6 = global::FENRALIO.EALFlag.EAL_SKILL_RESERVE;
+					break;
+				case 97:
+					val6 = global::FENRALIO.EALFlag.EAL_CHAIN_DEMON_START;
+					break;
+				case 98:
+					val6 = global::FENRALIO.EALFlag.EAL_CHAIN_DEMON_END;
+					break;
+				case 99:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_1;
+					break;
+				case 100:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_2;
+					break;
+				case 101:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_3;
+					break;
+				case 102:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_4;
+					break;
+				case 103:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_5;
+					break;
+				case 104:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_6;
+					break;
+				case 105:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_7;
+					break;
+				case 106:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_8;
+					break;
+				case 107:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_9;
+					break;
+				case 108:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_10;
+					break;
+				case 109:
+					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_11;
+					break;
+				// Any number outside 0 to 109, including negative values, raises an enum exception
+				// rather than storing an undefined flag, so one bad entry aborts the whole read.
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALFlag), num);
+					break;
+				}
+				instance.Flag = val6;
+				continue;
+			}
+			case 5:
+				if (instance == null)
+				{
+					global::FENRALIO.DSkillUIActionEventData val5 = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val5, source);
+					instance = val5;
+				}
+				string text2 = source.ReadString();
+				// As with Alias, a null string leaves the previous UIAction in place.
+				if (text2 != null)
+				{
+					instance.UIAction = text2;
+				}
+				continue;
+			case 6:
+				if (instance == null)
+				{
+					global::FENRALIO.DSkillUIActionEventData val7 = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val7, source);
+					instance = val7;
+				}
+				string text3 = source.ReadString();
+				if (text3 != null)
+				{
+					instance.UIActionText = text3;
+				}
+				continue;
+			case 7:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSkillUIActionEventData val8 = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val8, source);
+					instance = val8;
+				}
+				int num2 = source.ReadInt32();
+				instance.AutoKey = num2;
+				continue;
+			}
+			}
+			// Field numbers this reader does not know are skipped rather than treated as errors,
+			// so data written with extra fields still loads. The object is still created first so
+			// that the returned instance is never null.
+			if (instance == null)
+			{
+				global::FENRALIO.DSkillUIActionEventData val9 = new global::FENRALIO.DSkillUIActionEventData();
+				ProtoReader.NoteObject(val9, source);
+				instance = val9;
+			}
+			source.SkipField();
+		}
+		// Reached when the stream ends without any field headers and no instance was passed in.
+		// Creating the object here guarantees a non-null result for an empty message.
+		if (instance == null)
+		{
+			global::FENRALIO.DSkillUIActionEventData val10 = new global::FENRALIO.DSkillUIActionEventData();
+			ProtoReader.NoteObject(val10, source);
+			instance = val10;
+		}
+		return instance;
+	}
+	
+	/// <summary>
+	/// Writes one social dungeon entry. Alias is the only field written conditionally. All 22
+	/// integer fields and the type are always emitted, even when they are zero, so the encoded size
+	/// does not shrink for default values.
+	/// </summary>
+	private static void Write(global::FENRALIO.DSocialDungeonData instance, ProtoWriter dest)
+	{
+		// Only the exact type is accepted. A derived instance is rejected because this writer
+		// knows only the base field layout, and writing it would silently drop any subclass data.
+		if (((object)instance).GetType() != typeof(global::FENRALIO.DSocialDungeonData))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DSocialDungeonData), ((object)instance).GetType());
+		}
+		string alias = instance.Alias;
+		// A null Alias writes nothing at all, so on read it stays at the object's default rather
+		// than round-tripping as an empty string.
+		if (alias != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteString(alias, dest);
+		}
+		int id = instance.Id;
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(id, dest);
+		global::FENRALIO.EALSocialDungeonType socialDungeonType = instance.SocialDungeonType;
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+		// The field header is written before the value check. If the value is unknown, the
+		// exception leaves a dangling header in the stream, so dest should be treated as unusable
+		// after that throw.
+		switch (socialDungeonType)
+		{
+		// Only None (0) and Surface (1) are encodable. Any other value, including a combination
+		// cast from an integer, raises an enum exception.
+		default:
+			ProtoWriter.ThrowEnumException(dest, socialDungeonType);
+			break;
+		case global::FENRALIO.EALSocialDungeonType.None:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case global::FENRALIO.EALSocialDungeonType.Surface:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		}
+		// The ten dungeon and weight pairs use consecutive field numbers 4 through 23, with the
+		// dungeon in the even slot and its weight in the following odd slot. For example, pair n
+		// uses fields 2n+2 and 2n+3, so pair 3 is fields 8 and 9. Any new field must avoid 1 to
+		// 23.
+		int dungeon_ = instance.Dungeon_01;
+		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_, dest);
+		int weight_ = instance.Weight_01;
+		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_, dest);
+		int dungeon_2 = instance.Dungeon_02;
+		ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_2, dest);
+		int weight_2 = instance.Weight_02;
+		ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_2, dest);
+		int dungeon_3 = instance.Dungeon_03;
+		ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_3, dest);
+		int weight_3 = instance.Weight_03;
+		ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_3, dest);
+		int dungeon_4 = instance.Dungeon_04;
+		ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_4, dest);
+		int weight_4 = instance.Weight_04;
+		ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_4, dest);
+		int dungeon_5 = instance.Dungeon_05;
+		ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_5, dest);
+		int weight_5 = instance.Weight_05;
+		ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_5, dest);
+		int dungeon_6 = instance.Dungeon_06;
+		ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_6, dest);
+		int weight_6 = instance.Weight_06;
+		ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_6, dest);
+		int dungeon_7 = instance.Dungeon_07;
+		ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_7, dest);
+		int weight_7 = instance.Weight_07;
+		ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_7, dest);
+		int dungeon_8 = instance.Dungeon_08;
+		ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_8, dest);
+		int weight_8 = instance.Weight_08;
+		ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_8, dest);
+		int dungeon_9 = instance.Dungeon_09;
+		ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_9, dest);
+		int weight_9 = instance.Weight_09;
+		ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_9, dest);
+		int dungeon_10 = instance.Dungeon_10;
+		ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(dungeon_10, dest);
+		int weight_10 = instance.Weight_10;
+		ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteInt32(weight_10, dest);
+	}
+	
+	/// <summary>
+	/// Reads one social dungeon entry. It follows the same lazy-creation rule as the reader above:
+	/// an existing instance is updated in place, and an empty message returns a new default object.
+	/// </summary>
+	private static global::FENRALIO.DSocialDungeonData Read(global::FENRALIO.DSocialDungeonData instance, ProtoReader source)
+	{
+		// The decoded type is assigned only after the switch. An out-of-range number throws first,
+		// so instance.SocialDungeonType is never set to an undefined value.
+		global::FENRALIO.EALSocialDungeonType val4 = default(global::FENRALIO.EALSocialDungeonType);
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+			case 1:
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
+				}
+				string text = source.ReadString();
+				// A null string keeps the previous Alias instead of overwriting it with null.
+				if (text != null)
+				{
+					instance.Alias = text;
+				}
+				continue;
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val2 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val2, source);
+					instance = val2;
+				}
+				int num = source.ReadInt32();
+				instance.Id = num;
+				continue;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val3 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val3, source);
+					instance = val3;
+				}
+				int num = source.ReadInt32();
+				// The accepted numbers must stay in step with the writer's mapping. 0 decodes to
+				// None and 1 to Surface, and any other number is rejected.
+				switch (num)
+				{
+				case 0:
+					val4 = global::FENRALIO.EALSocialDungeonType.None;
+					break;
+				case 1:
+					val4 = global::FENRALIO.EALSocialDungeonType.Surface;
+					break;
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALSocialDungeonType), num);
+					break;
+				}
+				instance.SocialDungeonType = val4;
+				continue;
+			}
+			// Fields 4 to 23 alternate between a dungeon and its weight, matching the writer.
+			// Because each pair is read independently, a stream may set a dungeon without its
+			// weight or the reverse, and the missing one keeps its prior value.
+			case 4:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val5 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val5, source);
+					instance = val5;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_01 = num;
+				continue;
+			}
+			case 5:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val6 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val6, source);
+					instance = val6;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_01 = num;
+				continue;
+			}
+			case 6:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val7 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val7, source);
+					instance = val7;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_02 = num;
+				continue;
+			}
+			case 7:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val8 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val8, source);
+					instance = val8;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_02 = num;
+				continue;
+			}
+			case 8:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val9 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val9, source);
+					instance = val9;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_03 = num;
+				continue;
+			}
+			case 9:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val10 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val10, source);
+					instance = val10;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_03 = num;
+				continue;
+			}
+			case 10:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val11 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val11, source);
+					instance = val11;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_04 = num;
+				continue;
+			}
+			case 11:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val12 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val12, source);
+					instance = val12;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_04 = num;
+				continue;
+			}
+			case 12:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val13 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val13, source);
+					instance = val13;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_05 = num;
+				continue;
+			}
+			case 13:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val14 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val14, source);
+					instance = val14;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_05 = num;
+				continue;
+			}
+			case 14:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val15 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val15, source);
+					instance = val15;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_06 = num;
+				continue;
+			}
+			case 15:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val16 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val16, source);
+					instance = val16;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_06 = num;
+				continue;
+			}
+			case 16:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val17 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val17, source);
+					instance = val17;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_07 = num;
+				continue;
+			}
+			case 17:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val18 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val18, source);
+					instance = val18;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_07 = num;
+				continue;
+			}
+			case 18:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val19 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val19, source);
+					instance = val19;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_08 = num;
+				continue;
+			}
+			case 19:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val20 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val20, source);
+					instance = val20;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_08 = num;
+				continue;
+			}
+			case 20:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val21 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val21, source);
+					instance = val21;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_09 = num;
+				continue;
+			}
+			case 21:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val22 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val22, source);
+					instance = val22;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_09 = num;
+				continue;
+			}
+			case 22:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val23 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val23, source);
+					instance = val23;
+				}
+				int num = source.ReadInt32();
+				instance.Dungeon_10 = num;
+				continue;
+			}
+			case 23:
+			{
+				if (instance == null)
+				{
+					global::FENRALIO.DSocialDungeonData val24 = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val24, source);
+					instance = val24;
+				}
+				int num = source.ReadInt32();
+				instance.Weight_10 = num;
+				continue;
+			}
+			}
+			// Unknown field numbers, including any above 23, are skipped so that data with
+			// additional fields still loads. The instance is created first so the result is never
+			// null.
+			if (instance == null)
+			{
+				global::FENRALIO.DSocialDungeonData val25 = new global::FENRALIO.DSocialDungeonData();
+				ProtoReader.NoteObject(val25, source);
+				instance = val25;
+			}
+			source.SkipField();
+		}
+		// This covers a zero-length message with no instance supplied. Without it, the method
+		// would return null even though a valid, empty entry was read.
+		if (instance == null)
+		{
+			global::FENRALIO.DSocialDungeonData val26 = new global::FENRALIO.DSocialDungeonData();
+			ProtoReader.NoteObject(val26, source);
+			instance = val26;
+		}
+		return instance;
+	}
+}

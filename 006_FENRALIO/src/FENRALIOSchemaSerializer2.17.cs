@@ -1,0 +1,712 @@
+public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
+{
+
+    /// <summary>
+    /// Fields go out in tag order 1 to 7. Integers and booleans are always written, even when zero
+    /// or false, so a reader sees every scalar field explicitly.
+    /// </summary>
+    private static void Write(FENRALIO.DStoreBannerData value, ProtoBuf.ProtoWriter writer)
+    {
+        // Exact type match is required, so a subclass instance throws rather than being written
+        // with only the base fields. Any derived data would otherwise be silently lost on the
+        // wire.
+        if ((object)((object)value).GetType() != (object)typeof(FENRALIO.DStoreBannerData))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStoreBannerData), ((object)value).GetType());
+        }
+
+        System.Int32 id = value.Id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+
+        FENRALIO.EALStoreGroupType storeGroupType = value.StoreGroupType;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        // The enum is mapped to wire numbers by name, not by its underlying value, so reordering
+        // or renumbering the C# enum does not change the format. A new member added without a case
+        // here throws on write.
+        switch (storeGroupType)
+        {
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Package:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_PackageLimit:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Item:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Weapon:
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Costume:
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Hero:
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Upgrade:
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Service:
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_AutoPlayTicket:
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_VIPPoint:
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_VG:
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Unit:
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Inventory:
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_SkillCardPackage:
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_Storyline:
+                ProtoBuf.ProtoWriter.WriteInt32(14, writer);
+                break;
+            case FENRALIO.EALStoreGroupType.EALStoreGroup_General:
+                ProtoBuf.ProtoWriter.WriteInt32(15, writer);
+                break;
+            default:
+                // An undefined enum value, such as one cast from an out-of-range int, throws
+                // rather than writing a number that Read would reject.
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, storeGroupType);
+                break;
+        }
+
+        System.Int32 priority = value.Priority;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(priority, writer);
+        System.Int32 targetStaticGoods = value.TargetStaticGoods;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(targetStaticGoods, writer);
+        System.String resourcePath = value.ResourcePath;
+        // A null path writes no field at all. On read, a missing field leaves whatever the target
+        // object already held, so null does not round-trip as an overwrite. An empty string is
+        // written and read back as empty.
+        if (resourcePath != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(resourcePath, writer);
+        }
+
+        System.Boolean eventBanner = value.bEventBanner;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(eventBanner, writer);
+        System.Int32 adminEventDataId = value.AdminEventDataId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(adminEventDataId, writer);
+    }
+
+    /// <summary>
+    /// When value is null, a fresh object is created lazily on the first field and registered with
+    /// NoteObject before it is filled. An empty stream still yields a new default object rather
+    /// than null. When value is not null, fields are merged into it, and fields absent from the
+    /// stream keep their existing values.
+    /// </summary>
+    private static FENRALIO.DStoreBannerData Read(FENRALIO.DStoreBannerData value, ProtoBuf.ProtoReader reader)
+    {
+        // This is kept outside the loop and only assigned in the switch. When an unknown number
+        // reaches the default branch, the assignment below is never reached because
+        // ThrowEnumException throws.
+        FENRALIO.EALStoreGroupType storeGroupType = default(FENRALIO.EALStoreGroupType);
+        int field;
+        // ReadFieldHeader returns 0 at the end of this message, which ends the loop. A field
+        // number seen twice is simply assigned again, so the last occurrence wins.
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            int intValue;
+            if (field != 1)
+            {
+                if (field != 2)
+                {
+                    if (field != 3)
+                    {
+                        if (field != 4)
+                        {
+                            if (field != 5)
+                            {
+                                if (field != 6)
+                                {
+                                    if (field != 7)
+                                    {
+                                        {
+                                            // Unknown field numbers are skipped rather than
+                                            // rejected, so data from a writer with extra fields
+                                            // still loads. Creating the object here keeps the
+                                            // non-null return rule even for a message made only of
+                                            // unknown fields.
+                                            if ((object)value == null)
+                                            {
+                                                value = new FENRALIO.DStoreBannerData();
+                                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                            }
+
+                                            reader.SkipField();
+                                            continue;
+                                        }
+                                    }
+
+                                    if ((object)value == null)
+                                    {
+                                        value = new FENRALIO.DStoreBannerData();
+                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                    }
+
+                                    intValue = reader.ReadInt32();
+                                    value.AdminEventDataId = intValue;
+                                    continue;
+                                }
+
+                                if ((object)value == null)
+                                {
+                                    value = new FENRALIO.DStoreBannerData();
+                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                }
+
+                                System.Boolean eventBanner = reader.ReadBoolean();
+                                value.bEventBanner = eventBanner;
+                                continue;
+                            }
+
+                            if ((object)value == null)
+                            {
+                                value = new FENRALIO.DStoreBannerData();
+                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                            }
+
+                            System.String resourcePath = reader.ReadString();
+                            // This guard leaves an existing value in place when ReadString returns
+                            // null. An empty string is still assigned.
+                            if (resourcePath != null)
+                            {
+                                value.ResourcePath = resourcePath;
+                            }
+
+                            continue;
+                        }
+
+                        if ((object)value == null)
+                        {
+                            value = new FENRALIO.DStoreBannerData();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                        }
+
+                        intValue = reader.ReadInt32();
+                        value.TargetStaticGoods = intValue;
+                        continue;
+                    }
+
+                    if ((object)value == null)
+                    {
+                        value = new FENRALIO.DStoreBannerData();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    }
+
+                    intValue = reader.ReadInt32();
+                    value.Priority = intValue;
+                    continue;
+                }
+
+                if ((object)value == null)
+                {
+                    value = new FENRALIO.DStoreBannerData();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                }
+
+                intValue = reader.ReadInt32();
+                // Wire numbers 0 to 15 must stay in step with the switch in Write; any other
+                // number throws, so data from a writer with more group types cannot be read here.
+                switch (intValue)
+                {
+                    case 0:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Package;
+                        break;
+                    case 1:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_PackageLimit;
+                        break;
+                    case 2:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Item;
+                        break;
+                    case 3:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Weapon;
+                        break;
+                    case 4:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Costume;
+                        break;
+                    case 5:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Hero;
+                        break;
+                    case 6:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Upgrade;
+                        break;
+                    case 7:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Service;
+                        break;
+                    case 8:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_AutoPlayTicket;
+                        break;
+                    case 9:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_VIPPoint;
+                        break;
+                    case 10:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_VG;
+                        break;
+                    case 11:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Unit;
+                        break;
+                    case 12:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Inventory;
+                        break;
+                    case 13:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_SkillCardPackage;
+                        break;
+                    case 14:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Storyline;
+                        break;
+                    case 15:
+                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_General;
+                        break;
+                    default:
+                        reader.ThrowEnumException(typeof(FENRALIO.EALStoreGroupType), intValue);
+                        break;
+                }
+
+                value.StoreGroupType = storeGroupType;
+                continue;
+            }
+
+            if ((object)value == null)
+            {
+                value = new FENRALIO.DStoreBannerData();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
+            }
+
+            intValue = reader.ReadInt32();
+            value.Id = intValue;
+        }
+
+        // This covers a message with no fields at all, for example a zero-length payload. The
+        // caller always gets an instance, never null.
+        if ((object)value == null)
+        {
+            value = new FENRALIO.DStoreBannerData();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+        }
+
+        return value;
+    }
+
+    /// <summary>
+    /// The layout runs over tags 1 to 16. Strings at tags 1, 6 and 8 are omitted when null; every
+    /// integer, enum and boolean is always written. Tags 9 to 16 are one boolean per currency shown
+    /// on the top tab, and they must keep these numbers for older data to read correctly.
+    /// </summary>
+    private static void Write(FENRALIO.DStoreBasicData value, ProtoBuf.ProtoWriter writer)
+    {
+        // As with the banner type, a derived instance throws instead of being written as the base
+        // type.
+        if ((object)((object)value).GetType() != (object)typeof(FENRALIO.DStoreBasicData))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStoreBasicData), ((object)value).GetType());
+        }
+
+        // Alias is tag 1 here but Id is tag 2, unlike the banner type where Id is tag 1. Tags are
+        // fixed per type and must not be shared or swapped between the two.
+        System.String alias = value.Alias;
+        if (alias != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(alias, writer);
+        }
+
+        System.Int32 id = value.Id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+        System.Int32 storeType = value.StoreType;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(storeType, writer);
+        FENRALIO.EALCondition openCondition = value.OpenCondition;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        // Only EALCondition_None can be written: every other value throws, so a store with a real
+        // opening condition cannot be serialized by this model. The wire value is then always 0.
+        if (openCondition != FENRALIO.EALCondition.EALCondition_None)
+        {
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, openCondition);
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+        }
+
+        System.Int32 openValue = value.OpenValue;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(openValue, writer);
+        System.String textAlias = value.TextAlias;
+        if (textAlias != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(textAlias, writer);
+        }
+
+        FENRALIO.EALStoreTagType storeTagType = value.StoreTagType;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+        // Tag values map by name to wire numbers 0 to 3. An unmapped value throws, which keeps
+        // Write from producing a number that Read would reject.
+        switch (storeTagType)
+        {
+            case FENRALIO.EALStoreTagType.EALStoreTagType_None:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case FENRALIO.EALStoreTagType.EALStoreTagType_New:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case FENRALIO.EALStoreTagType.EALStoreTagType_Sale:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+            case FENRALIO.EALStoreTagType.EALStoreTagType_Hot:
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, storeTagType);
+                break;
+        }
+
+        System.String sellerAlias = value.SellerAlias;
+        if (sellerAlias != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sellerAlias, writer);
+        }
+
+        System.Boolean showEnergy = value.bShowEnergyOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showEnergy, writer);
+        System.Boolean showValor = value.bShowValorOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showValor, writer);
+        System.Boolean showAether = value.bShowAetherOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showAether, writer);
+        System.Boolean showGem = value.bShowGemOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showGem, writer);
+        System.Boolean showGold = value.bShowGoldOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showGold, writer);
+        System.Boolean showSocial = value.bShowSocialOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showSocial, writer);
+        System.Boolean showHonor = value.bShowHonorOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showHonor, writer);
+        System.Boolean showGuild = value.bShowGuildOnTopTab;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showGuild, writer);
+    }
+
+    /// <summary>
+    /// This follows the same merge-or-create rules as the banner Read: fields are merged into an
+    /// existing object, missing fields keep their old values, unknown fields are skipped, and the
+    /// result is never null.
+    /// </summary>
+    private static FENRALIO.DStoreBasicData Read(FENRALIO.DStoreBasicData value, ProtoBuf.ProtoReader reader)
+    {
+        // These defaults are only a starting point; each is overwritten before it is assigned to
+        // the object, or the read throws first.
+        FENRALIO.EALCondition openCondition = default(FENRALIO.EALCondition);
+        FENRALIO.EALStoreTagType storeTagType = default(FENRALIO.EALStoreTagType);
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            // Field 1 is the alias string, handled after the chain. Every other number falls
+            // through the nested checks, ending at tags 9 to 16 for the top-tab booleans.
+            if (field != 1)
+            {
+                int intValue;
+                if (field != 2)
+                {
+                    if (field != 3)
+                    {
+                        if (field != 4)
+                        {
+                            if (field != 5)
+                            {
+                                if (field != 6)
+                                {
+                                    if (field != 7)
+                                    {
+                                        if (field != 8)
+                                        {
+                                            System.Boolean boolValue;
+                                            if (field != 9)
+                                            {
+                                                if (field != 10)
+                                                {
+                                                    if (field != 11)
+                                                    {
+                                                        if (field != 12)
+                                                        {
+                                                            if (field != 13)
+                                                            {
+                                                                if (field != 14)
+                                                                {
+                                                                    if (field != 15)
+                                                                    {
+                                                                        // Numbers above 16, or any tag not handled here, are
+                                                                        // skipped. This is what lets newer data with more
+                                                                        // fields load in this model.
+                                                                        if (field != 16)
+                                                                        {
+                                                                            {
+                                                                                if ((object)value == null)
+                                                                                {
+                                                                                    value = new FENRALIO.DStoreBasicData();
+                                                                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                                                }
+
+                                                                                reader.SkipField();
+                                                                                continue;
+                                                                            }
+                                                                        }
+
+                                                                        if ((object)value == null)
+                                                                        {
+                                                                            value = new FENRALIO.DStoreBasicData();
+                                                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                                        }
+
+                                                                        boolValue = reader.ReadBoolean();
+                                                                        value.bShowGuildOnTopTab = boolValue;
+                                                                        continue;
+                                                                    }
+
+                                                                    if ((object)value == null)
+                                                                    {
+                                                                        value = new FENRALIO.DStoreBasicData();
+                                                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                                    }
+
+                                                                    boolValue = reader.ReadBoolean();
+                                                                    value.bShowHonorOnTopTab = boolValue;
+                                                                    continue;
+                                                                }
+
+                                                                if ((object)value == null)
+                                                                {
+                                                                    value = new FENRALIO.DStoreBasicData();
+                                                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                                }
+
+                                                                boolValue = reader.ReadBoolean();
+                                                                value.bShowSocialOnTopTab = boolValue;
+                                                                continue;
+                                                            }
+
+                                                            if ((object)value == null)
+                                                            {
+                                                                value = new FENRALIO.DStoreBasicData();
+                                                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                            }
+
+                                                            boolValue = reader.ReadBoolean();
+                                                            value.bShowGoldOnTopTab = boolValue;
+                                                            continue;
+                                                        }
+
+                                                        if ((object)value == null)
+                                                        {
+                                                            value = new FENRALIO.DStoreBasicData();
+                                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                        }
+
+                                                        boolValue = reader.ReadBoolean();
+                                                        value.bShowGemOnTopTab = boolValue;
+                                                        continue;
+                                                    }
+
+                                                    if ((object)value == null)
+                                                    {
+                                                        value = new FENRALIO.DStoreBasicData();
+                                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                    }
+
+                                                    boolValue = reader.ReadBoolean();
+                                                    value.bShowAetherOnTopTab = boolValue;
+                                                    continue;
+                                                }
+
+                                                if ((object)value == null)
+                                                {
+                                                    value = new FENRALIO.DStoreBasicData();
+                                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                                }
+
+                                                boolValue = reader.ReadBoolean();
+                                                value.bShowValorOnTopTab = boolValue;
+                                                continue;
+                                            }
+
+                                            if ((object)value == null)
+                                            {
+                                                value = new FENRALIO.DStoreBasicData();
+                                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                            }
+
+                                            boolValue = reader.ReadBoolean();
+                                            value.bShowEnergyOnTopTab = boolValue;
+                                            continue;
+                                        }
+
+                                        if ((object)value == null)
+                                        {
+                                            value = new FENRALIO.DStoreBasicData();
+                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                        }
+
+                                        System.String sellerAlias = reader.ReadString();
+                                        // A null result leaves the current seller alias unchanged,
+                                        // matching the writer, which omits the field when the
+                                        // value is null.
+                                        if (sellerAlias != null)
+                                        {
+                                            value.SellerAlias = sellerAlias;
+                                        }
+
+                                        continue;
+                                    }
+
+                                    if ((object)value == null)
+                                    {
+                                        value = new FENRALIO.DStoreBasicData();
+                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                    }
+
+                                    intValue = reader.ReadInt32();
+                                    // Wire numbers 0 to 3 must match the Write switch. An unknown
+                                    // tag number throws rather than falling back to None.
+                                    switch (intValue)
+                                    {
+                                        case 0:
+                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_None;
+                                            break;
+                                        case 1:
+                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_New;
+                                            break;
+                                        case 2:
+                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_Sale;
+                                            break;
+                                        case 3:
+                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_Hot;
+                                            break;
+                                        default:
+                                            reader.ThrowEnumException(typeof(FENRALIO.EALStoreTagType), intValue);
+                                            break;
+                                    }
+
+                                    value.StoreTagType = storeTagType;
+                                    continue;
+                                }
+
+                                if ((object)value == null)
+                                {
+                                    value = new FENRALIO.DStoreBasicData();
+                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                                }
+
+                                System.String textAlias = reader.ReadString();
+                                if (textAlias != null)
+                                {
+                                    value.TextAlias = textAlias;
+                                }
+
+                                continue;
+                            }
+
+                            if ((object)value == null)
+                            {
+                                value = new FENRALIO.DStoreBasicData();
+                                ProtoBuf.ProtoReader.NoteObject(value, reader);
+                            }
+
+                            intValue = reader.ReadInt32();
+                            value.OpenValue = intValue;
+                            continue;
+                        }
+
+                        if ((object)value == null)
+                        {
+                            value = new FENRALIO.DStoreBasicData();
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
+                        }
+
+                        intValue = reader.ReadInt32();
+                        // This mirrors the writer: only wire value 0 is accepted for the opening
+                        // condition, and any other number throws instead of being kept as a raw
+                        // enum value.
+                        if (intValue != 0)
+                        {
+                            reader.ThrowEnumException(typeof(FENRALIO.EALCondition), intValue);
+                        }
+                        else
+                        {
+                            openCondition = FENRALIO.EALCondition.EALCondition_None;
+                        }
+
+                        value.OpenCondition = openCondition;
+                        continue;
+                    }
+
+                    if ((object)value == null)
+                    {
+                        value = new FENRALIO.DStoreBasicData();
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
+                    }
+
+                    intValue = reader.ReadInt32();
+                    value.StoreType = intValue;
+                    continue;
+                }
+
+                if ((object)value == null)
+                {
+                    value = new FENRALIO.DStoreBasicData();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
+                }
+
+                intValue = reader.ReadInt32();
+                value.Id = intValue;
+                continue;
+            }
+
+            if ((object)value == null)
+            {
+                value = new FENRALIO.DStoreBasicData();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
+            }
+
+            System.String alias = reader.ReadString();
+            if (alias != null)
+            {
+                value.Alias = alias;
+            }
+        }
+
+        // With no fields read, this returns a default instance, so an empty payload gives a store
+        // with all flags false and null strings.
+        if ((object)value == null)
+        {
+            value = new FENRALIO.DStoreBasicData();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
+        }
+
+        return value;
+    }
+}

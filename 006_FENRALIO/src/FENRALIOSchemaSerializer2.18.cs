@@ -1,0 +1,884 @@
+using System.Linq;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
+{
+	/// <summary>
+	/// Reads one store record from a protobuf stream, either into the instance passed in or into a
+	/// new one when that instance is null. The instance is created lazily inside each field case,
+	/// so an empty message still yields a default DStoreData, which the check after the loop
+	/// supplies. Fields not present in the stream keep whatever value the incoming instance already
+	/// had.
+	/// </summary>
+	private static global::FENRALIO.DStoreData Read(global::FENRALIO.DStoreData ___inst, global::ProtoBuf.ProtoReader source)
+	{
+		// These locals hold decoded enum values across the whole loop. A field that repeats in the
+		// stream overwrites the earlier value, so the last occurrence wins.
+		global::FENRALIO.EALStoreType eALStoreType = default(global::FENRALIO.EALStoreType);
+		global::FENRALIO.EALStoreOpenType eALStoreOpenType = default(global::FENRALIO.EALStoreOpenType);
+		global::FENRALIO.EALCurrencyType eALCurrencyType = default(global::FENRALIO.EALCurrencyType);
+		global::FENRALIO.EALStoreGroupType eALStoreGroupType = default(global::FENRALIO.EALStoreGroupType);
+		global::FENRALIO.EALStoreTagType eALStoreTagType = default(global::FENRALIO.EALStoreTagType);
+		global::FENRALIO.EALItemType eALItemType = default(global::FENRALIO.EALItemType);
+		global::FENRALIO.EALBuildingType eALBuildingType = default(global::FENRALIO.EALBuildingType);
+		int num;
+		// ReadFieldHeader returns zero at the end of the message or group, which ends the loop. A
+		// positive result is the field number that selects a case below.
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			int num2;
+			switch (num)
+			{
+			case 1:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					// NoteObject registers the new instance with the reader before any field is
+					// assigned. Reference tracking can then resolve back-references to this object
+					// while it is still being filled.
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.StoreId = source.ReadInt32();
+				continue;
+			case 2:
+			{
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				string text3 = source.ReadString();
+				// A null string leaves the property at its current value instead of clearing it.
+				// An empty string is still assigned.
+				if (text3 != null)
+				{
+					___inst.Alias = text3;
+				}
+				continue;
+			}
+			case 3:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				num2 = source.ReadInt32();
+				// Wire values map to enum members by position rather than by casting the raw
+				// integer. Any number outside 0..2 throws, so a stream written with a newer,
+				// larger StoreType fails to load here.
+				switch (num2)
+				{
+				// ThrowEnumException always throws, so the break after it never runs and the last
+				// decoded value is never reused for a bad input.
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreType), num2);
+					break;
+				case 0:
+					eALStoreType = global::FENRALIO.EALStoreType.Shop;
+					break;
+				case 1:
+					eALStoreType = global::FENRALIO.EALStoreType.ShopExtend;
+					break;
+				case 2:
+					eALStoreType = global::FENRALIO.EALStoreType.NoticeShopExtend;
+					break;
+				}
+				___inst.StoreType = eALStoreType;
+				continue;
+			case 4:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				num2 = source.ReadInt32();
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreOpenType), num2);
+					break;
+				case 0:
+					eALStoreOpenType = global::FENRALIO.EALStoreOpenType.AutoRefresh;
+					break;
+				case 1:
+					eALStoreOpenType = global::FENRALIO.EALStoreOpenType.Fixed;
+					break;
+				}
+				___inst.OpenType = eALStoreOpenType;
+				continue;
+			case 5:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.OpeningTimeSec = source.ReadInt32();
+				continue;
+			case 6:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.AutoResetInterval = source.ReadInt32();
+				continue;
+			case 7:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				// This field carries an EALCurrencyType and is stored in ManualResetType. Accepted
+				// wire values are 0..6, which match the values the extend-data writer emits for
+				// the same enum.
+				num2 = source.ReadInt32();
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), num2);
+					break;
+				case 0:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.EP;
+					break;
+				case 1:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Diamond;
+					break;
+				case 2:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Gold;
+					break;
+				case 3:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.WatchcardScore;
+					break;
+				case 4:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.GloryScore;
+					break;
+				case 5:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.StackedGiftToken;
+					break;
+				case 6:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildScore;
+					break;
+				}
+				___inst.ManualResetType = eALCurrencyType;
+				continue;
+			case 8:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.ManualResetValue = source.ReadInt32();
+				continue;
+			case 9:
+			{
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				string text2 = source.ReadString();
+				if (text2 != null)
+				{
+					___inst.Partition = text2;
+				}
+				continue;
+			}
+			case 10:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				num2 = source.ReadInt32();
+				// Accepted wire values are 0..15. Adding a group member means adding a case here
+				// and in the matching writer. Otherwise records that use the new member are
+				// rejected with an exception.
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreGroupType), num2);
+					break;
+				case 0:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.GrayStone;
+					break;
+				case 1:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.MarketBlood;
+					break;
+				case 2:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.GoldMineHarborJudgeStage;
+					break;
+				case 3:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.StorePreference;
+					break;
+				case 4:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.MarblesShop;
+					break;
+				case 5:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.RockRefreshed1;
+					break;
+				case 6:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.RockRefreshed2;
+					break;
+				case 7:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.SmallGiftPack;
+					break;
+				case 8:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PrimaryPlanetSmallPackage;
+					break;
+				case 9:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.HonorShop;
+					break;
+				case 10:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.StackedGiftToken;
+					break;
+				case 11:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.WatchTowerTreasureBox;
+					break;
+				case 12:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.BountyHunter;
+					break;
+				case 13:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.HeroGiftPack;
+					break;
+				case 14:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.BirthdayGiftPack;
+					break;
+				case 15:
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.QuakeShop;
+					break;
+				}
+				___inst.StoreGroupType = eALStoreGroupType;
+				continue;
+			case 11:
+			{
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				string text = source.ReadString();
+				if (text != null)
+				{
+					___inst.StoreNameTid = text;
+				}
+				continue;
+			}
+			case 12:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.DiscountRateForVIP = source.ReadInt32();
+				continue;
+			case 13:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				num2 = source.ReadInt32();
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreTagType), num2);
+					break;
+				case 0:
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.NotUse;
+					break;
+				case 1:
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.New;
+					break;
+				case 2:
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.HOT;
+					break;
+				case 3:
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.Recommned;
+					break;
+				}
+				___inst.StoreTagType = eALStoreTagType;
+				continue;
+			case 14:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				// Fields 14, 15 and 16 decode the same EALItemType table. All three share one
+				// local, so each one assigns only the value it has just decoded. The MAX member is
+				// accepted on the wire as 15, the same value the goods-meta writer emits for it.
+				num2 = source.ReadInt32();
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), num2);
+					break;
+				case 0:
+					eALItemType = global::FENRALIO.EALItemType.NONE;
+					break;
+				case 1:
+					eALItemType = global::FENRALIO.EALItemType.Hero;
+					break;
+				case 2:
+					eALItemType = global::FENRALIO.EALItemType.Item;
+					break;
+				case 3:
+					eALItemType = global::FENRALIO.EALItemType.Sklll;
+					break;
+				case 4:
+					eALItemType = global::FENRALIO.EALItemType.Head;
+					break;
+				case 5:
+					eALItemType = global::FENRALIO.EALItemType.GoodsMeta;
+					break;
+				case 6:
+					eALItemType = global::FENRALIO.EALItemType.Equip;
+					break;
+				case 7:
+					eALItemType = global::FENRALIO.EALItemType.BattleBuff;
+					break;
+				case 8:
+					eALItemType = global::FENRALIO.EALItemType.EP;
+					break;
+				case 9:
+					eALItemType = global::FENRALIO.EALItemType.Diamonds;
+					break;
+				case 10:
+					eALItemType = global::FENRALIO.EALItemType.Gold;
+					break;
+				case 11:
+					eALItemType = global::FENRALIO.EALItemType.WatchcardScore;
+					break;
+				case 12:
+					eALItemType = global::FENRALIO.EALItemType.GloryScore;
+					break;
+				case 13:
+					eALItemType = global::FENRALIO.EALItemType.StackedGiftToken;
+					break;
+				case 14:
+					eALItemType = global::FENRALIO.EALItemType.GuildScore;
+					break;
+				case 15:
+					eALItemType = global::FENRALIO.EALItemType.MAX;
+					break;
+				}
+				___inst.ShowCurrencyType1 = eALItemType;
+				continue;
+			case 15:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				num2 = source.ReadInt32();
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), num2);
+					break;
+				case 0:
+					eALItemType = global::FENRALIO.EALItemType.NONE;
+					break;
+				case 1:
+					eALItemType = global::FENRALIO.EALItemType.Hero;
+					break;
+				case 2:
+					eALItemType = global::FENRALIO.EALItemType.Item;
+					break;
+				case 3:
+					eALItemType = global::FENRALIO.EALItemType.Sklll;
+					break;
+				case 4:
+					eALItemType = global::FENRALIO.EALItemType.Head;
+					break;
+				case 5:
+					eALItemType = global::FENRALIO.EALItemType.GoodsMeta;
+					break;
+				case 6:
+					eALItemType = global::FENRALIO.EALItemType.Equip;
+					break;
+				case 7:
+					eALItemType = global::FENRALIO.EALItemType.BattleBuff;
+					break;
+				case 8:
+					eALItemType = global::FENRALIO.EALItemType.EP;
+					break;
+				case 9:
+					eALItemType = global::FENRALIO.EALItemType.Diamonds;
+					break;
+				case 10:
+					eALItemType = global::FENRALIO.EALItemType.Gold;
+					break;
+				case 11:
+					eALItemType = global::FENRALIO.EALItemType.WatchcardScore;
+					break;
+				case 12:
+					eALItemType = global::FENRALIO.EALItemType.GloryScore;
+					break;
+				case 13:
+					eALItemType = global::FENRALIO.EALItemType.StackedGiftToken;
+					break;
+				case 14:
+					eALItemType = global::FENRALIO.EALItemType.GuildScore;
+					break;
+				case 15:
+					eALItemType = global::FENRALIO.EALItemType.MAX;
+					break;
+				}
+				___inst.ShowCurrencyType2 = eALItemType;
+				continue;
+			case 16:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				// This decoding must stay identical to the cases for fields 14 and 15. If only one
+				// of them is changed, the three displayed currencies would accept different sets
+				// of values.
+				num2 = source.ReadInt32();
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), num2);
+					break;
+				case 0:
+					eALItemType = global::FENRALIO.EALItemType.NONE;
+					break;
+				case 1:
+					eALItemType = global::FENRALIO.EALItemType.Hero;
+					break;
+				case 2:
+					eALItemType = global::FENRALIO.EALItemType.Item;
+					break;
+				case 3:
+					eALItemType = global::FENRALIO.EALItemType.Sklll;
+					break;
+				case 4:
+					eALItemType = global::FENRALIO.EALItemType.Head;
+					break;
+				case 5:
+					eALItemType = global::FENRALIO.EALItemType.GoodsMeta;
+					break;
+				case 6:
+					eALItemType = global::FENRALIO.EALItemType.Equip;
+					break;
+				case 7:
+					eALItemType = global::FENRALIO.EALItemType.BattleBuff;
+					break;
+				case 8:
+					eALItemType = global::FENRALIO.EALItemType.EP;
+					break;
+				case 9:
+					eALItemType = global::FENRALIO.EALItemType.Diamonds;
+					break;
+				case 10:
+					eALItemType = global::FENRALIO.EALItemType.Gold;
+					break;
+				case 11:
+					eALItemType = global::FENRALIO.EALItemType.WatchcardScore;
+					break;
+				case 12:
+					eALItemType = global::FENRALIO.EALItemType.GloryScore;
+					break;
+				case 13:
+					eALItemType = global::FENRALIO.EALItemType.StackedGiftToken;
+					break;
+				case 14:
+					eALItemType = global::FENRALIO.EALItemType.GuildScore;
+					break;
+				case 15:
+					eALItemType = global::FENRALIO.EALItemType.MAX;
+					break;
+				}
+				___inst.ShowCurrencyType3 = eALItemType;
+				continue;
+			case 17:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				num2 = source.ReadInt32();
+				// Accepted wire values are 0..19, with MAX as 19. A value of 20 or more throws.
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALBuildingType), num2);
+					break;
+				case 0:
+					eALBuildingType = global::FENRALIO.EALBuildingType.City;
+					break;
+				case 1:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Tower;
+					break;
+				case 2:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Mine;
+					break;
+				case 3:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Altar;
+					break;
+				case 4:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Guard;
+					break;
+				case 5:
+					eALBuildingType = global::FENRALIO.EALBuildingType.CityWall;
+					break;
+				case 6:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Academy;
+					break;
+				case 7:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Research;
+					break;
+				case 8:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Monument;
+					break;
+				case 9:
+					eALBuildingType = global::FENRALIO.EALBuildingType.SummonAltar;
+					break;
+				case 10:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Blackmarket;
+					break;
+				case 11:
+					eALBuildingType = global::FENRALIO.EALBuildingType.mMine;
+					break;
+				case 12:
+					eALBuildingType = global::FENRALIO.EALBuildingType.LostTemple;
+					break;
+				case 13:
+					eALBuildingType = global::FENRALIO.EALBuildingType.CreepTyrant;
+					break;
+				case 14:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Raider;
+					break;
+				case 15:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Shrine;
+					break;
+				case 16:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Graveyard;
+					break;
+				case 17:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Shrine2;
+					break;
+				case 18:
+					eALBuildingType = global::FENRALIO.EALBuildingType.Crane;
+					break;
+				case 19:
+					eALBuildingType = global::FENRALIO.EALBuildingType.MAX;
+					break;
+				}
+				___inst.ConditionBuildingType = eALBuildingType;
+				continue;
+			case 18:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				// A protobuf bool is a varint, and ReadBoolean treats any non-zero value as true.
+				___inst.bAlwaysOpenWhenLogin = source.ReadBoolean();
+				continue;
+			case 19:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.BGTextureAlias = source.ReadInt32();
+				continue;
+			default:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				// An unknown field number is skipped rather than rejected. Newer writers can
+				// therefore add fields without breaking this reader, whereas unknown enum values
+				// do throw.
+				source.SkipField();
+				continue;
+			}
+		}
+		// This covers an empty message, where no case ran. The caller always receives a non-null
+		// instance.
+		if (___inst == null)
+		{
+			___inst = new global::FENRALIO.DStoreData();
+			ProtoReader.NoteObject(___inst, source);
+		}
+		return ___inst;
+	}
+
+	/// <summary>
+	/// Writes a store extension record. Every field is written unconditionally, even when its value
+	/// is 0, so the output always contains fields 1 to 4 in that order.
+	/// </summary>
+	private static void Write(global::FENRALIO.DStoreExtendData obj, ProtoWriter dest)
+	{
+		// Only the exact type can be written. A subclass would lose its extra members under this
+		// fixed field layout, so it is rejected with an exception instead.
+		if (obj.GetType() != typeof(global::FENRALIO.DStoreExtendData))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreExtendData), obj.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.StoreId, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Order, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		// The field header is already written before this switch runs. An unmapped ExtendType
+		// therefore throws partway through the message, and the output stream must be discarded.
+		switch (obj.ExtendType)
+		{
+		default:
+			// This covers values that fall outside the named members, such as an int cast to the
+			// enum. Such a value is never written as a raw number.
+			ProtoWriter.ThrowEnumException(dest, obj.ExtendType);
+			break;
+		case global::FENRALIO.EALCurrencyType.EP:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case global::FENRALIO.EALCurrencyType.Diamond:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case global::FENRALIO.EALCurrencyType.Gold:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case global::FENRALIO.EALCurrencyType.WatchcardScore:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case global::FENRALIO.EALCurrencyType.GloryScore:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case global::FENRALIO.EALCurrencyType.StackedGiftToken:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case global::FENRALIO.EALCurrencyType.GuildScore:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		}
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.ExtendValue, dest);
+	}
+
+	/// <summary>
+	/// This is the same lazy-create and NoteObject pattern as the store reader. A null or empty
+	/// input yields a new DStoreExtendData, and fields absent from the stream keep the values
+	/// already in the instance.
+	/// </summary>
+	private static global::FENRALIO.DStoreExtendData Read(global::FENRALIO.DStoreExtendData ___inst, global::ProtoBuf.ProtoReader source)
+	{
+		global::FENRALIO.EALCurrencyType eALCurrencyType = default(global::FENRALIO.EALCurrencyType);
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			int num2;
+			switch (num)
+			{
+			case 1:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.StoreId = source.ReadInt32();
+				continue;
+			case 2:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.Order = source.ReadInt32();
+				continue;
+			case 3:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				// The 0..6 table must mirror the writer above, so that a record survives a write
+				// followed by a read with the same ExtendType.
+				num2 = source.ReadInt32();
+				switch (num2)
+				{
+				default:
+					source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), num2);
+					break;
+				case 0:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.EP;
+					break;
+				case 1:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Diamond;
+					break;
+				case 2:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Gold;
+					break;
+				case 3:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.WatchcardScore;
+					break;
+				case 4:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.GloryScore;
+					break;
+				case 5:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.StackedGiftToken;
+					break;
+				case 6:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildScore;
+					break;
+				}
+				___inst.ExtendType = eALCurrencyType;
+				continue;
+			case 4:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				___inst.ExtendValue = source.ReadInt32();
+				continue;
+			default:
+				if (___inst == null)
+				{
+					___inst = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(___inst, source);
+				}
+				source.SkipField();
+				continue;
+			}
+		}
+		if (___inst == null)
+		{
+			___inst = new global::FENRALIO.DStoreExtendData();
+			ProtoReader.NoteObject(___inst, source);
+		}
+		return ___inst;
+	}
+
+	/// <summary>
+	/// Writes goods metadata as fields 1 to 18, in order and unconditionally. Fields 5 to 16 are
+	/// pairs in the form Grade n then Priority n. For example, Grade3 goes to field 9 and Priority3
+	/// to field 10, following field = 2n+3 for Grade and 2n+4 for Priority.
+	/// </summary>
+	private static void Write(global::FENRALIO.DStoreGoodsMetaData obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::FENRALIO.DStoreGoodsMetaData))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreGoodsMetaData), obj.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Id, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteBoolean(obj.bItemType, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		// ItemType uses the same value numbering, 0..15, as the displayed-currency fields of the
+		// store reader. The MAX member is written as 15 rather than rejected.
+		switch (obj.ItemType)
+		{
+		default:
+			ProtoWriter.ThrowEnumException(dest, obj.ItemType);
+			break;
+		case global::FENRALIO.EALItemType.NONE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case global::FENRALIO.EALItemType.Hero:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case global::FENRALIO.EALItemType.Item:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case global::FENRALIO.EALItemType.Sklll:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case global::FENRALIO.EALItemType.Head:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case global::FENRALIO.EALItemType.GoodsMeta:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case global::FENRALIO.EALItemType.Equip:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case global::FENRALIO.EALItemType.BattleBuff:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case global::FENRALIO.EALItemType.EP:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case global::FENRALIO.EALItemType.Diamonds:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case global::FENRALIO.EALItemType.Gold:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case global::FENRALIO.EALItemType.WatchcardScore:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case global::FENRALIO.EALItemType.GloryScore:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case global::FENRALIO.EALItemType.StackedGiftToken:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case global::FENRALIO.EALItemType.GuildScore:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case global::FENRALIO.EALItemType.MAX:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		}
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		// HeroType writes 0..4 by member. Any other value throws after header 4 has already gone
+		// out.
+		switch (obj.HeroType)
+		{
+		default:
+			ProtoWriter.ThrowEnumException(dest, obj.HeroType);
+			break;
+		case global::FENRALIO.EALHeroType.Shy:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case global::FENRALIO.EALHeroType.Brave:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case global::FENRALIO.EALHeroType.Wise:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case global::FENRALIO.EALHeroType.Forceful:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case global::FENRALIO.EALHeroType.Cunning:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		}
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Grade1, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Priority1, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Grade2, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Priority2, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Grade3, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Priority3, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Grade4, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Priority4, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Grade5, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Priority5, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Grade6, dest);
+		ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.Priority6, dest);
+		ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.AcquireDataAlias, dest);
+		ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(obj.QuickUseName, dest);
+	}
+}

@@ -1,0 +1,753 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
+{
+	/// <summary>
+	/// Writes one DVipLevelSkillData as nineteen varint fields: Level in field 1, then nine skill
+	/// slots, where slot n puts its kind in field 2n and its value in field 2n+1 (slot 9 uses
+	/// fields 18 and 19). Every field is written even when it is zero, so a record never shrinks
+	/// for default values. With every value at zero the record is 42 bytes: fields 1 to 15 take 2
+	/// bytes each and fields 16 to 19 take 3 bytes each. obj must not be null, because GetType on a
+	/// null reference throws before anything reaches dest.
+	/// </summary>
+	private static void Write(FENRALIO.DVipLevelSkillData obj, ProtoWriter dest)
+	{
+		// This is an exact type match, not an is-check. A derived instance is refused because this
+		// writer emits only the base fields and would drop anything the subtype adds. Nothing has
+		// been written to dest when this throws.
+		if (obj.GetType() != typeof(FENRALIO.DVipLevelSkillData))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DVipLevelSkillData), obj.GetType());
+		}
+		int num = obj.Level;
+		// Each header must be followed by exactly one value write, since WriteInt32 encodes
+		// according to the wire type the header set. Field 1 with Variant has the one-byte header
+		// 0x08, so Level 5 goes out as 08 05. A negative Level is sign-extended and takes ten
+		// bytes.
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num, dest);
+		// The kind is translated through an explicit table rather than cast to int. This keeps the
+		// wire values 0 to 21 fixed whatever underlying numbers the enum gives its members.
+		// Anything decoding this stream must use the same numbers. The same table is repeated for
+		// all nine slots, so a change to it has to be made in each of them. For example,
+		// SKILL_FROZEN in slot 1 is written as 10 03: header 0x10 for field 2, then 3.
+		FENRALIO.EALCommandSkillType eALCommandSkillType = obj.SkillType1;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		switch (eALCommandSkillType)
+		{
+		// Plain kinds map to 0 to 11, and the NEGATIVE_ kinds follow at 12 to 21. Only these 22
+		// members are accepted. Any member not listed here, and any undefined numeric value cast
+		// to the enum, falls through to default.
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		// ThrowEnumException throws, so the break is never reached. At that point Level and the
+		// field 2 header are already in dest, so dest holds an incomplete record that cannot be
+		// read back as a whole.
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType);
+			break;
+		}
+		// Values are written as signed Int32 varints with no range check. 0 to 127 take one byte,
+		// 300 takes two (AC 02), and any negative value takes ten.
+		int num2 = obj.SkillValue1;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num2, dest);
+		// Slot 2 puts its kind in field 4 and its value in field 5, using the same table as slot
+		// 1.
+		FENRALIO.EALCommandSkillType eALCommandSkillType2 = obj.SkillType2;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+		switch (eALCommandSkillType2)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			// The same failure rule applies as in slot 1, except that everything up to and
+			// including the field 4 header is already in dest.
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType2);
+			break;
+		}
+		int num3 = obj.SkillValue2;
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num3, dest);
+		// Slot 3 puts its kind in field 6 and its value in field 7.
+		FENRALIO.EALCommandSkillType eALCommandSkillType3 = obj.SkillType3;
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+		switch (eALCommandSkillType3)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType3);
+			break;
+		}
+		int num4 = obj.SkillValue3;
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num4, dest);
+		// Slot 4 puts its kind in field 8 and its value in field 9.
+		FENRALIO.EALCommandSkillType eALCommandSkillType4 = obj.SkillType4;
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+		switch (eALCommandSkillType4)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType4);
+			break;
+		}
+		int num5 = obj.SkillValue4;
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num5, dest);
+		// Slot 5 puts its kind in field 10 and its value in field 11.
+		FENRALIO.EALCommandSkillType eALCommandSkillType5 = obj.SkillType5;
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+		switch (eALCommandSkillType5)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType5);
+			break;
+		}
+		int num6 = obj.SkillValue5;
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num6, dest);
+		// Slot 6 puts its kind in field 12 and its value in field 13.
+		FENRALIO.EALCommandSkillType eALCommandSkillType6 = obj.SkillType6;
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+		switch (eALCommandSkillType6)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType6);
+			break;
+		}
+		int num7 = obj.SkillValue6;
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num7, dest);
+		// Slot 7 puts its kind in field 14 and its value in field 15. Field 15 is the last field
+		// whose header fits in one byte.
+		FENRALIO.EALCommandSkillType eALCommandSkillType7 = obj.SkillType7;
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+		switch (eALCommandSkillType7)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType7);
+			break;
+		}
+		int num8 = obj.SkillValue7;
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num8, dest);
+		FENRALIO.EALCommandSkillType eALCommandSkillType8 = obj.SkillType8;
+		// From field 16 onward the header takes two bytes: 16 << 3 = 128 encodes as 80 01. Slots 8
+		// and 9 therefore cost four bytes more in total than if their headers fit in one byte.
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+		switch (eALCommandSkillType8)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType8);
+			break;
+		}
+		int num9 = obj.SkillValue8;
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num9, dest);
+		FENRALIO.EALCommandSkillType eALCommandSkillType9 = obj.SkillType9;
+		// Slot 9 puts its kind in field 18 (header 90 01) and its value in field 19 (header 98
+		// 01).
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+		switch (eALCommandSkillType9)
+		{
+		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+			ProtoWriter.WriteInt32(5, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+			ProtoWriter.WriteInt32(6, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+			ProtoWriter.WriteInt32(7, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+			ProtoWriter.WriteInt32(8, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+			ProtoWriter.WriteInt32(9, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+			ProtoWriter.WriteInt32(10, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+			ProtoWriter.WriteInt32(11, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+			ProtoWriter.WriteInt32(12, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+			ProtoWriter.WriteInt32(13, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+			ProtoWriter.WriteInt32(14, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+			ProtoWriter.WriteInt32(15, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+			ProtoWriter.WriteInt32(16, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+			ProtoWriter.WriteInt32(17, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+			ProtoWriter.WriteInt32(18, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+			ProtoWriter.WriteInt32(19, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+			ProtoWriter.WriteInt32(20, dest);
+			break;
+		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+			ProtoWriter.WriteInt32(21, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType9);
+			break;
+		}
+		int num10 = obj.SkillValue9;
+		// This is the last field. This method writes no length prefix or end marker after it, so
+		// the record's boundary is left to whatever wraps this call.
+		ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(num10, dest);
+	}
+}
