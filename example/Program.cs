@@ -1,0 +1,38 @@
+using System;
+using System.IO;
+using FENRALIO;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Services;
+
+/// <summary>
+/// A caller's part: it encodes a request and a data-table row, decodes both again, and hands
+/// the row to Constants, the snapshot the game reads its tuning values from.
+/// </summary>
+public static class Program
+{
+    public static void Main()
+    {
+        Console.WriteLine("protocol version " + ProtocolVersion.Version);
+
+        var login = new PROTO.AuthC2SLogin { Account = "player-1", DeviceId = "device-7", ClientVersion = "1.0" };
+        var loginBack = RoundTrip(RuntimeTypeModel.Default, login);
+        Console.WriteLine("request " + loginBack.GetType().Name + ": " + loginBack.Account + " on " + loginBack.DeviceId);
+
+        var row = new DConstants { formationAnglemin = 15, formationAnglemax = 75 };
+        var rowBack = RoundTrip(RuntimeTypeModel.Default, row);
+        Constants.Instance(rowBack);
+        Console.WriteLine("constants formationAngle " + Constants.formationAnglemin + " to " + Constants.formationAnglemax);
+    }
+
+    static T RoundTrip<T>(TypeModel model, T value)
+    {
+        using (var stream = new MemoryStream())
+        {
+            model.Serialize(stream, value);
+            Console.WriteLine("  " + typeof(T).Name + ": " + stream.Length + " bytes");
+            stream.Position = 0;
+            return (T)model.Deserialize(stream, null, typeof(T));
+        }
+    }
+}
