@@ -15,9 +15,9 @@ public static class Program
     {
         Console.WriteLine("protocol version " + ProtocolVersion.Version);
 
-        var login = new PROTO.AuthC2SLogin { Account = "player-1", DeviceId = "device-7", ClientVersion = "1.0" };
-        var loginBack = RoundTrip(RuntimeTypeModel.Default, login);
-        Console.WriteLine("request " + loginBack.GetType().Name + ": " + loginBack.Account + " on " + loginBack.DeviceId);
+        var buy = new PROTO.C2SBuyStoreStaticGoods { GoodsId = 3001 };
+        var buyBack = RoundTrip(RuntimeTypeModel.Default, buy);
+        Console.WriteLine("request " + buyBack.GetType().Name + ": goods " + buyBack.GoodsId);
 
         var row = new DConstants { formationAnglemin = 15, formationAnglemax = 75 };
         var rowBack = RoundTrip(RuntimeTypeModel.Default, row);
