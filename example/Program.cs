@@ -23,6 +23,10 @@ public static class Program
         var rowBack = RoundTrip(RuntimeTypeModel.Default, row);
         Constants.Instance(rowBack);
         Console.WriteLine("constants formationAngle " + Constants.formationAnglemin + " to " + Constants.formationAnglemax);
+
+        var tower = new DTowerData { TowerLevel = 12, Stage = 3, StageName = "Tower 12-3", BossEffect = true };
+        var towerBack = RoundTrip(new FENRALIOSchemaSerializer2(), tower);
+        Console.WriteLine("tower row " + towerBack.StageName + ", level " + towerBack.TowerLevel + ", boss " + towerBack.BossEffect);
     }
 
     static T RoundTrip<T>(TypeModel model, T value)

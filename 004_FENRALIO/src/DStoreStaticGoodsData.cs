@@ -9,7 +9,7 @@ namespace FENRALIO {
     /// </summary>
     [ProtoBuf.ProtoContractAttribute(Name="DStoreStaticGoodsData")]
     [System.Serializable()]
-    public class DStoreStaticGoodsData {
+    public class DStoreStaticGoodsData : ICloneable {
         
         public string _alias;
         
@@ -66,6 +66,45 @@ namespace FENRALIO {
         public int _BoughtGoodsShowCount;
         
         public DStoreStaticGoodsData() {
+        }
+
+        /// <summary>
+        /// Shallow copy of all 27 members; there is no key to copy because this type has no base
+        /// scheme.
+        /// </summary>
+        public object Clone()
+        {
+            DStoreStaticGoodsData obj = new DStoreStaticGoodsData();
+
+            obj.alias = this.alias;
+            obj.GoodsId = this.GoodsId;
+            obj.StoreId = this.StoreId;
+            obj.Priority = this.Priority;
+            obj.GoodsType = this.GoodsType;
+            obj.GoodsValue = this.GoodsValue;
+            obj.AmountType = this.AmountType;
+            obj.Count = this.Count;
+            obj.Attendance = this.Attendance;
+            obj.Payment = this.Payment;
+            obj.PriceType = this.PriceType;
+            obj.PriceItem = this.PriceItem;
+            obj.Price = this.Price;
+            obj.SalePrice = this.SalePrice;
+            obj.SaleStartDate = this.SaleStartDate;
+            obj.SaleEndDate = this.SaleEndDate;
+            obj.GoodsCount = this.GoodsCount;
+            obj.GoodsCountResetInterval = this.GoodsCountResetInterval;
+            obj.ExposeAccountMin = this.ExposeAccountMin;
+            obj.ExposeAccountMax = this.ExposeAccountMax;
+            obj.BuyAccountMin = this.BuyAccountMin;
+            obj.BuyAccountMax = this.BuyAccountMax;
+            obj.ExposeVipMin = this.ExposeVipMin;
+            obj.ExposeVipMax = this.ExposeVipMax;
+            obj.BuyVipMin = this.BuyVipMin;
+            obj.BuyVipMax = this.BuyVipMax;
+            obj.BoughtGoodsShowCount = this.BoughtGoodsShowCount;
+
+            return obj;
         }
         
         /// <summary>

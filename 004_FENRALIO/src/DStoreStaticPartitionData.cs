@@ -8,7 +8,7 @@ namespace FENRALIO {
     /// </summary>
     [ProtoBuf.ProtoContractAttribute(Name="DStoreStaticPartitionData")]
     [System.Serializable()]
-    public class DStoreStaticPartitionData {
+    public class DStoreStaticPartitionData : ICloneable {
         
         public int _StoreId;
         
@@ -21,6 +21,23 @@ namespace FENRALIO {
         public EALStoreGoodsTagType _StoreGoodsTagType;
         
         public DStoreStaticPartitionData() {
+        }
+
+        /// <summary>
+        /// Copies all five members; the values are ints, an enum and a string, so the copy is
+        /// independent.
+        /// </summary>
+        public object Clone()
+        {
+            DStoreStaticPartitionData obj = new DStoreStaticPartitionData();
+
+            obj.StoreId = this.StoreId;
+            obj.Priority = this.Priority;
+            obj.Partition = this.Partition;
+            obj.GoodsId = this.GoodsId;
+            obj.StoreGoodsTagType = this.StoreGoodsTagType;
+
+            return obj;
         }
         
         [ProtoBuf.ProtoMemberAttribute(1, IsRequired=true, Name="StoreId", DataFormat=ProtoBuf.DataFormat.TwosComplement)]

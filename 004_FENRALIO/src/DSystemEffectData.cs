@@ -8,7 +8,7 @@ namespace FENRALIO {
     /// renaming a property does not change the wire format.
     /// </summary>
     [global::System.Serializable, ProtoContract(Name = "DSystemEffectData")]
-    public class DSystemEffectData {
+    public class DSystemEffectData : ICloneable {
     
         /// <summary>
         /// Public backing fields sit beside the properties; only the properties carry ProtoMember,
@@ -37,6 +37,28 @@ namespace FENRALIO {
         public int _ContinueEffect4;
         
         public DSystemEffectData() {
+        }
+
+        /// <summary>
+        /// Copies all eleven members; nothing here has a key.
+        /// </summary>
+        public object Clone()
+        {
+            DSystemEffectData obj = new DSystemEffectData();
+
+            obj.Alias = this.Alias;
+            obj.SystemEffect1 = this.SystemEffect1;
+            obj.SystemEffect2 = this.SystemEffect2;
+            obj.SystemEffect3 = this.SystemEffect3;
+            obj.SystemEffect4 = this.SystemEffect4;
+            obj.SystemEffect5 = this.SystemEffect5;
+            obj.SystemEffect6 = this.SystemEffect6;
+            obj.ContinueEffect1 = this.ContinueEffect1;
+            obj.ContinueEffect2 = this.ContinueEffect2;
+            obj.ContinueEffect3 = this.ContinueEffect3;
+            obj.ContinueEffect4 = this.ContinueEffect4;
+
+            return obj;
         }
         
         /// <summary>

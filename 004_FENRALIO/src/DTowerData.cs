@@ -7,7 +7,7 @@ namespace FENRALIO {
     /// must stay stable across client and server builds.
     /// </summary>
     [global::System.Serializable, ProtoContract(Name = "DTowerData")]
-    public class DTowerData {
+    public class DTowerData : DScheme, ICloneable {
     
         public EALTowerDifficulty _Difficulty;
         
@@ -42,6 +42,34 @@ namespace FENRALIO {
         public string _rewardInfoGroup;
         
         public DTowerData() {
+        }
+
+        /// <summary>
+        /// Copies the key through SetKey, then all sixteen members.
+        /// </summary>
+        public object Clone()
+        {
+            DTowerData obj = new DTowerData();
+
+            obj.SetKey(this.Key);
+            obj.Difficulty = this.Difficulty;
+            obj.TowerLevel = this.TowerLevel;
+            obj.MeshType = this.MeshType;
+            obj.Stage = this.Stage;
+            obj.StageName = this.StageName;
+            obj.RecommendHero1 = this.RecommendHero1;
+            obj.RecommendHero2 = this.RecommendHero2;
+            obj.RecommendHero3 = this.RecommendHero3;
+            obj.RecommendHero4 = this.RecommendHero4;
+            obj.RecommendHero5 = this.RecommendHero5;
+            obj.HeroLevel = this.HeroLevel;
+            obj.HeroGrade = this.HeroGrade;
+            obj.BossEffect = this.BossEffect;
+            obj.SetRewardInfo1 = this.SetRewardInfo1;
+            obj.SetRewardInfo2 = this.SetRewardInfo2;
+            obj.rewardInfoGroup = this.rewardInfoGroup;
+
+            return obj;
         }
         
         /// <summary>

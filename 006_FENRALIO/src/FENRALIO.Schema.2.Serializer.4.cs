@@ -121,69 +121,69 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									category = FENRALIO.EALSkillCategory.PHYSICAL;
+									category = FENRALIO.EALSkillCategory.None;
 									break;
 								}
 							case 1:
 								{
-									category = FENRALIO.EALSkillCategory.MAGIC;
+									category = FENRALIO.EALSkillCategory.AI;
 									break;
 								}
 							case 2:
 								{
-									category = FENRALIO.EALSkillCategory.ALLY_COMMAND;
+									category = FENRALIO.EALSkillCategory.Context;
 									break;
 								}
 							case 3:
 								{
-									category = FENRALIO.EALSkillCategory.CORE_COMMAND;
+									category = FENRALIO.EALSkillCategory.Combo;
 									break;
 								}
 							case 4:
 								{
-									category = FENRALIO.EALSkillCategory.RARE_COMMAND;
+									category = FENRALIO.EALSkillCategory.ChainCombo;
 									break;
 								}
 							case 5:
 								{
-									category = FENRALIO.EALSkillCategory.ELEMENT_COMMAND;
+									category = FENRALIO.EALSkillCategory.ConditionCombo;
 									break;
 								}
 							case 6:
 								{
-									category = FENRALIO.EALSkillCategory.POSITION_COMMAND;
+									category = FENRALIO.EALSkillCategory.Active;
 									break;
 								}
 							case 7:
 								{
-									category = FENRALIO.EALSkillCategory.SYSTEM;
+									category = FENRALIO.EALSkillCategory.SP;
 									break;
 								}
 							case 8:
 								{
-									category = FENRALIO.EALSkillCategory.LIFE;
+									category = FENRALIO.EALSkillCategory.DP;
 									break;
 								}
 							case 9:
 								{
-									category = FENRALIO.EALSkillCategory.ENTRY;
+									category = FENRALIO.EALSkillCategory.Raid;
 									break;
 								}
 							case 10:
 								{
-									category = FENRALIO.EALSkillCategory.EX;
+									category = FENRALIO.EALSkillCategory.Passive;
 									break;
 								}
 							case 11:
 								{
-									category = FENRALIO.EALSkillCategory.LIMIT;
+									category = FENRALIO.EALSkillCategory.Leader;
 									break;
 								}
 							case 12:
 								{
 									// Wire value 12 maps to the MAX member and is accepted like
 									// any other listed value.
-									category = FENRALIO.EALSkillCategory.MAX;
+									category = FENRALIO.EALSkillCategory.UseInDead;
 									break;
 								}
 							// ThrowEnumException raises an exception carrying the enum type and
@@ -215,17 +215,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									baseType = FENRALIO.EALSkillBaseType.COMMAND;
+									baseType = FENRALIO.EALSkillBaseType.Active;
 									break;
 								}
 							case 1:
 								{
-									baseType = FENRALIO.EALSkillBaseType.PASSIVE;
+									baseType = FENRALIO.EALSkillBaseType.Passive;
 									break;
 								}
 							case 2:
 								{
-									baseType = FENRALIO.EALSkillBaseType.ACTIVE;
+									baseType = FENRALIO.EALSkillBaseType.BossPassive;
 									break;
 								}
 							default:
@@ -251,12 +251,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									passiveSkillType = FENRALIO.EALPassiveSkillType.PASSIVE;
+									passiveSkillType = FENRALIO.EALPassiveSkillType.Personal;
 									break;
 								}
 							case 1:
 								{
-									passiveSkillType = FENRALIO.EALPassiveSkillType.COMMAND;
+									passiveSkillType = FENRALIO.EALPassiveSkillType.Leader;
 									break;
 								}
 							default:
@@ -297,12 +297,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									availableMode = FENRALIO.EALAvailableMode.MANUAL;
+									availableMode = FENRALIO.EALAvailableMode.All;
 									break;
 								}
 							case 1:
 								{
-									availableMode = FENRALIO.EALAvailableMode.AUTO;
+									availableMode = FENRALIO.EALAvailableMode.Raid;
 									break;
 								}
 							default:
@@ -328,12 +328,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									flowType = FENRALIO.EALSkillFlowType.INSTANT;
+									flowType = FENRALIO.EALSkillFlowType.KeepMainslot;
 									break;
 								}
 							case 1:
 								{
-									flowType = FENRALIO.EALSkillFlowType.CAST;
+									flowType = FENRALIO.EALSkillFlowType.LeaveCaster;
 									break;
 								}
 							default:
@@ -359,27 +359,27 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									skillType = FENRALIO.EALSkillType.ANYWAY;
+									skillType = FENRALIO.EALSkillType.Typical;
 									break;
 								}
 							case 1:
 								{
-									skillType = FENRALIO.EALSkillType.STAGE;
+									skillType = FENRALIO.EALSkillType.Multi;
 									break;
 								}
 							case 2:
 								{
-									skillType = FENRALIO.EALSkillType.TRIGGER;
+									skillType = FENRALIO.EALSkillType.MultiTarget;
 									break;
 								}
 							case 3:
 								{
-									skillType = FENRALIO.EALSkillType.NORMAL_ATTACK;
+									skillType = FENRALIO.EALSkillType.Chain;
 									break;
 								}
 							case 4:
 								{
-									skillType = FENRALIO.EALSkillType.REFLECT;
+									skillType = FENRALIO.EALSkillType.Link;
 									break;
 								}
 							default:
@@ -405,47 +405,47 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									stageType = FENRALIO.EALStageEnterType.NORMAL;
+									stageType = FENRALIO.EALStageEnterType.None;
 									break;
 								}
 							case 1:
 								{
-									stageType = FENRALIO.EALStageEnterType.FIRST_REDE;
+									stageType = FENRALIO.EALStageEnterType.General;
 									break;
 								}
 							case 2:
 								{
-									stageType = FENRALIO.EALStageEnterType.SECOND_REDE;
+									stageType = FENRALIO.EALStageEnterType.Dungeon;
 									break;
 								}
 							case 3:
 								{
-									stageType = FENRALIO.EALStageEnterType.THIRD_REDE;
+									stageType = FENRALIO.EALStageEnterType.Epic;
 									break;
 								}
 							case 4:
 								{
-									stageType = FENRALIO.EALStageEnterType.FOURTH_REDE;
+									stageType = FENRALIO.EALStageEnterType.Adventure;
 									break;
 								}
 							case 5:
 								{
-									stageType = FENRALIO.EALStageEnterType.DAMAGED;
+									stageType = FENRALIO.EALStageEnterType.Raid;
 									break;
 								}
 							case 6:
 								{
-									stageType = FENRALIO.EALStageEnterType.DEAD;
+									stageType = FENRALIO.EALStageEnterType.Arena;
 									break;
 								}
 							case 7:
 								{
-									stageType = FENRALIO.EALStageEnterType.ON_SKILL;
+									stageType = FENRALIO.EALStageEnterType.EternityTower;
 									break;
 								}
 							case 8:
 								{
-									stageType = FENRALIO.EALStageEnterType.BATTLE_START;
+									stageType = FENRALIO.EALStageEnterType.Rival;
 									break;
 								}
 							default:
@@ -483,22 +483,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									teamType = FENRALIO.EALTargetTeamType.EVERYONE;
+									teamType = FENRALIO.EALTargetTeamType.Enemy;
 									break;
 								}
 							case 1:
 								{
-									teamType = FENRALIO.EALTargetTeamType.BLUE;
+									teamType = FENRALIO.EALTargetTeamType.Ally;
 									break;
 								}
 							case 2:
 								{
-									teamType = FENRALIO.EALTargetTeamType.RED;
+									teamType = FENRALIO.EALTargetTeamType.Both;
 									break;
 								}
 							case 3:
 								{
-									teamType = FENRALIO.EALTargetTeamType.PURPLE;
+									teamType = FENRALIO.EALTargetTeamType.AllyIncludeDead;
 									break;
 								}
 							default:
@@ -565,97 +565,97 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONE;
+									aiTarget = FENRALIO.EALSkillAITarget.Self;
 									break;
 								}
 							case 1:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.AutoTarget;
 									break;
 								}
 							case 2:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionTarget;
 									break;
 								}
 							case 3:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SELF;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionNearest;
 									break;
 								}
 							case 4:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_DEAD_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.Nearest;
 									break;
 								}
 							case 5:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_DEAD_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionFurthermost;
 									break;
 								}
 							case 6:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.Furthermost;
 									break;
 								}
 							case 7:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SEALED_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowestHP;
 									break;
 								}
 							case 8:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONEAGGRO_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighestHP;
 									break;
 								}
 							case 9:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONESIGHT_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowestHPRate;
 									break;
 								}
 							case 10:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONESIGHT_SEALED_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighestHPRate;
 									break;
 								}
 							case 11:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_IF_TARGET_DEAD;
+									aiTarget = FENRALIO.EALSkillAITarget.HighAttackPower;
 									break;
 								}
 							case 12:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_AGGRO_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowAttackPower;
 									break;
 								}
 							case 13:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_FIRST_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighMagicPower;
 									break;
 								}
 							case 14:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_CURRENT_TARGET;
+									aiTarget = FENRALIO.EALSkillAITarget.LowMagicPower;
 									break;
 								}
 							case 15:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_EQUAL_TARGET;
+									aiTarget = FENRALIO.EALSkillAITarget.HighRevivePriority;
 									break;
 								}
 							case 16:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_BOSS_ONLY;
+									aiTarget = FENRALIO.EALSkillAITarget.RandomTarget;
 									break;
 								}
 							case 17:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NOT_BOSS;
+									aiTarget = FENRALIO.EALSkillAITarget.RandomTargetWithOutMe;
 									break;
 								}
 							case 18:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ATTACKED;
+									aiTarget = FENRALIO.EALSkillAITarget.TargetOfTarget;
 									break;
 								}
 							default:
@@ -706,97 +706,97 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONE;
+									aiTarget = FENRALIO.EALSkillAITarget.Self;
 									break;
 								}
 							case 1:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.AutoTarget;
 									break;
 								}
 							case 2:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionTarget;
 									break;
 								}
 							case 3:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SELF;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionNearest;
 									break;
 								}
 							case 4:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_DEAD_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.Nearest;
 									break;
 								}
 							case 5:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_DEAD_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionFurthermost;
 									break;
 								}
 							case 6:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.Furthermost;
 									break;
 								}
 							case 7:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SEALED_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowestHP;
 									break;
 								}
 							case 8:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONEAGGRO_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighestHP;
 									break;
 								}
 							case 9:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONESIGHT_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowestHPRate;
 									break;
 								}
 							case 10:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONESIGHT_SEALED_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighestHPRate;
 									break;
 								}
 							case 11:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_IF_TARGET_DEAD;
+									aiTarget = FENRALIO.EALSkillAITarget.HighAttackPower;
 									break;
 								}
 							case 12:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_AGGRO_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowAttackPower;
 									break;
 								}
 							case 13:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_FIRST_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighMagicPower;
 									break;
 								}
 							case 14:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_CURRENT_TARGET;
+									aiTarget = FENRALIO.EALSkillAITarget.LowMagicPower;
 									break;
 								}
 							case 15:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_EQUAL_TARGET;
+									aiTarget = FENRALIO.EALSkillAITarget.HighRevivePriority;
 									break;
 								}
 							case 16:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_BOSS_ONLY;
+									aiTarget = FENRALIO.EALSkillAITarget.RandomTarget;
 									break;
 								}
 							case 17:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NOT_BOSS;
+									aiTarget = FENRALIO.EALSkillAITarget.RandomTargetWithOutMe;
 									break;
 								}
 							case 18:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ATTACKED;
+									aiTarget = FENRALIO.EALSkillAITarget.TargetOfTarget;
 									break;
 								}
 							default:
@@ -848,7 +848,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									usingResource = FENRALIO.EALSkillUsingResource.NONE;
+									usingResource = FENRALIO.EALSkillUsingResource.None;
 									break;
 								}
 							case 1:
@@ -858,22 +858,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 								}
 							case 2:
 								{
-									usingResource = FENRALIO.EALSkillUsingResource.HP;
+									usingResource = FENRALIO.EALSkillUsingResource.CurrentHP;
 									break;
 								}
 							case 3:
 								{
-									usingResource = FENRALIO.EALSkillUsingResource.HPProtect;
+									usingResource = FENRALIO.EALSkillUsingResource.PP;
 									break;
 								}
 							case 4:
 								{
-									usingResource = FENRALIO.EALSkillUsingResource.Bottle;
+									usingResource = FENRALIO.EALSkillUsingResource.MaxHP;
 									break;
 								}
 							case 5:
 								{
-									usingResource = FENRALIO.EALSkillUsingResource.LoadingBar;
+									usingResource = FENRALIO.EALSkillUsingResource.RP;
 									break;
 								}
 							default:
@@ -1099,12 +1099,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									resultRule = FENRALIO.EALSkillResultRule.COUNT;
+									resultRule = FENRALIO.EALSkillResultRule.ShareAllExec;
 									break;
 								}
 							case 1:
 								{
-									resultRule = FENRALIO.EALSkillResultRule.VALUE;
+									resultRule = FENRALIO.EALSkillResultRule.DecideEach;
 									break;
 								}
 							default:
@@ -1130,12 +1130,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									skillTarget = FENRALIO.EALSkillTarget.SOLO;
+									skillTarget = FENRALIO.EALSkillTarget.Caster;
 									break;
 								}
 							case 1:
 								{
-									skillTarget = FENRALIO.EALSkillTarget.GROUP;
+									skillTarget = FENRALIO.EALSkillTarget.Target;
 									break;
 								}
 							default:
@@ -1161,12 +1161,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									targetCenter = FENRALIO.EALSkillTargetCenter.CASTER;
+									targetCenter = FENRALIO.EALSkillTargetCenter.Actor;
 									break;
 								}
 							case 1:
 								{
-									targetCenter = FENRALIO.EALSkillTargetCenter.TARGET;
+									targetCenter = FENRALIO.EALSkillTargetCenter.Ground;
 									break;
 								}
 							default:
@@ -1192,22 +1192,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.CAST_START;
+									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.CastStep;
 									break;
 								}
 							case 1:
 								{
-									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.EXEC_1;
+									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.BeforeStep;
 									break;
 								}
 							case 2:
 								{
-									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.EXEC_2;
+									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.CurrentStep;
 									break;
 								}
 							case 3:
 								{
-									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.FINISH;
+									targetCenterPhase = FENRALIO.EALSkillTargetCenterPhase.FirstStepOnly;
 									break;
 								}
 							default:
@@ -1276,22 +1276,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									teamType = FENRALIO.EALTargetTeamType.EVERYONE;
+									teamType = FENRALIO.EALTargetTeamType.Enemy;
 									break;
 								}
 							case 1:
 								{
-									teamType = FENRALIO.EALTargetTeamType.BLUE;
+									teamType = FENRALIO.EALTargetTeamType.Ally;
 									break;
 								}
 							case 2:
 								{
-									teamType = FENRALIO.EALTargetTeamType.RED;
+									teamType = FENRALIO.EALTargetTeamType.Both;
 									break;
 								}
 							case 3:
 								{
-									teamType = FENRALIO.EALTargetTeamType.PURPLE;
+									teamType = FENRALIO.EALTargetTeamType.AllyIncludeDead;
 									break;
 								}
 							default:
@@ -1319,22 +1319,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.SOLO;
+									gatheringType = FENRALIO.EALSkillGatheringType.Target;
 									break;
 								}
 							case 1:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeDegree;
 									break;
 								}
 							case 2:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeQuad;
 									break;
 								}
 							case 3:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR_WITH_FIRST_TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeWholemap;
 									break;
 								}
 							default:
@@ -1504,22 +1504,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									teamType = FENRALIO.EALTargetTeamType.EVERYONE;
+									teamType = FENRALIO.EALTargetTeamType.Enemy;
 									break;
 								}
 							case 1:
 								{
-									teamType = FENRALIO.EALTargetTeamType.BLUE;
+									teamType = FENRALIO.EALTargetTeamType.Ally;
 									break;
 								}
 							case 2:
 								{
-									teamType = FENRALIO.EALTargetTeamType.RED;
+									teamType = FENRALIO.EALTargetTeamType.Both;
 									break;
 								}
 							case 3:
 								{
-									teamType = FENRALIO.EALTargetTeamType.PURPLE;
+									teamType = FENRALIO.EALTargetTeamType.AllyIncludeDead;
 									break;
 								}
 							default:
@@ -1545,22 +1545,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.SOLO;
+									gatheringType = FENRALIO.EALSkillGatheringType.Target;
 									break;
 								}
 							case 1:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeDegree;
 									break;
 								}
 							case 2:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeQuad;
 									break;
 								}
 							case 3:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR_WITH_FIRST_TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeWholemap;
 									break;
 								}
 							default:
@@ -1730,22 +1730,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									teamType = FENRALIO.EALTargetTeamType.EVERYONE;
+									teamType = FENRALIO.EALTargetTeamType.Enemy;
 									break;
 								}
 							case 1:
 								{
-									teamType = FENRALIO.EALTargetTeamType.BLUE;
+									teamType = FENRALIO.EALTargetTeamType.Ally;
 									break;
 								}
 							case 2:
 								{
-									teamType = FENRALIO.EALTargetTeamType.RED;
+									teamType = FENRALIO.EALTargetTeamType.Both;
 									break;
 								}
 							case 3:
 								{
-									teamType = FENRALIO.EALTargetTeamType.PURPLE;
+									teamType = FENRALIO.EALTargetTeamType.AllyIncludeDead;
 									break;
 								}
 							default:
@@ -1771,22 +1771,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.SOLO;
+									gatheringType = FENRALIO.EALSkillGatheringType.Target;
 									break;
 								}
 							case 1:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeDegree;
 									break;
 								}
 							case 2:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeQuad;
 									break;
 								}
 							case 3:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR_WITH_FIRST_TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeWholemap;
 									break;
 								}
 							default:
@@ -1956,22 +1956,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									teamType = FENRALIO.EALTargetTeamType.EVERYONE;
+									teamType = FENRALIO.EALTargetTeamType.Enemy;
 									break;
 								}
 							case 1:
 								{
-									teamType = FENRALIO.EALTargetTeamType.BLUE;
+									teamType = FENRALIO.EALTargetTeamType.Ally;
 									break;
 								}
 							case 2:
 								{
-									teamType = FENRALIO.EALTargetTeamType.RED;
+									teamType = FENRALIO.EALTargetTeamType.Both;
 									break;
 								}
 							case 3:
 								{
-									teamType = FENRALIO.EALTargetTeamType.PURPLE;
+									teamType = FENRALIO.EALTargetTeamType.AllyIncludeDead;
 									break;
 								}
 							default:
@@ -1997,22 +1997,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.SOLO;
+									gatheringType = FENRALIO.EALSkillGatheringType.Target;
 									break;
 								}
 							case 1:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeDegree;
 									break;
 								}
 							case 2:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeQuad;
 									break;
 								}
 							case 3:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR_WITH_FIRST_TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeWholemap;
 									break;
 								}
 							default:
@@ -2182,22 +2182,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									teamType = FENRALIO.EALTargetTeamType.EVERYONE;
+									teamType = FENRALIO.EALTargetTeamType.Enemy;
 									break;
 								}
 							case 1:
 								{
-									teamType = FENRALIO.EALTargetTeamType.BLUE;
+									teamType = FENRALIO.EALTargetTeamType.Ally;
 									break;
 								}
 							case 2:
 								{
-									teamType = FENRALIO.EALTargetTeamType.RED;
+									teamType = FENRALIO.EALTargetTeamType.Both;
 									break;
 								}
 							case 3:
 								{
-									teamType = FENRALIO.EALTargetTeamType.PURPLE;
+									teamType = FENRALIO.EALTargetTeamType.AllyIncludeDead;
 									break;
 								}
 							default:
@@ -2223,22 +2223,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.SOLO;
+									gatheringType = FENRALIO.EALSkillGatheringType.Target;
 									break;
 								}
 							case 1:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeDegree;
 									break;
 								}
 							case 2:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeQuad;
 									break;
 								}
 							case 3:
 								{
-									gatheringType = FENRALIO.EALSkillGatheringType.TARGET_ACTOR_WITH_FIRST_TARGETING_POSITION;
+									gatheringType = FENRALIO.EALSkillGatheringType.RangeWholemap;
 									break;
 								}
 							default:
@@ -2397,17 +2397,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									interruptType = FENRALIO.EALCasterInterruptTypeOnCasting.NONE;
+									interruptType = FENRALIO.EALCasterInterruptTypeOnCasting.NotChange;
 									break;
 								}
 							case 1:
 								{
-									interruptType = FENRALIO.EALCasterInterruptTypeOnCasting.CAST_FAIL_SAND_BAG;
+									interruptType = FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow;
 									break;
 								}
 							case 2:
 								{
-									interruptType = FENRALIO.EALCasterInterruptTypeOnCasting.CAST_FAIL_TO_NEXT_CAST;
+									interruptType = FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll;
 									break;
 								}
 							default:
@@ -2519,22 +2519,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									throwType = FENRALIO.EALThrowType.NONE;
+									throwType = FENRALIO.EALThrowType.Throw;
 									break;
 								}
 							case 1:
 								{
-									throwType = FENRALIO.EALThrowType.PARABOLA;
+									throwType = FENRALIO.EALThrowType.Roll;
 									break;
 								}
 							case 2:
 								{
-									throwType = FENRALIO.EALThrowType.ASYLUM;
+									throwType = FENRALIO.EALThrowType.Warp;
 									break;
 								}
 							case 3:
 								{
-									throwType = FENRALIO.EALThrowType.LINK;
+									throwType = FENRALIO.EALThrowType.DelayedWarp;
 									break;
 								}
 							default:
@@ -2562,27 +2562,27 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									dashType = FENRALIO.EALDashType.NONE;
+									dashType = FENRALIO.EALDashType.Front;
 									break;
 								}
 							case 1:
 								{
-									dashType = FENRALIO.EALDashType.TARGET_MOVE;
+									dashType = FENRALIO.EALDashType.Left;
 									break;
 								}
 							case 2:
 								{
-									dashType = FENRALIO.EALDashType.YON_MOVE;
+									dashType = FENRALIO.EALDashType.Right;
 									break;
 								}
 							case 3:
 								{
-									dashType = FENRALIO.EALDashType.INFRONT_MOVE;
+									dashType = FENRALIO.EALDashType.Back;
 									break;
 								}
 							case 4:
 								{
-									dashType = FENRALIO.EALDashType.INBACK_MOVE;
+									dashType = FENRALIO.EALDashType.Center;
 									break;
 								}
 							default:
@@ -2608,22 +2608,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									dashDirectionType = FENRALIO.EALDashDirectionType.ACTOR_ORIENTATION;
+									dashDirectionType = FENRALIO.EALDashDirectionType.Fixed;
 									break;
 								}
 							case 1:
 								{
-									dashDirectionType = FENRALIO.EALDashDirectionType.CASTER_ORIENTATION;
+									dashDirectionType = FENRALIO.EALDashDirectionType.DecideEach;
 									break;
 								}
 							case 2:
 								{
-									dashDirectionType = FENRALIO.EALDashDirectionType.CASTING_POSITION;
+									dashDirectionType = FENRALIO.EALDashDirectionType.Random;
 									break;
 								}
 							case 3:
 								{
-									dashDirectionType = FENRALIO.EALDashDirectionType.ACTOR_ORIENTATION_ALWAYS;
+									dashDirectionType = FENRALIO.EALDashDirectionType.RandomExceptCurrent;
 									break;
 								}
 							default:
@@ -2662,17 +2662,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									dashingPhase = FENRALIO.EALDashingPhase.CAST;
+									dashingPhase = FENRALIO.EALDashingPhase.Swing;
 									break;
 								}
 							case 1:
 								{
-									dashingPhase = FENRALIO.EALDashingPhase.EXEC_START;
+									dashingPhase = FENRALIO.EALDashingPhase.Exec;
 									break;
 								}
 							case 2:
 								{
-									dashingPhase = FENRALIO.EALDashingPhase.EXEC_END;
+									dashingPhase = FENRALIO.EALDashingPhase.Swing_Exec;
 									break;
 								}
 							default:
@@ -2773,97 +2773,97 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONE;
+									aiTarget = FENRALIO.EALSkillAITarget.Self;
 									break;
 								}
 							case 1:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.AutoTarget;
 									break;
 								}
 							case 2:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionTarget;
 									break;
 								}
 							case 3:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SELF;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionNearest;
 									break;
 								}
 							case 4:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_DEAD_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.Nearest;
 									break;
 								}
 							case 5:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_DEAD_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.ConditionFurthermost;
 									break;
 								}
 							case 6:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.Furthermost;
 									break;
 								}
 							case 7:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_SEALED_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowestHP;
 									break;
 								}
 							case 8:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONEAGGRO_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighestHP;
 									break;
 								}
 							case 9:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONESIGHT_SEALED_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowestHPRate;
 									break;
 								}
 							case 10:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NONESIGHT_SEALED_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighestHPRate;
 									break;
 								}
 							case 11:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_IF_TARGET_DEAD;
+									aiTarget = FENRALIO.EALSkillAITarget.HighAttackPower;
 									break;
 								}
 							case 12:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_AGGRO_ENEMY;
+									aiTarget = FENRALIO.EALSkillAITarget.LowAttackPower;
 									break;
 								}
 							case 13:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_FIRST_ALLY;
+									aiTarget = FENRALIO.EALSkillAITarget.HighMagicPower;
 									break;
 								}
 							case 14:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_CURRENT_TARGET;
+									aiTarget = FENRALIO.EALSkillAITarget.LowMagicPower;
 									break;
 								}
 							case 15:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_EQUAL_TARGET;
+									aiTarget = FENRALIO.EALSkillAITarget.HighRevivePriority;
 									break;
 								}
 							case 16:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_BOSS_ONLY;
+									aiTarget = FENRALIO.EALSkillAITarget.RandomTarget;
 									break;
 								}
 							case 17:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_NOT_BOSS;
+									aiTarget = FENRALIO.EALSkillAITarget.RandomTargetWithOutMe;
 									break;
 								}
 							case 18:
 								{
-									aiTarget = FENRALIO.EALSkillAITarget.SKILL_AI_TARGET_ATTACKED;
+									aiTarget = FENRALIO.EALSkillAITarget.TargetOfTarget;
 									break;
 								}
 							default:
@@ -2889,12 +2889,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									repetitionType = FENRALIO.EALRepetitionType.COUNT;
+									repetitionType = FENRALIO.EALRepetitionType.AllowRepeat;
 									break;
 								}
 							case 1:
 								{
-									repetitionType = FENRALIO.EALRepetitionType.ALLTARGET;
+									repetitionType = FENRALIO.EALRepetitionType.AllNew;
 									break;
 								}
 							default:
@@ -4013,32 +4013,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.UNIT;
+									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.Repeat1;
 									break;
 								}
 							case 1:
 								{
-									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.ALLY_DEAD;
+									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.Repeat2;
 									break;
 								}
 							case 2:
 								{
-									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.ENEMY_DEAD;
+									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.Repeat3;
 									break;
 								}
 							case 3:
 								{
-									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.TARGETED;
+									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.Repeat4;
 									break;
 								}
 							case 4:
 								{
-									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.TOTAL;
+									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.Repeat5;
 									break;
 								}
 							case 5:
 								{
-									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.TARGETED_EXCEPT_NORMAL_ATK;
+									decalGatherRepeat = FENRALIO.EALDecalGatherRepeat.All;
 									break;
 								}
 							default:
@@ -4064,17 +4064,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									decalEndPhase = FENRALIO.EALDecalEndPhase.NONE;
+									decalEndPhase = FENRALIO.EALDecalEndPhase.Cast;
 									break;
 								}
 							case 1:
 								{
-									decalEndPhase = FENRALIO.EALDecalEndPhase.MODEL_WITH_FINISH;
+									decalEndPhase = FENRALIO.EALDecalEndPhase.Swing;
 									break;
 								}
 							case 2:
 								{
-									decalEndPhase = FENRALIO.EALDecalEndPhase.PROJECTOR_WITH_FINISH;
+									decalEndPhase = FENRALIO.EALDecalEndPhase.Exec;
 									break;
 								}
 							default:
@@ -4113,17 +4113,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									aimingType = FENRALIO.EALAimingType.NONE;
+									aimingType = FENRALIO.EALAimingType.None;
 									break;
 								}
 							case 1:
 								{
-									aimingType = FENRALIO.EALAimingType.SELF;
+									aimingType = FENRALIO.EALAimingType.Focusing;
 									break;
 								}
 							case 2:
 								{
-									aimingType = FENRALIO.EALAimingType.TARGET;
+									aimingType = FENRALIO.EALAimingType.NotFocusing;
 									break;
 								}
 							default:
@@ -4161,22 +4161,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									linkAttachType = FENRALIO.EALLinkAttachType.LAST;
+									linkAttachType = FENRALIO.EALLinkAttachType.ToTarget_TargetOrient;
 									break;
 								}
 							case 1:
 								{
-									linkAttachType = FENRALIO.EALLinkAttachType.NEAREST;
+									linkAttachType = FENRALIO.EALLinkAttachType.ToTarget_CasterOrient;
 									break;
 								}
 							case 2:
 								{
-									linkAttachType = FENRALIO.EALLinkAttachType.FRONT;
+									linkAttachType = FENRALIO.EALLinkAttachType.ToCaster_TargetOrient;
 									break;
 								}
 							case 3:
 								{
-									linkAttachType = FENRALIO.EALLinkAttachType.BACK;
+									linkAttachType = FENRALIO.EALLinkAttachType.ToCaster_CasterOrient;
 									break;
 								}
 							default:
@@ -4202,12 +4202,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									linkAttachStep = FENRALIO.EALLinkAttachStep.INDEX;
+									linkAttachStep = FENRALIO.EALLinkAttachStep.Swing1;
 									break;
 								}
 							case 1:
 								{
-									linkAttachStep = FENRALIO.EALLinkAttachStep.RESERVATION_CAST_1;
+									linkAttachStep = FENRALIO.EALLinkAttachStep.Swing2;
 									break;
 								}
 							default:
@@ -4233,22 +4233,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									linkerAttachBone = FENRALIO.EALLinkerAttachBone.SELF;
+									linkerAttachBone = FENRALIO.EALLinkerAttachBone.Spine;
 									break;
 								}
 							case 1:
 								{
-									linkerAttachBone = FENRALIO.EALLinkerAttachBone.BOTTOM;
+									linkerAttachBone = FENRALIO.EALLinkerAttachBone.RHand;
 									break;
 								}
 							case 2:
 								{
-									linkerAttachBone = FENRALIO.EALLinkerAttachBone.BACK;
+									linkerAttachBone = FENRALIO.EALLinkerAttachBone.LHand;
 									break;
 								}
 							case 3:
 								{
-									linkerAttachBone = FENRALIO.EALLinkerAttachBone.RIGHT;
+									linkerAttachBone = FENRALIO.EALLinkerAttachBone.ZeroPoint;
 									break;
 								}
 							default:
@@ -4274,17 +4274,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									linkedAttachBone = FENRALIO.EALLinkedAttachBone.POINT_0;
+									linkedAttachBone = FENRALIO.EALLinkedAttachBone.Neck;
 									break;
 								}
 							case 1:
 								{
-									linkedAttachBone = FENRALIO.EALLinkedAttachBone.BOTTOM;
+									linkedAttachBone = FENRALIO.EALLinkedAttachBone.Spine;
 									break;
 								}
 							case 2:
 								{
-									linkedAttachBone = FENRALIO.EALLinkedAttachBone.CENTER;
+									linkedAttachBone = FENRALIO.EALLinkedAttachBone.Head;
 									break;
 								}
 							default:
@@ -4328,27 +4328,27 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 								}
 							case 1:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.OneStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Normal;
 									break;
 								}
 							case 2:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.TwoStep;
+									raidFlag = FENRALIO.EALRaidFlagType.AllHeal;
 									break;
 								}
 							case 3:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.ThreeStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Removal;
 									break;
 								}
 							case 4:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FourStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Block;
 									break;
 								}
 							case 5:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FiveStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Taunt;
 									break;
 								}
 							default:
@@ -4382,27 +4382,27 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 								}
 							case 1:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.OneStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Normal;
 									break;
 								}
 							case 2:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.TwoStep;
+									raidFlag = FENRALIO.EALRaidFlagType.AllHeal;
 									break;
 								}
 							case 3:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.ThreeStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Removal;
 									break;
 								}
 							case 4:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FourStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Block;
 									break;
 								}
 							case 5:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FiveStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Taunt;
 									break;
 								}
 							default:
@@ -4433,27 +4433,27 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 								}
 							case 1:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.OneStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Normal;
 									break;
 								}
 							case 2:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.TwoStep;
+									raidFlag = FENRALIO.EALRaidFlagType.AllHeal;
 									break;
 								}
 							case 3:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.ThreeStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Removal;
 									break;
 								}
 							case 4:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FourStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Block;
 									break;
 								}
 							case 5:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FiveStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Taunt;
 									break;
 								}
 							default:
@@ -4484,27 +4484,27 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 								}
 							case 1:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.OneStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Normal;
 									break;
 								}
 							case 2:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.TwoStep;
+									raidFlag = FENRALIO.EALRaidFlagType.AllHeal;
 									break;
 								}
 							case 3:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.ThreeStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Removal;
 									break;
 								}
 							case 4:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FourStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Block;
 									break;
 								}
 							case 5:
 								{
-									raidFlag = FENRALIO.EALRaidFlagType.FiveStep;
+									raidFlag = FENRALIO.EALRaidFlagType.Taunt;
 									break;
 								}
 							default:
@@ -4604,22 +4604,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.CASTER;
+									cameraType = FENRALIO.EALSkillCameraType.None;
 									break;
 								}
 							case 1:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.TARGET;
+									cameraType = FENRALIO.EALSkillCameraType.SkillLogicCameraDefault;
 									break;
 								}
 							case 2:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.WHOLE;
+									cameraType = FENRALIO.EALSkillCameraType.SkillLogicCameraCheckCooltime;
 									break;
 								}
 							case 3:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.WHOLE_DUAL;
+									cameraType = FENRALIO.EALSkillCameraType.SkillShowCamera;
 									break;
 								}
 							default:
@@ -4649,22 +4649,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.CASTER;
+									cameraType = FENRALIO.EALSkillCameraType.None;
 									break;
 								}
 							case 1:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.TARGET;
+									cameraType = FENRALIO.EALSkillCameraType.SkillLogicCameraDefault;
 									break;
 								}
 							case 2:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.WHOLE;
+									cameraType = FENRALIO.EALSkillCameraType.SkillLogicCameraCheckCooltime;
 									break;
 								}
 							case 3:
 								{
-									cameraType = FENRALIO.EALSkillCameraType.WHOLE_DUAL;
+									cameraType = FENRALIO.EALSkillCameraType.SkillShowCamera;
 									break;
 								}
 							default:
@@ -4715,22 +4715,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									logicCameraType = FENRALIO.EALSkillLogicCameraType.CASTER;
+									logicCameraType = FENRALIO.EALSkillLogicCameraType.CasterRange;
 									break;
 								}
 							case 1:
 								{
-									logicCameraType = FENRALIO.EALSkillLogicCameraType.TARGET;
+									logicCameraType = FENRALIO.EALSkillLogicCameraType.Caster;
 									break;
 								}
 							case 2:
 								{
-									logicCameraType = FENRALIO.EALSkillLogicCameraType.WHOLE;
+									logicCameraType = FENRALIO.EALSkillLogicCameraType.CasterTargetCenter;
 									break;
 								}
 							case 3:
 								{
-									logicCameraType = FENRALIO.EALSkillLogicCameraType.WHOLE_DUAL;
+									logicCameraType = FENRALIO.EALSkillLogicCameraType.WholeTarget;
 									break;
 								}
 							default:
@@ -5079,17 +5079,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									hudHideType = FENRALIO.EALHudHideType.HIDE_ALL;
+									hudHideType = FENRALIO.EALHudHideType.None;
 									break;
 								}
 							case 1:
 								{
-									hudHideType = FENRALIO.EALHudHideType.NEVER_HIDE;
+									hudHideType = FENRALIO.EALHudHideType.AllExcepteSkillInfo;
 									break;
 								}
 							case 2:
 								{
-									hudHideType = FENRALIO.EALHudHideType.SHOW_USER_NAME_ONLY;
+									hudHideType = FENRALIO.EALHudHideType.Bottom;
 									break;
 								}
 							default:
@@ -5164,32 +5164,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									skillTag = FENRALIO.EALSkillTag.Single;
+									skillTag = FENRALIO.EALSkillTag.None;
 									break;
 								}
 							case 1:
 								{
-									skillTag = FENRALIO.EALSkillTag.Physical;
+									skillTag = FENRALIO.EALSkillTag.AbnormalAir;
 									break;
 								}
 							case 2:
 								{
-									skillTag = FENRALIO.EALSkillTag.Magic;
+									skillTag = FENRALIO.EALSkillTag.AbnormalStun;
 									break;
 								}
 							case 3:
 								{
-									skillTag = FENRALIO.EALSkillTag.Recovery;
+									skillTag = FENRALIO.EALSkillTag.AbnormalDown;
 									break;
 								}
 							case 4:
 								{
-									skillTag = FENRALIO.EALSkillTag.Defense;
+									skillTag = FENRALIO.EALSkillTag.Provoke;
 									break;
 								}
 							case 5:
 								{
-									skillTag = FENRALIO.EALSkillTag.Total;
+									skillTag = FENRALIO.EALSkillTag.Openning;
 									break;
 								}
 							default:
@@ -5215,32 +5215,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									skillTag = FENRALIO.EALSkillTag.Single;
+									skillTag = FENRALIO.EALSkillTag.None;
 									break;
 								}
 							case 1:
 								{
-									skillTag = FENRALIO.EALSkillTag.Physical;
+									skillTag = FENRALIO.EALSkillTag.AbnormalAir;
 									break;
 								}
 							case 2:
 								{
-									skillTag = FENRALIO.EALSkillTag.Magic;
+									skillTag = FENRALIO.EALSkillTag.AbnormalStun;
 									break;
 								}
 							case 3:
 								{
-									skillTag = FENRALIO.EALSkillTag.Recovery;
+									skillTag = FENRALIO.EALSkillTag.AbnormalDown;
 									break;
 								}
 							case 4:
 								{
-									skillTag = FENRALIO.EALSkillTag.Defense;
+									skillTag = FENRALIO.EALSkillTag.Provoke;
 									break;
 								}
 							case 5:
 								{
-									skillTag = FENRALIO.EALSkillTag.Total;
+									skillTag = FENRALIO.EALSkillTag.Openning;
 									break;
 								}
 							default:
@@ -5266,32 +5266,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									skillTag = FENRALIO.EALSkillTag.Single;
+									skillTag = FENRALIO.EALSkillTag.None;
 									break;
 								}
 							case 1:
 								{
-									skillTag = FENRALIO.EALSkillTag.Physical;
+									skillTag = FENRALIO.EALSkillTag.AbnormalAir;
 									break;
 								}
 							case 2:
 								{
-									skillTag = FENRALIO.EALSkillTag.Magic;
+									skillTag = FENRALIO.EALSkillTag.AbnormalStun;
 									break;
 								}
 							case 3:
 								{
-									skillTag = FENRALIO.EALSkillTag.Recovery;
+									skillTag = FENRALIO.EALSkillTag.AbnormalDown;
 									break;
 								}
 							case 4:
 								{
-									skillTag = FENRALIO.EALSkillTag.Defense;
+									skillTag = FENRALIO.EALSkillTag.Provoke;
 									break;
 								}
 							case 5:
 								{
-									skillTag = FENRALIO.EALSkillTag.Total;
+									skillTag = FENRALIO.EALSkillTag.Openning;
 									break;
 								}
 							default:
@@ -5317,32 +5317,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									skillTag = FENRALIO.EALSkillTag.Single;
+									skillTag = FENRALIO.EALSkillTag.None;
 									break;
 								}
 							case 1:
 								{
-									skillTag = FENRALIO.EALSkillTag.Physical;
+									skillTag = FENRALIO.EALSkillTag.AbnormalAir;
 									break;
 								}
 							case 2:
 								{
-									skillTag = FENRALIO.EALSkillTag.Magic;
+									skillTag = FENRALIO.EALSkillTag.AbnormalStun;
 									break;
 								}
 							case 3:
 								{
-									skillTag = FENRALIO.EALSkillTag.Recovery;
+									skillTag = FENRALIO.EALSkillTag.AbnormalDown;
 									break;
 								}
 							case 4:
 								{
-									skillTag = FENRALIO.EALSkillTag.Defense;
+									skillTag = FENRALIO.EALSkillTag.Provoke;
 									break;
 								}
 							case 5:
 								{
-									skillTag = FENRALIO.EALSkillTag.Total;
+									skillTag = FENRALIO.EALSkillTag.Openning;
 									break;
 								}
 							default:
@@ -5368,27 +5368,27 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						{
 							case 0:
 								{
-									iconMark = FENRALIO.EALSkillIconMark.NONE;
+									iconMark = FENRALIO.EALSkillIconMark.None;
 									break;
 								}
 							case 1:
 								{
-									iconMark = FENRALIO.EALSkillIconMark.BUFF;
+									iconMark = FENRALIO.EALSkillIconMark.Attack;
 									break;
 								}
 							case 2:
 								{
-									iconMark = FENRALIO.EALSkillIconMark.DEBUFF;
+									iconMark = FENRALIO.EALSkillIconMark.Defence;
 									break;
 								}
 							case 3:
 								{
-									iconMark = FENRALIO.EALSkillIconMark.HIDDEN;
+									iconMark = FENRALIO.EALSkillIconMark.Buff;
 									break;
 								}
 							case 4:
 								{
-									iconMark = FENRALIO.EALSkillIconMark.LIMIT;
+									iconMark = FENRALIO.EALSkillIconMark.Debuff;
 									break;
 								}
 							default:

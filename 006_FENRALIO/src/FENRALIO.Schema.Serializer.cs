@@ -44,11 +44,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::FENRALIO.EALStoreType eALStoreType = storeType;
 		// STORE_DAILY, STORE_WEEKLY and STORE_MONTHLY map to 0, 1 and 2. Any other value throws.
-		if (eALStoreType != global::FENRALIO.EALStoreType.STORE_DAILY)
+		if (eALStoreType != global::FENRALIO.EALStoreType.None)
 		{
-			if (eALStoreType != global::FENRALIO.EALStoreType.STORE_WEEKLY)
+			if (eALStoreType != global::FENRALIO.EALStoreType.Normal)
 			{
-				if (eALStoreType != global::FENRALIO.EALStoreType.STORE_MONTHLY)
+				if (eALStoreType != global::FENRALIO.EALStoreType.Random)
 				{
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreType);
 				}
@@ -70,9 +70,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::FENRALIO.EALStoreOpenType eALStoreOpenType = openType;
 		// TIME_TO_TIME maps to 0 and ELAPSED_TIME maps to 1. Any other opening mode throws.
-		if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.TIME_TO_TIME)
+		if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.Always)
 		{
-			if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.ELAPSED_TIME)
+			if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.Period)
 			{
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreOpenType);
 			}
@@ -97,19 +97,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// The manual reset currency uses its own mapping, from NONE = 0 up to COUPON = 6. It is
 		// separate from the EALItemType mapping used by the shown currency fields, so the two
 		// lists must be kept apart.
-		if (eALCurrencyType != global::FENRALIO.EALCurrencyType.NONE)
+		if (eALCurrencyType != global::FENRALIO.EALCurrencyType.None)
 		{
-			if (eALCurrencyType != global::FENRALIO.EALCurrencyType.GOLD)
+			if (eALCurrencyType != global::FENRALIO.EALCurrencyType.Gold)
 			{
-				if (eALCurrencyType != global::FENRALIO.EALCurrencyType.SILVER)
+				if (eALCurrencyType != global::FENRALIO.EALCurrencyType.Gem)
 				{
-					if (eALCurrencyType != global::FENRALIO.EALCurrencyType.SILVER_BOUND)
+					if (eALCurrencyType != global::FENRALIO.EALCurrencyType.Aether)
 					{
-						if (eALCurrencyType != global::FENRALIO.EALCurrencyType.REPUTATION)
+						if (eALCurrencyType != global::FENRALIO.EALCurrencyType.SocialCoin)
 						{
-							if (eALCurrencyType != global::FENRALIO.EALCurrencyType.WARDROBE)
+							if (eALCurrencyType != global::FENRALIO.EALCurrencyType.HonorCoin)
 							{
-								if (eALCurrencyType != global::FENRALIO.EALCurrencyType.COUPON)
+								if (eALCurrencyType != global::FENRALIO.EALCurrencyType.GuildCoin)
 								{
 									ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALCurrencyType);
 								}
@@ -162,67 +162,67 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// The group type maps in declaration order from EVENT_RANK = 0 to
 		// EVENT_IMPERIAL_BEST_ATHLETIC_PERSON_RANK = 15. A new group member needs its own branch
 		// here, or it will throw.
-		if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_RANK)
+		if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_SPIN)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.Luxury)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_SCRATCH_LOTTO)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.Honor)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_SCRATCH_STAMP)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.TradingPost)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_FIGHT)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.Secret)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_RALLY_POINT)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.VipLounge)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_BOSS)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionStarter)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_LAND)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionGrowth)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_CROSS_SERVER_RANK)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_PROBABILITY)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_FOR_GIFT)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_MAGIC)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_DIQI)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_IMPERIAL_BEST_ATHLETIC)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_THE_LORD_RANK)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.EVENT_IMPERIAL_BEST_ATHLETIC_PERSON_RANK)
+		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
@@ -246,13 +246,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 		global::FENRALIO.EALStoreTagType eALStoreTagType = storeTagType;
 		// The tag maps NONE, HOT, NEW and SALE to 0 to 3. Any other value throws.
-		if (eALStoreTagType != global::FENRALIO.EALStoreTagType.NONE)
+		if (eALStoreTagType != global::FENRALIO.EALStoreTagType.None)
 		{
-			if (eALStoreTagType != global::FENRALIO.EALStoreTagType.HOT)
+			if (eALStoreTagType != global::FENRALIO.EALStoreTagType.Refresh)
 			{
-				if (eALStoreTagType != global::FENRALIO.EALStoreTagType.NEW)
+				if (eALStoreTagType != global::FENRALIO.EALStoreTagType.Event)
 				{
-					if (eALStoreTagType != global::FENRALIO.EALStoreTagType.SALE)
+					if (eALStoreTagType != global::FENRALIO.EALStoreTagType.New)
 					{
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreTagType);
 					}
@@ -281,67 +281,67 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		global::FENRALIO.EALItemType showCurrencyType = obj.ShowCurrencyType1;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 		global::FENRALIO.EALItemType eALItemType = showCurrencyType;
-		if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_NORMAL)
+		if (eALItemType == global::FENRALIO.EALItemType.Gold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GOLD)
+		else if (eALItemType == global::FENRALIO.EALItemType.Aether)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GIFT)
+		else if (eALItemType == global::FENRALIO.EALItemType.Gem)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_SILVER)
+		else if (eALItemType == global::FENRALIO.EALItemType.SocialCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_MEDAL)
+		else if (eALItemType == global::FENRALIO.EALItemType.HonorCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_FABAO)
+		else if (eALItemType == global::FENRALIO.EALItemType.GuildCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_EQUIP)
+		else if (eALItemType == global::FENRALIO.EALItemType.Energy)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_RUNE)
+		else if (eALItemType == global::FENRALIO.EALItemType.Valor)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_STONE)
+		else if (eALItemType == global::FENRALIO.EALItemType.LegionExp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ITEM)
+		else if (eALItemType == global::FENRALIO.EALItemType.Equipment)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_DEBRIS)
+		else if (eALItemType == global::FENRALIO.EALItemType.ShardOfAwaken)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_CARD)
+		else if (eALItemType == global::FENRALIO.EALItemType.AccountBuff)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_BOOK)
+		else if (eALItemType == global::FENRALIO.EALItemType.MysteryBox)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ZOODEBRIS)
+		else if (eALItemType == global::FENRALIO.EALItemType.Confinite)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_REPUTATION)
+		else if (eALItemType == global::FENRALIO.EALItemType.Package)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_TEAMFAMOUS)
+		else if (eALItemType == global::FENRALIO.EALItemType.VipExp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
@@ -354,67 +354,67 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		global::FENRALIO.EALItemType showCurrencyType2 = obj.ShowCurrencyType2;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 		eALItemType = showCurrencyType2;
-		if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_NORMAL)
+		if (eALItemType == global::FENRALIO.EALItemType.Gold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GOLD)
+		else if (eALItemType == global::FENRALIO.EALItemType.Aether)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GIFT)
+		else if (eALItemType == global::FENRALIO.EALItemType.Gem)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_SILVER)
+		else if (eALItemType == global::FENRALIO.EALItemType.SocialCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_MEDAL)
+		else if (eALItemType == global::FENRALIO.EALItemType.HonorCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_FABAO)
+		else if (eALItemType == global::FENRALIO.EALItemType.GuildCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_EQUIP)
+		else if (eALItemType == global::FENRALIO.EALItemType.Energy)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_RUNE)
+		else if (eALItemType == global::FENRALIO.EALItemType.Valor)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_STONE)
+		else if (eALItemType == global::FENRALIO.EALItemType.LegionExp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ITEM)
+		else if (eALItemType == global::FENRALIO.EALItemType.Equipment)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_DEBRIS)
+		else if (eALItemType == global::FENRALIO.EALItemType.ShardOfAwaken)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_CARD)
+		else if (eALItemType == global::FENRALIO.EALItemType.AccountBuff)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_BOOK)
+		else if (eALItemType == global::FENRALIO.EALItemType.MysteryBox)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ZOODEBRIS)
+		else if (eALItemType == global::FENRALIO.EALItemType.Confinite)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_REPUTATION)
+		else if (eALItemType == global::FENRALIO.EALItemType.Package)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_TEAMFAMOUS)
+		else if (eALItemType == global::FENRALIO.EALItemType.VipExp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
@@ -427,67 +427,67 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// two-byte varint, so every header from here on costs two bytes.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 		eALItemType = showCurrencyType3;
-		if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_NORMAL)
+		if (eALItemType == global::FENRALIO.EALItemType.Gold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GOLD)
+		else if (eALItemType == global::FENRALIO.EALItemType.Aether)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_GIFT)
+		else if (eALItemType == global::FENRALIO.EALItemType.Gem)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_SILVER)
+		else if (eALItemType == global::FENRALIO.EALItemType.SocialCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_MEDAL)
+		else if (eALItemType == global::FENRALIO.EALItemType.HonorCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_FABAO)
+		else if (eALItemType == global::FENRALIO.EALItemType.GuildCoin)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_EQUIP)
+		else if (eALItemType == global::FENRALIO.EALItemType.Energy)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_RUNE)
+		else if (eALItemType == global::FENRALIO.EALItemType.Valor)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_STONE)
+		else if (eALItemType == global::FENRALIO.EALItemType.LegionExp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ITEM)
+		else if (eALItemType == global::FENRALIO.EALItemType.Equipment)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_DEBRIS)
+		else if (eALItemType == global::FENRALIO.EALItemType.ShardOfAwaken)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_CARD)
+		else if (eALItemType == global::FENRALIO.EALItemType.AccountBuff)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_BOOK)
+		else if (eALItemType == global::FENRALIO.EALItemType.MysteryBox)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_ZOODEBRIS)
+		else if (eALItemType == global::FENRALIO.EALItemType.Confinite)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_REPUTATION)
+		else if (eALItemType == global::FENRALIO.EALItemType.Package)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (eALItemType == global::FENRALIO.EALItemType.EAL_IT_TEAMFAMOUS)
+		else if (eALItemType == global::FENRALIO.EALItemType.VipExp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
@@ -500,83 +500,83 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		global::FENRALIO.EALBuildingType eALBuildingType = conditionBuildingType;
 		// The building mapping runs from BUILDING_TAVERN = 0 to BUILDING_BOOKSTAGE = 19. Any
 		// building missing from this chain throws, even if it is a valid member of the enum.
-		if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_TAVERN)
+		if (eALBuildingType == global::FENRALIO.EALBuildingType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_FORGE)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Adventure)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_ARENA)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Dungeon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BLACKMARKET)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Tower)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_ARMORY)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Arena)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_PRISON)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Raid)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_HOUYUAN)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Command)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_TOWER)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.GoldMine)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BADGE)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.GemMine)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_FABAO)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.AetherMine)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_JCCAMP)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Training)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_DIQIBATTLE)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Summon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BAOSHIFANG)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.PowerUp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_EXCHANGEZOO)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Roulette)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BOOKROOM)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Store)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_RUNE)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Guild)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_MAGIC)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Offense)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_COUPON)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.WorldBoss)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_JINGMAI)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Compound)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.BUILDING_BOOKSTAGE)
+		else if (eALBuildingType == global::FENRALIO.EALBuildingType.SecretStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 		}

@@ -141,8 +141,8 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     // adding a branch here makes every stage that uses it throw. Existing wire numbers must never
     // be reused for a different member, or data already written will read back as the wrong
     // option.
-    if (zoneRuleValue==FENRALIO.EALStageZoneRule.EALStageZoneRule_KeepGunBack) ProtoWriter.WriteInt32(0, writer);
-    else if (zoneRuleValue==FENRALIO.EALStageZoneRule.EALStageZoneRule_RefillEachZone) ProtoWriter.WriteInt32(1, writer);
+    if (zoneRuleValue==FENRALIO.EALStageZoneRule.Static) ProtoWriter.WriteInt32(0, writer);
+    else if (zoneRuleValue==FENRALIO.EALStageZoneRule.Random) ProtoWriter.WriteInt32(1, writer);
     else ProtoWriter.ThrowEnumException(writer, zoneRule);
     String adventureIcon=data.adventureIcon;
     if ((object)(adventureIcon)==null) { } else {
@@ -167,17 +167,17 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     FENRALIO.EALBattleInfoType battleInfoValue=battleInfo;
     // The wire numbers run 0, 1 and 2 in declaration order here. Any battleInfo value outside
     // these three throws instead of writing an unknown number.
-    if (battleInfoValue==FENRALIO.EALBattleInfoType.EALBattleInfoType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (battleInfoValue==FENRALIO.EALBattleInfoType.EALBattleInfoType_SinglePVP) ProtoWriter.WriteInt32(1, writer);
-    else if (battleInfoValue==FENRALIO.EALBattleInfoType.EALBattleInfoType_MultiPVP) ProtoWriter.WriteInt32(2, writer);
+    if (battleInfoValue==FENRALIO.EALBattleInfoType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (battleInfoValue==FENRALIO.EALBattleInfoType.Default) ProtoWriter.WriteInt32(1, writer);
+    else if (battleInfoValue==FENRALIO.EALBattleInfoType.TitleOnly) ProtoWriter.WriteInt32(2, writer);
     else ProtoWriter.ThrowEnumException(writer, battleInfo);
     FENRALIO.EALFinishNextStageType finishNextStage=data.finishNextStage;
     ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
     FENRALIO.EALFinishNextStageType finishNextStageValue=finishNextStage;
     // This maps to 0 through 2. An unmapped finishNextStage aborts the whole stage write.
-    if (finishNextStageValue==FENRALIO.EALFinishNextStageType.EALFinishNextStageType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (finishNextStageValue==FENRALIO.EALFinishNextStageType.EALFinishNextStageType_GoAdventurePage) ProtoWriter.WriteInt32(1, writer);
-    else if (finishNextStageValue==FENRALIO.EALFinishNextStageType.EALFinishNextStageType_GoAroundPage) ProtoWriter.WriteInt32(2, writer);
+    if (finishNextStageValue==FENRALIO.EALFinishNextStageType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (finishNextStageValue==FENRALIO.EALFinishNextStageType.Fortress) ProtoWriter.WriteInt32(1, writer);
+    else if (finishNextStageValue==FENRALIO.EALFinishNextStageType.AdventureWorld) ProtoWriter.WriteInt32(2, writer);
     else ProtoWriter.ThrowEnumException(writer, finishNextStage);
     FENRALIO.EALStageUIType resultStepType=data.resultStepType;
     ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
@@ -185,13 +185,13 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     // mapping, 0 through 6, and a change to one chain must be copied to the other so that both
     // fields keep agreeing on the numbers.
     FENRALIO.EALStageUIType uiTypeValue=resultStepType;
-    if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_All) ProtoWriter.WriteInt32(0, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestStart) ProtoWriter.WriteInt32(1, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudMini) ProtoWriter.WriteInt32(2, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudMain) ProtoWriter.WriteInt32(3, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudBoss) ProtoWriter.WriteInt32(4, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudMysteryDungeon) ProtoWriter.WriteInt32(5, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestSelection) ProtoWriter.WriteInt32(6, writer);
+    if (uiTypeValue==FENRALIO.EALStageUIType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE) ProtoWriter.WriteInt32(1, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE_BOSS) ProtoWriter.WriteInt32(2, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE_TAG) ProtoWriter.WriteInt32(3, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE_TWIN) ProtoWriter.WriteInt32(4, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVP) ProtoWriter.WriteInt32(5, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.RAID) ProtoWriter.WriteInt32(6, writer);
     else ProtoWriter.ThrowEnumException(writer, resultStepType);
     Boolean defaultUILayout=data.DefaultUILayout;
     ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
@@ -201,33 +201,33 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     // This reuses the local from the field 40 branch. The value is overwritten, so nothing from
     // resultStepType carries over. The mapping must stay identical to the one at line 151.
     uiTypeValue=hudType;
-    if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_All) ProtoWriter.WriteInt32(0, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestStart) ProtoWriter.WriteInt32(1, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudMini) ProtoWriter.WriteInt32(2, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudMain) ProtoWriter.WriteInt32(3, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudBoss) ProtoWriter.WriteInt32(4, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestHudMysteryDungeon) ProtoWriter.WriteInt32(5, writer);
-    else if (uiTypeValue==FENRALIO.EALStageUIType.EALStageUIType_QuestSelection) ProtoWriter.WriteInt32(6, writer);
+    if (uiTypeValue==FENRALIO.EALStageUIType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE) ProtoWriter.WriteInt32(1, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE_BOSS) ProtoWriter.WriteInt32(2, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE_TAG) ProtoWriter.WriteInt32(3, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVE_TWIN) ProtoWriter.WriteInt32(4, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.PVP) ProtoWriter.WriteInt32(5, writer);
+    else if (uiTypeValue==FENRALIO.EALStageUIType.RAID) ProtoWriter.WriteInt32(6, writer);
     else ProtoWriter.ThrowEnumException(writer, hudType);
     FENRALIO.EALHudTopAllyType hudTopAllyType=data.hudTopAllyType;
     ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
     FENRALIO.EALHudTopAllyType hudTopAllyTypeValue=hudTopAllyType;
     // Both HUD-top fields, 43 and 44, use the same 0 through 3 layout in parallel enums. They are
     // separate types, so each chain has to be edited on its own.
-    if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.EALHudTopAllyType_All) ProtoWriter.WriteInt32(0, writer);
-    else if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.EALHudTopAllyType_Total) ProtoWriter.WriteInt32(1, writer);
-    else if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.EALHudTopAllyType_Poutent) ProtoWriter.WriteInt32(2, writer);
-    else if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.EALHudTopAllyType_Leader) ProtoWriter.WriteInt32(3, writer);
+    if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.ProtectingTarget) ProtoWriter.WriteInt32(1, writer);
+    else if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.MainTanker) ProtoWriter.WriteInt32(2, writer);
+    else if (hudTopAllyTypeValue==FENRALIO.EALHudTopAllyType.AssignPhase) ProtoWriter.WriteInt32(3, writer);
     else ProtoWriter.ThrowEnumException(writer, hudTopAllyType);
     // The source member is spelled hudTopEnemytype with a lowercase t, and it is read as it
     // stands.
     FENRALIO.EALHudTopEnemyType hudTopEnemyType=data.hudTopEnemytype;
     ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
     FENRALIO.EALHudTopEnemyType hudTopEnemyTypeValue=hudTopEnemyType;
-    if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.EALHudTopEnemyType_All) ProtoWriter.WriteInt32(0, writer);
-    else if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.EALHudTopEnemyType_Total) ProtoWriter.WriteInt32(1, writer);
-    else if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.EALHudTopEnemyType_Poutent) ProtoWriter.WriteInt32(2, writer);
-    else if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.EALHudTopEnemyType_Leader) ProtoWriter.WriteInt32(3, writer);
+    if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.NotHero) ProtoWriter.WriteInt32(1, writer);
+    else if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.PriorityBattleGroup) ProtoWriter.WriteInt32(2, writer);
+    else if (hudTopEnemyTypeValue==FENRALIO.EALHudTopEnemyType.PriorityStage) ProtoWriter.WriteInt32(3, writer);
     else ProtoWriter.ThrowEnumException(writer, hudTopEnemyType);
     String titleName=data.titleName;
     if ((object)(titleName)==null) { } else {
@@ -239,15 +239,15 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     FENRALIO.EALStageEnterType stageTypeValue=stageType;
     // EALStageEnterType maps to 0 through 8. A value outside these nine members, including any
     // cast integer, throws.
-    if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_NONE) ProtoWriter.WriteInt32(0, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_NORMAL) ProtoWriter.WriteInt32(1, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_SCENARIO) ProtoWriter.WriteInt32(2, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_TRIAL) ProtoWriter.WriteInt32(3, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_EVENT) ProtoWriter.WriteInt32(4, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_EXPEDITION) ProtoWriter.WriteInt32(5, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_TRIALAVENGERJEALOUSY) ProtoWriter.WriteInt32(6, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_TRIALAVENGERVAINGLORY) ProtoWriter.WriteInt32(7, writer);
-    else if (stageTypeValue==FENRALIO.EALStageEnterType.EALStageEnterType_ARENABATTLE) ProtoWriter.WriteInt32(8, writer);
+    if (stageTypeValue==FENRALIO.EALStageEnterType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.General) ProtoWriter.WriteInt32(1, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.Dungeon) ProtoWriter.WriteInt32(2, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.Epic) ProtoWriter.WriteInt32(3, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.Adventure) ProtoWriter.WriteInt32(4, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.Raid) ProtoWriter.WriteInt32(5, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.Arena) ProtoWriter.WriteInt32(6, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.EternityTower) ProtoWriter.WriteInt32(7, writer);
+    else if (stageTypeValue==FENRALIO.EALStageEnterType.Rival) ProtoWriter.WriteInt32(8, writer);
     else ProtoWriter.ThrowEnumException(writer, stageType);
     FENRALIO.EALStageContentsType contentsType=data.ContentsType;
     ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
@@ -255,38 +255,38 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     // This is the longest chain, mapping 0 through 16. The order of the branches does not affect
     // the result because each compares against one member, but the number written for each member
     // must stay fixed.
-    if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_General) ProtoWriter.WriteInt32(1, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_General_Boss) ProtoWriter.WriteInt32(2, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_General_Elite) ProtoWriter.WriteInt32(3, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_General_Regular) ProtoWriter.WriteInt32(4, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_Arena_Captain) ProtoWriter.WriteInt32(5, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_Arena_Deputy) ProtoWriter.WriteInt32(6, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_Special_Rage_Mode) ProtoWriter.WriteInt32(7, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_Special_PreviewMode) ProtoWriter.WriteInt32(8, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_TrialIchthyosaur) ProtoWriter.WriteInt32(9, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_TrialAvenger_Jealousy) ProtoWriter.WriteInt32(10, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_TrialAvenger_Vainglory) ProtoWriter.WriteInt32(11, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_Raid) ProtoWriter.WriteInt32(12, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_RandomEvent_Bingo) ProtoWriter.WriteInt32(13, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_RandomEvent_Coffer) ProtoWriter.WriteInt32(14, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_RandomEvent_Shadow) ProtoWriter.WriteInt32(15, writer);
-    else if (contentsTypeValue==FENRALIO.EALStageContentsType.EALStageContentsType_Arcturus) ProtoWriter.WriteInt32(16, writer);
+    if (contentsTypeValue==FENRALIO.EALStageContentsType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Raid) ProtoWriter.WriteInt32(1, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Hunt) ProtoWriter.WriteInt32(2, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Annihilation) ProtoWriter.WriteInt32(3, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Annihilation_hard) ProtoWriter.WriteInt32(4, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Encounter) ProtoWriter.WriteInt32(5, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Melee) ProtoWriter.WriteInt32(6, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Range) ProtoWriter.WriteInt32(7, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Defense) ProtoWriter.WriteInt32(8, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Suppot) ProtoWriter.WriteInt32(9, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Boss) ProtoWriter.WriteInt32(10, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Dungeon) ProtoWriter.WriteInt32(11, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.SocialDungeon) ProtoWriter.WriteInt32(12, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Episode) ProtoWriter.WriteInt32(13, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.ArenaDefense) ProtoWriter.WriteInt32(14, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.ArenaAttack) ProtoWriter.WriteInt32(15, writer);
+    else if (contentsTypeValue==FENRALIO.EALStageContentsType.Tower) ProtoWriter.WriteInt32(16, writer);
     else ProtoWriter.ThrowEnumException(writer, contentsType);
     FENRALIO.EALStageMod stageMod=data.StageMod;
     ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
     FENRALIO.EALStageMod stageModValue=stageMod;
     // The mapping is only DEFAULT = 0 and INVASION = 1. Any other stageMod value throws.
-    if (stageModValue==FENRALIO.EALStageMod.EALStageMod_DEFAULT) ProtoWriter.WriteInt32(0, writer);
-    else if (stageModValue==FENRALIO.EALStageMod.EALStageMod_INVASION) ProtoWriter.WriteInt32(1, writer);
+    if (stageModValue==FENRALIO.EALStageMod.Normal) ProtoWriter.WriteInt32(0, writer);
+    else if (stageModValue==FENRALIO.EALStageMod.Encounter) ProtoWriter.WriteInt32(1, writer);
     else ProtoWriter.ThrowEnumException(writer, stageMod);
     FENRALIO.EALStageSpawnType heroSpawnType=data.HeroSpawnType;
     ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
     FENRALIO.EALStageSpawnType heroSpawnTypeValue=heroSpawnType;
     // The mapping is NONE = 0, DESIGN_POINT = 1 and CHAIR = 2.
-    if (heroSpawnTypeValue==FENRALIO.EALStageSpawnType.EALStageSpawnType_NONE) ProtoWriter.WriteInt32(0, writer);
-    else if (heroSpawnTypeValue==FENRALIO.EALStageSpawnType.EALStageSpawnType_DESIGN_POINT) ProtoWriter.WriteInt32(1, writer);
-    else if (heroSpawnTypeValue==FENRALIO.EALStageSpawnType.EALStageSpawnType_CHAIR) ProtoWriter.WriteInt32(2, writer);
+    if (heroSpawnTypeValue==FENRALIO.EALStageSpawnType.Formation) ProtoWriter.WriteInt32(0, writer);
+    else if (heroSpawnTypeValue==FENRALIO.EALStageSpawnType.Pivot) ProtoWriter.WriteInt32(1, writer);
+    else if (heroSpawnTypeValue==FENRALIO.EALStageSpawnType.Raid) ProtoWriter.WriteInt32(2, writer);
     else ProtoWriter.ThrowEnumException(writer, heroSpawnType);
     Boolean skipSpawnEffect=data.SkipSpawnEffect;
     ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
@@ -312,8 +312,8 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     FENRALIO.EALWildCardType wildcardTypeValue=wildcardType;
     // The mapping is None = 0 and Bandit = 1. wildcardMax at field 54 is written independently of
     // this type.
-    if (wildcardTypeValue==FENRALIO.EALWildCardType.EALWildCardType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (wildcardTypeValue==FENRALIO.EALWildCardType.EALWildCardType_Bandit) ProtoWriter.WriteInt32(1, writer);
+    if (wildcardTypeValue==FENRALIO.EALWildCardType.FriendOrTrialHero) ProtoWriter.WriteInt32(0, writer);
+    else if (wildcardTypeValue==FENRALIO.EALWildCardType.MyHero) ProtoWriter.WriteInt32(1, writer);
     else ProtoWriter.ThrowEnumException(writer, wildcardType);
     Int32 friendMax=data.friendMax;
     ProtoWriter.WriteFieldHeader(56, WireType.Variant, writer);
@@ -358,13 +358,13 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     FENRALIO.EALUIStartLogicType uiLogicValue=uiLogic;
     // UI start logic maps to 0 through 6. The member names are used as they stand, and each keeps
     // its own number.
-    if (uiLogicValue==FENRALIO.EALUIStartLogicType.EALUIStart_DEFAULT) ProtoWriter.WriteInt32(0, writer);
-    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.EALUIStart_SCENARIO) ProtoWriter.WriteInt32(1, writer);
-    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.EALUIStart_TOWER) ProtoWriter.WriteInt32(2, writer);
-    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.EALUIStart_TOWER_ALL_QUEST) ProtoWriter.WriteInt32(3, writer);
-    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.EALUIStart_MYVERSE) ProtoWriter.WriteInt32(4, writer);
-    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.EALUIStart_RANDOM_EVENT) ProtoWriter.WriteInt32(5, writer);
-    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.EALUIStart_LIGERATOR) ProtoWriter.WriteInt32(6, writer);
+    if (uiLogicValue==FENRALIO.EALUIStartLogicType.Auth) ProtoWriter.WriteInt32(0, writer);
+    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.Lobby) ProtoWriter.WriteInt32(1, writer);
+    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.BattleStage) ProtoWriter.WriteInt32(2, writer);
+    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.Prologue) ProtoWriter.WriteInt32(3, writer);
+    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.BattleStagePortrait) ProtoWriter.WriteInt32(4, writer);
+    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.PreviewStage) ProtoWriter.WriteInt32(5, writer);
+    else if (uiLogicValue==FENRALIO.EALUIStartLogicType.MaxCount) ProtoWriter.WriteInt32(6, writer);
     else ProtoWriter.ThrowEnumException(writer, uiLogic);
     String persistentScene=data.persistentScene;
     if ((object)(persistentScene)==null) { } else {
@@ -402,8 +402,8 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     ProtoWriter.WriteFieldHeader(73, WireType.Variant, writer);
     FENRALIO.EALScreenOrientation screenOrientationValue=screenOrientation;
     // Landscape = 0 and Portrait = 1. Landscape is the first member and takes the zero number.
-    if (screenOrientationValue==FENRALIO.EALScreenOrientation.EALScreenOrientation_Landscape) ProtoWriter.WriteInt32(0, writer);
-    else if (screenOrientationValue==FENRALIO.EALScreenOrientation.EALScreenOrientation_Portrait) ProtoWriter.WriteInt32(1, writer);
+    if (screenOrientationValue==FENRALIO.EALScreenOrientation.Portrait) ProtoWriter.WriteInt32(0, writer);
+    else if (screenOrientationValue==FENRALIO.EALScreenOrientation.LandScape) ProtoWriter.WriteInt32(1, writer);
     else ProtoWriter.ThrowEnumException(writer, screenOrientation);
     // The five FixedEpicHero slots, fields 74 to 78, are always written, even when a slot is zero.
     Int32 fixedEpicHero1=data.FixedEpicHero1;
@@ -451,9 +451,9 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     FENRALIO.EALStageClearRuleType stageClearRuleTypeValue=stageClearRuleType;
     // The clear rule maps to 0 through 2. StageClearCondition2 and StageClearCondition3 follow as
     // plain integers, so no condition 1 field exists in this record.
-    if (stageClearRuleTypeValue==FENRALIO.EALStageClearRuleType.EALStageClearRuleType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (stageClearRuleTypeValue==FENRALIO.EALStageClearRuleType.EALStageClearRuleType_NormalClear) ProtoWriter.WriteInt32(1, writer);
-    else if (stageClearRuleTypeValue==FENRALIO.EALStageClearRuleType.EALStageClearRuleType_TurnLimit) ProtoWriter.WriteInt32(2, writer);
+    if (stageClearRuleTypeValue==FENRALIO.EALStageClearRuleType.RemainHeroPercent) ProtoWriter.WriteInt32(0, writer);
+    else if (stageClearRuleTypeValue==FENRALIO.EALStageClearRuleType.TimeAttackSeconds) ProtoWriter.WriteInt32(1, writer);
+    else if (stageClearRuleTypeValue==FENRALIO.EALStageClearRuleType.TargetHpRemainPercent) ProtoWriter.WriteInt32(2, writer);
     else ProtoWriter.ThrowEnumException(writer, stageClearRuleType);
     Int32 stageClearCondition2=data.StageClearCondition2;
     ProtoWriter.WriteFieldHeader(87, WireType.Variant, writer);
@@ -500,8 +500,8 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     FENRALIO.EALEnterResourceType enterResourceTypeValue=enterResourceType;
     // Only None = 0 and InstantDeploySp = 1 are accepted. EnterResourceValue at field 98 is
     // written whatever this type is.
-    if (enterResourceTypeValue==FENRALIO.EALEnterResourceType.EALEnterResourceType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (enterResourceTypeValue==FENRALIO.EALEnterResourceType.EALEnterResourceType_InstantDeploySp) ProtoWriter.WriteInt32(1, writer);
+    if (enterResourceTypeValue==FENRALIO.EALEnterResourceType.Energy) ProtoWriter.WriteInt32(0, writer);
+    else if (enterResourceTypeValue==FENRALIO.EALEnterResourceType.Valor) ProtoWriter.WriteInt32(1, writer);
     else ProtoWriter.ThrowEnumException(writer, enterResourceType);
     Int32 enterResourceValue=data.EnterResourceValue;
     ProtoWriter.WriteFieldHeader(98, WireType.Variant, writer);
@@ -526,8 +526,8 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     ProtoWriter.WriteFieldHeader(103, WireType.Variant, writer);
     FENRALIO.EALStageFailType stageFailTypeValue=stageFailType;
     // Fail type maps None = 0 and RetryImmadiatly = 1, spelled as in the enum.
-    if (stageFailTypeValue==FENRALIO.EALStageFailType.EALStageFailType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (stageFailTypeValue==FENRALIO.EALStageFailType.EALStageFailType_RetryImmadiatly) ProtoWriter.WriteInt32(1, writer);
+    if (stageFailTypeValue==FENRALIO.EALStageFailType.ClearDuration) ProtoWriter.WriteInt32(0, writer);
+    else if (stageFailTypeValue==FENRALIO.EALStageFailType.RequiredNpcKill) ProtoWriter.WriteInt32(1, writer);
     else ProtoWriter.ThrowEnumException(writer, stageFailType);
     Int32 limitClearDuration=data.LimitClearDuration;
     ProtoWriter.WriteFieldHeader(104, WireType.Variant, writer);
@@ -646,9 +646,9 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     FENRALIO.EALSocialPublishType socialPublishTypeValue=socialPublishType;
     // Social publish type maps to 0 through 2. SocialPublishAlias is written next, even when the
     // type is None.
-    if (socialPublishTypeValue==FENRALIO.EALSocialPublishType.EALSocialPublishType_None) ProtoWriter.WriteInt32(0, writer);
-    else if (socialPublishTypeValue==FENRALIO.EALSocialPublishType.EALSocialPublishType_Quest) ProtoWriter.WriteInt32(1, writer);
-    else if (socialPublishTypeValue==FENRALIO.EALSocialPublishType.EALSocialPublishType_Raid_Quest) ProtoWriter.WriteInt32(2, writer);
+    if (socialPublishTypeValue==FENRALIO.EALSocialPublishType.None) ProtoWriter.WriteInt32(0, writer);
+    else if (socialPublishTypeValue==FENRALIO.EALSocialPublishType.HeroAlias) ProtoWriter.WriteInt32(1, writer);
+    else if (socialPublishTypeValue==FENRALIO.EALSocialPublishType.NpcAlias) ProtoWriter.WriteInt32(2, writer);
     else ProtoWriter.ThrowEnumException(writer, socialPublishType);
     Int32 socialPublishAlias=data.SocialPublishAlias;
     ProtoWriter.WriteFieldHeader(137, WireType.Variant, writer);

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-public sealed class FENRALIOSchemaSerializer2 : TypeModel {
+public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
 
   private static void Write(FENRALIO.DTutorialEventData obj, ProtoWriter dest) {
     // Only the exact type is accepted. A derived instance would lose its extra members, because
@@ -54,12 +54,12 @@ public sealed class FENRALIOSchemaSerializer2 : TypeModel {
       // as 0 and AttendReward as 5.
       switch (tmp)
       {
-      case FENRALIO.EALShortCutType.FriendRequest: ProtoWriter.WriteInt32(0, dest); break;
-      case FENRALIO.EALShortCutType.FriendApplicant: ProtoWriter.WriteInt32(1, dest); break;
-      case FENRALIO.EALShortCutType.GuildRequest: ProtoWriter.WriteInt32(2, dest); break;
-      case FENRALIO.EALShortCutType.GuildApplicant: ProtoWriter.WriteInt32(3, dest); break;
-      case FENRALIO.EALShortCutType.FriendMessage: ProtoWriter.WriteInt32(4, dest); break;
-      case FENRALIO.EALShortCutType.AttendReward: ProtoWriter.WriteInt32(5, dest); break;
+      case FENRALIO.EALShortCutType.None: ProtoWriter.WriteInt32(0, dest); break;
+      case FENRALIO.EALShortCutType.LobbyMain: ProtoWriter.WriteInt32(1, dest); break;
+      case FENRALIO.EALShortCutType.LobbyWorldMap: ProtoWriter.WriteInt32(2, dest); break;
+      case FENRALIO.EALShortCutType.LobbyGacha: ProtoWriter.WriteInt32(3, dest); break;
+      case FENRALIO.EALShortCutType.LobbyAdventureWorld: ProtoWriter.WriteInt32(4, dest); break;
+      case FENRALIO.EALShortCutType.LobbyFortress: ProtoWriter.WriteInt32(5, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, tmp); break;
       }
       }
@@ -70,15 +70,15 @@ public sealed class FENRALIOSchemaSerializer2 : TypeModel {
       // 8, a range of nine values.
       switch (tmp)
       {
-      case FENRALIO.EALStageEnterType.Normal: ProtoWriter.WriteInt32(0, dest); break;
-      case FENRALIO.EALStageEnterType.DarkTemple: ProtoWriter.WriteInt32(1, dest); break;
-      case FENRALIO.EALStageEnterType.EventDungeon: ProtoWriter.WriteInt32(2, dest); break;
-      case FENRALIO.EALStageEnterType.Recollection: ProtoWriter.WriteInt32(3, dest); break;
-      case FENRALIO.EALStageEnterType.Hunt: ProtoWriter.WriteInt32(4, dest); break;
+      case FENRALIO.EALStageEnterType.None: ProtoWriter.WriteInt32(0, dest); break;
+      case FENRALIO.EALStageEnterType.General: ProtoWriter.WriteInt32(1, dest); break;
+      case FENRALIO.EALStageEnterType.Dungeon: ProtoWriter.WriteInt32(2, dest); break;
+      case FENRALIO.EALStageEnterType.Epic: ProtoWriter.WriteInt32(3, dest); break;
+      case FENRALIO.EALStageEnterType.Adventure: ProtoWriter.WriteInt32(4, dest); break;
       case FENRALIO.EALStageEnterType.Raid: ProtoWriter.WriteInt32(5, dest); break;
-      case FENRALIO.EALStageEnterType.Pvp: ProtoWriter.WriteInt32(6, dest); break;
-      case FENRALIO.EALStageEnterType.GuildRaid: ProtoWriter.WriteInt32(7, dest); break;
-      case FENRALIO.EALStageEnterType.Spot: ProtoWriter.WriteInt32(8, dest); break;
+      case FENRALIO.EALStageEnterType.Arena: ProtoWriter.WriteInt32(6, dest); break;
+      case FENRALIO.EALStageEnterType.EternityTower: ProtoWriter.WriteInt32(7, dest); break;
+      case FENRALIO.EALStageEnterType.Rival: ProtoWriter.WriteInt32(8, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, tmp); break;
       }
       }
@@ -154,12 +154,12 @@ public sealed class FENRALIOSchemaSerializer2 : TypeModel {
         FENRALIO.EALShortCutType tmpOut;
         switch (tmp)
         {
-        case 0: tmpOut = FENRALIO.EALShortCutType.FriendRequest; break;
-        case 1: tmpOut = FENRALIO.EALShortCutType.FriendApplicant; break;
-        case 2: tmpOut = FENRALIO.EALShortCutType.GuildRequest; break;
-        case 3: tmpOut = FENRALIO.EALShortCutType.GuildApplicant; break;
-        case 4: tmpOut = FENRALIO.EALShortCutType.FriendMessage; break;
-        case 5: tmpOut = FENRALIO.EALShortCutType.AttendReward; break;
+        case 0: tmpOut = FENRALIO.EALShortCutType.None; break;
+        case 1: tmpOut = FENRALIO.EALShortCutType.LobbyMain; break;
+        case 2: tmpOut = FENRALIO.EALShortCutType.LobbyWorldMap; break;
+        case 3: tmpOut = FENRALIO.EALShortCutType.LobbyGacha; break;
+        case 4: tmpOut = FENRALIO.EALShortCutType.LobbyAdventureWorld; break;
+        case 5: tmpOut = FENRALIO.EALShortCutType.LobbyFortress; break;
         // An out-of-range value throws before anything is assigned. The default assignment after
         // the throw only satisfies definite assignment.
         default: source.ThrowEnumException(typeof(FENRALIO.EALShortCutType), tmp); tmpOut = default(FENRALIO.EALShortCutType); break;
@@ -175,15 +175,15 @@ public sealed class FENRALIOSchemaSerializer2 : TypeModel {
         // undefined member.
         switch (tmp)
         {
-        case 0: tmpOut = FENRALIO.EALStageEnterType.Normal; break;
-        case 1: tmpOut = FENRALIO.EALStageEnterType.DarkTemple; break;
-        case 2: tmpOut = FENRALIO.EALStageEnterType.EventDungeon; break;
-        case 3: tmpOut = FENRALIO.EALStageEnterType.Recollection; break;
-        case 4: tmpOut = FENRALIO.EALStageEnterType.Hunt; break;
+        case 0: tmpOut = FENRALIO.EALStageEnterType.None; break;
+        case 1: tmpOut = FENRALIO.EALStageEnterType.General; break;
+        case 2: tmpOut = FENRALIO.EALStageEnterType.Dungeon; break;
+        case 3: tmpOut = FENRALIO.EALStageEnterType.Epic; break;
+        case 4: tmpOut = FENRALIO.EALStageEnterType.Adventure; break;
         case 5: tmpOut = FENRALIO.EALStageEnterType.Raid; break;
-        case 6: tmpOut = FENRALIO.EALStageEnterType.Pvp; break;
-        case 7: tmpOut = FENRALIO.EALStageEnterType.GuildRaid; break;
-        case 8: tmpOut = FENRALIO.EALStageEnterType.Spot; break;
+        case 6: tmpOut = FENRALIO.EALStageEnterType.Arena; break;
+        case 7: tmpOut = FENRALIO.EALStageEnterType.EternityTower; break;
+        case 8: tmpOut = FENRALIO.EALStageEnterType.Rival; break;
         default: source.ThrowEnumException(typeof(FENRALIO.EALStageEnterType), tmp); tmpOut = default(FENRALIO.EALStageEnterType); break;
         }
         obj.LinkStageType = tmpOut;

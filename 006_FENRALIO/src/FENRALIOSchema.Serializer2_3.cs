@@ -243,13 +243,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
       // The enum is mapped to its wire number by explicit cases instead of a cast, so the stored
       // numbers stay fixed even if the enum's underlying values are reordered.
       switch (prop5) {
-        case global::FENRALIO.EALRewardPopupType.EALRewardPopupType_INVALID:
+        case global::FENRALIO.EALRewardPopupType.Default:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::FENRALIO.EALRewardPopupType.EALRewardPopupType_HERO:
+        case global::FENRALIO.EALRewardPopupType.Equipment:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::FENRALIO.EALRewardPopupType.EALRewardPopupType_AMOUNT:
+        case global::FENRALIO.EALRewardPopupType.Hero:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -329,25 +329,25 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
       // The adventure tiers map INVALID through INFERNO to 0 through 6. A new tier needs its own
       // case here, otherwise writing it throws.
       switch (prop22) {
-        case global::FENRALIO.EALAdventureTier.EALAdventureTier_INVALID:
+        case global::FENRALIO.EALAdventureTier.None:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::FENRALIO.EALAdventureTier.EALAdventureTier_FRONT:
+        case global::FENRALIO.EALAdventureTier.Easy:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::FENRALIO.EALAdventureTier.EALAdventureTier_HARD:
+        case global::FENRALIO.EALAdventureTier.Normal:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::FENRALIO.EALAdventureTier.EALAdventureTier_ULTRAHARD:
+        case global::FENRALIO.EALAdventureTier.Hard:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::FENRALIO.EALAdventureTier.EALAdventureTier_INSANE:
+        case global::FENRALIO.EALAdventureTier.Expert:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::FENRALIO.EALAdventureTier.EALAdventureTier_HELL:
+        case global::FENRALIO.EALAdventureTier.Hell:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::FENRALIO.EALAdventureTier.EALAdventureTier_INFERNO:
+        case global::FENRALIO.EALAdventureTier.Max:
           ProtoWriter.WriteInt32(6, dest);
           break;
         default:

@@ -70,43 +70,43 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         // unchanged, but the wire numbers here must match the read switch.
         switch (a.conditionType)
         {
-            case FENRALIO.EALPhaseEndCondition.Hp:
+            case FENRALIO.EALPhaseEndCondition.AllDie:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.CenterF:
+            case FENRALIO.EALPhaseEndCondition.BeLowHp:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.VerticalF:
+            case FENRALIO.EALPhaseEndCondition.SkillHitCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.LateralF:
+            case FENRALIO.EALPhaseEndCondition.Timer:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.UseCustomValue:
+            case FENRALIO.EALPhaseEndCondition.InStage_DeadTarget:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.TurnCount:
+            case FENRALIO.EALPhaseEndCondition.AttachEffect:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.OnDamageBoss:
+            case FENRALIO.EALPhaseEndCondition.CountDeath:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.Shield:
+            case FENRALIO.EALPhaseEndCondition.EffectOrDead:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.OnSkill:
+            case FENRALIO.EALPhaseEndCondition.BossDead:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.OnUseItem:
+            case FENRALIO.EALPhaseEndCondition.MiddleBossDead:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.RemainHp:
+            case FENRALIO.EALPhaseEndCondition.StageTimer:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.PlayerCastCenterF:
+            case FENRALIO.EALPhaseEndCondition.BrainChange_HpLow:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
                 break;
-            case FENRALIO.EALPhaseEndCondition.Condition:
+            case FENRALIO.EALPhaseEndCondition.BrainChange_DeadTarget:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
                 break;
             default:
@@ -123,7 +123,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
         switch (a.Combination)
         {
-            case FENRALIO.EALFlagOP.None:
+            case FENRALIO.EALFlagOP.Or:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
                 break;
             case FENRALIO.EALFlagOP.And:
@@ -137,55 +137,55 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
         switch (a.TargetType)
         {
-            case FENRALIO.EALConditionTargetType.Player:
+            case FENRALIO.EALConditionTargetType.None:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
                 break;
-            case FENRALIO.EALConditionTargetType.Enemy:
+            case FENRALIO.EALConditionTargetType.Ally:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                 break;
-            case FENRALIO.EALConditionTargetType.Event:
+            case FENRALIO.EALConditionTargetType.AllyHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                 break;
-            case FENRALIO.EALConditionTargetType.Progress:
+            case FENRALIO.EALConditionTargetType.AllyHeroCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                 break;
-            case FENRALIO.EALConditionTargetType.Turn:
+            case FENRALIO.EALConditionTargetType.AllyNpc:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                 break;
-            case FENRALIO.EALConditionTargetType.Kill:
+            case FENRALIO.EALConditionTargetType.AllyNpcCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
                 break;
-            case FENRALIO.EALConditionTargetType.OnDeath:
+            case FENRALIO.EALConditionTargetType.Enemy:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
                 break;
-            case FENRALIO.EALConditionTargetType.OnDamage:
+            case FENRALIO.EALConditionTargetType.EnemyCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
                 break;
-            case FENRALIO.EALConditionTargetType.CoEvent:
+            case FENRALIO.EALConditionTargetType.All:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
                 break;
-            case FENRALIO.EALConditionTargetType.BossTurn:
+            case FENRALIO.EALConditionTargetType.Param_Index1:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
                 break;
-            case FENRALIO.EALConditionTargetType.BossHp:
+            case FENRALIO.EALConditionTargetType.Param_Index2:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
                 break;
-            case FENRALIO.EALConditionTargetType.BossCenterF:
+            case FENRALIO.EALConditionTargetType.Param_Index3:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
                 break;
-            case FENRALIO.EALConditionTargetType.BossVerticalF:
+            case FENRALIO.EALConditionTargetType.Param_Index4:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
                 break;
-            case FENRALIO.EALConditionTargetType.BossHorizonF:
+            case FENRALIO.EALConditionTargetType.Param_Index5:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, b);
                 break;
-            case FENRALIO.EALConditionTargetType.BossShield:
+            case FENRALIO.EALConditionTargetType.SpawnPoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, b);
                 break;
-            case FENRALIO.EALConditionTargetType.BossLink:
+            case FENRALIO.EALConditionTargetType.AllyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, b);
                 break;
-            case FENRALIO.EALConditionTargetType.OnCondition:
+            case FENRALIO.EALConditionTargetType.EnemyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, b);
                 break;
             default:
@@ -218,19 +218,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                     // example, 11 becomes PlayerCastCenterF and 12 becomes Condition.
                     switch (tmp)
                     {
-                        case 0: a.conditionType = FENRALIO.EALPhaseEndCondition.Hp; break;
-                        case 1: a.conditionType = FENRALIO.EALPhaseEndCondition.CenterF; break;
-                        case 2: a.conditionType = FENRALIO.EALPhaseEndCondition.VerticalF; break;
-                        case 3: a.conditionType = FENRALIO.EALPhaseEndCondition.LateralF; break;
-                        case 4: a.conditionType = FENRALIO.EALPhaseEndCondition.UseCustomValue; break;
-                        case 5: a.conditionType = FENRALIO.EALPhaseEndCondition.TurnCount; break;
-                        case 6: a.conditionType = FENRALIO.EALPhaseEndCondition.OnDamageBoss; break;
-                        case 7: a.conditionType = FENRALIO.EALPhaseEndCondition.Shield; break;
-                        case 8: a.conditionType = FENRALIO.EALPhaseEndCondition.OnSkill; break;
-                        case 9: a.conditionType = FENRALIO.EALPhaseEndCondition.OnUseItem; break;
-                        case 10: a.conditionType = FENRALIO.EALPhaseEndCondition.RemainHp; break;
-                        case 11: a.conditionType = FENRALIO.EALPhaseEndCondition.PlayerCastCenterF; break;
-                        case 12: a.conditionType = FENRALIO.EALPhaseEndCondition.Condition; break;
+                        case 0: a.conditionType = FENRALIO.EALPhaseEndCondition.AllDie; break;
+                        case 1: a.conditionType = FENRALIO.EALPhaseEndCondition.BeLowHp; break;
+                        case 2: a.conditionType = FENRALIO.EALPhaseEndCondition.SkillHitCount; break;
+                        case 3: a.conditionType = FENRALIO.EALPhaseEndCondition.Timer; break;
+                        case 4: a.conditionType = FENRALIO.EALPhaseEndCondition.InStage_DeadTarget; break;
+                        case 5: a.conditionType = FENRALIO.EALPhaseEndCondition.AttachEffect; break;
+                        case 6: a.conditionType = FENRALIO.EALPhaseEndCondition.CountDeath; break;
+                        case 7: a.conditionType = FENRALIO.EALPhaseEndCondition.EffectOrDead; break;
+                        case 8: a.conditionType = FENRALIO.EALPhaseEndCondition.BossDead; break;
+                        case 9: a.conditionType = FENRALIO.EALPhaseEndCondition.MiddleBossDead; break;
+                        case 10: a.conditionType = FENRALIO.EALPhaseEndCondition.StageTimer; break;
+                        case 11: a.conditionType = FENRALIO.EALPhaseEndCondition.BrainChange_HpLow; break;
+                        case 12: a.conditionType = FENRALIO.EALPhaseEndCondition.BrainChange_DeadTarget; break;
                         // A number with no matching member, such as 13, throws instead of being
                         // stored as a raw enum value.
                         default: b.ThrowEnumException(typeof(FENRALIO.EALPhaseEndCondition), tmp); break;
@@ -255,7 +255,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                     int tmp = b.ReadInt32();
                     switch (tmp)
                     {
-                        case 0: a.Combination = FENRALIO.EALFlagOP.None; break;
+                        case 0: a.Combination = FENRALIO.EALFlagOP.Or; break;
                         case 1: a.Combination = FENRALIO.EALFlagOP.And; break;
                         // Only 0 and 1 are valid here, so a stored value of 2 or more fails the
                         // whole read.
@@ -269,23 +269,23 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                     int tmp = b.ReadInt32();
                     switch (tmp)
                     {
-                        case 0: a.TargetType = FENRALIO.EALConditionTargetType.Player; break;
-                        case 1: a.TargetType = FENRALIO.EALConditionTargetType.Enemy; break;
-                        case 2: a.TargetType = FENRALIO.EALConditionTargetType.Event; break;
-                        case 3: a.TargetType = FENRALIO.EALConditionTargetType.Progress; break;
-                        case 4: a.TargetType = FENRALIO.EALConditionTargetType.Turn; break;
-                        case 5: a.TargetType = FENRALIO.EALConditionTargetType.Kill; break;
-                        case 6: a.TargetType = FENRALIO.EALConditionTargetType.OnDeath; break;
-                        case 7: a.TargetType = FENRALIO.EALConditionTargetType.OnDamage; break;
-                        case 8: a.TargetType = FENRALIO.EALConditionTargetType.CoEvent; break;
-                        case 9: a.TargetType = FENRALIO.EALConditionTargetType.BossTurn; break;
-                        case 10: a.TargetType = FENRALIO.EALConditionTargetType.BossHp; break;
-                        case 11: a.TargetType = FENRALIO.EALConditionTargetType.BossCenterF; break;
-                        case 12: a.TargetType = FENRALIO.EALConditionTargetType.BossVerticalF; break;
-                        case 13: a.TargetType = FENRALIO.EALConditionTargetType.BossHorizonF; break;
-                        case 14: a.TargetType = FENRALIO.EALConditionTargetType.BossShield; break;
-                        case 15: a.TargetType = FENRALIO.EALConditionTargetType.BossLink; break;
-                        case 16: a.TargetType = FENRALIO.EALConditionTargetType.OnCondition; break;
+                        case 0: a.TargetType = FENRALIO.EALConditionTargetType.None; break;
+                        case 1: a.TargetType = FENRALIO.EALConditionTargetType.Ally; break;
+                        case 2: a.TargetType = FENRALIO.EALConditionTargetType.AllyHero; break;
+                        case 3: a.TargetType = FENRALIO.EALConditionTargetType.AllyHeroCustom; break;
+                        case 4: a.TargetType = FENRALIO.EALConditionTargetType.AllyNpc; break;
+                        case 5: a.TargetType = FENRALIO.EALConditionTargetType.AllyNpcCustom; break;
+                        case 6: a.TargetType = FENRALIO.EALConditionTargetType.Enemy; break;
+                        case 7: a.TargetType = FENRALIO.EALConditionTargetType.EnemyCustom; break;
+                        case 8: a.TargetType = FENRALIO.EALConditionTargetType.All; break;
+                        case 9: a.TargetType = FENRALIO.EALConditionTargetType.Param_Index1; break;
+                        case 10: a.TargetType = FENRALIO.EALConditionTargetType.Param_Index2; break;
+                        case 11: a.TargetType = FENRALIO.EALConditionTargetType.Param_Index3; break;
+                        case 12: a.TargetType = FENRALIO.EALConditionTargetType.Param_Index4; break;
+                        case 13: a.TargetType = FENRALIO.EALConditionTargetType.Param_Index5; break;
+                        case 14: a.TargetType = FENRALIO.EALConditionTargetType.SpawnPoint; break;
+                        case 15: a.TargetType = FENRALIO.EALConditionTargetType.AllyRole; break;
+                        case 16: a.TargetType = FENRALIO.EALConditionTargetType.EnemyRole; break;
                         // Valid targets run from 0 to 16; anything else throws.
                         default: b.ThrowEnumException(typeof(FENRALIO.EALConditionTargetType), tmp); break;
                     }

@@ -14,7 +14,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		if (((object)(obj)).GetType() != typeof(FENRALIO.DRestrictTextData))
 			ThrowUnexpectedSubtype(typeof(FENRALIO.DRestrictTextData), obj.GetType());
 		int num = obj.ID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		string text = obj.Text;
 		if (text != null)
@@ -114,22 +114,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteString(alias, writer);
 		}
 		int num = obj.GroupId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.GroupProb;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		EALRewardGroupType groupType = obj.GroupType;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		// Enum members are written as fixed numbers rather than their underlying values, so
 		// reordering the enum declaration does not change the bytes, but adding a member needs a
 		// new case here and in Read.
 		switch (groupType)
 		{
-		case EALRewardGroupType.ALL:
+		case EALRewardGroupType.Prob:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case EALRewardGroupType.UNIQUE:
+		case EALRewardGroupType.Weight:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		default:
@@ -141,16 +141,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// Member type uses the same scheme: GOODS is 0, EQUIPMENT is 1, PET is 2, and Read maps
 		// them back the same way.
 		EALRewardMemberType memberType = obj.MemberType;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		switch (memberType)
 		{
-		case EALRewardMemberType.GOODS:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case EALRewardMemberType.EQUIPMENT:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case EALRewardMemberType.PET:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
@@ -166,31 +166,31 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// CountMin and CountMax are written independently; nothing here checks that min is not
 		// greater than max.
 		int num3 = obj.CountMin;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.CountMax;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = obj.Prob;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		// A boolean goes out as a varint of 0 or 1.
 		bool flag = obj.Jackpot;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(flag, writer);
 		// Integer fields are always written, even when zero, so a reader cannot tell an explicit
 		// zero from an unset value by absence; a negative int32 costs ten bytes as a varint.
 		int num6 = obj.Tag1;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num6, writer);
 		int num7 = obj.Tag2;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num7, writer);
 		int num8 = obj.Tag3;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num8, writer);
 		int num9 = obj.Tag4;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num9, writer);
 	}
 	
@@ -251,10 +251,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						switch (groupTypeValue)
 						{
 						case 0:
-							eALRewardGroupType = EALRewardGroupType.ALL;
+							eALRewardGroupType = EALRewardGroupType.Prob;
 							break;
 						case 1:
-							eALRewardGroupType = EALRewardGroupType.UNIQUE;
+							eALRewardGroupType = EALRewardGroupType.Weight;
 							break;
 						default:
 							// ThrowEnumException is expected to throw; were it to return, the
@@ -278,13 +278,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 						switch (memberTypeValue)
 						{
 						case 0:
-							eALRewardMemberType = EALRewardMemberType.GOODS;
+							eALRewardMemberType = EALRewardMemberType.Item;
 							break;
 						case 1:
-							eALRewardMemberType = EALRewardMemberType.EQUIPMENT;
+							eALRewardMemberType = EALRewardMemberType.RewardEquipment;
 							break;
 						case 2:
-							eALRewardMemberType = EALRewardMemberType.PET;
+							eALRewardMemberType = EALRewardMemberType.Hero;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue);
@@ -425,118 +425,118 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// Each alias is paired with the weight that follows it; keep the pairs adjacent in field
 		// numbering so the Read side maps them the same way.
 		int num = obj.SetAlias01;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.SetWeight01;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.SetAlias02;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.SetWeight02;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = obj.SetAlias03;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		int num6 = obj.SetWeight03;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num6, writer);
 		int num7 = obj.SetAlias04;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num7, writer);
 		int num8 = obj.SetWeight04;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num8, writer);
 		int num9 = obj.SetAlias05;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num9, writer);
 		int num10 = obj.SetWeight05;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num10, writer);
 		int num11 = obj.Item01;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num11, writer);
 		int num12 = obj.Weight01;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num12, writer);
 		int num13 = obj.Item02;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num13, writer);
 		int num14 = obj.Weight02;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num14, writer);
 		int num15 = obj.Item03;
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num15, writer);
 		int num16 = obj.Weight03;
-		ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num16, writer);
 		int num17 = obj.Item04;
-		ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num17, writer);
 		int num18 = obj.Weight04;
-		ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num18, writer);
 		int num19 = obj.Item05;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num19, writer);
 		int num20 = obj.Weight05;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num20, writer);
 		int num21 = obj.Item06;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num21, writer);
 		int num22 = obj.Weight06;
-		ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num22, writer);
 		int num23 = obj.Item07;
-		ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num23, writer);
 		int num24 = obj.Weight07;
-		ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num24, writer);
 		int num25 = obj.Item08;
-		ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num25, writer);
 		int num26 = obj.Weight08;
-		ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num26, writer);
 		int num27 = obj.Item09;
-		ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num27, writer);
 		int num28 = obj.Weight09;
-		ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num28, writer);
 		int num29 = obj.Item10;
-		ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num29, writer);
 		int num30 = obj.Weight10;
-		ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num30, writer);
 		int num31 = obj.Item11;
-		ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num31, writer);
 		int num32 = obj.Weight11;
-		ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num32, writer);
 		int num33 = obj.Item12;
-		ProtoWriter.WriteFieldHeader(34, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num33, writer);
 		int num34 = obj.Weight12;
-		ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num34, writer);
 		int num35 = obj.RarityWeight1;
-		ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num35, writer);
 		int num36 = obj.RarityWeight2;
-		ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num36, writer);
 		int num37 = obj.RarityWeight3;
-		ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num37, writer);
 		int num38 = obj.RarityWeight4;
-		ProtoWriter.WriteFieldHeader(39, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num38, writer);
 		// RewardInfoAlias is optional like the leading Alias: it is only written when not null, so
 		// a null value reads back as the type's default.
@@ -549,7 +549,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// AutoKey is the last field, number 41; new fields must take numbers above it to stay
 		// compatible with existing data.
 		int num39 = obj.AutoKey;
-		ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num39, writer);
 	}
 }

@@ -63,43 +63,43 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// code are added.
 				switch (var_SkillCategory = actor.SkillCategory)
 				{
-					case global::FENRALIO.EALSkillCategory.SC_Attack:
+					case global::FENRALIO.EALSkillCategory.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Rash:
+					case global::FENRALIO.EALSkillCategory.AI:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Critical:
+					case global::FENRALIO.EALSkillCategory.Context:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Avoid:
+					case global::FENRALIO.EALSkillCategory.Combo:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Guard:
+					case global::FENRALIO.EALSkillCategory.ChainCombo:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Defence:
+					case global::FENRALIO.EALSkillCategory.ConditionCombo:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_UtilOne:
+					case global::FENRALIO.EALSkillCategory.Active:
 						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_UtilTwo:
+					case global::FENRALIO.EALSkillCategory.SP:
 						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Team:
+					case global::FENRALIO.EALSkillCategory.DP:
 						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Support:
+					case global::FENRALIO.EALSkillCategory.Raid:
 						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_AnotherSupport:
+					case global::FENRALIO.EALSkillCategory.Passive:
 						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_Emotion:
+					case global::FENRALIO.EALSkillCategory.Leader:
 						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
 						break;
-					case global::FENRALIO.EALSkillCategory.SC_CharacterZeroSync:
+					case global::FENRALIO.EALSkillCategory.UseInDead:
 						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
 						break;
 					// Any value outside the listed members, including an integer cast into the
@@ -116,13 +116,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				switch (var_BaseType = actor.BaseType)
 				{
-					case global::FENRALIO.EALSkillBaseType.SBT_Normal:
+					case global::FENRALIO.EALSkillBaseType.Active:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillBaseType.SBT_Passive:
+					case global::FENRALIO.EALSkillBaseType.Passive:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillBaseType.SBT_Combo:
+					case global::FENRALIO.EALSkillBaseType.BossPassive:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
 					default:
@@ -133,10 +133,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				switch (var_PassiveSkillType = actor.PassiveSkillType)
 				{
-					case global::FENRALIO.EALPassiveSkillType.PST_Auto:
+					case global::FENRALIO.EALPassiveSkillType.Personal:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALPassiveSkillType.PST_Manual:
+					case global::FENRALIO.EALPassiveSkillType.Leader:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -153,10 +153,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				switch (var_AvailableMode = actor.AvailableMode)
 				{
-					case global::FENRALIO.EALAvailableMode.AM_Normal:
+					case global::FENRALIO.EALAvailableMode.All:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALAvailableMode.AM_Survival:
+					case global::FENRALIO.EALAvailableMode.Raid:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -167,10 +167,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				switch (var_FlowType = actor.FlowType)
 				{
-					case global::FENRALIO.EALSkillFlowType.SFT_Ground:
+					case global::FENRALIO.EALSkillFlowType.KeepMainslot:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillFlowType.SFT_Fly:
+					case global::FENRALIO.EALSkillFlowType.LeaveCaster:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -181,19 +181,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				switch (var_SkillType = actor.SkillType)
 				{
-					case global::FENRALIO.EALSkillType.ST_Attacker:
+					case global::FENRALIO.EALSkillType.Typical:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillType.ST_Tanker:
+					case global::FENRALIO.EALSkillType.Multi:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillType.ST_Med:
+					case global::FENRALIO.EALSkillType.MultiTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillType.ST_Hacker:
+					case global::FENRALIO.EALSkillType.Chain:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillType.ST_Healer:
+					case global::FENRALIO.EALSkillType.Link:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
 					default:
@@ -206,31 +206,31 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// SE_Idle_Wait and SE_Arrive_Wait get their own codes, 5 and 8.
 				switch (var_StageType = actor.StageType)
 				{
-					case global::FENRALIO.EALStageEnterType.SE_Default:
+					case global::FENRALIO.EALStageEnterType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_HighPriority:
+					case global::FENRALIO.EALStageEnterType.General:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_MidPriority:
+					case global::FENRALIO.EALStageEnterType.Dungeon:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_LowPriority:
+					case global::FENRALIO.EALStageEnterType.Epic:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_Idle:
+					case global::FENRALIO.EALStageEnterType.Adventure:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_Idle_Wait:
+					case global::FENRALIO.EALStageEnterType.Raid:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_Move:
+					case global::FENRALIO.EALStageEnterType.Arena:
 						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_Arrive:
+					case global::FENRALIO.EALStageEnterType.EternityTower:
 						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
 						break;
-					case global::FENRALIO.EALStageEnterType.SE_Arrive_Wait:
+					case global::FENRALIO.EALStageEnterType.Rival:
 						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
 						break;
 					default:
@@ -250,16 +250,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// in step, or the same choice would be coded differently per field.
 				switch (var_TargetTeamType = actor.TargetTeamType)
 				{
-					case global::FENRALIO.EALTargetTeamType.TT_Self:
+					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Ally:
+					case global::FENRALIO.EALTargetTeamType.Ally:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Enemy:
+					case global::FENRALIO.EALTargetTeamType.Both:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_AllHostile:
+					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -285,63 +285,63 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// case and code to all three.
 				switch (var_MinimumSkillAITarget = actor.MinimumSkillAITarget)
 				{
-					case global::FENRALIO.EALSkillAITarget.AT_Self:
+					case global::FENRALIO.EALSkillAITarget.Self:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_Target:
+					case global::FENRALIO.EALSkillAITarget.AutoTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHeal:
+					case global::FENRALIO.EALSkillAITarget.ConditionTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHealNotMax:
+					case global::FENRALIO.EALSkillAITarget.ConditionNearest:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemy:
+					case global::FENRALIO.EALSkillAITarget.Nearest:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemyNotHide:
+					case global::FENRALIO.EALSkillAITarget.ConditionFurthermost:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_DarkAlly:
+					case global::FENRALIO.EALSkillAITarget.Furthermost:
 						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestLowHPEnemy:
+					case global::FENRALIO.EALSkillAITarget.LowestHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HighKillPowerAlly:
+					case global::FENRALIO.EALSkillAITarget.HighestHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HighDangerAlly:
+					case global::FENRALIO.EALSkillAITarget.LowestHPRate:
 						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_ApproachAlly:
+					case global::FENRALIO.EALSkillAITarget.HighestHPRate:
 						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HateEnemy:
+					case global::FENRALIO.EALSkillAITarget.HighAttackPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestLowRatioHPAlly:
+					case global::FENRALIO.EALSkillAITarget.LowAttackPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_Tanker:
+					case global::FENRALIO.EALSkillAITarget.HighMagicPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 13, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_OtherSummon:
+					case global::FENRALIO.EALSkillAITarget.LowMagicPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 14, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHealRatio:
+					case global::FENRALIO.EALSkillAITarget.HighRevivePriority:
 						ProtoWriter.WriteInt32((global::System.Int32) 15, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_IntarceptZC:
+					case global::FENRALIO.EALSkillAITarget.RandomTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 16, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_IgnoreClairvoyance:
+					case global::FENRALIO.EALSkillAITarget.RandomTargetWithOutMe:
 						ProtoWriter.WriteInt32((global::System.Int32) 17, dest);
 						break;
 					// AT_NearestEnemyNotHide1 is a separate member from AT_NearestEnemyNotHide and
 					// gets its own code, 18, not 5.
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemyNotHide1:
+					case global::FENRALIO.EALSkillAITarget.TargetOfTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 18, dest);
 						break;
 					default:
@@ -361,61 +361,61 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Same AT_ code table as field 20. Keep the two lists identical.
 				switch (var_SkillAITarget = actor.SkillAITarget)
 				{
-					case global::FENRALIO.EALSkillAITarget.AT_Self:
+					case global::FENRALIO.EALSkillAITarget.Self:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_Target:
+					case global::FENRALIO.EALSkillAITarget.AutoTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHeal:
+					case global::FENRALIO.EALSkillAITarget.ConditionTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHealNotMax:
+					case global::FENRALIO.EALSkillAITarget.ConditionNearest:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemy:
+					case global::FENRALIO.EALSkillAITarget.Nearest:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemyNotHide:
+					case global::FENRALIO.EALSkillAITarget.ConditionFurthermost:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_DarkAlly:
+					case global::FENRALIO.EALSkillAITarget.Furthermost:
 						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestLowHPEnemy:
+					case global::FENRALIO.EALSkillAITarget.LowestHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HighKillPowerAlly:
+					case global::FENRALIO.EALSkillAITarget.HighestHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HighDangerAlly:
+					case global::FENRALIO.EALSkillAITarget.LowestHPRate:
 						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_ApproachAlly:
+					case global::FENRALIO.EALSkillAITarget.HighestHPRate:
 						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HateEnemy:
+					case global::FENRALIO.EALSkillAITarget.HighAttackPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestLowRatioHPAlly:
+					case global::FENRALIO.EALSkillAITarget.LowAttackPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_Tanker:
+					case global::FENRALIO.EALSkillAITarget.HighMagicPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 13, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_OtherSummon:
+					case global::FENRALIO.EALSkillAITarget.LowMagicPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 14, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHealRatio:
+					case global::FENRALIO.EALSkillAITarget.HighRevivePriority:
 						ProtoWriter.WriteInt32((global::System.Int32) 15, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_IntarceptZC:
+					case global::FENRALIO.EALSkillAITarget.RandomTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 16, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_IgnoreClairvoyance:
+					case global::FENRALIO.EALSkillAITarget.RandomTargetWithOutMe:
 						ProtoWriter.WriteInt32((global::System.Int32) 17, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemyNotHide1:
+					case global::FENRALIO.EALSkillAITarget.TargetOfTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 18, dest);
 						break;
 					default:
@@ -436,22 +436,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// that member writes a zero here.
 				switch (var_UsingResource = actor.UsingResource)
 				{
-					case global::FENRALIO.EALSkillUsingResource.RT_UltimateGauge:
+					case global::FENRALIO.EALSkillUsingResource.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillUsingResource.RT_HP:
+					case global::FENRALIO.EALSkillUsingResource.SP:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillUsingResource.RT_MP:
+					case global::FENRALIO.EALSkillUsingResource.CurrentHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillUsingResource.RT_OverHeat:
+					case global::FENRALIO.EALSkillUsingResource.PP:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillUsingResource.RT_ZeroSync:
+					case global::FENRALIO.EALSkillUsingResource.MaxHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillUsingResource.RT_Revive:
+					case global::FENRALIO.EALSkillUsingResource.RP:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -528,10 +528,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
 				switch (var_SkillResultRule = actor.SkillResultRule)
 				{
-					case global::FENRALIO.EALSkillResultRule.RR_All:
+					case global::FENRALIO.EALSkillResultRule.ShareAllExec:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillResultRule.RR_Ones:
+					case global::FENRALIO.EALSkillResultRule.DecideEach:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -542,10 +542,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
 				switch (var_SkillTarget = actor.SkillTarget)
 				{
-					case global::FENRALIO.EALSkillTarget.ST_Target:
+					case global::FENRALIO.EALSkillTarget.Caster:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillTarget.ST_Area:
+					case global::FENRALIO.EALSkillTarget.Target:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -556,10 +556,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
 				switch (var_SkillTargetCenter = actor.SkillTargetCenter)
 				{
-					case global::FENRALIO.EALSkillTargetCenter.STC_Caster:
+					case global::FENRALIO.EALSkillTargetCenter.Actor:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillTargetCenter.STC_Target:
+					case global::FENRALIO.EALSkillTargetCenter.Ground:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -570,16 +570,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
 				switch (var_SkillTargetCenterPhase = actor.SkillTargetCenterPhase)
 				{
-					case global::FENRALIO.EALSkillTargetCenterPhase.STCP_CastStart:
+					case global::FENRALIO.EALSkillTargetCenterPhase.CastStep:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillTargetCenterPhase.STCP_ExecPos1:
+					case global::FENRALIO.EALSkillTargetCenterPhase.BeforeStep:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillTargetCenterPhase.STCP_ExecPos2:
+					case global::FENRALIO.EALSkillTargetCenterPhase.CurrentStep:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillTargetCenterPhase.STCP_OriginalPos:
+					case global::FENRALIO.EALSkillTargetCenterPhase.FirstStepOnly:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -606,16 +606,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
 				switch (var_Gather1TeamType = actor.Gather1TeamType)
 				{
-					case global::FENRALIO.EALTargetTeamType.TT_Self:
+					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Ally:
+					case global::FENRALIO.EALTargetTeamType.Ally:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Enemy:
+					case global::FENRALIO.EALTargetTeamType.Both:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_AllHostile:
+					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -628,16 +628,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// is used for Gather2 to Gather5 range types (65, 79, 93, 107).
 				switch (var_Gather1RangeType = actor.Gather1RangeType)
 				{
-					case global::FENRALIO.EALSkillGatheringType.GT_Sphere:
+					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Cylinder:
+					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Quad:
+					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Fan:
+					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -699,16 +699,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
 				switch (var_Gather2TeamType = actor.Gather2TeamType)
 				{
-					case global::FENRALIO.EALTargetTeamType.TT_Self:
+					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Ally:
+					case global::FENRALIO.EALTargetTeamType.Ally:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Enemy:
+					case global::FENRALIO.EALTargetTeamType.Both:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_AllHostile:
+					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -719,16 +719,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(65, WireType.Variant, dest);
 				switch (var_Gather2RangeType = actor.Gather2RangeType)
 				{
-					case global::FENRALIO.EALSkillGatheringType.GT_Sphere:
+					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Cylinder:
+					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Quad:
+					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Fan:
+					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -788,16 +788,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
 				switch (var_Gather3TeamType = actor.Gather3TeamType)
 				{
-					case global::FENRALIO.EALTargetTeamType.TT_Self:
+					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Ally:
+					case global::FENRALIO.EALTargetTeamType.Ally:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Enemy:
+					case global::FENRALIO.EALTargetTeamType.Both:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_AllHostile:
+					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -808,16 +808,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(79, WireType.Variant, dest);
 				switch (var_Gather3RangeType = actor.Gather3RangeType)
 				{
-					case global::FENRALIO.EALSkillGatheringType.GT_Sphere:
+					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Cylinder:
+					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Quad:
+					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Fan:
+					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -877,16 +877,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
 				switch (var_Gather4TeamType = actor.Gather4TeamType)
 				{
-					case global::FENRALIO.EALTargetTeamType.TT_Self:
+					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Ally:
+					case global::FENRALIO.EALTargetTeamType.Ally:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Enemy:
+					case global::FENRALIO.EALTargetTeamType.Both:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_AllHostile:
+					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -897,16 +897,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(93, WireType.Variant, dest);
 				switch (var_Gather4RangeType = actor.Gather4RangeType)
 				{
-					case global::FENRALIO.EALSkillGatheringType.GT_Sphere:
+					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Cylinder:
+					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Quad:
+					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Fan:
+					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -967,16 +967,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(106, WireType.Variant, dest);
 				switch (var_Gather5TeamType = actor.Gather5TeamType)
 				{
-					case global::FENRALIO.EALTargetTeamType.TT_Self:
+					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Ally:
+					case global::FENRALIO.EALTargetTeamType.Ally:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_Enemy:
+					case global::FENRALIO.EALTargetTeamType.Both:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALTargetTeamType.TT_AllHostile:
+					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -987,16 +987,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(107, WireType.Variant, dest);
 				switch (var_Gather5RangeType = actor.Gather5RangeType)
 				{
-					case global::FENRALIO.EALSkillGatheringType.GT_Sphere:
+					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Cylinder:
+					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Quad:
+					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillGatheringType.GT_Fan:
+					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -1052,13 +1052,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Interrupt kinds are coded None 0, CastInterrupt 1 and SkillInterrupt 2.
 				switch (var_CasterInterruptTypeOnCasting = actor.CasterInterruptTypeOnCasting)
 				{
-					case global::FENRALIO.EALCasterInterruptTypeOnCasting.CIS_None:
+					case global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALCasterInterruptTypeOnCasting.CIS_CastInterrupt:
+					case global::FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALCasterInterruptTypeOnCasting.CIS_SkillInterrupt:
+					case global::FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
 					default:
@@ -1099,16 +1099,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Target 0, MyDirForward 1, TargetDirForward 2 and TargetDirBack 3.
 				switch (var_DashMoveType = actor.DashMoveType)
 				{
-					case global::FENRALIO.EALThrowType.EALTT_Target:
+					case global::FENRALIO.EALThrowType.Throw:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALThrowType.EALTT_MyDirForward:
+					case global::FENRALIO.EALThrowType.Roll:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALThrowType.EALTT_TargetDirForward:
+					case global::FENRALIO.EALThrowType.Warp:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALThrowType.EALTT_TargetDirBack:
+					case global::FENRALIO.EALThrowType.DelayedWarp:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -1119,19 +1119,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(128, WireType.Variant, dest);
 				switch (var_DashType = actor.DashType)
 				{
-					case global::FENRALIO.EALDashType.EALDT_Stright:
+					case global::FENRALIO.EALDashType.Front:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALDashType.EALDT_Lean:
+					case global::FENRALIO.EALDashType.Left:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALDashType.EALDT_Smash:
+					case global::FENRALIO.EALDashType.Right:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALDashType.EALDT_Teleport:
+					case global::FENRALIO.EALDashType.Back:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALDashType.EALDT_Charge:
+					case global::FENRALIO.EALDashType.Center:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
 					default:
@@ -1142,16 +1142,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(129, WireType.Variant, dest);
 				switch (var_DashDirectionType = actor.DashDirectionType)
 				{
-					case global::FENRALIO.EALDashDirectionType.EALDDT_CauterDir:
+					case global::FENRALIO.EALDashDirectionType.Fixed:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALDashDirectionType.EALDDT_CauterLookDir:
+					case global::FENRALIO.EALDashDirectionType.DecideEach:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALDashDirectionType.EALDDT_MoveDir:
+					case global::FENRALIO.EALDashDirectionType.Random:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALDashDirectionType.EALDDT_ModelForwardDir:
+					case global::FENRALIO.EALDashDirectionType.RandomExceptCurrent:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -1166,13 +1166,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(131, WireType.Variant, dest);
 				switch (var_DashingPhase = actor.DashingPhase)
 				{
-					case global::FENRALIO.EALDashingPhase.EALDP_None:
+					case global::FENRALIO.EALDashingPhase.Swing:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALDashingPhase.EALDP_OnMoving:
+					case global::FENRALIO.EALDashingPhase.Exec:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALDashingPhase.EALDP_OnCasting:
+					case global::FENRALIO.EALDashingPhase.Swing_Exec:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
 					default:
@@ -1208,61 +1208,61 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Third copy of the AT_ table, matching fields 20 and 23.
 				switch (var_DashTarget = actor.DashTarget)
 				{
-					case global::FENRALIO.EALSkillAITarget.AT_Self:
+					case global::FENRALIO.EALSkillAITarget.Self:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_Target:
+					case global::FENRALIO.EALSkillAITarget.AutoTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHeal:
+					case global::FENRALIO.EALSkillAITarget.ConditionTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHealNotMax:
+					case global::FENRALIO.EALSkillAITarget.ConditionNearest:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemy:
+					case global::FENRALIO.EALSkillAITarget.Nearest:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemyNotHide:
+					case global::FENRALIO.EALSkillAITarget.ConditionFurthermost:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_DarkAlly:
+					case global::FENRALIO.EALSkillAITarget.Furthermost:
 						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestLowHPEnemy:
+					case global::FENRALIO.EALSkillAITarget.LowestHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HighKillPowerAlly:
+					case global::FENRALIO.EALSkillAITarget.HighestHP:
 						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HighDangerAlly:
+					case global::FENRALIO.EALSkillAITarget.LowestHPRate:
 						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_ApproachAlly:
+					case global::FENRALIO.EALSkillAITarget.HighestHPRate:
 						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_HateEnemy:
+					case global::FENRALIO.EALSkillAITarget.HighAttackPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestLowRatioHPAlly:
+					case global::FENRALIO.EALSkillAITarget.LowAttackPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_Tanker:
+					case global::FENRALIO.EALSkillAITarget.HighMagicPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 13, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_OtherSummon:
+					case global::FENRALIO.EALSkillAITarget.LowMagicPower:
 						ProtoWriter.WriteInt32((global::System.Int32) 14, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestHealRatio:
+					case global::FENRALIO.EALSkillAITarget.HighRevivePriority:
 						ProtoWriter.WriteInt32((global::System.Int32) 15, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_IntarceptZC:
+					case global::FENRALIO.EALSkillAITarget.RandomTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 16, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_IgnoreClairvoyance:
+					case global::FENRALIO.EALSkillAITarget.RandomTargetWithOutMe:
 						ProtoWriter.WriteInt32((global::System.Int32) 17, dest);
 						break;
-					case global::FENRALIO.EALSkillAITarget.AT_NearestEnemyNotHide1:
+					case global::FENRALIO.EALSkillAITarget.TargetOfTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 18, dest);
 						break;
 					default:
@@ -1273,10 +1273,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(139, WireType.Variant, dest);
 				switch (var_RepetitionType = actor.RepetitionType)
 				{
-					case global::FENRALIO.EALRepetitionType.RPT_FourDirection:
+					case global::FENRALIO.EALRepetitionType.AllowRepeat:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALRepetitionType.RPT_Target:
+					case global::FENRALIO.EALRepetitionType.AllNew:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -1657,22 +1657,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// The DGR_OnlyGatherN codes equal N, from 1 to 5, and DGR_None is 0.
 				switch (var_DecalGatherRepeat = actor.DecalGatherRepeat)
 				{
-					case global::FENRALIO.EALDecalGatherRepeat.DGR_None:
+					case global::FENRALIO.EALDecalGatherRepeat.Repeat1:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALDecalGatherRepeat.DGR_OnlyGather1:
+					case global::FENRALIO.EALDecalGatherRepeat.Repeat2:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALDecalGatherRepeat.DGR_OnlyGather2:
+					case global::FENRALIO.EALDecalGatherRepeat.Repeat3:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALDecalGatherRepeat.DGR_OnlyGather3:
+					case global::FENRALIO.EALDecalGatherRepeat.Repeat4:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALDecalGatherRepeat.DGR_OnlyGather4:
+					case global::FENRALIO.EALDecalGatherRepeat.Repeat5:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALDecalGatherRepeat.DGR_OnlyGather5:
+					case global::FENRALIO.EALDecalGatherRepeat.All:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -1683,13 +1683,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(231, WireType.Variant, dest);
 				switch (var_DecalEndPhase = actor.DecalEndPhase)
 				{
-					case global::FENRALIO.EALDecalEndPhase.DEP_None:
+					case global::FENRALIO.EALDecalEndPhase.Cast:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALDecalEndPhase.DEP_AfterThreshold:
+					case global::FENRALIO.EALDecalEndPhase.Swing:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALDecalEndPhase.DEP_Durative:
+					case global::FENRALIO.EALDecalEndPhase.Exec:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
 					default:
@@ -1704,13 +1704,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(233, WireType.Variant, dest);
 				switch (var_AimingType = actor.AimingType)
 				{
-					case global::FENRALIO.EALAimingType.AIM_None:
+					case global::FENRALIO.EALAimingType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALAimingType.AIM_Angle:
+					case global::FENRALIO.EALAimingType.Focusing:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALAimingType.AIM_Direct:
+					case global::FENRALIO.EALAimingType.NotFocusing:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
 					default:
@@ -1725,16 +1725,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(235, WireType.Variant, dest);
 				switch (var_LinkAttachType = actor.LinkAttachType)
 				{
-					case global::FENRALIO.EALLinkAttachType.LAT_None:
+					case global::FENRALIO.EALLinkAttachType.ToTarget_TargetOrient:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALLinkAttachType.LAT_Line:
+					case global::FENRALIO.EALLinkAttachType.ToTarget_CasterOrient:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALLinkAttachType.LAT_Cylinder:
+					case global::FENRALIO.EALLinkAttachType.ToCaster_TargetOrient:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALLinkAttachType.LAT_Circle:
+					case global::FENRALIO.EALLinkAttachType.ToCaster_CasterOrient:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -1745,10 +1745,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(236, WireType.Variant, dest);
 				switch (var_LinkAttachStep = actor.LinkAttachStep)
 				{
-					case global::FENRALIO.EALLinkAttachStep.LAS_Once:
+					case global::FENRALIO.EALLinkAttachStep.Swing1:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALLinkAttachStep.LAS_Continue:
+					case global::FENRALIO.EALLinkAttachStep.Swing2:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
 					default:
@@ -1759,16 +1759,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(237, WireType.Variant, dest);
 				switch (var_LinkerAttachBone = actor.LinkerAttachBone)
 				{
-					case global::FENRALIO.EALLinkerAttachBone.LAB_Root:
+					case global::FENRALIO.EALLinkerAttachBone.Spine:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALLinkerAttachBone.LAB_Effect:
+					case global::FENRALIO.EALLinkerAttachBone.RHand:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALLinkerAttachBone.LAB_Bone_1:
+					case global::FENRALIO.EALLinkerAttachBone.LHand:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALLinkerAttachBone.LAB_Bone_2:
+					case global::FENRALIO.EALLinkerAttachBone.ZeroPoint:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -1779,13 +1779,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(238, WireType.Variant, dest);
 				switch (var_LinkedAttachBone = actor.LinkedAttachBone)
 				{
-					case global::FENRALIO.EALLinkedAttachBone.LAO_Root:
+					case global::FENRALIO.EALLinkedAttachBone.Neck:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALLinkedAttachBone.LAO_Effect:
+					case global::FENRALIO.EALLinkedAttachBone.Spine:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALLinkedAttachBone.LAO_Bone:
+					case global::FENRALIO.EALLinkedAttachBone.Head:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
 					default:
@@ -1802,22 +1802,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// RaidHaveFlag (240 to 243). All four switches must match.
 				switch (var_RaidRequireFlag1 = actor.RaidRequireFlag1)
 				{
-					case global::FENRALIO.EALRaidFlagType.RFT_None:
+					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_StarWhite:
+					case global::FENRALIO.EALRaidFlagType.Normal:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_DarkGold:
+					case global::FENRALIO.EALRaidFlagType.AllHeal:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Moon:
+					case global::FENRALIO.EALRaidFlagType.Removal:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Bomb:
+					case global::FENRALIO.EALRaidFlagType.Block:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Hide:
+					case global::FENRALIO.EALRaidFlagType.Taunt:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -1828,22 +1828,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(241, WireType.Variant, dest);
 				switch (var_RaidRequireFlag2 = actor.RaidRequireFlag2)
 				{
-					case global::FENRALIO.EALRaidFlagType.RFT_None:
+					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_StarWhite:
+					case global::FENRALIO.EALRaidFlagType.Normal:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_DarkGold:
+					case global::FENRALIO.EALRaidFlagType.AllHeal:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Moon:
+					case global::FENRALIO.EALRaidFlagType.Removal:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Bomb:
+					case global::FENRALIO.EALRaidFlagType.Block:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Hide:
+					case global::FENRALIO.EALRaidFlagType.Taunt:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -1854,22 +1854,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(242, WireType.Variant, dest);
 				switch (var_RaidRequireFlag3 = actor.RaidRequireFlag3)
 				{
-					case global::FENRALIO.EALRaidFlagType.RFT_None:
+					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_StarWhite:
+					case global::FENRALIO.EALRaidFlagType.Normal:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_DarkGold:
+					case global::FENRALIO.EALRaidFlagType.AllHeal:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Moon:
+					case global::FENRALIO.EALRaidFlagType.Removal:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Bomb:
+					case global::FENRALIO.EALRaidFlagType.Block:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Hide:
+					case global::FENRALIO.EALRaidFlagType.Taunt:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -1880,22 +1880,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(243, WireType.Variant, dest);
 				switch (var_RaidHaveFlag = actor.RaidHaveFlag)
 				{
-					case global::FENRALIO.EALRaidFlagType.RFT_None:
+					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_StarWhite:
+					case global::FENRALIO.EALRaidFlagType.Normal:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_DarkGold:
+					case global::FENRALIO.EALRaidFlagType.AllHeal:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Moon:
+					case global::FENRALIO.EALRaidFlagType.Removal:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Bomb:
+					case global::FENRALIO.EALRaidFlagType.Block:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALRaidFlagType.RFT_Hide:
+					case global::FENRALIO.EALRaidFlagType.Taunt:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -1932,16 +1932,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// same four codes.
 				switch (var_AllySkillCameraType = actor.AllySkillCameraType)
 				{
-					case global::FENRALIO.EALSkillCameraType.SCRT_None:
+					case global::FENRALIO.EALSkillCameraType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillCameraType.SCRT_Normal:
+					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraDefault:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillCameraType.SCRT_ForcedEnd:
+					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraCheckCooltime:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillCameraType.SCRT_NoTable:
+					case global::FENRALIO.EALSkillCameraType.SkillShowCamera:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -1952,16 +1952,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(251, WireType.Variant, dest);
 				switch (var_EnemySkillCameraType = actor.EnemySkillCameraType)
 				{
-					case global::FENRALIO.EALSkillCameraType.SCRT_None:
+					case global::FENRALIO.EALSkillCameraType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillCameraType.SCRT_Normal:
+					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraDefault:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillCameraType.SCRT_ForcedEnd:
+					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraCheckCooltime:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillCameraType.SCRT_NoTable:
+					case global::FENRALIO.EALSkillCameraType.SkillShowCamera:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -1983,16 +1983,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Changing one table does not change the other.
 				switch (var_SkillLogicCameraType = actor.SkillLogicCameraType)
 				{
-					case global::FENRALIO.EALSkillLogicCameraType.SCRT_None:
+					case global::FENRALIO.EALSkillLogicCameraType.CasterRange:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillLogicCameraType.SCRT_Normal:
+					case global::FENRALIO.EALSkillLogicCameraType.Caster:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillLogicCameraType.SCRT_ForcedEnd:
+					case global::FENRALIO.EALSkillLogicCameraType.CasterTargetCenter:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillLogicCameraType.SCRT_NoTable:
+					case global::FENRALIO.EALSkillLogicCameraType.WholeTarget:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
 					default:
@@ -2122,13 +2122,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(278, WireType.Variant, dest);
 				switch (var_HudHideType = actor.HudHideType)
 				{
-					case global::FENRALIO.EALHudHideType.HHY_None:
+					case global::FENRALIO.EALHudHideType.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALHudHideType.HHY_AllEnemy:
+					case global::FENRALIO.EALHudHideType.AllExcepteSkillInfo:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALHudHideType.HHY_Boss:
+					case global::FENRALIO.EALHudHideType.Bottom:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
 					default:
@@ -2159,22 +2159,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// EALSkillTarget.
 				switch (var_Tag1 = actor.Tag1)
 				{
-					case global::FENRALIO.EALSkillTag.ST_None:
+					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Chain:
+					case global::FENRALIO.EALSkillTag.AbnormalAir:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Stealth:
+					case global::FENRALIO.EALSkillTag.AbnormalStun:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Throw:
+					case global::FENRALIO.EALSkillTag.AbnormalDown:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInHostility:
+					case global::FENRALIO.EALSkillTag.Provoke:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInCongenial:
+					case global::FENRALIO.EALSkillTag.Openning:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -2185,22 +2185,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(284, WireType.Variant, dest);
 				switch (var_Tag2 = actor.Tag2)
 				{
-					case global::FENRALIO.EALSkillTag.ST_None:
+					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Chain:
+					case global::FENRALIO.EALSkillTag.AbnormalAir:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Stealth:
+					case global::FENRALIO.EALSkillTag.AbnormalStun:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Throw:
+					case global::FENRALIO.EALSkillTag.AbnormalDown:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInHostility:
+					case global::FENRALIO.EALSkillTag.Provoke:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInCongenial:
+					case global::FENRALIO.EALSkillTag.Openning:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -2211,22 +2211,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(285, WireType.Variant, dest);
 				switch (var_Tag3 = actor.Tag3)
 				{
-					case global::FENRALIO.EALSkillTag.ST_None:
+					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Chain:
+					case global::FENRALIO.EALSkillTag.AbnormalAir:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Stealth:
+					case global::FENRALIO.EALSkillTag.AbnormalStun:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Throw:
+					case global::FENRALIO.EALSkillTag.AbnormalDown:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInHostility:
+					case global::FENRALIO.EALSkillTag.Provoke:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInCongenial:
+					case global::FENRALIO.EALSkillTag.Openning:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -2237,22 +2237,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(286, WireType.Variant, dest);
 				switch (var_Tag4 = actor.Tag4)
 				{
-					case global::FENRALIO.EALSkillTag.ST_None:
+					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Chain:
+					case global::FENRALIO.EALSkillTag.AbnormalAir:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Stealth:
+					case global::FENRALIO.EALSkillTag.AbnormalStun:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_Throw:
+					case global::FENRALIO.EALSkillTag.AbnormalDown:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInHostility:
+					case global::FENRALIO.EALSkillTag.Provoke:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
-					case global::FENRALIO.EALSkillTag.ST_TargetCenterInCongenial:
+					case global::FENRALIO.EALSkillTag.Openning:
 						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
 						break;
 					default:
@@ -2263,19 +2263,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(287, WireType.Variant, dest);
 				switch (var_SkillIconMark = actor.SkillIconMark)
 				{
-					case global::FENRALIO.EALSkillIconMark.SIM_None:
+					case global::FENRALIO.EALSkillIconMark.None:
 						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
 						break;
-					case global::FENRALIO.EALSkillIconMark.SIM_Burst:
+					case global::FENRALIO.EALSkillIconMark.Attack:
 						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
 						break;
-					case global::FENRALIO.EALSkillIconMark.SIM_Ultimate:
+					case global::FENRALIO.EALSkillIconMark.Defence:
 						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
 						break;
-					case global::FENRALIO.EALSkillIconMark.SIM_Attack:
+					case global::FENRALIO.EALSkillIconMark.Buff:
 						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
 						break;
-					case global::FENRALIO.EALSkillIconMark.SIM_Heal:
+					case global::FENRALIO.EALSkillIconMark.Debuff:
 						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
 						break;
 					default:

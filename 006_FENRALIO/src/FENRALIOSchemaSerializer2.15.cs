@@ -250,61 +250,61 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // Every field is written even when it is zero, so each record always carries all 49
         // fields. Negative ints go out as 10-byte varints, because WriteInt32 sign-extends; for
         // example, -1 takes 10 bytes, while 1 takes 1 byte.
-        int id = __type.ID; ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(id, dest);
-        int castShow = __type.CastShow; ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(castShow, dest);
+        int id = __type.ID; ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(id, dest);
+        int castShow = __type.CastShow; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(castShow, dest);
         // The per-phase fields repeat in blocks of nine: swing, fly, exec, hit, critical, dodge,
         // parry, bounce and resist. Phase n starts at field 3 + 9 × (n − 1). For example, phase 3
         // starts at 21 with Swing3Show.
-        int swing1Show = __type.Swing1Show; ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(swing1Show, dest);
-        int fly1Show = __type.Fly1Show; ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(fly1Show, dest);
-        int exec1Show = __type.Exec1Show; ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(exec1Show, dest);
-        int hit1Show = __type.Hit1Show; ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt32(hit1Show, dest);
-        int critical1Show = __type.Critical1Show; ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt32(critical1Show, dest);
-        int dodge1Show = __type.Dodge1Show; ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt32(dodge1Show, dest);
-        int parry1Show = __type.Parry1Show; ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest); ProtoWriter.WriteInt32(parry1Show, dest);
-        int bounce1Show = __type.Bounce1Show; ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest); ProtoWriter.WriteInt32(bounce1Show, dest);
-        int resist1Show = __type.Resist1Show; ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest); ProtoWriter.WriteInt32(resist1Show, dest);
-        int swing2Show = __type.Swing2Show; ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest); ProtoWriter.WriteInt32(swing2Show, dest);
-        int fly2Show = __type.Fly2Show; ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest); ProtoWriter.WriteInt32(fly2Show, dest);
-        int exec2Show = __type.Exec2Show; ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest); ProtoWriter.WriteInt32(exec2Show, dest);
-        int hit2Show = __type.Hit2Show; ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest); ProtoWriter.WriteInt32(hit2Show, dest);
-        int critical2Show = __type.Critical2Show; ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest); ProtoWriter.WriteInt32(critical2Show, dest);
-        int dodge2Show = __type.Dodge2Show; ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest); ProtoWriter.WriteInt32(dodge2Show, dest);
-        int parry2Show = __type.Parry2Show; ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest); ProtoWriter.WriteInt32(parry2Show, dest);
-        int bounce2Show = __type.Bounce2Show; ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest); ProtoWriter.WriteInt32(bounce2Show, dest);
-        int resist2Show = __type.Resist2Show; ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest); ProtoWriter.WriteInt32(resist2Show, dest);
-        int swing3Show = __type.Swing3Show; ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest); ProtoWriter.WriteInt32(swing3Show, dest);
-        int fly3Show = __type.Fly3Show; ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest); ProtoWriter.WriteInt32(fly3Show, dest);
-        int exec3Show = __type.Exec3Show; ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest); ProtoWriter.WriteInt32(exec3Show, dest);
-        int hit3Show = __type.Hit3Show; ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest); ProtoWriter.WriteInt32(hit3Show, dest);
-        int critical3Show = __type.Critical3Show; ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest); ProtoWriter.WriteInt32(critical3Show, dest);
-        int dodge3Show = __type.Dodge3Show; ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest); ProtoWriter.WriteInt32(dodge3Show, dest);
-        int parry3Show = __type.Parry3Show; ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest); ProtoWriter.WriteInt32(parry3Show, dest);
-        int bounce3Show = __type.Bounce3Show; ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest); ProtoWriter.WriteInt32(bounce3Show, dest);
-        int resist3Show = __type.Resist3Show; ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest); ProtoWriter.WriteInt32(resist3Show, dest);
-        int swing4Show = __type.Swing4Show; ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest); ProtoWriter.WriteInt32(swing4Show, dest);
-        int fly4Show = __type.Fly4Show; ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest); ProtoWriter.WriteInt32(fly4Show, dest);
-        int exec4Show = __type.Exec4Show; ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest); ProtoWriter.WriteInt32(exec4Show, dest);
-        int hit4Show = __type.Hit4Show; ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest); ProtoWriter.WriteInt32(hit4Show, dest);
-        int critical4Show = __type.Critical4Show; ProtoWriter.WriteFieldHeader(34, WireType.Varint, dest); ProtoWriter.WriteInt32(critical4Show, dest);
-        int dodge4Show = __type.Dodge4Show; ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest); ProtoWriter.WriteInt32(dodge4Show, dest);
-        int parry4Show = __type.Parry4Show; ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest); ProtoWriter.WriteInt32(parry4Show, dest);
-        int bounce4Show = __type.Bounce4Show; ProtoWriter.WriteFieldHeader(37, WireType.Varint, dest); ProtoWriter.WriteInt32(bounce4Show, dest);
-        int resist4Show = __type.Resist4Show; ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest); ProtoWriter.WriteInt32(resist4Show, dest);
+        int swing1Show = __type.Swing1Show; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(swing1Show, dest);
+        int fly1Show = __type.Fly1Show; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(fly1Show, dest);
+        int exec1Show = __type.Exec1Show; ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(exec1Show, dest);
+        int hit1Show = __type.Hit1Show; ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(hit1Show, dest);
+        int critical1Show = __type.Critical1Show; ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(critical1Show, dest);
+        int dodge1Show = __type.Dodge1Show; ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt32(dodge1Show, dest);
+        int parry1Show = __type.Parry1Show; ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteInt32(parry1Show, dest);
+        int bounce1Show = __type.Bounce1Show; ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest); ProtoWriter.WriteInt32(bounce1Show, dest);
+        int resist1Show = __type.Resist1Show; ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest); ProtoWriter.WriteInt32(resist1Show, dest);
+        int swing2Show = __type.Swing2Show; ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest); ProtoWriter.WriteInt32(swing2Show, dest);
+        int fly2Show = __type.Fly2Show; ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest); ProtoWriter.WriteInt32(fly2Show, dest);
+        int exec2Show = __type.Exec2Show; ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest); ProtoWriter.WriteInt32(exec2Show, dest);
+        int hit2Show = __type.Hit2Show; ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest); ProtoWriter.WriteInt32(hit2Show, dest);
+        int critical2Show = __type.Critical2Show; ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest); ProtoWriter.WriteInt32(critical2Show, dest);
+        int dodge2Show = __type.Dodge2Show; ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest); ProtoWriter.WriteInt32(dodge2Show, dest);
+        int parry2Show = __type.Parry2Show; ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest); ProtoWriter.WriteInt32(parry2Show, dest);
+        int bounce2Show = __type.Bounce2Show; ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest); ProtoWriter.WriteInt32(bounce2Show, dest);
+        int resist2Show = __type.Resist2Show; ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest); ProtoWriter.WriteInt32(resist2Show, dest);
+        int swing3Show = __type.Swing3Show; ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest); ProtoWriter.WriteInt32(swing3Show, dest);
+        int fly3Show = __type.Fly3Show; ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest); ProtoWriter.WriteInt32(fly3Show, dest);
+        int exec3Show = __type.Exec3Show; ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest); ProtoWriter.WriteInt32(exec3Show, dest);
+        int hit3Show = __type.Hit3Show; ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest); ProtoWriter.WriteInt32(hit3Show, dest);
+        int critical3Show = __type.Critical3Show; ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest); ProtoWriter.WriteInt32(critical3Show, dest);
+        int dodge3Show = __type.Dodge3Show; ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest); ProtoWriter.WriteInt32(dodge3Show, dest);
+        int parry3Show = __type.Parry3Show; ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest); ProtoWriter.WriteInt32(parry3Show, dest);
+        int bounce3Show = __type.Bounce3Show; ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest); ProtoWriter.WriteInt32(bounce3Show, dest);
+        int resist3Show = __type.Resist3Show; ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest); ProtoWriter.WriteInt32(resist3Show, dest);
+        int swing4Show = __type.Swing4Show; ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest); ProtoWriter.WriteInt32(swing4Show, dest);
+        int fly4Show = __type.Fly4Show; ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest); ProtoWriter.WriteInt32(fly4Show, dest);
+        int exec4Show = __type.Exec4Show; ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest); ProtoWriter.WriteInt32(exec4Show, dest);
+        int hit4Show = __type.Hit4Show; ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest); ProtoWriter.WriteInt32(hit4Show, dest);
+        int critical4Show = __type.Critical4Show; ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest); ProtoWriter.WriteInt32(critical4Show, dest);
+        int dodge4Show = __type.Dodge4Show; ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest); ProtoWriter.WriteInt32(dodge4Show, dest);
+        int parry4Show = __type.Parry4Show; ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest); ProtoWriter.WriteInt32(parry4Show, dest);
+        int bounce4Show = __type.Bounce4Show; ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest); ProtoWriter.WriteInt32(bounce4Show, dest);
+        int resist4Show = __type.Resist4Show; ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest); ProtoWriter.WriteInt32(resist4Show, dest);
         // The fifth and last block covers fields 39 to 47. Any new phase or show field must take a
         // number of 50 or higher, because 48 and 49 are already taken by FinishShow and
         // TriggerShow.
-        int swing5Show = __type.Swing5Show; ProtoWriter.WriteFieldHeader(39, WireType.Varint, dest); ProtoWriter.WriteInt32(swing5Show, dest);
-        int fly5Show = __type.Fly5Show; ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest); ProtoWriter.WriteInt32(fly5Show, dest);
-        int exec5Show = __type.Exec5Show; ProtoWriter.WriteFieldHeader(41, WireType.Varint, dest); ProtoWriter.WriteInt32(exec5Show, dest);
-        int hit5Show = __type.Hit5Show; ProtoWriter.WriteFieldHeader(42, WireType.Varint, dest); ProtoWriter.WriteInt32(hit5Show, dest);
-        int critical5Show = __type.Critical5Show; ProtoWriter.WriteFieldHeader(43, WireType.Varint, dest); ProtoWriter.WriteInt32(critical5Show, dest);
-        int dodge5Show = __type.Dodge5Show; ProtoWriter.WriteFieldHeader(44, WireType.Varint, dest); ProtoWriter.WriteInt32(dodge5Show, dest);
-        int parry5Show = __type.Parry5Show; ProtoWriter.WriteFieldHeader(45, WireType.Varint, dest); ProtoWriter.WriteInt32(parry5Show, dest);
-        int bounce5Show = __type.Bounce5Show; ProtoWriter.WriteFieldHeader(46, WireType.Varint, dest); ProtoWriter.WriteInt32(bounce5Show, dest);
-        int resist5Show = __type.Resist5Show; ProtoWriter.WriteFieldHeader(47, WireType.Varint, dest); ProtoWriter.WriteInt32(resist5Show, dest);
-        int finishShow = __type.FinishShow; ProtoWriter.WriteFieldHeader(48, WireType.Varint, dest); ProtoWriter.WriteInt32(finishShow, dest);
-        int triggerShow = __type.TriggerShow; ProtoWriter.WriteFieldHeader(49, WireType.Varint, dest); ProtoWriter.WriteInt32(triggerShow, dest);
+        int swing5Show = __type.Swing5Show; ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest); ProtoWriter.WriteInt32(swing5Show, dest);
+        int fly5Show = __type.Fly5Show; ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest); ProtoWriter.WriteInt32(fly5Show, dest);
+        int exec5Show = __type.Exec5Show; ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest); ProtoWriter.WriteInt32(exec5Show, dest);
+        int hit5Show = __type.Hit5Show; ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest); ProtoWriter.WriteInt32(hit5Show, dest);
+        int critical5Show = __type.Critical5Show; ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest); ProtoWriter.WriteInt32(critical5Show, dest);
+        int dodge5Show = __type.Dodge5Show; ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest); ProtoWriter.WriteInt32(dodge5Show, dest);
+        int parry5Show = __type.Parry5Show; ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest); ProtoWriter.WriteInt32(parry5Show, dest);
+        int bounce5Show = __type.Bounce5Show; ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest); ProtoWriter.WriteInt32(bounce5Show, dest);
+        int resist5Show = __type.Resist5Show; ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest); ProtoWriter.WriteInt32(resist5Show, dest);
+        int finishShow = __type.FinishShow; ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest); ProtoWriter.WriteInt32(finishShow, dest);
+        int triggerShow = __type.TriggerShow; ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest); ProtoWriter.WriteInt32(triggerShow, dest);
     }
     #endregion
 }

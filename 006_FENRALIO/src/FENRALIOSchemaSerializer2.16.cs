@@ -85,331 +85,331 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					val6 = global::FENRALIO.EALFlag.None;
 					break;
 				case 1:
-					val6 = global::FENRALIO.EALFlag.EAL_DRAIN_ALL_HP;
+					val6 = global::FENRALIO.EALFlag.Buff;
 					break;
 				case 2:
-					val6 = global::FENRALIO.EALFlag.EAL_ACTION_CONTINUE;
+					val6 = global::FENRALIO.EALFlag.Debuff;
 					break;
 				case 3:
-					val6 = global::FENRALIO.EALFlag.EAL_ACTION_MAX;
+					val6 = global::FENRALIO.EALFlag.Casting;
 					break;
 				case 4:
-					val6 = global::FENRALIO.EALFlag.EAL_ACTION_FAIL;
+					val6 = global::FENRALIO.EALFlag.Channeling;
 					break;
 				case 5:
-					val6 = global::FENRALIO.EALFlag.EAL_ACTION_JOY_FULL;
+					val6 = global::FENRALIO.EALFlag.Knockback;
 					break;
 				case 6:
-					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_CONTINUE;
+					val6 = global::FENRALIO.EALFlag.Stun;
 					break;
 				case 7:
-					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_MAX;
+					val6 = global::FENRALIO.EALFlag.Down;
 					break;
 				case 8:
-					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_1;
+					val6 = global::FENRALIO.EALFlag.Swoon;
 					break;
 				case 9:
-					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_2;
+					val6 = global::FENRALIO.EALFlag.Confuse;
 					break;
 				case 10:
-					val6 = global::FENRALIO.EALFlag.EAL_ANGERED_3;
+					val6 = global::FENRALIO.EALFlag.Kneel;
 					break;
 				case 11:
-					val6 = global::FENRALIO.EALFlag.EAL_ATACK_X;
+					val6 = global::FENRALIO.EALFlag.Air;
 					break;
 				case 12:
-					val6 = global::FENRALIO.EALFlag.EAL_SHOT_X;
+					val6 = global::FENRALIO.EALFlag.Air2;
 					break;
 				case 13:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW1;
+					val6 = global::FENRALIO.EALFlag.AirBind;
 					break;
 				case 14:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW2;
+					val6 = global::FENRALIO.EALFlag.Silence;
 					break;
 				case 15:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW3;
+					val6 = global::FENRALIO.EALFlag.Sleep;
 					break;
 				case 16:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW4;
+					val6 = global::FENRALIO.EALFlag.Snare;
 					break;
 				case 17:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW5;
+					val6 = global::FENRALIO.EALFlag.Bleeding;
 					break;
 				case 18:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_DRAW6;
+					val6 = global::FENRALIO.EALFlag.Frozen;
 					break;
 				case 19:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND1;
+					val6 = global::FENRALIO.EALFlag.Berserk;
 					break;
 				case 20:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND2;
+					val6 = global::FENRALIO.EALFlag.Defend;
 					break;
 				case 21:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND3;
+					val6 = global::FENRALIO.EALFlag.Fire;
 					break;
 				case 22:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND4;
+					val6 = global::FENRALIO.EALFlag.Ice;
 					break;
 				case 23:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND5;
+					val6 = global::FENRALIO.EALFlag.Wind;
 					break;
 				case 24:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_STAND6;
+					val6 = global::FENRALIO.EALFlag.Earth;
 					break;
 				case 25:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_PRESS_ON;
+					val6 = global::FENRALIO.EALFlag.Caster1;
 					break;
 				case 26:
-					val6 = global::FENRALIO.EALFlag.EAL_STANCE_PRESS_OFF;
+					val6 = global::FENRALIO.EALFlag.Caster2;
 					break;
 				case 27:
-					val6 = global::FENRALIO.EALFlag.EAL_SWITCH_1;
+					val6 = global::FENRALIO.EALFlag.Caster3;
 					break;
 				case 28:
-					val6 = global::FENRALIO.EALFlag.EAL_SWITCH_2;
+					val6 = global::FENRALIO.EALFlag.Caster4;
 					break;
 				case 29:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_1;
+					val6 = global::FENRALIO.EALFlag.Caster5;
 					break;
 				case 30:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_2;
+					val6 = global::FENRALIO.EALFlag.Caster6;
 					break;
 				case 31:
-					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_1;
+					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType1;
 					break;
 				case 32:
-					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_2;
+					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType2;
 					break;
 				case 33:
-					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_3;
+					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType3;
 					break;
 				case 34:
-					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_4;
+					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType4;
 					break;
 				case 35:
-					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_5;
+					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType5;
 					break;
 				case 36:
-					val6 = global::FENRALIO.EALFlag.EAL_POWERUP_6;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag1;
 					break;
 				case 37:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_1;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag2;
 					break;
 				case 38:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_2;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag3;
 					break;
 				case 39:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_3;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag4;
 					break;
 				case 40:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_4;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag5;
 					break;
 				case 41:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_5;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag6;
 					break;
 				case 42:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_6;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag7;
 					break;
 				case 43:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_7;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag8;
 					break;
 				case 44:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_8;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag9;
 					break;
 				case 45:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_9;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag10;
 					break;
 				case 46:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_10;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag11;
 					break;
 				case 47:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_11;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag12;
 					break;
 				case 48:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_12;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag13;
 					break;
 				case 49:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_13;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag14;
 					break;
 				case 50:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_14;
+					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag15;
 					break;
 				case 51:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_15;
+					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child1;
 					break;
 				case 52:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_16;
+					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child2;
 					break;
 				case 53:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_17;
+					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child3;
 					break;
 				case 54:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_18;
+					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child4;
 					break;
 				case 55:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_19;
+					val6 = global::FENRALIO.EALFlag.Linker;
 					break;
 				case 56:
-					val6 = global::FENRALIO.EALFlag.EAL_TAUNT_20;
+					val6 = global::FENRALIO.EALFlag.Linked;
 					break;
 				case 57:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_1;
+					val6 = global::FENRALIO.EALFlag.BlockUseSkill;
 					break;
 				case 58:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_2;
+					val6 = global::FENRALIO.EALFlag.Unlink;
 					break;
 				case 59:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_3;
+					val6 = global::FENRALIO.EALFlag.System_BlockMove;
 					break;
 				case 60:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_4;
+					val6 = global::FENRALIO.EALFlag.TutorialFlag1;
 					break;
 				case 61:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_5;
+					val6 = global::FENRALIO.EALFlag.TriggerFlag1;
 					break;
 				case 62:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_UP_6;
+					val6 = global::FENRALIO.EALFlag.Mod_Defense_Flag1;
 					break;
 				case 63:
-					val6 = global::FENRALIO.EALFlag.EAL_FASTEN_1;
+					val6 = global::FENRALIO.EALFlag.Explosion1;
 					break;
 				case 64:
-					val6 = global::FENRALIO.EALFlag.EAL_FASTEN_2;
+					val6 = global::FENRALIO.EALFlag.Explosion2;
 					break;
 				case 65:
-					val6 = global::FENRALIO.EALFlag.EAL_FASTEN_3;
+					val6 = global::FENRALIO.EALFlag.Explosion3;
 					break;
 				case 66:
-					val6 = global::FENRALIO.EALFlag.EAL_JOBPOINT_100;
+					val6 = global::FENRALIO.EALFlag.Cloak;
 					break;
 				case 67:
-					val6 = global::FENRALIO.EALFlag.EAL_CALC_RATE;
+					val6 = global::FENRALIO.EALFlag.CloakDetected;
 					break;
 				case 68:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_SCALE;
+					val6 = global::FENRALIO.EALFlag.Combo;
 					break;
 				case 69:
-					val6 = global::FENRALIO.EALFlag.EAL_CHARGE_SCALE_MAX;
+					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag1;
 					break;
 				case 70:
-					val6 = global::FENRALIO.EALFlag.EAL_COMBO_EXTEND;
+					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag2;
 					break;
 				case 71:
-					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_ATTACK;
+					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag3;
 					break;
 				case 72:
-					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_BUFF;
+					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag4;
 					break;
 				case 73:
-					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_DEFENCE;
+					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag5;
 					break;
 				case 74:
-					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_OTHER;
+					val6 = global::FENRALIO.EALFlag.Epic_Trigger1;
 					break;
 				case 75:
-					val6 = global::FENRALIO.EALFlag.EAL_ANSWER_NONE;
+					val6 = global::FENRALIO.EALFlag.Epic_Trigger2;
 					break;
 				case 76:
-					val6 = global::FENRALIO.EALFlag.EAL_CONTINUE_ON;
+					val6 = global::FENRALIO.EALFlag.Epic_Trigger3;
 					break;
 				case 77:
-					val6 = global::FENRALIO.EALFlag.EAL_CONTINUE_OFF;
+					val6 = global::FENRALIO.EALFlag.Epic_Trigger4;
 					break;
 				case 78:
-					val6 = global::FENRALIO.EALFlag.EAL_IGNORE_IS_RUN;
+					val6 = global::FENRALIO.EALFlag.Epic_Trigger5;
 					break;
 				case 79:
-					val6 = global::FENRALIO.EALFlag.EAL_RESET_COOLTIME;
+					val6 = global::FENRALIO.EALFlag.Mode_Trigger1;
 					break;
 				case 80:
-					val6 = global::FENRALIO.EALFlag.EAL_RESET_COOLTIME_GLOBAL;
+					val6 = global::FENRALIO.EALFlag.Mode_Trigger2;
 					break;
 				case 81:
-					val6 = global::FENRALIO.EALFlag.EAL_RESET_COOLTIME_ALREADY;
+					val6 = global::FENRALIO.EALFlag.Mode_Trigger3;
 					break;
 				case 82:
-					val6 = global::FENRALIO.EALFlag.EAL_RESET_BTN_MODE;
+					val6 = global::FENRALIO.EALFlag.Mode_Trigger4;
 					break;
 				case 83:
-					val6 = global::FENRALIO.EALFlag.EAL_LOOP_BTN_MODE;
+					val6 = global::FENRALIO.EALFlag.Mode_Trigger5;
 					break;
 				case 84:
-					val6 = global::FENRALIO.EALFlag.EAL_SELL_BTN_MODE;
+					val6 = global::FENRALIO.EALFlag.Bomb;
 					break;
 				case 85:
-					val6 = global::FENRALIO.EALFlag.EAL_BUFF_SPOT;
+					val6 = global::FENRALIO.EALFlag.Barrier;
 					break;
 				case 86:
-					val6 = global::FENRALIO.EALFlag.EAL_BACK_ATTACK;
+					val6 = global::FENRALIO.EALFlag.Barrier2;
 					break;
 				case 87:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_1;
+					val6 = global::FENRALIO.EALFlag.Barrier3;
 					break;
 				case 88:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_2;
+					val6 = global::FENRALIO.EALFlag.Patience;
 					break;
 				case 89:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_3;
+					val6 = global::FENRALIO.EALFlag.Reflect;
 					break;
 				case 90:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_4;
+					val6 = global::FENRALIO.EALFlag.Stigma;
 					break;
 				case 91:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_CCOUNT_5;
+					val6 = global::FENRALIO.EALFlag.Mark;
 					break;
 				case 92:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_SELF;
+					val6 = global::FENRALIO.EALFlag.Injury;
 					break;
 				case 93:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_ADD;
+					val6 = global::FENRALIO.EALFlag.Spell;
 					break;
 				case 94:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_RND;
+					val6 = global::FENRALIO.EALFlag.Curse;
 					break;
 				case 95:
-					val6 = global::FENRALIO.EALFlag.EAL_INSTANT_ATK_OFFSET_REFLECT;
+					val6 = global::FENRALIO.EALFlag.Pain;
 					break;
 				case 96:
-					val6 = global::FENRALIO.EALFlag.EAL_SKILL_RESERVE;
+					val6 = global::FENRALIO.EALFlag.AfterGlow;
 					break;
 				case 97:
-					val6 = global::FENRALIO.EALFlag.EAL_CHAIN_DEMON_START;
+					val6 = global::FENRALIO.EALFlag.Variation;
 					break;
 				case 98:
-					val6 = global::FENRALIO.EALFlag.EAL_CHAIN_DEMON_END;
+					val6 = global::FENRALIO.EALFlag.InRaidStage;
 					break;
 				case 99:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_1;
+					val6 = global::FENRALIO.EALFlag.Taunt;
 					break;
 				case 100:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_2;
+					val6 = global::FENRALIO.EALFlag.DOT;
 					break;
 				case 101:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_3;
+					val6 = global::FENRALIO.EALFlag.Stone;
 					break;
 				case 102:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_4;
+					val6 = global::FENRALIO.EALFlag.RaidBoss;
 					break;
 				case 103:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_5;
+					val6 = global::FENRALIO.EALFlag.Raid_PartBreakUI_Popup;
 					break;
 				case 104:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_6;
+					val6 = global::FENRALIO.EALFlag.Provoked;
 					break;
 				case 105:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_7;
+					val6 = global::FENRALIO.EALFlag.CalltoArms;
 					break;
 				case 106:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_8;
+					val6 = global::FENRALIO.EALFlag.Spawn;
 					break;
 				case 107:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_9;
+					val6 = global::FENRALIO.EALFlag.LimitRevived;
 					break;
 				case 108:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_10;
+					val6 = global::FENRALIO.EALFlag.Region;
 					break;
 				case 109:
-					val6 = global::FENRALIO.EALFlag.EAL_OGRE_SPOT_11;
+					val6 = global::FENRALIO.EALFlag.Sidekick;
 					break;
 				// Any number outside 0 to 109, including negative values, raises an enum exception
 				// rather than storing an undefined flag, so one bad entry aborts the whole read.
@@ -518,10 +518,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(dest, socialDungeonType);
 			break;
-		case global::FENRALIO.EALSocialDungeonType.None:
+		case global::FENRALIO.EALSocialDungeonType.SocialDungeon:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALSocialDungeonType.Surface:
+		case global::FENRALIO.EALSocialDungeonType.Raid:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
 		}
@@ -645,10 +645,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 				switch (num)
 				{
 				case 0:
-					val4 = global::FENRALIO.EALSocialDungeonType.None;
+					val4 = global::FENRALIO.EALSocialDungeonType.SocialDungeon;
 					break;
 				case 1:
-					val4 = global::FENRALIO.EALSocialDungeonType.Surface;
+					val4 = global::FENRALIO.EALSocialDungeonType.Raid;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::FENRALIO.EALSocialDungeonType), num);

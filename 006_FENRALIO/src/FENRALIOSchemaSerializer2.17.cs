@@ -1,4 +1,4 @@
-public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
+public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 {
 
     /// <summary>
@@ -26,52 +26,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         // here throws on write.
         switch (storeGroupType)
         {
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Package:
+            case FENRALIO.EALStoreGroupType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_PackageLimit:
+            case FENRALIO.EALStoreGroupType.Luxury:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Item:
+            case FENRALIO.EALStoreGroupType.Honor:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Weapon:
+            case FENRALIO.EALStoreGroupType.TradingPost:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Costume:
+            case FENRALIO.EALStoreGroupType.Secret:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Hero:
+            case FENRALIO.EALStoreGroupType.VipLounge:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Upgrade:
+            case FENRALIO.EALStoreGroupType.PromotionStarter:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Service:
+            case FENRALIO.EALStoreGroupType.PromotionGrowth:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_AutoPlayTicket:
+            case FENRALIO.EALStoreGroupType.PromotionAwaken_Light:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_VIPPoint:
+            case FENRALIO.EALStoreGroupType.PromotionAwaken_Water:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_VG:
+            case FENRALIO.EALStoreGroupType.PromotionAwaken_Tree:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Unit:
+            case FENRALIO.EALStoreGroupType.PromotionAwaken_Dark:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Inventory:
+            case FENRALIO.EALStoreGroupType.PromotionAwaken_Fire:
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_SkillCardPackage:
+            case FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate:
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_Storyline:
+            case FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy:
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case FENRALIO.EALStoreGroupType.EALStoreGroup_General:
+            case FENRALIO.EALStoreGroupType.PromotionEvent_Legend:
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
             default:
@@ -227,52 +227,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 switch (intValue)
                 {
                     case 0:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Package;
+                        storeGroupType = FENRALIO.EALStoreGroupType.None;
                         break;
                     case 1:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_PackageLimit;
+                        storeGroupType = FENRALIO.EALStoreGroupType.Luxury;
                         break;
                     case 2:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Item;
+                        storeGroupType = FENRALIO.EALStoreGroupType.Honor;
                         break;
                     case 3:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Weapon;
+                        storeGroupType = FENRALIO.EALStoreGroupType.TradingPost;
                         break;
                     case 4:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Costume;
+                        storeGroupType = FENRALIO.EALStoreGroupType.Secret;
                         break;
                     case 5:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Hero;
+                        storeGroupType = FENRALIO.EALStoreGroupType.VipLounge;
                         break;
                     case 6:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Upgrade;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionStarter;
                         break;
                     case 7:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Service;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionGrowth;
                         break;
                     case 8:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_AutoPlayTicket;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionAwaken_Light;
                         break;
                     case 9:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_VIPPoint;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionAwaken_Water;
                         break;
                     case 10:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_VG;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionAwaken_Tree;
                         break;
                     case 11:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Unit;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionAwaken_Dark;
                         break;
                     case 12:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Inventory;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionAwaken_Fire;
                         break;
                     case 13:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_SkillCardPackage;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate;
                         break;
                     case 14:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_Storyline;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy;
                         break;
                     case 15:
-                        storeGroupType = FENRALIO.EALStoreGroupType.EALStoreGroup_General;
+                        storeGroupType = FENRALIO.EALStoreGroupType.PromotionEvent_Legend;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(FENRALIO.EALStoreGroupType), intValue);
@@ -337,7 +337,7 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         // Only EALCondition_None can be written: every other value throws, so a store with a real
         // opening condition cannot be serialized by this model. The wire value is then always 0.
-        if (openCondition != FENRALIO.EALCondition.EALCondition_None)
+        if (openCondition != FENRALIO.EALCondition.None)
         {
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, openCondition);
         }
@@ -362,16 +362,16 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         // Write from producing a number that Read would reject.
         switch (storeTagType)
         {
-            case FENRALIO.EALStoreTagType.EALStoreTagType_None:
+            case FENRALIO.EALStoreTagType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALStoreTagType.EALStoreTagType_New:
+            case FENRALIO.EALStoreTagType.Refresh:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALStoreTagType.EALStoreTagType_Sale:
+            case FENRALIO.EALStoreTagType.Event:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALStoreTagType.EALStoreTagType_Hot:
+            case FENRALIO.EALStoreTagType.New:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -595,16 +595,16 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                     switch (intValue)
                                     {
                                         case 0:
-                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_None;
+                                            storeTagType = FENRALIO.EALStoreTagType.None;
                                             break;
                                         case 1:
-                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_New;
+                                            storeTagType = FENRALIO.EALStoreTagType.Refresh;
                                             break;
                                         case 2:
-                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_Sale;
+                                            storeTagType = FENRALIO.EALStoreTagType.Event;
                                             break;
                                         case 3:
-                                            storeTagType = FENRALIO.EALStoreTagType.EALStoreTagType_Hot;
+                                            storeTagType = FENRALIO.EALStoreTagType.New;
                                             break;
                                         default:
                                             reader.ThrowEnumException(typeof(FENRALIO.EALStoreTagType), intValue);
@@ -657,7 +657,7 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            openCondition = FENRALIO.EALCondition.EALCondition_None;
+                            openCondition = FENRALIO.EALCondition.None;
                         }
 
                         value.OpenCondition = openCondition;

@@ -75,13 +75,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreType), num2);
 					break;
 				case 0:
-					eALStoreType = global::FENRALIO.EALStoreType.Shop;
+					eALStoreType = global::FENRALIO.EALStoreType.None;
 					break;
 				case 1:
-					eALStoreType = global::FENRALIO.EALStoreType.ShopExtend;
+					eALStoreType = global::FENRALIO.EALStoreType.Normal;
 					break;
 				case 2:
-					eALStoreType = global::FENRALIO.EALStoreType.NoticeShopExtend;
+					eALStoreType = global::FENRALIO.EALStoreType.Random;
 					break;
 				}
 				___inst.StoreType = eALStoreType;
@@ -99,10 +99,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreOpenType), num2);
 					break;
 				case 0:
-					eALStoreOpenType = global::FENRALIO.EALStoreOpenType.AutoRefresh;
+					eALStoreOpenType = global::FENRALIO.EALStoreOpenType.Always;
 					break;
 				case 1:
-					eALStoreOpenType = global::FENRALIO.EALStoreOpenType.Fixed;
+					eALStoreOpenType = global::FENRALIO.EALStoreOpenType.Period;
 					break;
 				}
 				___inst.OpenType = eALStoreOpenType;
@@ -139,25 +139,25 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), num2);
 					break;
 				case 0:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.EP;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.None;
 					break;
 				case 1:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.Diamond;
-					break;
-				case 2:
 					eALCurrencyType = global::FENRALIO.EALCurrencyType.Gold;
 					break;
+				case 2:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Gem;
+					break;
 				case 3:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.WatchcardScore;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Aether;
 					break;
 				case 4:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.GloryScore;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.SocialCoin;
 					break;
 				case 5:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.StackedGiftToken;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.HonorCoin;
 					break;
 				case 6:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildScore;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildCoin;
 					break;
 				}
 				___inst.ManualResetType = eALCurrencyType;
@@ -200,52 +200,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreGroupType), num2);
 					break;
 				case 0:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.GrayStone;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.None;
 					break;
 				case 1:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.MarketBlood;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.Luxury;
 					break;
 				case 2:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.GoldMineHarborJudgeStage;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.Honor;
 					break;
 				case 3:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.StorePreference;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.TradingPost;
 					break;
 				case 4:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.MarblesShop;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.Secret;
 					break;
 				case 5:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.RockRefreshed1;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.VipLounge;
 					break;
 				case 6:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.RockRefreshed2;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionStarter;
 					break;
 				case 7:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.SmallGiftPack;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionGrowth;
 					break;
 				case 8:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PrimaryPlanetSmallPackage;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light;
 					break;
 				case 9:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.HonorShop;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water;
 					break;
 				case 10:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.StackedGiftToken;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree;
 					break;
 				case 11:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.WatchTowerTreasureBox;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark;
 					break;
 				case 12:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.BountyHunter;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire;
 					break;
 				case 13:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.HeroGiftPack;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate;
 					break;
 				case 14:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.BirthdayGiftPack;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy;
 					break;
 				case 15:
-					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.QuakeShop;
+					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend;
 					break;
 				}
 				___inst.StoreGroupType = eALStoreGroupType;
@@ -285,16 +285,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreTagType), num2);
 					break;
 				case 0:
-					eALStoreTagType = global::FENRALIO.EALStoreTagType.NotUse;
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.None;
 					break;
 				case 1:
-					eALStoreTagType = global::FENRALIO.EALStoreTagType.New;
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.Refresh;
 					break;
 				case 2:
-					eALStoreTagType = global::FENRALIO.EALStoreTagType.HOT;
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.Event;
 					break;
 				case 3:
-					eALStoreTagType = global::FENRALIO.EALStoreTagType.Recommned;
+					eALStoreTagType = global::FENRALIO.EALStoreTagType.New;
 					break;
 				}
 				___inst.StoreTagType = eALStoreTagType;
@@ -315,52 +315,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), num2);
 					break;
 				case 0:
-					eALItemType = global::FENRALIO.EALItemType.NONE;
-					break;
-				case 1:
-					eALItemType = global::FENRALIO.EALItemType.Hero;
-					break;
-				case 2:
-					eALItemType = global::FENRALIO.EALItemType.Item;
-					break;
-				case 3:
-					eALItemType = global::FENRALIO.EALItemType.Sklll;
-					break;
-				case 4:
-					eALItemType = global::FENRALIO.EALItemType.Head;
-					break;
-				case 5:
-					eALItemType = global::FENRALIO.EALItemType.GoodsMeta;
-					break;
-				case 6:
-					eALItemType = global::FENRALIO.EALItemType.Equip;
-					break;
-				case 7:
-					eALItemType = global::FENRALIO.EALItemType.BattleBuff;
-					break;
-				case 8:
-					eALItemType = global::FENRALIO.EALItemType.EP;
-					break;
-				case 9:
-					eALItemType = global::FENRALIO.EALItemType.Diamonds;
-					break;
-				case 10:
 					eALItemType = global::FENRALIO.EALItemType.Gold;
 					break;
+				case 1:
+					eALItemType = global::FENRALIO.EALItemType.Aether;
+					break;
+				case 2:
+					eALItemType = global::FENRALIO.EALItemType.Gem;
+					break;
+				case 3:
+					eALItemType = global::FENRALIO.EALItemType.SocialCoin;
+					break;
+				case 4:
+					eALItemType = global::FENRALIO.EALItemType.HonorCoin;
+					break;
+				case 5:
+					eALItemType = global::FENRALIO.EALItemType.GuildCoin;
+					break;
+				case 6:
+					eALItemType = global::FENRALIO.EALItemType.Energy;
+					break;
+				case 7:
+					eALItemType = global::FENRALIO.EALItemType.Valor;
+					break;
+				case 8:
+					eALItemType = global::FENRALIO.EALItemType.LegionExp;
+					break;
+				case 9:
+					eALItemType = global::FENRALIO.EALItemType.Equipment;
+					break;
+				case 10:
+					eALItemType = global::FENRALIO.EALItemType.ShardOfAwaken;
+					break;
 				case 11:
-					eALItemType = global::FENRALIO.EALItemType.WatchcardScore;
+					eALItemType = global::FENRALIO.EALItemType.AccountBuff;
 					break;
 				case 12:
-					eALItemType = global::FENRALIO.EALItemType.GloryScore;
+					eALItemType = global::FENRALIO.EALItemType.MysteryBox;
 					break;
 				case 13:
-					eALItemType = global::FENRALIO.EALItemType.StackedGiftToken;
+					eALItemType = global::FENRALIO.EALItemType.Confinite;
 					break;
 				case 14:
-					eALItemType = global::FENRALIO.EALItemType.GuildScore;
+					eALItemType = global::FENRALIO.EALItemType.Package;
 					break;
 				case 15:
-					eALItemType = global::FENRALIO.EALItemType.MAX;
+					eALItemType = global::FENRALIO.EALItemType.VipExp;
 					break;
 				}
 				___inst.ShowCurrencyType1 = eALItemType;
@@ -378,52 +378,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), num2);
 					break;
 				case 0:
-					eALItemType = global::FENRALIO.EALItemType.NONE;
-					break;
-				case 1:
-					eALItemType = global::FENRALIO.EALItemType.Hero;
-					break;
-				case 2:
-					eALItemType = global::FENRALIO.EALItemType.Item;
-					break;
-				case 3:
-					eALItemType = global::FENRALIO.EALItemType.Sklll;
-					break;
-				case 4:
-					eALItemType = global::FENRALIO.EALItemType.Head;
-					break;
-				case 5:
-					eALItemType = global::FENRALIO.EALItemType.GoodsMeta;
-					break;
-				case 6:
-					eALItemType = global::FENRALIO.EALItemType.Equip;
-					break;
-				case 7:
-					eALItemType = global::FENRALIO.EALItemType.BattleBuff;
-					break;
-				case 8:
-					eALItemType = global::FENRALIO.EALItemType.EP;
-					break;
-				case 9:
-					eALItemType = global::FENRALIO.EALItemType.Diamonds;
-					break;
-				case 10:
 					eALItemType = global::FENRALIO.EALItemType.Gold;
 					break;
+				case 1:
+					eALItemType = global::FENRALIO.EALItemType.Aether;
+					break;
+				case 2:
+					eALItemType = global::FENRALIO.EALItemType.Gem;
+					break;
+				case 3:
+					eALItemType = global::FENRALIO.EALItemType.SocialCoin;
+					break;
+				case 4:
+					eALItemType = global::FENRALIO.EALItemType.HonorCoin;
+					break;
+				case 5:
+					eALItemType = global::FENRALIO.EALItemType.GuildCoin;
+					break;
+				case 6:
+					eALItemType = global::FENRALIO.EALItemType.Energy;
+					break;
+				case 7:
+					eALItemType = global::FENRALIO.EALItemType.Valor;
+					break;
+				case 8:
+					eALItemType = global::FENRALIO.EALItemType.LegionExp;
+					break;
+				case 9:
+					eALItemType = global::FENRALIO.EALItemType.Equipment;
+					break;
+				case 10:
+					eALItemType = global::FENRALIO.EALItemType.ShardOfAwaken;
+					break;
 				case 11:
-					eALItemType = global::FENRALIO.EALItemType.WatchcardScore;
+					eALItemType = global::FENRALIO.EALItemType.AccountBuff;
 					break;
 				case 12:
-					eALItemType = global::FENRALIO.EALItemType.GloryScore;
+					eALItemType = global::FENRALIO.EALItemType.MysteryBox;
 					break;
 				case 13:
-					eALItemType = global::FENRALIO.EALItemType.StackedGiftToken;
+					eALItemType = global::FENRALIO.EALItemType.Confinite;
 					break;
 				case 14:
-					eALItemType = global::FENRALIO.EALItemType.GuildScore;
+					eALItemType = global::FENRALIO.EALItemType.Package;
 					break;
 				case 15:
-					eALItemType = global::FENRALIO.EALItemType.MAX;
+					eALItemType = global::FENRALIO.EALItemType.VipExp;
 					break;
 				}
 				___inst.ShowCurrencyType2 = eALItemType;
@@ -444,52 +444,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), num2);
 					break;
 				case 0:
-					eALItemType = global::FENRALIO.EALItemType.NONE;
-					break;
-				case 1:
-					eALItemType = global::FENRALIO.EALItemType.Hero;
-					break;
-				case 2:
-					eALItemType = global::FENRALIO.EALItemType.Item;
-					break;
-				case 3:
-					eALItemType = global::FENRALIO.EALItemType.Sklll;
-					break;
-				case 4:
-					eALItemType = global::FENRALIO.EALItemType.Head;
-					break;
-				case 5:
-					eALItemType = global::FENRALIO.EALItemType.GoodsMeta;
-					break;
-				case 6:
-					eALItemType = global::FENRALIO.EALItemType.Equip;
-					break;
-				case 7:
-					eALItemType = global::FENRALIO.EALItemType.BattleBuff;
-					break;
-				case 8:
-					eALItemType = global::FENRALIO.EALItemType.EP;
-					break;
-				case 9:
-					eALItemType = global::FENRALIO.EALItemType.Diamonds;
-					break;
-				case 10:
 					eALItemType = global::FENRALIO.EALItemType.Gold;
 					break;
+				case 1:
+					eALItemType = global::FENRALIO.EALItemType.Aether;
+					break;
+				case 2:
+					eALItemType = global::FENRALIO.EALItemType.Gem;
+					break;
+				case 3:
+					eALItemType = global::FENRALIO.EALItemType.SocialCoin;
+					break;
+				case 4:
+					eALItemType = global::FENRALIO.EALItemType.HonorCoin;
+					break;
+				case 5:
+					eALItemType = global::FENRALIO.EALItemType.GuildCoin;
+					break;
+				case 6:
+					eALItemType = global::FENRALIO.EALItemType.Energy;
+					break;
+				case 7:
+					eALItemType = global::FENRALIO.EALItemType.Valor;
+					break;
+				case 8:
+					eALItemType = global::FENRALIO.EALItemType.LegionExp;
+					break;
+				case 9:
+					eALItemType = global::FENRALIO.EALItemType.Equipment;
+					break;
+				case 10:
+					eALItemType = global::FENRALIO.EALItemType.ShardOfAwaken;
+					break;
 				case 11:
-					eALItemType = global::FENRALIO.EALItemType.WatchcardScore;
+					eALItemType = global::FENRALIO.EALItemType.AccountBuff;
 					break;
 				case 12:
-					eALItemType = global::FENRALIO.EALItemType.GloryScore;
+					eALItemType = global::FENRALIO.EALItemType.MysteryBox;
 					break;
 				case 13:
-					eALItemType = global::FENRALIO.EALItemType.StackedGiftToken;
+					eALItemType = global::FENRALIO.EALItemType.Confinite;
 					break;
 				case 14:
-					eALItemType = global::FENRALIO.EALItemType.GuildScore;
+					eALItemType = global::FENRALIO.EALItemType.Package;
 					break;
 				case 15:
-					eALItemType = global::FENRALIO.EALItemType.MAX;
+					eALItemType = global::FENRALIO.EALItemType.VipExp;
 					break;
 				}
 				___inst.ShowCurrencyType3 = eALItemType;
@@ -508,64 +508,64 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALBuildingType), num2);
 					break;
 				case 0:
-					eALBuildingType = global::FENRALIO.EALBuildingType.City;
+					eALBuildingType = global::FENRALIO.EALBuildingType.None;
 					break;
 				case 1:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Tower;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Adventure;
 					break;
 				case 2:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Mine;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Dungeon;
 					break;
 				case 3:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Altar;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Tower;
 					break;
 				case 4:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Guard;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Arena;
 					break;
 				case 5:
-					eALBuildingType = global::FENRALIO.EALBuildingType.CityWall;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Raid;
 					break;
 				case 6:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Academy;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Command;
 					break;
 				case 7:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Research;
+					eALBuildingType = global::FENRALIO.EALBuildingType.GoldMine;
 					break;
 				case 8:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Monument;
+					eALBuildingType = global::FENRALIO.EALBuildingType.GemMine;
 					break;
 				case 9:
-					eALBuildingType = global::FENRALIO.EALBuildingType.SummonAltar;
+					eALBuildingType = global::FENRALIO.EALBuildingType.AetherMine;
 					break;
 				case 10:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Blackmarket;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Training;
 					break;
 				case 11:
-					eALBuildingType = global::FENRALIO.EALBuildingType.mMine;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Summon;
 					break;
 				case 12:
-					eALBuildingType = global::FENRALIO.EALBuildingType.LostTemple;
+					eALBuildingType = global::FENRALIO.EALBuildingType.PowerUp;
 					break;
 				case 13:
-					eALBuildingType = global::FENRALIO.EALBuildingType.CreepTyrant;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Roulette;
 					break;
 				case 14:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Raider;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Store;
 					break;
 				case 15:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Shrine;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Guild;
 					break;
 				case 16:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Graveyard;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Offense;
 					break;
 				case 17:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Shrine2;
+					eALBuildingType = global::FENRALIO.EALBuildingType.WorldBoss;
 					break;
 				case 18:
-					eALBuildingType = global::FENRALIO.EALBuildingType.Crane;
+					eALBuildingType = global::FENRALIO.EALBuildingType.Compound;
 					break;
 				case 19:
-					eALBuildingType = global::FENRALIO.EALBuildingType.MAX;
+					eALBuildingType = global::FENRALIO.EALBuildingType.SecretStore;
 					break;
 				}
 				___inst.ConditionBuildingType = eALBuildingType;
@@ -622,11 +622,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreExtendData), obj.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.StoreId, dest);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Order, dest);
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		// The field header is already written before this switch runs. An unmapped ExtendType
 		// therefore throws partway through the message, and the output stream must be discarded.
 		switch (obj.ExtendType)
@@ -636,29 +636,29 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			// enum. Such a value is never written as a raw number.
 			ProtoWriter.ThrowEnumException(dest, obj.ExtendType);
 			break;
-		case global::FENRALIO.EALCurrencyType.EP:
+		case global::FENRALIO.EALCurrencyType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.Diamond:
+		case global::FENRALIO.EALCurrencyType.Gold:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.Gold:
+		case global::FENRALIO.EALCurrencyType.Gem:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.WatchcardScore:
+		case global::FENRALIO.EALCurrencyType.Aether:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.GloryScore:
+		case global::FENRALIO.EALCurrencyType.SocialCoin:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.StackedGiftToken:
+		case global::FENRALIO.EALCurrencyType.HonorCoin:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.GuildScore:
+		case global::FENRALIO.EALCurrencyType.GuildCoin:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
 		}
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.ExtendValue, dest);
 	}
 
@@ -707,25 +707,25 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), num2);
 					break;
 				case 0:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.EP;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.None;
 					break;
 				case 1:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.Diamond;
-					break;
-				case 2:
 					eALCurrencyType = global::FENRALIO.EALCurrencyType.Gold;
 					break;
+				case 2:
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Gem;
+					break;
 				case 3:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.WatchcardScore;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.Aether;
 					break;
 				case 4:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.GloryScore;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.SocialCoin;
 					break;
 				case 5:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.StackedGiftToken;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.HonorCoin;
 					break;
 				case 6:
-					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildScore;
+					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildCoin;
 					break;
 				}
 				___inst.ExtendType = eALCurrencyType;
@@ -767,11 +767,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreGoodsMetaData), obj.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Id, dest);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(obj.bItemType, dest);
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		// ItemType uses the same value numbering, 0..15, as the displayed-currency fields of the
 		// store reader. The MAX member is written as 15 rather than rejected.
 		switch (obj.ItemType)
@@ -779,56 +779,56 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(dest, obj.ItemType);
 			break;
-		case global::FENRALIO.EALItemType.NONE:
+		case global::FENRALIO.EALItemType.Gold:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALItemType.Hero:
+		case global::FENRALIO.EALItemType.Aether:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALItemType.Item:
+		case global::FENRALIO.EALItemType.Gem:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALItemType.Sklll:
+		case global::FENRALIO.EALItemType.SocialCoin:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALItemType.Head:
+		case global::FENRALIO.EALItemType.HonorCoin:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALItemType.GoodsMeta:
+		case global::FENRALIO.EALItemType.GuildCoin:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALItemType.Equip:
+		case global::FENRALIO.EALItemType.Energy:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALItemType.BattleBuff:
+		case global::FENRALIO.EALItemType.Valor:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALItemType.EP:
+		case global::FENRALIO.EALItemType.LegionExp:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALItemType.Diamonds:
+		case global::FENRALIO.EALItemType.Equipment:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALItemType.Gold:
+		case global::FENRALIO.EALItemType.ShardOfAwaken:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALItemType.WatchcardScore:
+		case global::FENRALIO.EALItemType.AccountBuff:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALItemType.GloryScore:
+		case global::FENRALIO.EALItemType.MysteryBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALItemType.StackedGiftToken:
+		case global::FENRALIO.EALItemType.Confinite:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALItemType.GuildScore:
+		case global::FENRALIO.EALItemType.Package:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALItemType.MAX:
+		case global::FENRALIO.EALItemType.VipExp:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
 		}
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		// HeroType writes 0..4 by member. Any other value throws after header 4 has already gone
 		// out.
 		switch (obj.HeroType)
@@ -836,49 +836,49 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(dest, obj.HeroType);
 			break;
-		case global::FENRALIO.EALHeroType.Shy:
+		case global::FENRALIO.EALHeroType.Normal:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALHeroType.Brave:
+		case global::FENRALIO.EALHeroType.FusionMaterial:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALHeroType.Wise:
+		case global::FENRALIO.EALHeroType.SpecialFusionMaterial:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALHeroType.Forceful:
+		case global::FENRALIO.EALHeroType.EvolutionMaterial:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALHeroType.Cunning:
+		case global::FENRALIO.EALHeroType.SkillLevelUpMaterial:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		}
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Grade1, dest);
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Priority1, dest);
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Grade2, dest);
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Priority2, dest);
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Grade3, dest);
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Priority3, dest);
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Grade4, dest);
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Priority4, dest);
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Grade5, dest);
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Priority5, dest);
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Grade6, dest);
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.Priority6, dest);
-		ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.AcquireDataAlias, dest);
-		ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.QuickUseName, dest);
 	}
 }

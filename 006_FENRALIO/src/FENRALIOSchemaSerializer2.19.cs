@@ -33,21 +33,21 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 								// matched explicitly rather than cast blindly.
 								field = source.ReadInt32();
 								switch( field ) {
-									case (int)global::FENRALIO.EALItemType.NONE: value.ItemType = global::FENRALIO.EALItemType.NONE; break;
-									case (int)global::FENRALIO.EALItemType.ITEM: value.ItemType = global::FENRALIO.EALItemType.ITEM; break;
-									case (int)global::FENRALIO.EALItemType.RESOURCE: value.ItemType = global::FENRALIO.EALItemType.RESOURCE; break;
-									case (int)global::FENRALIO.EALItemType.PET_TRAIN_MAT_ITEM: value.ItemType = global::FENRALIO.EALItemType.PET_TRAIN_MAT_ITEM; break;
-									case (int)global::FENRALIO.EALItemType.HERO_CAREER_MAT_ITEM: value.ItemType = global::FENRALIO.EALItemType.HERO_CAREER_MAT_ITEM; break;
-									case (int)global::FENRALIO.EALItemType.HERO_SKILL_MAT_ITEM: value.ItemType = global::FENRALIO.EALItemType.HERO_SKILL_MAT_ITEM; break;
-									case (int)global::FENRALIO.EALItemType.PASSIVE_SKILL_EXP: value.ItemType = global::FENRALIO.EALItemType.PASSIVE_SKILL_EXP; break;
-									case (int)global::FENRALIO.EALItemType.PASSIVE_SKILL_MAT_ITEM: value.ItemType = global::FENRALIO.EALItemType.PASSIVE_SKILL_MAT_ITEM; break;
-									case (int)global::FENRALIO.EALItemType.HERO_ERGREADE: value.ItemType = global::FENRALIO.EALItemType.HERO_ERGREADE; break;
-									case (int)global::FENRALIO.EALItemType.ARENA_ATK_TIME: value.ItemType = global::FENRALIO.EALItemType.ARENA_ATK_TIME; break;
-									case (int)global::FENRALIO.EALItemType.PET_FA_MAT: value.ItemType = global::FENRALIO.EALItemType.PET_FA_MAT; break;
-									case (int)global::FENRALIO.EALItemType.PET_FA_REFRESH_MAT: value.ItemType = global::FENRALIO.EALItemType.PET_FA_REFRESH_MAT; break;
-									case (int)global::FENRALIO.EALItemType.PET_FA_PROG_MAT: value.ItemType = global::FENRALIO.EALItemType.PET_FA_PROG_MAT; break;
-									case (int)global::FENRALIO.EALItemType.SKIN_MAT: value.ItemType = global::FENRALIO.EALItemType.SKIN_MAT; break;
-									case (int)global::FENRALIO.EALItemType.ARTIFACT_MAT_ITEM: value.ItemType = global::FENRALIO.EALItemType.ARTIFACT_MAT_ITEM; break;
+									case (int)global::FENRALIO.EALItemType.Gold: value.ItemType = global::FENRALIO.EALItemType.Gold; break;
+									case (int)global::FENRALIO.EALItemType.Aether: value.ItemType = global::FENRALIO.EALItemType.Aether; break;
+									case (int)global::FENRALIO.EALItemType.Gem: value.ItemType = global::FENRALIO.EALItemType.Gem; break;
+									case (int)global::FENRALIO.EALItemType.SocialCoin: value.ItemType = global::FENRALIO.EALItemType.SocialCoin; break;
+									case (int)global::FENRALIO.EALItemType.HonorCoin: value.ItemType = global::FENRALIO.EALItemType.HonorCoin; break;
+									case (int)global::FENRALIO.EALItemType.GuildCoin: value.ItemType = global::FENRALIO.EALItemType.GuildCoin; break;
+									case (int)global::FENRALIO.EALItemType.Energy: value.ItemType = global::FENRALIO.EALItemType.Energy; break;
+									case (int)global::FENRALIO.EALItemType.Valor: value.ItemType = global::FENRALIO.EALItemType.Valor; break;
+									case (int)global::FENRALIO.EALItemType.LegionExp: value.ItemType = global::FENRALIO.EALItemType.LegionExp; break;
+									case (int)global::FENRALIO.EALItemType.Equipment: value.ItemType = global::FENRALIO.EALItemType.Equipment; break;
+									case (int)global::FENRALIO.EALItemType.ShardOfAwaken: value.ItemType = global::FENRALIO.EALItemType.ShardOfAwaken; break;
+									case (int)global::FENRALIO.EALItemType.AccountBuff: value.ItemType = global::FENRALIO.EALItemType.AccountBuff; break;
+									case (int)global::FENRALIO.EALItemType.MysteryBox: value.ItemType = global::FENRALIO.EALItemType.MysteryBox; break;
+									case (int)global::FENRALIO.EALItemType.Confinite: value.ItemType = global::FENRALIO.EALItemType.Confinite; break;
+									case (int)global::FENRALIO.EALItemType.Package: value.ItemType = global::FENRALIO.EALItemType.Package; break;
 									// A raw 15 is accepted and cast even though no named member of
 									// EALItemType is listed for it; removing this case makes data
 									// carrying 15 throw on load.
@@ -64,11 +64,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 								// throws.
 								field = source.ReadInt32();
 								switch( field ) {
-									case (int)global::FENRALIO.EALHeroType.NONE: value.HeroType = global::FENRALIO.EALHeroType.NONE; break;
-									case (int)global::FENRALIO.EALHeroType.TROOPER: value.HeroType = global::FENRALIO.EALHeroType.TROOPER; break;
-									case (int)global::FENRALIO.EALHeroType.RANGER: value.HeroType = global::FENRALIO.EALHeroType.RANGER; break;
-									case (int)global::FENRALIO.EALHeroType.SALVATION: value.HeroType = global::FENRALIO.EALHeroType.SALVATION; break;
-									case (int)global::FENRALIO.EALHeroType.MAGE: value.HeroType = global::FENRALIO.EALHeroType.MAGE; break;
+									case (int)global::FENRALIO.EALHeroType.Normal: value.HeroType = global::FENRALIO.EALHeroType.Normal; break;
+									case (int)global::FENRALIO.EALHeroType.FusionMaterial: value.HeroType = global::FENRALIO.EALHeroType.FusionMaterial; break;
+									case (int)global::FENRALIO.EALHeroType.SpecialFusionMaterial: value.HeroType = global::FENRALIO.EALHeroType.SpecialFusionMaterial; break;
+									case (int)global::FENRALIO.EALHeroType.EvolutionMaterial: value.HeroType = global::FENRALIO.EALHeroType.EvolutionMaterial; break;
+									case (int)global::FENRALIO.EALHeroType.SkillLevelUpMaterial: value.HeroType = global::FENRALIO.EALHeroType.SkillLevelUpMaterial; break;
 									default: source.ThrowEnumException(typeof(global::FENRALIO.EALHeroType), field); break;
 								}
 								continue;
@@ -161,22 +161,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// with the matching Read cases.
 				switch( val )
 				{
-					case global::FENRALIO.EALStoreGroupType.NONE: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreGroupType.FENRALIO: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALStoreGroupType.FENRALIO_LIMITED_0: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PLAYER_RECOMMEND: ProtoWriter.WriteInt32((int)3, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_0: ProtoWriter.WriteInt32((int)4, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_1: ProtoWriter.WriteInt32((int)5, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_2: ProtoWriter.WriteInt32((int)6, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_3: ProtoWriter.WriteInt32((int)7, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_4: ProtoWriter.WriteInt32((int)8, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_5: ProtoWriter.WriteInt32((int)9, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_6: ProtoWriter.WriteInt32((int)10, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_7: ProtoWriter.WriteInt32((int)11, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_8: ProtoWriter.WriteInt32((int)12, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_9: ProtoWriter.WriteInt32((int)13, dest); break;
-					case global::FENRALIO.EALStoreGroupType.DAILY_BUY_10: ProtoWriter.WriteInt32((int)14, dest); break;
-					case global::FENRALIO.EALStoreGroupType.AS_ITEM: ProtoWriter.WriteInt32((int)15, dest); break;
+					case global::FENRALIO.EALStoreGroupType.None: ProtoWriter.WriteInt32((int)0, dest); break;
+					case global::FENRALIO.EALStoreGroupType.Luxury: ProtoWriter.WriteInt32((int)1, dest); break;
+					case global::FENRALIO.EALStoreGroupType.Honor: ProtoWriter.WriteInt32((int)2, dest); break;
+					case global::FENRALIO.EALStoreGroupType.TradingPost: ProtoWriter.WriteInt32((int)3, dest); break;
+					case global::FENRALIO.EALStoreGroupType.Secret: ProtoWriter.WriteInt32((int)4, dest); break;
+					case global::FENRALIO.EALStoreGroupType.VipLounge: ProtoWriter.WriteInt32((int)5, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionStarter: ProtoWriter.WriteInt32((int)6, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionGrowth: ProtoWriter.WriteInt32((int)7, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light: ProtoWriter.WriteInt32((int)8, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water: ProtoWriter.WriteInt32((int)9, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree: ProtoWriter.WriteInt32((int)10, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark: ProtoWriter.WriteInt32((int)11, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire: ProtoWriter.WriteInt32((int)12, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate: ProtoWriter.WriteInt32((int)13, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy: ProtoWriter.WriteInt32((int)14, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend: ProtoWriter.WriteInt32((int)15, dest); break;
 					// A StoreGroupType value outside the listed members throws instead of writing
 					// an unknown number the reader would later reject.
 					default: ProtoWriter.ThrowEnumException(dest, val); break;
@@ -185,15 +185,15 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				switch( val2 )
 				{
-					case global::FENRALIO.EALStoreLayoutType.NONE: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG1_SINGLE: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG1_MULTI: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG2_SINGLE: ProtoWriter.WriteInt32((int)3, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG2_MULTI: ProtoWriter.WriteInt32((int)4, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_CATALOG1_SINGLE: ProtoWriter.WriteInt32((int)5, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_CATALOG1_MULTI: ProtoWriter.WriteInt32((int)6, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_CATALOG2_SINGLE: ProtoWriter.WriteInt32((int)7, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.STORE_CATALOG2_MULTI: ProtoWriter.WriteInt32((int)8, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.None: ProtoWriter.WriteInt32((int)0, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.General: ProtoWriter.WriteInt32((int)1, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type1: ProtoWriter.WriteInt32((int)2, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type2: ProtoWriter.WriteInt32((int)3, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Light: ProtoWriter.WriteInt32((int)4, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Water: ProtoWriter.WriteInt32((int)5, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Tree: ProtoWriter.WriteInt32((int)6, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Dark: ProtoWriter.WriteInt32((int)7, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Fire: ProtoWriter.WriteInt32((int)8, dest); break;
 					// Same rule for layout types: only the nine listed values, 0 to 8, can be
 					// written.
 					default: ProtoWriter.ThrowEnumException(dest, val2); break;
@@ -232,22 +232,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 								if (value == null) { value = new global::FENRALIO.DStoreGroupData(); ProtoReader.NoteObject(value, source); }
 								field = source.ReadInt32();
 								switch( field ) {
-									case (int)global::FENRALIO.EALStoreGroupType.NONE: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.NONE; break;
-									case (int)global::FENRALIO.EALStoreGroupType.FENRALIO: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.FENRALIO; break;
-									case (int)global::FENRALIO.EALStoreGroupType.FENRALIO_LIMITED_0: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.FENRALIO_LIMITED_0; break;
-									case (int)global::FENRALIO.EALStoreGroupType.PLAYER_RECOMMEND: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PLAYER_RECOMMEND; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_0: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_0; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_1: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_1; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_2: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_2; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_3: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_3; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_4: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_4; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_5: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_5; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_6: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_6; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_7: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_7; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_8: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_8; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_9: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_9; break;
-									case (int)global::FENRALIO.EALStoreGroupType.DAILY_BUY_10: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.DAILY_BUY_10; break;
-									case (int)global::FENRALIO.EALStoreGroupType.AS_ITEM: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.AS_ITEM; break;
+									case (int)global::FENRALIO.EALStoreGroupType.None: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.None; break;
+									case (int)global::FENRALIO.EALStoreGroupType.Luxury: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.Luxury; break;
+									case (int)global::FENRALIO.EALStoreGroupType.Honor: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.Honor; break;
+									case (int)global::FENRALIO.EALStoreGroupType.TradingPost: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.TradingPost; break;
+									case (int)global::FENRALIO.EALStoreGroupType.Secret: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.Secret; break;
+									case (int)global::FENRALIO.EALStoreGroupType.VipLounge: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.VipLounge; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionStarter: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionStarter; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionGrowth: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionGrowth; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy; break;
+									case (int)global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend: value.StoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend; break;
 									// Unknown group types fail the whole load rather than falling
 									// back to NONE.
 									default: source.ThrowEnumException(typeof(global::FENRALIO.EALStoreGroupType), field); break;
@@ -257,15 +257,15 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 								if (value == null) { value = new global::FENRALIO.DStoreGroupData(); ProtoReader.NoteObject(value, source); }
 								field = source.ReadInt32();
 								switch( field ) {
-									case (int)global::FENRALIO.EALStoreLayoutType.NONE: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.NONE; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG1_SINGLE: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG1_SINGLE; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG1_MULTI: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG1_MULTI; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG2_SINGLE: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG2_SINGLE; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG2_MULTI: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_SPECIAL_CATALOG2_MULTI; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_CATALOG1_SINGLE: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_CATALOG1_SINGLE; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_CATALOG1_MULTI: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_CATALOG1_MULTI; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_CATALOG2_SINGLE: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_CATALOG2_SINGLE; break;
-									case (int)global::FENRALIO.EALStoreLayoutType.STORE_CATALOG2_MULTI: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.STORE_CATALOG2_MULTI; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.None: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.None; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.General: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.General; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.Package_Type1: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.Package_Type1; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.Package_Type2: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.Package_Type2; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.Package_Type3_Light: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.Package_Type3_Light; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.Package_Type3_Water: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.Package_Type3_Water; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.Package_Type3_Tree: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.Package_Type3_Tree; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.Package_Type3_Dark: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.Package_Type3_Dark; break;
+									case (int)global::FENRALIO.EALStoreLayoutType.Package_Type3_Fire: value.StoreLayoutType = global::FENRALIO.EALStoreLayoutType.Package_Type3_Fire; break;
 									default: source.ThrowEnumException(typeof(global::FENRALIO.EALStoreLayoutType), field); break;
 								}
 								continue;
@@ -323,9 +323,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// written as ITEM.
 				switch( val4 )
 				{
-					case global::FENRALIO.EALRewardMemberType.ITEM: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALRewardMemberType.RESOURCE: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALRewardMemberType.MAIL: ProtoWriter.WriteInt32((int)2, dest); break;
+					case global::FENRALIO.EALRewardMemberType.Item: ProtoWriter.WriteInt32((int)0, dest); break;
+					case global::FENRALIO.EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int)1, dest); break;
+					case global::FENRALIO.EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int)2, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val4); break;
 				}
 				string str = value.GoodsValue;
@@ -342,8 +342,8 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// AmountType is only COUNT (0) or TIME (1); anything else throws.
 				switch( val5 )
 				{
-					case global::FENRALIO.EALStoreAmountType.COUNT: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreAmountType.TIME: ProtoWriter.WriteInt32((int)1, dest); break;
+					case global::FENRALIO.EALStoreAmountType.Count: ProtoWriter.WriteInt32((int)0, dest); break;
+					case global::FENRALIO.EALStoreAmountType.Max: ProtoWriter.WriteInt32((int)1, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val5); break;
 				}
 				int val6 = value.Count;
@@ -361,13 +361,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// written as GEM.
 				switch( val9 )
 				{
-					case global::FENRALIO.EALCurrencyType.GEM: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALCurrencyType.GOLD: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALCurrencyType.FRIENDSHIP_COIN: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALCurrencyType.ARENA_COIN: ProtoWriter.WriteInt32((int)3, dest); break;
-					case global::FENRALIO.EALCurrencyType.GUILD_COIN: ProtoWriter.WriteInt32((int)4, dest); break;
-					case global::FENRALIO.EALCurrencyType.ITEM: ProtoWriter.WriteInt32((int)5, dest); break;
-					case global::FENRALIO.EALCurrencyType.PAY: ProtoWriter.WriteInt32((int)6, dest); break;
+					case global::FENRALIO.EALCurrencyType.None: ProtoWriter.WriteInt32((int)0, dest); break;
+					case global::FENRALIO.EALCurrencyType.Gold: ProtoWriter.WriteInt32((int)1, dest); break;
+					case global::FENRALIO.EALCurrencyType.Gem: ProtoWriter.WriteInt32((int)2, dest); break;
+					case global::FENRALIO.EALCurrencyType.Aether: ProtoWriter.WriteInt32((int)3, dest); break;
+					case global::FENRALIO.EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32((int)4, dest); break;
+					case global::FENRALIO.EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32((int)5, dest); break;
+					case global::FENRALIO.EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32((int)6, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val9); break;
 				}
 				string str2 = value.PriceItem;
@@ -437,10 +437,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// value throws.
 				switch( val24 )
 				{
-					case global::FENRALIO.EALStoreGoodsTagType.NONE: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreGoodsTagType.LIMITED: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALStoreGoodsTagType.RECOMMEND: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALStoreGoodsTagType.NEW: ProtoWriter.WriteInt32((int)3, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.None: ProtoWriter.WriteInt32((int)0, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.Discount: ProtoWriter.WriteInt32((int)1, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.Hot: ProtoWriter.WriteInt32((int)2, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.New: ProtoWriter.WriteInt32((int)3, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val24); break;
 				}
 		}

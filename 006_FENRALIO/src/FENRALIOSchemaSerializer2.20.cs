@@ -93,10 +93,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                                         tmpEnum = FENRALIO.EALRewardMemberType.Hero;
                                     }
                                 } else {
-                                    tmpEnum = FENRALIO.EALRewardMemberType.Equip;
+                                    tmpEnum = FENRALIO.EALRewardMemberType.RewardEquipment;
                                 }
                             } else {
-                                tmpEnum = FENRALIO.EALRewardMemberType.Resource;
+                                tmpEnum = FENRALIO.EALRewardMemberType.Item;
                             }
 
                             instance.GoodsType = tmpEnum;
@@ -137,12 +137,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                                 }
                                 else
                                 {
-                                    mtmp0 = FENRALIO.EALStoreAmountType.Unique;
+                                    mtmp0 = FENRALIO.EALStoreAmountType.Max;
                                 }
                             }
                             else
                             {
-                                mtmp0 = FENRALIO.EALStoreAmountType.Repeated;
+                                mtmp0 = FENRALIO.EALStoreAmountType.Count;
                             }
 
                             instance.AmountType = mtmp0;
@@ -202,19 +202,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                                     ctmp1 = FENRALIO.EALCurrencyType.Gold;
                                     break;
                                 case 2:
-                                    ctmp1 = FENRALIO.EALCurrencyType.Diamond;
+                                    ctmp1 = FENRALIO.EALCurrencyType.Gem;
                                     break;
                                 case 3:
-                                    ctmp1 = FENRALIO.EALCurrencyType.PVP;
+                                    ctmp1 = FENRALIO.EALCurrencyType.Aether;
                                     break;
                                 case 4:
-                                    ctmp1 = FENRALIO.EALCurrencyType.Guild;
+                                    ctmp1 = FENRALIO.EALCurrencyType.SocialCoin;
                                     break;
                                 case 5:
-                                    ctmp1 = FENRALIO.EALCurrencyType.Medal;
+                                    ctmp1 = FENRALIO.EALCurrencyType.HonorCoin;
                                     break;
                                 case 6:
-                                    ctmp1 = FENRALIO.EALCurrencyType.Arena;
+                                    ctmp1 = FENRALIO.EALCurrencyType.GuildCoin;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), num2);
@@ -407,21 +407,21 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                                 instance = data26;
                             }
                             num2 = source.ReadInt32();
-                            // Tag wire values are 0 New, 1 Heat, 2 Discount and 3 Gift. Nothing
+                            // Tag wire values are 0 None, 1 Discount, 2 Hot and 3 New. Nothing
                             // outside 0 to 3 is accepted.
                             switch (num2)
                             {
                                 case 0:
-                                    tag0 = FENRALIO.EALStoreGoodsTagType.New;
+                                    tag0 = FENRALIO.EALStoreGoodsTagType.None;
                                     break;
                                 case 1:
-                                    tag0 = FENRALIO.EALStoreGoodsTagType.Heat;
-                                    break;
-                                case 2:
                                     tag0 = FENRALIO.EALStoreGoodsTagType.Discount;
                                     break;
+                                case 2:
+                                    tag0 = FENRALIO.EALStoreGoodsTagType.Hot;
+                                    break;
                                 case 3:
-                                    tag0 = FENRALIO.EALStoreGoodsTagType.Gift;
+                                    tag0 = FENRALIO.EALStoreGoodsTagType.New;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::FENRALIO.EALStoreGoodsTagType), num2);
@@ -498,23 +498,23 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Diamond:
+                    case FENRALIO.EALCurrencyType.Gem:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.PVP:
+                    case FENRALIO.EALCurrencyType.Aether:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Guild:
+                    case FENRALIO.EALCurrencyType.SocialCoin:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Medal:
+                    case FENRALIO.EALCurrencyType.HonorCoin:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Arena:
+                    case FENRALIO.EALCurrencyType.GuildCoin:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
 
@@ -582,19 +582,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                                     mtmp0 = FENRALIO.EALCurrencyType.Gold;
                                     break;
                                 case 2:
-                                    mtmp0 = FENRALIO.EALCurrencyType.Diamond;
+                                    mtmp0 = FENRALIO.EALCurrencyType.Gem;
                                     break;
                                 case 3:
-                                    mtmp0 = FENRALIO.EALCurrencyType.PVP;
+                                    mtmp0 = FENRALIO.EALCurrencyType.Aether;
                                     break;
                                 case 4:
-                                    mtmp0 = FENRALIO.EALCurrencyType.Guild;
+                                    mtmp0 = FENRALIO.EALCurrencyType.SocialCoin;
                                     break;
                                 case 5:
-                                    mtmp0 = FENRALIO.EALCurrencyType.Medal;
+                                    mtmp0 = FENRALIO.EALCurrencyType.HonorCoin;
                                     break;
                                 case 6:
-                                    mtmp0 = FENRALIO.EALCurrencyType.Arena;
+                                    mtmp0 = FENRALIO.EALCurrencyType.GuildCoin;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), num2);
@@ -791,11 +791,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                 // Callers should treat the output as unusable once this throws.
                 switch (goodsType)
                 {
-                    case FENRALIO.EALRewardMemberType.Resource:
+                    case FENRALIO.EALRewardMemberType.Item:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
 
-                    case FENRALIO.EALRewardMemberType.Equip:
+                    case FENRALIO.EALRewardMemberType.RewardEquipment:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
 
@@ -832,23 +832,23 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Diamond:
+                    case FENRALIO.EALCurrencyType.Gem:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.PVP:
+                    case FENRALIO.EALCurrencyType.Aether:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Guild:
+                    case FENRALIO.EALCurrencyType.SocialCoin:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Medal:
+                    case FENRALIO.EALCurrencyType.HonorCoin:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
 
-                    case FENRALIO.EALCurrencyType.Arena:
+                    case FENRALIO.EALCurrencyType.GuildCoin:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
 

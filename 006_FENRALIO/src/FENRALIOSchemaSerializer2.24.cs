@@ -39,70 +39,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// Plain kinds map to 0 to 11, and the NEGATIVE_ kinds follow at 12 to 21. Only these 22
 		// members are accepted. Any member not listed here, and any undefined numeric value cast
 		// to the enum, falls through to default.
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		// ThrowEnumException throws, so the break is never reached. At that point Level and the
@@ -123,70 +123,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		switch (eALCommandSkillType2)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -203,70 +203,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		switch (eALCommandSkillType3)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -281,70 +281,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		switch (eALCommandSkillType4)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -359,70 +359,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		switch (eALCommandSkillType5)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -437,70 +437,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		switch (eALCommandSkillType6)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -516,70 +516,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		switch (eALCommandSkillType7)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -595,70 +595,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 		switch (eALCommandSkillType8)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -674,70 +674,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 		switch (eALCommandSkillType9)
 		{
-		case FENRALIO.EALCommandSkillType.SKILL_SILENCE:
+		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_FROZEN:
+		case FENRALIO.EALCommandSkillType.AdditionalStat:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_TANGLE:
+		case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_AFFECTED:
+		case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_STONE:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ORGANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_MECHANIC:
+		case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_DEMON:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_UNDEAD:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_ELEMENTAL:
+		case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_SILENCE:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_BLINDNESS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FIRENESIS:
+		case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_FROZEN:
+		case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_TANGLE:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_AFFECTED:
+		case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_STONE:
+		case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_ORGANIC:
+		case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_MECHANIC:
+		case FENRALIO.EALCommandSkillType.Skill:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALCommandSkillType.SKILL_NEGATIVE_DEMON:
+		case FENRALIO.EALCommandSkillType.TalentValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:

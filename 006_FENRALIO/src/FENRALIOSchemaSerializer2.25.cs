@@ -67,70 +67,70 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					switch (enumValue)
 					{
 						case 0:
-							eALCommandSkillType = EALCommandSkillType.Type_ZombieMissile;
+							eALCommandSkillType = EALCommandSkillType.None;
 							break;
 						case 1:
-							eALCommandSkillType = EALCommandSkillType.Type_SendMail;
+							eALCommandSkillType = EALCommandSkillType.IncreaseMaxEnergy;
 							break;
 						case 2:
-							eALCommandSkillType = EALCommandSkillType.Type_NightvisionGoggle;
+							eALCommandSkillType = EALCommandSkillType.ReduceChargeEnergy;
 							break;
 						case 3:
-							eALCommandSkillType = EALCommandSkillType.Type_ZombieScan;
+							eALCommandSkillType = EALCommandSkillType.AdditionalStat;
 							break;
 						case 4:
-							eALCommandSkillType = EALCommandSkillType.Type_FriendlyScan;
+							eALCommandSkillType = EALCommandSkillType.IncreaseDailyRouletteCount;
 							break;
 						case 5:
-							eALCommandSkillType = EALCommandSkillType.Type_VIPTimeCut;
+							eALCommandSkillType = EALCommandSkillType.IncreaseOpenSecretStoreProbability;
 							break;
 						case 6:
-							eALCommandSkillType = EALCommandSkillType.Type_VIPTimeReset;
+							eALCommandSkillType = EALCommandSkillType.IncreaseMaxGoldMine;
 							break;
 						case 7:
-							eALCommandSkillType = EALCommandSkillType.Type_VIPSlotDoubleTimeEnable;
+							eALCommandSkillType = EALCommandSkillType.IncreaseMaxGemMine;
 							break;
 						case 8:
-							eALCommandSkillType = EALCommandSkillType.Type_ItemEffectDoubleTimeEnable;
+							eALCommandSkillType = EALCommandSkillType.IncreaseMaxAetherMine;
 							break;
 						case 9:
-							eALCommandSkillType = EALCommandSkillType.Type_ReworkSearchCameraEnable;
+							eALCommandSkillType = EALCommandSkillType.ReduceProductTimeGoldMineProbability;
 							break;
 						case 10:
-							eALCommandSkillType = EALCommandSkillType.Type_UpgradeHP;
+							eALCommandSkillType = EALCommandSkillType.ReduceProductTimeGemMineProbability;
 							break;
 						case 11:
-							eALCommandSkillType = EALCommandSkillType.Type_UpgradeSTR;
+							eALCommandSkillType = EALCommandSkillType.ReduceProductTimeAetherMineProbability;
 							break;
 						case 12:
-							eALCommandSkillType = EALCommandSkillType.Type_UpgradeSIZ;
+							eALCommandSkillType = EALCommandSkillType.IncreaseTenthGachaBonusSocial;
 							break;
 						case 13:
-							eALCommandSkillType = EALCommandSkillType.Type_UpgradeAGI;
+							eALCommandSkillType = EALCommandSkillType.IncreaseTenthGachaBonusNormal;
 							break;
 						case 14:
-							eALCommandSkillType = EALCommandSkillType.Type_UpgradeSPD;
+							eALCommandSkillType = EALCommandSkillType.IncreaseTenthGachaBonusSpecial;
 							break;
 						case 15:
-							eALCommandSkillType = EALCommandSkillType.Type_UpgradeAIM;
+							eALCommandSkillType = EALCommandSkillType.OpenSecretStoreId;
 							break;
 						case 16:
-							eALCommandSkillType = EALCommandSkillType.Type_UpgradeMetabolism;
+							eALCommandSkillType = EALCommandSkillType.FuseHeroJackpotAdditionalProbability;
 							break;
 						case 17:
-							eALCommandSkillType = EALCommandSkillType.Type_RateHorror;
+							eALCommandSkillType = EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent;
 							break;
 						case 18:
-							eALCommandSkillType = EALCommandSkillType.Type_RateInfected;
+							eALCommandSkillType = EALCommandSkillType.DailyQuestAdditionalResetCount;
 							break;
 						case 19:
-							eALCommandSkillType = EALCommandSkillType.Type_RateRateStarvation;
+							eALCommandSkillType = EALCommandSkillType.ItemEnhanceAdditionalRate;
 							break;
 						case 20:
-							eALCommandSkillType = EALCommandSkillType.Type_RateWound;
+							eALCommandSkillType = EALCommandSkillType.Skill;
 							break;
 						case 21:
-							eALCommandSkillType = EALCommandSkillType.Type_RateFever;
+							eALCommandSkillType = EALCommandSkillType.TalentValue;
 							break;
 						default:
 							source.ThrowEnumException(typeof(EALCommandSkillType), enumValue);

@@ -39,33 +39,33 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // EALRace value raises the enum exception. The header for field 4 has already been written
         // when that happens, so the output is left partly written, ending in a field header with
         // no value after it.
-        if(local3 == EALRace.Invalid) {ProtoWriter.WriteInt32(0, dest);}
+        if(local3 == EALRace.Human) {ProtoWriter.WriteInt32(0, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local3);}
         EALGender local4 = sourceObj.Gender;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         EALGender local5 = local4;
-        // Only Invalid, written as 0, and Male, written as 1, are accepted. Any other gender value
+        // Only Male, written as 0, and Female, written as 1, are accepted. Any other gender value
         // stops the write.
-        if(local5 == EALGender.Invalid) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local5 == EALGender.Male) {ProtoWriter.WriteInt32(1, dest);}
+        if(local5 == EALGender.Male) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local5 == EALGender.Female) {ProtoWriter.WriteInt32(1, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local5);}
         EALClass local6 = sourceObj.Class;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         EALClass local7 = local6;
         // Class codes run 0 to 11 in the order shown, from Invalid as 0 to Student as 11.
         // Reordering these branches changes the meaning of every stored record.
-        if(local7 == EALClass.Invalid) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local7 == EALClass.Warrior) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local7 == EALClass.Mage) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local7 == EALClass.Elf) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local7 == EALClass.Dwarf) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local7 == EALClass.Beast) {ProtoWriter.WriteInt32(5, dest);}
-        else if(local7 == EALClass.SteamRobot) {ProtoWriter.WriteInt32(6, dest);}
-        else if(local7 == EALClass.DarkElementalKnight) {ProtoWriter.WriteInt32(7, dest);}
-        else if(local7 == EALClass.DragonKnight) {ProtoWriter.WriteInt32(8, dest);}
-        else if(local7 == EALClass.Nightmare) {ProtoWriter.WriteInt32(9, dest);}
-        else if(local7 == EALClass.AncientDragonSoldier) {ProtoWriter.WriteInt32(10, dest);}
-        else if(local7 == EALClass.Student) {ProtoWriter.WriteInt32(11, dest);}
+        if(local7 == EALClass.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local7 == EALClass.Templar) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local7 == EALClass.Gladiator) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local7 == EALClass.Assassin) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local7 == EALClass.Ranger) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local7 == EALClass.Sorcerer) {ProtoWriter.WriteInt32(5, dest);}
+        else if(local7 == EALClass.Spiritmaster) {ProtoWriter.WriteInt32(6, dest);}
+        else if(local7 == EALClass.Chanter) {ProtoWriter.WriteInt32(7, dest);}
+        else if(local7 == EALClass.Cleric) {ProtoWriter.WriteInt32(8, dest);}
+        else if(local7 == EALClass.Rider) {ProtoWriter.WriteInt32(9, dest);}
+        else if(local7 == EALClass.ShootingStar) {ProtoWriter.WriteInt32(10, dest);}
+        else if(local7 == EALClass.Muse) {ProtoWriter.WriteInt32(11, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local7);}
         int local8 = sourceObj.StatAlias;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
@@ -75,36 +75,36 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         EALNpcBalanceType local10 = local9;
         // Balance types are written as 0 for Invalid up to 8 for NpcCustom3. The code for each
         // value is fixed by its branch, not by the enum's declared value.
-        if(local10 == EALNpcBalanceType.Invalid) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local10 == EALNpcBalanceType.Player) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local10 == EALNpcBalanceType.NpcNormalMob) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local10 == EALNpcBalanceType.NpcRaidBoss) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local10 == EALNpcBalanceType.NpcDimension) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local10 == EALNpcBalanceType.NpcMember) {ProtoWriter.WriteInt32(5, dest);}
-        else if(local10 == EALNpcBalanceType.NpcCustom1) {ProtoWriter.WriteInt32(6, dest);}
-        else if(local10 == EALNpcBalanceType.NpcCustom2) {ProtoWriter.WriteInt32(7, dest);}
-        else if(local10 == EALNpcBalanceType.NpcCustom3) {ProtoWriter.WriteInt32(8, dest);}
+        if(local10 == EALNpcBalanceType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local10 == EALNpcBalanceType.Weakest) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local10 == EALNpcBalanceType.Weak) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local10 == EALNpcBalanceType.Regular) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local10 == EALNpcBalanceType.Strong) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local10 == EALNpcBalanceType.Elite) {ProtoWriter.WriteInt32(5, dest);}
+        else if(local10 == EALNpcBalanceType.Boss) {ProtoWriter.WriteInt32(6, dest);}
+        else if(local10 == EALNpcBalanceType.EnemyHero) {ProtoWriter.WriteInt32(7, dest);}
+        else if(local10 == EALNpcBalanceType.TrialHero) {ProtoWriter.WriteInt32(8, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local10);}
         EALRole local11 = sourceObj.Role;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         EALRole local12 = local11;
         // Role codes are Invalid 0, Normal 1, Leader 2, Member 3 and Summoned 4. Any other role
         // raises the exception after the field 9 header has been written.
-        if(local12 == EALRole.Invalid) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local12 == EALRole.Normal) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local12 == EALRole.Leader) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local12 == EALRole.Member) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local12 == EALRole.Summoned) {ProtoWriter.WriteInt32(4, dest);}
+        if(local12 == EALRole.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local12 == EALRole.Tanker) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local12 == EALRole.MeleeDPS) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local12 == EALRole.RangeDPS) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local12 == EALRole.Supporter) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local12);}
         EALCharacterType local13 = sourceObj.Type;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         EALCharacterType local14 = local13;
         // Character types are written as 0 to 4, from Invalid to STRUCT.
-        if(local14 == EALCharacterType.Invalid) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local14 == EALCharacterType.MONSTER) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local14 == EALCharacterType.RAID_BOSS) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local14 == EALCharacterType.CHARACTER) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local14 == EALCharacterType.STRUCT) {ProtoWriter.WriteInt32(4, dest);}
+        if(local14 == EALCharacterType.Hero) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local14 == EALCharacterType.Boss) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local14 == EALCharacterType.MiddleBoss) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local14 == EALCharacterType.Elite) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local14 == EALCharacterType.RaidBoss) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local14);}
         EALDamageType local15 = sourceObj.DamageType;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
@@ -112,8 +112,8 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // The wire codes are fixed in this method and do not follow the declared enum numbers.
         // This is the first map with no Invalid member: Hp is written as 0 and Mp as 1. A reader
         // that takes 0 to mean "unset" will read it as Hp.
-        if(local16 == EALDamageType.Hp) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local16 == EALDamageType.Mp) {ProtoWriter.WriteInt32(1, dest);}
+        if(local16 == EALDamageType.Physical) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local16 == EALDamageType.Magic) {ProtoWriter.WriteInt32(1, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local16);}
         int local17 = sourceObj.AggroMultiply;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
@@ -136,12 +136,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         EALAttribute local21 = local20;
         // Attribute has no Invalid entry here, so NONE is written as 0 and DARK as 5.
-        if(local21 == EALAttribute.NONE) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local21 == EALAttribute.FIRE) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local21 == EALAttribute.WATER) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local21 == EALAttribute.EARTH) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local21 == EALAttribute.LIGHT) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local21 == EALAttribute.DARK) {ProtoWriter.WriteInt32(5, dest);}
+        if(local21 == EALAttribute.Fire) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local21 == EALAttribute.Water) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local21 == EALAttribute.Tree) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local21 == EALAttribute.Light) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local21 == EALAttribute.Dark) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local21 == EALAttribute.All) {ProtoWriter.WriteInt32(5, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local21);}
         int local22 = sourceObj.Name;
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
@@ -216,56 +216,56 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // 32 to 37, and local39 is reused as the scratch variable. PATROL is written as 0, and so
         // on up to TRAPOPERATE as 4. A new action type has to be added to all six copies, or the
         // copies that miss it will throw for that value.
-        if(local39 == EALActionType.PATROL) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local39 == EALActionType.COOPERATION) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local39 == EALActionType.JUMPONTARGET) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local39 == EALActionType.SPLASH) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local39 == EALActionType.TRAPOPERATE) {ProtoWriter.WriteInt32(4, dest);}
+        if(local39 == EALActionType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local39 == EALActionType.DetectAggressive) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
         EALActionType local40 = sourceObj.ActionAlias2;
         ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
         local39 = local40;
-        if(local39 == EALActionType.PATROL) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local39 == EALActionType.COOPERATION) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local39 == EALActionType.JUMPONTARGET) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local39 == EALActionType.SPLASH) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local39 == EALActionType.TRAPOPERATE) {ProtoWriter.WriteInt32(4, dest);}
+        if(local39 == EALActionType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local39 == EALActionType.DetectAggressive) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
         EALActionType local41 = sourceObj.ActionAlias3;
         ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
         local39 = local41;
-        if(local39 == EALActionType.PATROL) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local39 == EALActionType.COOPERATION) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local39 == EALActionType.JUMPONTARGET) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local39 == EALActionType.SPLASH) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local39 == EALActionType.TRAPOPERATE) {ProtoWriter.WriteInt32(4, dest);}
+        if(local39 == EALActionType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local39 == EALActionType.DetectAggressive) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
         EALActionType local42 = sourceObj.ActionAlias4;
         ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
         local39 = local42;
-        if(local39 == EALActionType.PATROL) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local39 == EALActionType.COOPERATION) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local39 == EALActionType.JUMPONTARGET) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local39 == EALActionType.SPLASH) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local39 == EALActionType.TRAPOPERATE) {ProtoWriter.WriteInt32(4, dest);}
+        if(local39 == EALActionType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local39 == EALActionType.DetectAggressive) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
         EALActionType local43 = sourceObj.ActionAlias5;
         ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
         local39 = local43;
-        if(local39 == EALActionType.PATROL) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local39 == EALActionType.COOPERATION) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local39 == EALActionType.JUMPONTARGET) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local39 == EALActionType.SPLASH) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local39 == EALActionType.TRAPOPERATE) {ProtoWriter.WriteInt32(4, dest);}
+        if(local39 == EALActionType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local39 == EALActionType.DetectAggressive) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
         EALActionType local44 = sourceObj.ActionAlias6;
         ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
         local39 = local44;
-        if(local39 == EALActionType.PATROL) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local39 == EALActionType.COOPERATION) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local39 == EALActionType.JUMPONTARGET) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local39 == EALActionType.SPLASH) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local39 == EALActionType.TRAPOPERATE) {ProtoWriter.WriteInt32(4, dest);}
+        if(local39 == EALActionType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local39 == EALActionType.DetectAggressive) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
         int local45 = sourceObj.DefaultSpawnSkillAlias;
         ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
@@ -361,8 +361,8 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
         EALHudSkillChangeType local76 = local75;
         // ALL is written as 0 and DETECTION as 1. Any other change type raises the exception.
-        if(local76 == EALHudSkillChangeType.ALL) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local76 == EALHudSkillChangeType.DETECTION) {ProtoWriter.WriteInt32(1, dest);}
+        if(local76 == EALHudSkillChangeType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local76 == EALHudSkillChangeType.FullPP) {ProtoWriter.WriteInt32(1, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local76);}
         int local77 = sourceObj.SkillHudChange;
         ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
@@ -426,116 +426,116 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // STATIC_94_SONG_OF_EMERGENCY_NEEDY becomes 109. A new flag must get the next free code,
         // 110, and existing codes must never be renumbered, because stored records keep these
         // numbers.
-        if(local93 == EALFlag.DYNAMIC_1) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local93 == EALFlag.DYNAMIC_2) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local93 == EALFlag.DYNAMIC_3) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local93 == EALFlag.DYNAMIC_4) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local93 == EALFlag.DYNAMIC_5) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local93 == EALFlag.DYNAMIC_6) {ProtoWriter.WriteInt32(5, dest);}
-        else if(local93 == EALFlag.DYNAMIC_7) {ProtoWriter.WriteInt32(6, dest);}
-        else if(local93 == EALFlag.DYNAMIC_8) {ProtoWriter.WriteInt32(7, dest);}
-        else if(local93 == EALFlag.DYNAMIC_9) {ProtoWriter.WriteInt32(8, dest);}
-        else if(local93 == EALFlag.DYNAMIC_10) {ProtoWriter.WriteInt32(9, dest);}
-        else if(local93 == EALFlag.DYNAMIC_11) {ProtoWriter.WriteInt32(10, dest);}
-        else if(local93 == EALFlag.DYNAMIC_12) {ProtoWriter.WriteInt32(11, dest);}
-        else if(local93 == EALFlag.DYNAMIC_13) {ProtoWriter.WriteInt32(12, dest);}
-        else if(local93 == EALFlag.DYNAMIC_14) {ProtoWriter.WriteInt32(13, dest);}
-        else if(local93 == EALFlag.DYNAMIC_15) {ProtoWriter.WriteInt32(14, dest);}
-        else if(local93 == EALFlag.DYNAMIC_16) {ProtoWriter.WriteInt32(15, dest);}
-        else if(local93 == EALFlag.STATIC_1_NONE) {ProtoWriter.WriteInt32(16, dest);}
-        else if(local93 == EALFlag.STATIC_2_FIRE) {ProtoWriter.WriteInt32(17, dest);}
-        else if(local93 == EALFlag.STATIC_3_WATER) {ProtoWriter.WriteInt32(18, dest);}
-        else if(local93 == EALFlag.STATIC_4_EARTH) {ProtoWriter.WriteInt32(19, dest);}
-        else if(local93 == EALFlag.STATIC_5_LIGHT) {ProtoWriter.WriteInt32(20, dest);}
-        else if(local93 == EALFlag.STATIC_6_DARK) {ProtoWriter.WriteInt32(21, dest);}
-        else if(local93 == EALFlag.STATIC_7_WIND) {ProtoWriter.WriteInt32(22, dest);}
-        else if(local93 == EALFlag.STATIC_8_ELECTRICITY) {ProtoWriter.WriteInt32(23, dest);}
-        else if(local93 == EALFlag.STATIC_9_CHARM) {ProtoWriter.WriteInt32(24, dest);}
-        else if(local93 == EALFlag.STATIC_10_FEAR) {ProtoWriter.WriteInt32(25, dest);}
-        else if(local93 == EALFlag.STATIC_11_FREEZE) {ProtoWriter.WriteInt32(26, dest);}
-        else if(local93 == EALFlag.STATIC_12_PARALYZE) {ProtoWriter.WriteInt32(27, dest);}
-        else if(local93 == EALFlag.STATIC_13_PETRIFICATION) {ProtoWriter.WriteInt32(28, dest);}
-        else if(local93 == EALFlag.STATIC_14_POISONING) {ProtoWriter.WriteInt32(29, dest);}
-        else if(local93 == EALFlag.STATIC_15_SIGHTLESS) {ProtoWriter.WriteInt32(30, dest);}
-        else if(local93 == EALFlag.STATIC_16_SILENCE) {ProtoWriter.WriteInt32(31, dest);}
-        else if(local93 == EALFlag.STATIC_17_SLOW) {ProtoWriter.WriteInt32(32, dest);}
-        else if(local93 == EALFlag.STATIC_18_SLEEP) {ProtoWriter.WriteInt32(33, dest);}
-        else if(local93 == EALFlag.STATIC_19_STUN) {ProtoWriter.WriteInt32(34, dest);}
-        else if(local93 == EALFlag.STATIC_20_FORCE_MOVE) {ProtoWriter.WriteInt32(35, dest);}
-        else if(local93 == EALFlag.STATIC_21_CANDLE_BOMB) {ProtoWriter.WriteInt32(36, dest);}
-        else if(local93 == EALFlag.STATIC_22_SHELTER) {ProtoWriter.WriteInt32(37, dest);}
-        else if(local93 == EALFlag.STATIC_23_DEFLECTION) {ProtoWriter.WriteInt32(38, dest);}
-        else if(local93 == EALFlag.STATIC_24_ARMOR) {ProtoWriter.WriteInt32(39, dest);}
-        else if(local93 == EALFlag.STATIC_25_FORBIDDEN_ACT) {ProtoWriter.WriteInt32(40, dest);}
-        else if(local93 == EALFlag.STATIC_26_FLY) {ProtoWriter.WriteInt32(41, dest);}
-        else if(local93 == EALFlag.STATIC_27_COVER_ATTACK) {ProtoWriter.WriteInt32(42, dest);}
-        else if(local93 == EALFlag.STATIC_28_MORALE_LEVEL) {ProtoWriter.WriteInt32(43, dest);}
-        else if(local93 == EALFlag.STATIC_29_IMMORTAL) {ProtoWriter.WriteInt32(44, dest);}
-        else if(local93 == EALFlag.STATIC_30_SPELLBOTTLE) {ProtoWriter.WriteInt32(45, dest);}
-        else if(local93 == EALFlag.STATIC_31_CARNIVAL) {ProtoWriter.WriteInt32(46, dest);}
-        else if(local93 == EALFlag.STATIC_32_MOONLIGHT) {ProtoWriter.WriteInt32(47, dest);}
-        else if(local93 == EALFlag.STATIC_33_CHAINLIGHTNING) {ProtoWriter.WriteInt32(48, dest);}
-        else if(local93 == EALFlag.STATIC_34_FROST_NOVA) {ProtoWriter.WriteInt32(49, dest);}
-        else if(local93 == EALFlag.STATIC_35_FORCE_ARMOR) {ProtoWriter.WriteInt32(50, dest);}
-        else if(local93 == EALFlag.STATIC_36_POISON) {ProtoWriter.WriteInt32(51, dest);}
-        else if(local93 == EALFlag.STATIC_37_ARMOR_ON_STANCE_LOCK) {ProtoWriter.WriteInt32(52, dest);}
-        else if(local93 == EALFlag.STATIC_38_NATURE) {ProtoWriter.WriteInt32(53, dest);}
-        else if(local93 == EALFlag.STATIC_39_ICE) {ProtoWriter.WriteInt32(54, dest);}
-        else if(local93 == EALFlag.STATIC_40_SONG_OF_BANISH) {ProtoWriter.WriteInt32(55, dest);}
-        else if(local93 == EALFlag.STATIC_41_SONG_OF_CLEANSING) {ProtoWriter.WriteInt32(56, dest);}
-        else if(local93 == EALFlag.STATIC_42_SONG_OF_BRAVERY) {ProtoWriter.WriteInt32(57, dest);}
-        else if(local93 == EALFlag.STATIC_43_SONG_OF_WEALTH) {ProtoWriter.WriteInt32(58, dest);}
-        else if(local93 == EALFlag.STATIC_44_SONG_OF_PROTECTION) {ProtoWriter.WriteInt32(59, dest);}
-        else if(local93 == EALFlag.STATIC_45_SONG_OF_AMPLIFY) {ProtoWriter.WriteInt32(60, dest);}
-        else if(local93 == EALFlag.STATIC_46_SONG_OF_STRESS_RELIEF) {ProtoWriter.WriteInt32(61, dest);}
-        else if(local93 == EALFlag.STATIC_47_HYPNOSIS) {ProtoWriter.WriteInt32(62, dest);}
-        else if(local93 == EALFlag.STATIC_48_DAMAGE_AMP) {ProtoWriter.WriteInt32(63, dest);}
-        else if(local93 == EALFlag.STATIC_49_KILLER_YOYO_SBUFF_WANTED) {ProtoWriter.WriteInt32(64, dest);}
-        else if(local93 == EALFlag.STATIC_50_MIRROR_IMAGE) {ProtoWriter.WriteInt32(65, dest);}
-        else if(local93 == EALFlag.STATIC_51_ADD_PROJECTILE) {ProtoWriter.WriteInt32(66, dest);}
-        else if(local93 == EALFlag.STATIC_52_JUDGE) {ProtoWriter.WriteInt32(67, dest);}
-        else if(local93 == EALFlag.STATIC_53_WATCHER) {ProtoWriter.WriteInt32(68, dest);}
-        else if(local93 == EALFlag.STATIC_54_ARROW_OF_VIEW) {ProtoWriter.WriteInt32(69, dest);}
-        else if(local93 == EALFlag.STATIC_55_CHANT_TIME) {ProtoWriter.WriteInt32(70, dest);}
-        else if(local93 == EALFlag.STATIC_56_THORNY_PROTECTION) {ProtoWriter.WriteInt32(71, dest);}
-        else if(local93 == EALFlag.STATIC_57_SHELLFISH_MEDITATION) {ProtoWriter.WriteInt32(72, dest);}
-        else if(local93 == EALFlag.STATIC_58_ADD_COUNTER_ATTACK) {ProtoWriter.WriteInt32(73, dest);}
-        else if(local93 == EALFlag.STATIC_59_ETERNITYS_GLOOM) {ProtoWriter.WriteInt32(74, dest);}
-        else if(local93 == EALFlag.STATIC_60_SYRIAN_MASK) {ProtoWriter.WriteInt32(75, dest);}
-        else if(local93 == EALFlag.STATIC_61_CLUB_MINI_GAME) {ProtoWriter.WriteInt32(76, dest);}
-        else if(local93 == EALFlag.STATIC_62_SURROUND_DOWN) {ProtoWriter.WriteInt32(77, dest);}
-        else if(local93 == EALFlag.STATIC_63_SONG_OF_ATHANASIA) {ProtoWriter.WriteInt32(78, dest);}
-        else if(local93 == EALFlag.STATIC_64_SONG_OF_CYNIC) {ProtoWriter.WriteInt32(79, dest);}
-        else if(local93 == EALFlag.STATIC_65_SONG_OF_AGITATION) {ProtoWriter.WriteInt32(80, dest);}
-        else if(local93 == EALFlag.STATIC_66_SONG_OF_ANALGESIA) {ProtoWriter.WriteInt32(81, dest);}
-        else if(local93 == EALFlag.STATIC_67_SONG_OF_SAMADHI) {ProtoWriter.WriteInt32(82, dest);}
-        else if(local93 == EALFlag.STATIC_68_SONG_OF_MADRIGAL) {ProtoWriter.WriteInt32(83, dest);}
-        else if(local93 == EALFlag.STATIC_69_SONG_OF_SOLITUDE) {ProtoWriter.WriteInt32(84, dest);}
-        else if(local93 == EALFlag.STATIC_70_SONG_OF_COMMUNION) {ProtoWriter.WriteInt32(85, dest);}
-        else if(local93 == EALFlag.STATIC_71_SONG_OF_LUXURY) {ProtoWriter.WriteInt32(86, dest);}
-        else if(local93 == EALFlag.STATIC_72_SONG_OF_TEMPTATION) {ProtoWriter.WriteInt32(87, dest);}
-        else if(local93 == EALFlag.STATIC_73_SONG_OF_DIFFUSION) {ProtoWriter.WriteInt32(88, dest);}
-        else if(local93 == EALFlag.STATIC_74_SONG_OF_MINDFULNESS) {ProtoWriter.WriteInt32(89, dest);}
-        else if(local93 == EALFlag.STATIC_75_PRESENTATION_SIGN_PANEL) {ProtoWriter.WriteInt32(90, dest);}
-        else if(local93 == EALFlag.STATIC_76_PRESENTATION_SIGN_DRINK) {ProtoWriter.WriteInt32(91, dest);}
-        else if(local93 == EALFlag.STATIC_77_PRESENTATION_SIGN_ROLLING) {ProtoWriter.WriteInt32(92, dest);}
-        else if(local93 == EALFlag.STATIC_78_PRESENTATION_SIGN_POSE_01) {ProtoWriter.WriteInt32(93, dest);}
-        else if(local93 == EALFlag.STATIC_79_PRESENTATION_SIGN_POSE_02) {ProtoWriter.WriteInt32(94, dest);}
-        else if(local93 == EALFlag.STATIC_80_PRESENTATION_SIGN_POSE_03) {ProtoWriter.WriteInt32(95, dest);}
-        else if(local93 == EALFlag.STATIC_81_PRESENTATION_SIGN_POSE_04) {ProtoWriter.WriteInt32(96, dest);}
-        else if(local93 == EALFlag.STATIC_82_COLOR_THREAD_FOG_EXPLOSION) {ProtoWriter.WriteInt32(97, dest);}
-        else if(local93 == EALFlag.STATIC_83_COLOR_ZONE3) {ProtoWriter.WriteInt32(98, dest);}
-        else if(local93 == EALFlag.STATIC_84_SONG_OF_LOVESICK) {ProtoWriter.WriteInt32(99, dest);}
-        else if(local93 == EALFlag.STATIC_85_SONG_OF_TEARFUL) {ProtoWriter.WriteInt32(100, dest);}
-        else if(local93 == EALFlag.STATIC_86_SONG_OF_WINGED) {ProtoWriter.WriteInt32(101, dest);}
-        else if(local93 == EALFlag.STATIC_87_SONG_OF_NEGATIVE) {ProtoWriter.WriteInt32(102, dest);}
-        else if(local93 == EALFlag.STATIC_88_SONG_OF_DEVOTION) {ProtoWriter.WriteInt32(103, dest);}
-        else if(local93 == EALFlag.STATIC_89_SONG_OF_SUFFERING) {ProtoWriter.WriteInt32(104, dest);}
-        else if(local93 == EALFlag.STATIC_90_SONG_OF_PERPETUALS) {ProtoWriter.WriteInt32(105, dest);}
-        else if(local93 == EALFlag.STATIC_91_SONG_OF_NAUGHTY) {ProtoWriter.WriteInt32(106, dest);}
-        else if(local93 == EALFlag.STATIC_92_SONG_OF_ANTI_MAGIC) {ProtoWriter.WriteInt32(107, dest);}
-        else if(local93 == EALFlag.STATIC_93_SONG_OF_ANTI_PHYSICAL) {ProtoWriter.WriteInt32(108, dest);}
-        else if(local93 == EALFlag.STATIC_94_SONG_OF_EMERGENCY_NEEDY) {ProtoWriter.WriteInt32(109, dest);}
+        if(local93 == EALFlag.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local93 == EALFlag.Buff) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local93 == EALFlag.Debuff) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local93 == EALFlag.Casting) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local93 == EALFlag.Channeling) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local93 == EALFlag.Knockback) {ProtoWriter.WriteInt32(5, dest);}
+        else if(local93 == EALFlag.Stun) {ProtoWriter.WriteInt32(6, dest);}
+        else if(local93 == EALFlag.Down) {ProtoWriter.WriteInt32(7, dest);}
+        else if(local93 == EALFlag.Swoon) {ProtoWriter.WriteInt32(8, dest);}
+        else if(local93 == EALFlag.Confuse) {ProtoWriter.WriteInt32(9, dest);}
+        else if(local93 == EALFlag.Kneel) {ProtoWriter.WriteInt32(10, dest);}
+        else if(local93 == EALFlag.Air) {ProtoWriter.WriteInt32(11, dest);}
+        else if(local93 == EALFlag.Air2) {ProtoWriter.WriteInt32(12, dest);}
+        else if(local93 == EALFlag.AirBind) {ProtoWriter.WriteInt32(13, dest);}
+        else if(local93 == EALFlag.Silence) {ProtoWriter.WriteInt32(14, dest);}
+        else if(local93 == EALFlag.Sleep) {ProtoWriter.WriteInt32(15, dest);}
+        else if(local93 == EALFlag.Snare) {ProtoWriter.WriteInt32(16, dest);}
+        else if(local93 == EALFlag.Bleeding) {ProtoWriter.WriteInt32(17, dest);}
+        else if(local93 == EALFlag.Frozen) {ProtoWriter.WriteInt32(18, dest);}
+        else if(local93 == EALFlag.Berserk) {ProtoWriter.WriteInt32(19, dest);}
+        else if(local93 == EALFlag.Defend) {ProtoWriter.WriteInt32(20, dest);}
+        else if(local93 == EALFlag.Fire) {ProtoWriter.WriteInt32(21, dest);}
+        else if(local93 == EALFlag.Ice) {ProtoWriter.WriteInt32(22, dest);}
+        else if(local93 == EALFlag.Wind) {ProtoWriter.WriteInt32(23, dest);}
+        else if(local93 == EALFlag.Earth) {ProtoWriter.WriteInt32(24, dest);}
+        else if(local93 == EALFlag.Caster1) {ProtoWriter.WriteInt32(25, dest);}
+        else if(local93 == EALFlag.Caster2) {ProtoWriter.WriteInt32(26, dest);}
+        else if(local93 == EALFlag.Caster3) {ProtoWriter.WriteInt32(27, dest);}
+        else if(local93 == EALFlag.Caster4) {ProtoWriter.WriteInt32(28, dest);}
+        else if(local93 == EALFlag.Caster5) {ProtoWriter.WriteInt32(29, dest);}
+        else if(local93 == EALFlag.Caster6) {ProtoWriter.WriteInt32(30, dest);}
+        else if(local93 == EALFlag.Dungeon_MinionUnitType1) {ProtoWriter.WriteInt32(31, dest);}
+        else if(local93 == EALFlag.Dungeon_MinionUnitType2) {ProtoWriter.WriteInt32(32, dest);}
+        else if(local93 == EALFlag.Dungeon_MinionUnitType3) {ProtoWriter.WriteInt32(33, dest);}
+        else if(local93 == EALFlag.Dungeon_MinionUnitType4) {ProtoWriter.WriteInt32(34, dest);}
+        else if(local93 == EALFlag.Dungeon_MinionUnitType5) {ProtoWriter.WriteInt32(35, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag1) {ProtoWriter.WriteInt32(36, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag2) {ProtoWriter.WriteInt32(37, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag3) {ProtoWriter.WriteInt32(38, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag4) {ProtoWriter.WriteInt32(39, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag5) {ProtoWriter.WriteInt32(40, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag6) {ProtoWriter.WriteInt32(41, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag7) {ProtoWriter.WriteInt32(42, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag8) {ProtoWriter.WriteInt32(43, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag9) {ProtoWriter.WriteInt32(44, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag10) {ProtoWriter.WriteInt32(45, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag11) {ProtoWriter.WriteInt32(46, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag12) {ProtoWriter.WriteInt32(47, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag13) {ProtoWriter.WriteInt32(48, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag14) {ProtoWriter.WriteInt32(49, dest);}
+        else if(local93 == EALFlag.Raid_TriggerFlag15) {ProtoWriter.WriteInt32(50, dest);}
+        else if(local93 == EALFlag.Raid_SubUITrigger_Child1) {ProtoWriter.WriteInt32(51, dest);}
+        else if(local93 == EALFlag.Raid_SubUITrigger_Child2) {ProtoWriter.WriteInt32(52, dest);}
+        else if(local93 == EALFlag.Raid_SubUITrigger_Child3) {ProtoWriter.WriteInt32(53, dest);}
+        else if(local93 == EALFlag.Raid_SubUITrigger_Child4) {ProtoWriter.WriteInt32(54, dest);}
+        else if(local93 == EALFlag.Linker) {ProtoWriter.WriteInt32(55, dest);}
+        else if(local93 == EALFlag.Linked) {ProtoWriter.WriteInt32(56, dest);}
+        else if(local93 == EALFlag.BlockUseSkill) {ProtoWriter.WriteInt32(57, dest);}
+        else if(local93 == EALFlag.Unlink) {ProtoWriter.WriteInt32(58, dest);}
+        else if(local93 == EALFlag.System_BlockMove) {ProtoWriter.WriteInt32(59, dest);}
+        else if(local93 == EALFlag.TutorialFlag1) {ProtoWriter.WriteInt32(60, dest);}
+        else if(local93 == EALFlag.TriggerFlag1) {ProtoWriter.WriteInt32(61, dest);}
+        else if(local93 == EALFlag.Mod_Defense_Flag1) {ProtoWriter.WriteInt32(62, dest);}
+        else if(local93 == EALFlag.Explosion1) {ProtoWriter.WriteInt32(63, dest);}
+        else if(local93 == EALFlag.Explosion2) {ProtoWriter.WriteInt32(64, dest);}
+        else if(local93 == EALFlag.Explosion3) {ProtoWriter.WriteInt32(65, dest);}
+        else if(local93 == EALFlag.Cloak) {ProtoWriter.WriteInt32(66, dest);}
+        else if(local93 == EALFlag.CloakDetected) {ProtoWriter.WriteInt32(67, dest);}
+        else if(local93 == EALFlag.Combo) {ProtoWriter.WriteInt32(68, dest);}
+        else if(local93 == EALFlag.Text_TriggerFlag1) {ProtoWriter.WriteInt32(69, dest);}
+        else if(local93 == EALFlag.Text_TriggerFlag2) {ProtoWriter.WriteInt32(70, dest);}
+        else if(local93 == EALFlag.Text_TriggerFlag3) {ProtoWriter.WriteInt32(71, dest);}
+        else if(local93 == EALFlag.Text_TriggerFlag4) {ProtoWriter.WriteInt32(72, dest);}
+        else if(local93 == EALFlag.Text_TriggerFlag5) {ProtoWriter.WriteInt32(73, dest);}
+        else if(local93 == EALFlag.Epic_Trigger1) {ProtoWriter.WriteInt32(74, dest);}
+        else if(local93 == EALFlag.Epic_Trigger2) {ProtoWriter.WriteInt32(75, dest);}
+        else if(local93 == EALFlag.Epic_Trigger3) {ProtoWriter.WriteInt32(76, dest);}
+        else if(local93 == EALFlag.Epic_Trigger4) {ProtoWriter.WriteInt32(77, dest);}
+        else if(local93 == EALFlag.Epic_Trigger5) {ProtoWriter.WriteInt32(78, dest);}
+        else if(local93 == EALFlag.Mode_Trigger1) {ProtoWriter.WriteInt32(79, dest);}
+        else if(local93 == EALFlag.Mode_Trigger2) {ProtoWriter.WriteInt32(80, dest);}
+        else if(local93 == EALFlag.Mode_Trigger3) {ProtoWriter.WriteInt32(81, dest);}
+        else if(local93 == EALFlag.Mode_Trigger4) {ProtoWriter.WriteInt32(82, dest);}
+        else if(local93 == EALFlag.Mode_Trigger5) {ProtoWriter.WriteInt32(83, dest);}
+        else if(local93 == EALFlag.Bomb) {ProtoWriter.WriteInt32(84, dest);}
+        else if(local93 == EALFlag.Barrier) {ProtoWriter.WriteInt32(85, dest);}
+        else if(local93 == EALFlag.Barrier2) {ProtoWriter.WriteInt32(86, dest);}
+        else if(local93 == EALFlag.Barrier3) {ProtoWriter.WriteInt32(87, dest);}
+        else if(local93 == EALFlag.Patience) {ProtoWriter.WriteInt32(88, dest);}
+        else if(local93 == EALFlag.Reflect) {ProtoWriter.WriteInt32(89, dest);}
+        else if(local93 == EALFlag.Stigma) {ProtoWriter.WriteInt32(90, dest);}
+        else if(local93 == EALFlag.Mark) {ProtoWriter.WriteInt32(91, dest);}
+        else if(local93 == EALFlag.Injury) {ProtoWriter.WriteInt32(92, dest);}
+        else if(local93 == EALFlag.Spell) {ProtoWriter.WriteInt32(93, dest);}
+        else if(local93 == EALFlag.Curse) {ProtoWriter.WriteInt32(94, dest);}
+        else if(local93 == EALFlag.Pain) {ProtoWriter.WriteInt32(95, dest);}
+        else if(local93 == EALFlag.AfterGlow) {ProtoWriter.WriteInt32(96, dest);}
+        else if(local93 == EALFlag.Variation) {ProtoWriter.WriteInt32(97, dest);}
+        else if(local93 == EALFlag.InRaidStage) {ProtoWriter.WriteInt32(98, dest);}
+        else if(local93 == EALFlag.Taunt) {ProtoWriter.WriteInt32(99, dest);}
+        else if(local93 == EALFlag.DOT) {ProtoWriter.WriteInt32(100, dest);}
+        else if(local93 == EALFlag.Stone) {ProtoWriter.WriteInt32(101, dest);}
+        else if(local93 == EALFlag.RaidBoss) {ProtoWriter.WriteInt32(102, dest);}
+        else if(local93 == EALFlag.Raid_PartBreakUI_Popup) {ProtoWriter.WriteInt32(103, dest);}
+        else if(local93 == EALFlag.Provoked) {ProtoWriter.WriteInt32(104, dest);}
+        else if(local93 == EALFlag.CalltoArms) {ProtoWriter.WriteInt32(105, dest);}
+        else if(local93 == EALFlag.Spawn) {ProtoWriter.WriteInt32(106, dest);}
+        else if(local93 == EALFlag.LimitRevived) {ProtoWriter.WriteInt32(107, dest);}
+        else if(local93 == EALFlag.Region) {ProtoWriter.WriteInt32(108, dest);}
+        else if(local93 == EALFlag.Sidekick) {ProtoWriter.WriteInt32(109, dest);}
         else {ProtoWriter.ThrowEnumException(dest, (object)local93);}
         // Fields 85 and 86 come after the long flag map. If that map throws, they are never
         // written.

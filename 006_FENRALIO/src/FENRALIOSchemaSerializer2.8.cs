@@ -118,22 +118,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					instance.HudType = EALStageUIType.None;
 					break;
 				case 1:
-					instance.HudType = EALStageUIType.VisibleAll;
+					instance.HudType = EALStageUIType.PVE;
 					break;
 				case 2:
-					instance.HudType = EALStageUIType.VisibleExceptCommandMenu;
+					instance.HudType = EALStageUIType.PVE_BOSS;
 					break;
 				case 3:
-					instance.HudType = EALStageUIType.VisibleExceptBannerMenu;
+					instance.HudType = EALStageUIType.PVE_TAG;
 					break;
 				case 4:
-					instance.HudType = EALStageUIType.VisibleExceptCommandMenuAndBannerMenu;
+					instance.HudType = EALStageUIType.PVE_TWIN;
 					break;
 				case 5:
-					instance.HudType = EALStageUIType.VisibleCommandMenu;
+					instance.HudType = EALStageUIType.PVP;
 					break;
 				case 6:
-					instance.HudType = EALStageUIType.BattleReady;
+					instance.HudType = EALStageUIType.RAID;
 					break;
 				default:
 					// ThrowEnumException raises an error for any number outside 0..6, so the
@@ -175,22 +175,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 				switch (value)
 				{
 				case 0:
-					instance.StartStepType = EALPhaseStartStepType.BossSpawn;
+					instance.StartStepType = EALPhaseStartStepType.Default;
 					break;
 				case 1:
-					instance.StartStepType = EALPhaseStartStepType.GotoWaypoint;
+					instance.StartStepType = EALPhaseStartStepType.LegacyType;
 					break;
 				case 2:
-					instance.StartStepType = EALPhaseStartStepType.StartEventSeq;
+					instance.StartStepType = EALPhaseStartStepType.IntroShowOnly;
 					break;
 				case 3:
-					instance.StartStepType = EALPhaseStartStepType.ForceCustomSkillType;
+					instance.StartStepType = EALPhaseStartStepType.IntroShowUI;
 					break;
 				case 4:
-					instance.StartStepType = EALPhaseStartStepType.BossSpawnGroup;
+					instance.StartStepType = EALPhaseStartStepType.IntroShowCamera;
 					break;
 				case 5:
-					instance.StartStepType = EALPhaseStartStepType.Death;
+					instance.StartStepType = EALPhaseStartStepType.NoIntroShow;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALPhaseStartStepType), value);
@@ -359,19 +359,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					instance.startMovetype = EALTransitMoveType.None;
 					break;
 				case 1:
-					instance.startMovetype = EALTransitMoveType.TransitToPos;
+					instance.startMovetype = EALTransitMoveType.Run;
 					break;
 				case 2:
-					instance.startMovetype = EALTransitMoveType.TransitToActor;
+					instance.startMovetype = EALTransitMoveType.Warp;
 					break;
 				case 3:
-					instance.startMovetype = EALTransitMoveType.PassesToPos;
+					instance.startMovetype = EALTransitMoveType.AttackableRun;
 					break;
 				case 4:
-					instance.startMovetype = EALTransitMoveType.PassesToActor;
+					instance.startMovetype = EALTransitMoveType.Fly;
 					break;
 				case 5:
-					instance.startMovetype = EALTransitMoveType.CameraPath;
+					instance.startMovetype = EALTransitMoveType.WayRun;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALTransitMoveType), value);
@@ -393,19 +393,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					instance.transitMovetype = EALTransitMoveType.None;
 					break;
 				case 1:
-					instance.transitMovetype = EALTransitMoveType.TransitToPos;
+					instance.transitMovetype = EALTransitMoveType.Run;
 					break;
 				case 2:
-					instance.transitMovetype = EALTransitMoveType.TransitToActor;
+					instance.transitMovetype = EALTransitMoveType.Warp;
 					break;
 				case 3:
-					instance.transitMovetype = EALTransitMoveType.PassesToPos;
+					instance.transitMovetype = EALTransitMoveType.AttackableRun;
 					break;
 				case 4:
-					instance.transitMovetype = EALTransitMoveType.PassesToActor;
+					instance.transitMovetype = EALTransitMoveType.Fly;
 					break;
 				case 5:
-					instance.transitMovetype = EALTransitMoveType.CameraPath;
+					instance.transitMovetype = EALTransitMoveType.WayRun;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALTransitMoveType), value);
@@ -491,10 +491,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 				switch (value)
 				{
 				case 0:
-					instance.InitActPlayType = EALPlayActSeqType.Sequencial;
+					instance.InitActPlayType = EALPlayActSeqType.Default;
 					break;
 				case 1:
-					instance.InitActPlayType = EALPlayActSeqType.Paralle;
+					instance.InitActPlayType = EALPlayActSeqType.DynamicParamAct;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALPlayActSeqType), value);
@@ -526,10 +526,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 				switch (value)
 				{
 				case 0:
-					instance.StartActPlayType = EALPlayActSeqType.Sequencial;
+					instance.StartActPlayType = EALPlayActSeqType.Default;
 					break;
 				case 1:
-					instance.StartActPlayType = EALPlayActSeqType.Paralle;
+					instance.StartActPlayType = EALPlayActSeqType.DynamicParamAct;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALPlayActSeqType), value);
@@ -561,10 +561,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 				switch (value)
 				{
 				case 0:
-					instance.EndActPlayType = EALPlayActSeqType.Sequencial;
+					instance.EndActPlayType = EALPlayActSeqType.Default;
 					break;
 				case 1:
-					instance.EndActPlayType = EALPlayActSeqType.Paralle;
+					instance.EndActPlayType = EALPlayActSeqType.DynamicParamAct;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALPlayActSeqType), value);
@@ -779,52 +779,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		case EALConditionTargetType.None:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALConditionTargetType.Myself:
+		case EALConditionTargetType.Ally:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALConditionTargetType.PlayerOthers:
+		case EALConditionTargetType.AllyHero:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALConditionTargetType.PlayerBoss:
+		case EALConditionTargetType.AllyHeroCustom:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALConditionTargetType.PlayerMosiDeads:
+		case EALConditionTargetType.AllyNpc:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALConditionTargetType.PlayerMinions:
+		case EALConditionTargetType.AllyNpcCustom:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALConditionTargetType.PlayerAll:
+		case EALConditionTargetType.Enemy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALConditionTargetType.EnemyMosiDead:
+		case EALConditionTargetType.EnemyCustom:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALConditionTargetType.EnemyMinions:
+		case EALConditionTargetType.All:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALConditionTargetType.EnemyALL:
+		case EALConditionTargetType.Param_Index1:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALConditionTargetType.EnemyRandom:
+		case EALConditionTargetType.Param_Index2:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALConditionTargetType.EnemyBoss:
+		case EALConditionTargetType.Param_Index3:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALConditionTargetType.AllActors:
+		case EALConditionTargetType.Param_Index4:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALConditionTargetType.EnemyMosiWithoutDead:
+		case EALConditionTargetType.Param_Index5:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALConditionTargetType.EnemyMinionsExcludeBoss:
+		case EALConditionTargetType.SpawnPoint:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALConditionTargetType.AllAlive:
+		case EALConditionTargetType.AllyRole:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALConditionTargetType.AllOnes:
+		case EALConditionTargetType.EnemyRole:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
 		default:
@@ -859,10 +859,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		case EALPhaseEffectFilterType.None:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALPhaseEffectFilterType.Priority:
+		case EALPhaseEffectFilterType.PhaseEnd_Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALPhaseEffectFilterType.Specific:
+		case EALPhaseEffectFilterType.PhaseEnd_Fail:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:

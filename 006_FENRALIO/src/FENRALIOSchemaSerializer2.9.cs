@@ -57,55 +57,55 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					switch (intValue)
 					{
 						case 0:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Actor_Pass;
+							targetType = global::FENRALIO.EALConditionTargetType.None;
 							break;
 						case 1:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Actor_Stage;
+							targetType = global::FENRALIO.EALConditionTargetType.Ally;
 							break;
 						case 2:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Actor_Ally;
+							targetType = global::FENRALIO.EALConditionTargetType.AllyHero;
 							break;
 						case 3:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Actor_PvpEnemy;
+							targetType = global::FENRALIO.EALConditionTargetType.AllyHeroCustom;
 							break;
 						case 4:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Actor_Self;
+							targetType = global::FENRALIO.EALConditionTargetType.AllyNpc;
 							break;
 						case 5:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Actor_Ref;
+							targetType = global::FENRALIO.EALConditionTargetType.AllyNpcCustom;
 							break;
 						case 6:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Npc_Pass;
+							targetType = global::FENRALIO.EALConditionTargetType.Enemy;
 							break;
 						case 7:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Npc_Stage;
+							targetType = global::FENRALIO.EALConditionTargetType.EnemyCustom;
 							break;
 						case 8:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Npc_Ally;
+							targetType = global::FENRALIO.EALConditionTargetType.All;
 							break;
 						case 9:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Npc_PvpEnemy;
+							targetType = global::FENRALIO.EALConditionTargetType.Param_Index1;
 							break;
 						case 10:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_Stage;
+							targetType = global::FENRALIO.EALConditionTargetType.Param_Index2;
 							break;
 						case 11:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_MonsterKnight;
+							targetType = global::FENRALIO.EALConditionTargetType.Param_Index3;
 							break;
 						case 12:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_MonsterPredator;
+							targetType = global::FENRALIO.EALConditionTargetType.Param_Index4;
 							break;
 						case 13:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_MonsterFearless;
+							targetType = global::FENRALIO.EALConditionTargetType.Param_Index5;
 							break;
 						case 14:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_MonsterNurturer;
+							targetType = global::FENRALIO.EALConditionTargetType.SpawnPoint;
 							break;
 						case 15:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_MonsterPrankster;
+							targetType = global::FENRALIO.EALConditionTargetType.AllyRole;
 							break;
 						case 16:
-							targetType = global::FENRALIO.EALConditionTargetType.EALConditionTargetType_AllyKnockBackCharge;
+							targetType = global::FENRALIO.EALConditionTargetType.EnemyRole;
 							break;
 						default:
 							// ThrowEnumException is expected to throw, so the assignment below
@@ -195,13 +195,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					switch (intValue)
 					{
 						case 0:
-							attachFilter = global::FENRALIO.EALPhaseEffectFilterType.EALPhaseEffectFilterType_Andre;
+							attachFilter = global::FENRALIO.EALPhaseEffectFilterType.None;
 							break;
 						case 1:
-							attachFilter = global::FENRALIO.EALPhaseEffectFilterType.EALPhaseEffectFilterType_Bakal;
+							attachFilter = global::FENRALIO.EALPhaseEffectFilterType.PhaseEnd_Success;
 							break;
 						case 2:
-							attachFilter = global::FENRALIO.EALPhaseEffectFilterType.EALPhaseEffectFilterType_Cidrixx;
+							attachFilter = global::FENRALIO.EALPhaseEffectFilterType.PhaseEnd_Fail;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::FENRALIO.EALPhaseEffectFilterType), intValue);
@@ -294,52 +294,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 		// a case here and in Read.
 		switch (npcGroupSeq)
 		{
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_None:
+			case global::FENRALIO.EALNpcGroupSeq.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_1:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_2:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_3:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_4:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_4:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_5:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_5:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_6:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_6:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_7:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_8:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_8:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_9:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_9:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_10:
+			case global::FENRALIO.EALNpcGroupSeq.Npc_10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_11:
+			case global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_12:
+			case global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_13:
+			case global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_14:
+			case global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_4:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_15:
+			case global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_5:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -352,39 +352,39 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 		switch (instageRewardSeq)
 		{
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_None:
+			case global::FENRALIO.EALInstageRewardSeq.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Gold:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Heal:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Vigor:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Mp:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_4:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Knockback:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_5:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_FenralioEventGroup:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_6:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			// Key2 maps to 7 and Key1 to 8, so the wire numbers follow this table and not the
 			// member names. Read must use the same pairing.
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key2:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key1:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_8:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key3:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_9:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key4:
+			case global::FENRALIO.EALInstageRewardSeq.InstageReward_10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
 			default:
@@ -406,13 +406,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 		{
 			// EnemyAggro is wire number 0, so it is what a reader gets when this field is absent
 			// and the instance keeps the enum default.
-			case global::FENRALIO.EALSpawnHostileType.EALSpawnHostileType_EnemyAggro:
+			case global::FENRALIO.EALSpawnHostileType.Enemy:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::FENRALIO.EALSpawnHostileType.EALSpawnHostileType_AllyPassive:
+			case global::FENRALIO.EALSpawnHostileType.Friend:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::FENRALIO.EALSpawnHostileType.EALSpawnHostileType_EnemyPassive:
+			case global::FENRALIO.EALSpawnHostileType.ProtectingTarget:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -432,10 +432,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 		switch (spawnFriendlyType)
 		{
-			case global::FENRALIO.EALSpawnFriendlyType.EALSpawnFriendlyType_Enemy:
+			case global::FENRALIO.EALSpawnFriendlyType.CastingHero:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::FENRALIO.EALSpawnFriendlyType.EALSpawnFriendlyType_Ally:
+			case global::FENRALIO.EALSpawnFriendlyType.CastingNpc:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -452,10 +452,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 		switch (pivotType)
 		{
-			case global::FENRALIO.EALPivotType.EALPivotType_SpawnMesh:
+			case global::FENRALIO.EALPivotType.StaticSpot:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::FENRALIO.EALPivotType.EALPivotType_Actor:
+			case global::FENRALIO.EALPivotType.TargetPawn:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -577,52 +577,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					switch (intValue)
 					{
 						case 0:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_None;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.None;
 							break;
 						case 1:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_1;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_1;
 							break;
 						case 2:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_2;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_2;
 							break;
 						case 3:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_3;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_3;
 							break;
 						case 4:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_4;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_4;
 							break;
 						case 5:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_5;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_5;
 							break;
 						case 6:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_6;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_6;
 							break;
 						case 7:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_7;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_7;
 							break;
 						case 8:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_8;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_8;
 							break;
 						case 9:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_9;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_9;
 							break;
 						case 10:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_10;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Npc_10;
 							break;
 						case 11:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_11;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_1;
 							break;
 						case 12:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_12;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_2;
 							break;
 						case 13:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_13;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_3;
 							break;
 						case 14:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_14;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_4;
 							break;
 						case 15:
-							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.EALNpcGroupSeq_15;
+							npcGroupSeq = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_5;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::FENRALIO.EALNpcGroupSeq), intValue);
@@ -643,37 +643,37 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					switch (intValue)
 					{
 						case 0:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_None;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.None;
 							break;
 						case 1:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Gold;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_1;
 							break;
 						case 2:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Heal;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_2;
 							break;
 						case 3:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Vigor;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_3;
 							break;
 						case 4:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Mp;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_4;
 							break;
 						case 5:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Knockback;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_5;
 							break;
 						case 6:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_FenralioEventGroup;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_6;
 							break;
 						case 7:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key2;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_7;
 							break;
 						case 8:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key1;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_8;
 							break;
 						case 9:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key3;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_9;
 							break;
 						case 10:
-							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.EALInstageRewardSeq_Key4;
+							instageRewardSeq = global::FENRALIO.EALInstageRewardSeq.InstageReward_10;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::FENRALIO.EALInstageRewardSeq), intValue);
@@ -717,13 +717,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					switch (intValue)
 					{
 						case 0:
-							spawnHostileType = global::FENRALIO.EALSpawnHostileType.EALSpawnHostileType_EnemyAggro;
+							spawnHostileType = global::FENRALIO.EALSpawnHostileType.Enemy;
 							break;
 						case 1:
-							spawnHostileType = global::FENRALIO.EALSpawnHostileType.EALSpawnHostileType_AllyPassive;
+							spawnHostileType = global::FENRALIO.EALSpawnHostileType.Friend;
 							break;
 						case 2:
-							spawnHostileType = global::FENRALIO.EALSpawnHostileType.EALSpawnHostileType_EnemyPassive;
+							spawnHostileType = global::FENRALIO.EALSpawnHostileType.ProtectingTarget;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::FENRALIO.EALSpawnHostileType), intValue);
@@ -763,10 +763,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					switch (intValue)
 					{
 						case 0:
-							spawnFriendlyType = global::FENRALIO.EALSpawnFriendlyType.EALSpawnFriendlyType_Enemy;
+							spawnFriendlyType = global::FENRALIO.EALSpawnFriendlyType.CastingHero;
 							break;
 						case 1:
-							spawnFriendlyType = global::FENRALIO.EALSpawnFriendlyType.EALSpawnFriendlyType_Ally;
+							spawnFriendlyType = global::FENRALIO.EALSpawnFriendlyType.CastingNpc;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::FENRALIO.EALSpawnFriendlyType), intValue);
@@ -800,10 +800,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					switch (intValue)
 					{
 						case 0:
-							pivotType = global::FENRALIO.EALPivotType.EALPivotType_SpawnMesh;
+							pivotType = global::FENRALIO.EALPivotType.StaticSpot;
 							break;
 						case 1:
-							pivotType = global::FENRALIO.EALPivotType.EALPivotType_Actor;
+							pivotType = global::FENRALIO.EALPivotType.TargetPawn;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::FENRALIO.EALPivotType), intValue);

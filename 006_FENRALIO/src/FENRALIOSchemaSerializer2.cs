@@ -188,7 +188,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // Idx is written even when zero, unlike the strings, so field 1 is present in every
         // encoded record.
         int c = a.Idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // WriteInt32 on a varint uses ten bytes for a negative value, for example -1, against one
         // byte for a value from 0 to 127.
         ProtoWriter.WriteInt32(c, b);
@@ -213,7 +213,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // The flags go out as one-byte varints, 0 or 1, and are always written, so false is stored
         // explicitly.
         bool g = a.UseLog;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteBoolean(g, b);
         string h = a.TutorialVersion;
         if (h != null)
@@ -252,12 +252,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
             ProtoWriter.WriteString(m, b);
         }
         bool n = a.UseFunel;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
         ProtoWriter.WriteBoolean(n, b);
         // FunelIdx sits between two strings in field order; reading does not depend on that order,
         // but keeping it makes the output bytes the same from run to run.
         int o = a.FunelIdx;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
         ProtoWriter.WriteInt32(o, b);
         string p = a.FunelEvent;
         if (p != null)
@@ -537,10 +537,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DMissingHpModifierData), a.GetType());
         }
         int c = a.MissingHP;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(c, b);
         int d = a.MissingHpModifier;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(d, b);
     }
     /// <summary>
@@ -632,10 +632,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // This code does not check that LengthMin is no greater than LengthMax; whatever values
         // the record holds are written as they are.
         int f = a.LengthMin;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(f, b);
         int g = a.LengthMax;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(g, b);
     }
     /// <summary>
@@ -849,32 +849,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // The tier columns map in a fixed order from Weakest as 2 to TrialHero as 9; keep these
         // numbers in step with Read, or a value lands in the wrong tier without any error.
         int d = a.Weakest;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(d, b);
         int e = a.Weak;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(e, b);
         int f = a.Regular;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(f, b);
         int g = a.Strong;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(g, b);
         int h = a.Elite;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(h, b);
         int i = a.Boss;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(i, b);
         int j = a.EnemyHero;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         ProtoWriter.WriteInt32(j, b);
         int k = a.TrialHero;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
         ProtoWriter.WriteInt32(k, b);
         // AutoKey takes field 10, after the tier values, and is written like any other int.
         int l = a.AutoKey;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
         ProtoWriter.WriteInt32(l, b);
     }
     /// <summary>

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net model that fills DNpcData from a ProtoReader. Each wire field number
 /// maps to exactly one property, so renumbering a case changes the stored format.
 /// </summary>
-public sealed class FENRALIOSchemaSerializer2 : TypeModel
+public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 {
 	/// <summary>
 	/// Fills obj if the caller passes one, otherwise creates it on the first field. Fields may

@@ -3,7 +3,7 @@
 /// Readers of existing level data depend on these tag numbers and on the enum codes written below,
 /// so changing any of them breaks data already written.
 /// </summary>
-public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
+public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes DZoneData fields 1 through 81 in ascending tag order. Int and enum fields are always
@@ -140,52 +140,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// 15 are each a single varint byte.
 		switch (activePhaseIndex)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		// When this throws, the tag-31 key has been written with no value after it. Output from
@@ -214,52 +214,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex2)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -284,52 +284,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex3)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -354,52 +354,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex4)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -424,52 +424,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex5)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -494,52 +494,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex6)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -564,52 +564,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex7)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -634,52 +634,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex8)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -704,52 +704,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex9)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -774,52 +774,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex10)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -844,52 +844,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex11)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -914,52 +914,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex12)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -984,52 +984,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(67, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex13)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -1054,52 +1054,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(70, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex14)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -1124,52 +1124,52 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(73, ProtoBuf.WireType.Variant, b);
 		switch (activePhaseIndex15)
 		{
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepBegin:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep1:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepOn:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep2:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepInvoke:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep3:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepActive:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep4:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEnd:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep5:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMovetotaget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep6:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAnim:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep7:
 			ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepToBossTarget:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep8:
 			ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepAttackRange:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep9:
 			ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepEvade:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep10:
 			ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepMouth:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep11:
 			ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStopAttack:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep12:
 			ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepRush:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep13:
 			ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDestroy:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep14:
 			ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepDialog:
+		case FENRALIO.EALPhaseStepIndex.PhaseStep15:
 			ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALPhaseStepIndex.EALPhaseStepStrong:
+		case FENRALIO.EALPhaseStepIndex.PhaseEveryStep:
 			ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
 		default:
@@ -1203,22 +1203,22 @@ public sealed class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(78, ProtoBuf.WireType.Variant, b);
 		switch (eALTransitMoveType)
 		{
-		case FENRALIO.EALTransitMoveType.EALTransitMoveCommon:
+		case FENRALIO.EALTransitMoveType.None:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALTransitMoveType.EALTransitMoveAirShip:
+		case FENRALIO.EALTransitMoveType.Run:
 			ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALTransitMoveType.EALTransitMoveAirShip2:
+		case FENRALIO.EALTransitMoveType.Warp:
 			ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALTransitMoveType.EALTransitMoveAirShip3:
+		case FENRALIO.EALTransitMoveType.AttackableRun:
 			ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALTransitMoveType.EALTransitMoveAirShip4:
+		case FENRALIO.EALTransitMoveType.Fly:
 			ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALTransitMoveType.EALTransitMoveAirShip5:
+		case FENRALIO.EALTransitMoveType.WayRun:
 			ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
 		// When this throws, tags 79 to 81 are never written, and the stream ends with a dangling

@@ -1,6 +1,6 @@
 #pragma warning disable CS0108, CS1591
 using ProtoBuf.Meta;
-namespace FENRALIO {
+using FENRALIO;
 public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.TypeModel {
 private static void Write(global::FENRALIO.DTrialHeroData obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -12,64 +12,64 @@ private static void Write(global::FENRALIO.DTrialHeroData obj, global::ProtoBuf.
             // least 12 headers plus 12 varints, one byte each for small values. A negative int
             // written as a varint takes ten bytes.
             int val0 = obj.Id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       {
             // Fields 2 to 6 all go through the same mapping, so each of the five modes is checked
             // independently.
             global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType1;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             WriteStageEnterType(val0, dest);
         }
       {
             global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType2;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             WriteStageEnterType(val0, dest);
         }
       {
             global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType3;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             WriteStageEnterType(val0, dest);
         }
       {
             global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType4;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             WriteStageEnterType(val0, dest);
         }
       {
             global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType5;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             WriteStageEnterType(val0, dest);
         }
       {
             int val0 = obj.TrialLevelMin;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       {
             int val0 = obj.TrialLevelMax;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       {
             int val0 = obj.Npc_1;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       {
             int val0 = obj.Npc_2;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       {
             int val0 = obj.Npc_3;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       {
             int val0 = obj.Npc_4;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
     }
@@ -81,15 +81,15 @@ private static void Write(global::FENRALIO.DTrialHeroData obj, global::ProtoBuf.
 private static void WriteStageEnterType(global::FENRALIO.EALStageEnterType val0, global::ProtoBuf.ProtoWriter dest)
         {
             switch(val0) {
-                  case global::FENRALIO.EALStageEnterType.LowToHigh: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                  case global::FENRALIO.EALStageEnterType.HighToLow: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                  case global::FENRALIO.EALStageEnterType.LevelAsc: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                  case global::FENRALIO.EALStageEnterType.LevelDesc: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                  case global::FENRALIO.EALStageEnterType.RandomNormal: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                  case global::FENRALIO.EALStageEnterType.RandomHighLevel: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                  case global::FENRALIO.EALStageEnterType.RandomHighStar: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                  case global::FENRALIO.EALStageEnterType.RandomSpecial: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                  case global::FENRALIO.EALStageEnterType.SoulRelic: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                  case global::FENRALIO.EALStageEnterType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                  case global::FENRALIO.EALStageEnterType.General: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                  case global::FENRALIO.EALStageEnterType.Dungeon: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                  case global::FENRALIO.EALStageEnterType.Epic: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                  case global::FENRALIO.EALStageEnterType.Adventure: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                  case global::FENRALIO.EALStageEnterType.Raid: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                  case global::FENRALIO.EALStageEnterType.Arena: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                  case global::FENRALIO.EALStageEnterType.EternityTower: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                  case global::FENRALIO.EALStageEnterType.Rival: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                 // A value outside the nine listed members fails the whole write. It is never
                 // stored as a raw number.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
@@ -104,15 +104,15 @@ private static global::FENRALIO.EALStageEnterType ReadStageEnterType(global::Pro
             global::FENRALIO.EALStageEnterType val = default(global::FENRALIO.EALStageEnterType);
             int raw = source.ReadInt32();
             switch(raw) {
-                  case 0: val = global::FENRALIO.EALStageEnterType.LowToHigh; break;
-                  case 1: val = global::FENRALIO.EALStageEnterType.HighToLow; break;
-                  case 2: val = global::FENRALIO.EALStageEnterType.LevelAsc; break;
-                  case 3: val = global::FENRALIO.EALStageEnterType.LevelDesc; break;
-                  case 4: val = global::FENRALIO.EALStageEnterType.RandomNormal; break;
-                  case 5: val = global::FENRALIO.EALStageEnterType.RandomHighLevel; break;
-                  case 6: val = global::FENRALIO.EALStageEnterType.RandomHighStar; break;
-                  case 7: val = global::FENRALIO.EALStageEnterType.RandomSpecial; break;
-                  case 8: val = global::FENRALIO.EALStageEnterType.SoulRelic; break;
+                  case 0: val = global::FENRALIO.EALStageEnterType.None; break;
+                  case 1: val = global::FENRALIO.EALStageEnterType.General; break;
+                  case 2: val = global::FENRALIO.EALStageEnterType.Dungeon; break;
+                  case 3: val = global::FENRALIO.EALStageEnterType.Epic; break;
+                  case 4: val = global::FENRALIO.EALStageEnterType.Adventure; break;
+                  case 5: val = global::FENRALIO.EALStageEnterType.Raid; break;
+                  case 6: val = global::FENRALIO.EALStageEnterType.Arena; break;
+                  case 7: val = global::FENRALIO.EALStageEnterType.EternityTower; break;
+                  case 8: val = global::FENRALIO.EALStageEnterType.Rival; break;
               // An unknown number, such as 9 or any negative value, rejects the record. It does
               // not fall back to the default that val was initialised with.
               default: source.ThrowEnumException(typeof(global::FENRALIO.EALStageEnterType), raw); break;
@@ -241,6 +241,5 @@ private static global::FENRALIO.DTrialHeroData Read(global::FENRALIO.DTrialHeroD
       if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DTrialHeroData(), source);
       return obj;
     }
-}
 }
 #pragma warning restore CS0108, CS1591

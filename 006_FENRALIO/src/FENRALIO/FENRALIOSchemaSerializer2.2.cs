@@ -2,8 +2,7 @@ using ProtoBuf;
 using System;
 using ProtoBuf.Meta;
 
-namespace FENRALIO
-{
+using FENRALIO;
 	public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	{
 		private static void Write(global::FENRALIO.DNpcGroupData obj, ProtoWriter dest) {
@@ -191,4 +190,3 @@ namespace FENRALIO
 		}
 		
 	}
-}

@@ -1,4 +1,4 @@
-namespace FENRALIO {
+using FENRALIO;
   using pb = global::ProtoBuf;
   using pbc = global::ProtoBuf.Compiler;
 
@@ -66,25 +66,25 @@ namespace FENRALIO {
         // changing a case number here changes what readers decode.
         switch (value)
         {
-          case global::FENRALIO.EALStageUIType.EAL_START_RECOMMEND_HUD_TYPE:
+          case global::FENRALIO.EALStageUIType.None:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::FENRALIO.EALStageUIType.EAL_START_NO_RECOMMEND_HUD_TYPE:
+          case global::FENRALIO.EALStageUIType.PVE:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::FENRALIO.EALStageUIType.EAL_START_NO_RECOMMEND_AND_AUTO_HUD_TYPE:
+          case global::FENRALIO.EALStageUIType.PVE_BOSS:
             pb::ProtoWriter.WriteInt32((int) 2, writer);
             break;
-          case global::FENRALIO.EALStageUIType.EAL_START_TOWER_TUTORIAL_TYPE:
+          case global::FENRALIO.EALStageUIType.PVE_TAG:
             pb::ProtoWriter.WriteInt32((int) 3, writer);
             break;
-          case global::FENRALIO.EALStageUIType.EAL_START_TUTORIAL_TYPE:
+          case global::FENRALIO.EALStageUIType.PVE_TWIN:
             pb::ProtoWriter.WriteInt32((int) 4, writer);
             break;
-          case global::FENRALIO.EALStageUIType.EAL_START_RECOMMEND_AND_AUTO_HUD_TYPE:
+          case global::FENRALIO.EALStageUIType.PVP:
             pb::ProtoWriter.WriteInt32((int) 5, writer);
             break;
-          case global::FENRALIO.EALStageUIType.EAL_START_NO_TRESURE_BOX_TYPE:
+          case global::FENRALIO.EALStageUIType.RAID:
             pb::ProtoWriter.WriteInt32((int) 6, writer);
             break;
           // The field header for 9 has already been written when this throws. The writer is left
@@ -113,22 +113,22 @@ namespace FENRALIO {
         // value throws after the header for 12 has been written.
         switch (value)
         {
-          case global::FENRALIO.EALPhaseStartStepType.STEP_CAMERA_ANIM:
+          case global::FENRALIO.EALPhaseStartStepType.Default:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::FENRALIO.EALPhaseStartStepType.STEP_SPAWN_CHARACTER:
+          case global::FENRALIO.EALPhaseStartStepType.LegacyType:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::FENRALIO.EALPhaseStartStepType.STEP_INIT_EVENT:
+          case global::FENRALIO.EALPhaseStartStepType.IntroShowOnly:
             pb::ProtoWriter.WriteInt32((int) 2, writer);
             break;
-          case global::FENRALIO.EALPhaseStartStepType.STEP_START_EVENT:
+          case global::FENRALIO.EALPhaseStartStepType.IntroShowUI:
             pb::ProtoWriter.WriteInt32((int) 3, writer);
             break;
-          case global::FENRALIO.EALPhaseStartStepType.STEP_BATTLE_GROUP:
+          case global::FENRALIO.EALPhaseStartStepType.IntroShowCamera:
             pb::ProtoWriter.WriteInt32((int) 4, writer);
             break;
-          case global::FENRALIO.EALPhaseStartStepType.STEP_INIT_ACT_SEQ:
+          case global::FENRALIO.EALPhaseStartStepType.NoIntroShow:
             pb::ProtoWriter.WriteInt32((int) 5, writer);
             break;
           default:
@@ -202,22 +202,22 @@ namespace FENRALIO {
         // wire.
         switch (value)
         {
-          case global::FENRALIO.EALTransitMoveType.MOVE_RIGHT:
+          case global::FENRALIO.EALTransitMoveType.None:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_LEFT:
+          case global::FENRALIO.EALTransitMoveType.Run:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_UP:
+          case global::FENRALIO.EALTransitMoveType.Warp:
             pb::ProtoWriter.WriteInt32((int) 2, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_DOWN:
+          case global::FENRALIO.EALTransitMoveType.AttackableRun:
             pb::ProtoWriter.WriteInt32((int) 3, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_ALL_CHARACTER_LOCKPOS:
+          case global::FENRALIO.EALTransitMoveType.Fly:
             pb::ProtoWriter.WriteInt32((int) 4, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_ALL_CHARACTER_UNLOCKPOS:
+          case global::FENRALIO.EALTransitMoveType.WayRun:
             pb::ProtoWriter.WriteInt32((int) 5, writer);
             break;
           default:
@@ -232,22 +232,22 @@ namespace FENRALIO {
         // has been written.
         switch (value)
         {
-          case global::FENRALIO.EALTransitMoveType.MOVE_RIGHT:
+          case global::FENRALIO.EALTransitMoveType.None:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_LEFT:
+          case global::FENRALIO.EALTransitMoveType.Run:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_UP:
+          case global::FENRALIO.EALTransitMoveType.Warp:
             pb::ProtoWriter.WriteInt32((int) 2, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_DOWN:
+          case global::FENRALIO.EALTransitMoveType.AttackableRun:
             pb::ProtoWriter.WriteInt32((int) 3, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_ALL_CHARACTER_LOCKPOS:
+          case global::FENRALIO.EALTransitMoveType.Fly:
             pb::ProtoWriter.WriteInt32((int) 4, writer);
             break;
-          case global::FENRALIO.EALTransitMoveType.MOVE_ALL_CHARACTER_UNLOCKPOS:
+          case global::FENRALIO.EALTransitMoveType.WayRun:
             pb::ProtoWriter.WriteInt32((int) 5, writer);
             break;
           default:
@@ -282,10 +282,10 @@ namespace FENRALIO {
         // stay in step with it.
         switch (value)
         {
-          case global::FENRALIO.EALPlayActSeqType.ACT_SEQ_PLAY_COMMON:
+          case global::FENRALIO.EALPlayActSeqType.Default:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::FENRALIO.EALPlayActSeqType.ACT_SEQ_PLAY_SEQ:
+          case global::FENRALIO.EALPlayActSeqType.DynamicParamAct:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
           default:
@@ -304,10 +304,10 @@ namespace FENRALIO {
         // for 35 has been written.
         switch (value)
         {
-          case global::FENRALIO.EALPlayActSeqType.ACT_SEQ_PLAY_COMMON:
+          case global::FENRALIO.EALPlayActSeqType.Default:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::FENRALIO.EALPlayActSeqType.ACT_SEQ_PLAY_SEQ:
+          case global::FENRALIO.EALPlayActSeqType.DynamicParamAct:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
           default:
@@ -326,10 +326,10 @@ namespace FENRALIO {
         // for 37 has been written.
         switch (value)
         {
-          case global::FENRALIO.EALPlayActSeqType.ACT_SEQ_PLAY_COMMON:
+          case global::FENRALIO.EALPlayActSeqType.Default:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::FENRALIO.EALPlayActSeqType.ACT_SEQ_PLAY_SEQ:
+          case global::FENRALIO.EALPlayActSeqType.DynamicParamAct:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
           default:
@@ -403,4 +403,3 @@ namespace FENRALIO {
       }
     }
   }
-}

@@ -4,8 +4,7 @@ using ProtoBuf.Meta;
 using System.Xml.Serialization;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
     {
         /// <summary>
@@ -704,22 +703,22 @@ namespace FENRALIO
             // here makes the write throw.
             switch (_skillTextCategory)
             {
-                case global::FENRALIO.EALSkillTextCategory.Default:
+                case global::FENRALIO.EALSkillTextCategory.Main:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextCategory.DamageInfo:
+                case global::FENRALIO.EALSkillTextCategory.Sub:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextCategory.ByeDamage:
+                case global::FENRALIO.EALSkillTextCategory.Cast:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextCategory.TextFusion:
+                case global::FENRALIO.EALSkillTextCategory.LevelUp:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
@@ -745,32 +744,32 @@ namespace FENRALIO
             // the reader maps the same numbers back.
             switch (_textIcon)
             {
-                case global::FENRALIO.EALSkillTextIcon.Default:
+                case global::FENRALIO.EALSkillTextIcon.None:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextIcon.Element1:
+                case global::FENRALIO.EALSkillTextIcon.Caster:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextIcon.Element2:
+                case global::FENRALIO.EALSkillTextIcon.AllyCount:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextIcon.Element3:
+                case global::FENRALIO.EALSkillTextIcon.AllyAll:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextIcon.Element4:
+                case global::FENRALIO.EALSkillTextIcon.EnemyCount:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
-                case global::FENRALIO.EALSkillTextIcon.Element5:
+                case global::FENRALIO.EALSkillTextIcon.EnemyAll:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
@@ -881,22 +880,22 @@ namespace FENRALIO
                             {
                                 case 0:
                                     {
-                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.Default;
+                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.Main;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.DamageInfo;
+                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.Sub;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.ByeDamage;
+                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.Cast;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.TextFusion;
+                                        _skillTextCategory1 = global::FENRALIO.EALSkillTextCategory.LevelUp;
                                         break;
                                     }
                                 default:
@@ -951,32 +950,32 @@ namespace FENRALIO
                             {
                                 case 0:
                                     {
-                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.Default;
+                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.None;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.Element1;
+                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.Caster;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.Element2;
+                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.AllyCount;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.Element3;
+                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.AllyAll;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.Element4;
+                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.EnemyCount;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.Element5;
+                                        _textIcon1 = global::FENRALIO.EALSkillTextIcon.EnemyAll;
                                         break;
                                     }
                                 default:
@@ -1158,5 +1157,4 @@ namespace FENRALIO
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,5 +1,4 @@
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.TypeModel
     {
 
@@ -11,7 +10,7 @@ namespace FENRALIO
         /// current values. When null is passed in, a fresh object is created. The result is never
         /// null, even for an empty record.
         /// </summary>
-        private static FENRALIO.DStageData Read_4_FENRALIO_DStageData(FENRALIO.DStageData instance, global::ProtoBuf.ProtoReader source)
+        private static FENRALIO.DStageData Read(FENRALIO.DStageData instance, global::ProtoBuf.ProtoReader source)
         {
             // Lets each enum switch below raise the reader's enum error from inside an expression.
             // The generic return type lets it stand in a switch arm of any enum type. The return
@@ -250,8 +249,8 @@ namespace FENRALIO
                             // StageZoneRule is then left as it was.
                             FENRALIO.EALStageZoneRule x0 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALStageZoneRule.Count,
-                                1 => FENRALIO.EALStageZoneRule.Step,
+                                0 => FENRALIO.EALStageZoneRule.Static,
+                                1 => FENRALIO.EALStageZoneRule.Random,
                                 var bla => ThrowEnumException<FENRALIO.EALStageZoneRule>(bla)
                             };
                             instance.StageZoneRule = x0;
@@ -297,9 +296,9 @@ namespace FENRALIO
                             // declared default is not Count.
                             FENRALIO.EALBattleInfoType x1 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALBattleInfoType.Count,
-                                1 => FENRALIO.EALBattleInfoType.View,
-                                2 => FENRALIO.EALBattleInfoType.Detail,
+                                0 => FENRALIO.EALBattleInfoType.None,
+                                1 => FENRALIO.EALBattleInfoType.Default,
+                                2 => FENRALIO.EALBattleInfoType.TitleOnly,
                                 var bla => ThrowEnumException<FENRALIO.EALBattleInfoType>(bla)
                             };
                             instance.battleInfo = x1;
@@ -312,9 +311,9 @@ namespace FENRALIO
                             // because the assignment comes after the switch.
                             FENRALIO.EALFinishNextStageType x2 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALFinishNextStageType.Count,
-                                1 => FENRALIO.EALFinishNextStageType.NextStage,
-                                2 => FENRALIO.EALFinishNextStageType.EndScen,
+                                0 => FENRALIO.EALFinishNextStageType.None,
+                                1 => FENRALIO.EALFinishNextStageType.Fortress,
+                                2 => FENRALIO.EALFinishNextStageType.AdventureWorld,
                                 var bla => ThrowEnumException<FENRALIO.EALFinishNextStageType>(bla)
                             };
                             instance.finishNextStage = x2;
@@ -329,13 +328,13 @@ namespace FENRALIO
                             // resultStepType and hudType would accept different ranges.
                             FENRALIO.EALStageUIType x3 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALStageUIType.Count,
-                                1 => FENRALIO.EALStageUIType.Battle,
-                                2 => FENRALIO.EALStageUIType.Boss,
-                                3 => FENRALIO.EALStageUIType.Evolve,
-                                4 => FENRALIO.EALStageUIType.Count1,
-                                5 => FENRALIO.EALStageUIType.Count2,
-                                6 => FENRALIO.EALStageUIType.Count3,
+                                0 => FENRALIO.EALStageUIType.None,
+                                1 => FENRALIO.EALStageUIType.PVE,
+                                2 => FENRALIO.EALStageUIType.PVE_BOSS,
+                                3 => FENRALIO.EALStageUIType.PVE_TAG,
+                                4 => FENRALIO.EALStageUIType.PVE_TWIN,
+                                5 => FENRALIO.EALStageUIType.PVP,
+                                6 => FENRALIO.EALStageUIType.RAID,
                                 var bla => ThrowEnumException<FENRALIO.EALStageUIType>(bla)
                             };
                             instance.resultStepType = x3;
@@ -355,13 +354,13 @@ namespace FENRALIO
                             // hudType. For example, wire value 3 gives Evolve in both members.
                             FENRALIO.EALStageUIType x4 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALStageUIType.Count,
-                                1 => FENRALIO.EALStageUIType.Battle,
-                                2 => FENRALIO.EALStageUIType.Boss,
-                                3 => FENRALIO.EALStageUIType.Evolve,
-                                4 => FENRALIO.EALStageUIType.Count1,
-                                5 => FENRALIO.EALStageUIType.Count2,
-                                6 => FENRALIO.EALStageUIType.Count3,
+                                0 => FENRALIO.EALStageUIType.None,
+                                1 => FENRALIO.EALStageUIType.PVE,
+                                2 => FENRALIO.EALStageUIType.PVE_BOSS,
+                                3 => FENRALIO.EALStageUIType.PVE_TAG,
+                                4 => FENRALIO.EALStageUIType.PVE_TWIN,
+                                5 => FENRALIO.EALStageUIType.PVP,
+                                6 => FENRALIO.EALStageUIType.RAID,
                                 var bla => ThrowEnumException<FENRALIO.EALStageUIType>(bla)
                             };
                             instance.hudType = x4;
@@ -375,9 +374,9 @@ namespace FENRALIO
                             FENRALIO.EALHudTopAllyType x5 = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALHudTopAllyType.None,
-                                1 => FENRALIO.EALHudTopAllyType.Hp,
-                                2 => FENRALIO.EALHudTopAllyType.Gauge,
-                                3 => FENRALIO.EALHudTopAllyType.Break,
+                                1 => FENRALIO.EALHudTopAllyType.ProtectingTarget,
+                                2 => FENRALIO.EALHudTopAllyType.MainTanker,
+                                3 => FENRALIO.EALHudTopAllyType.AssignPhase,
                                 var bla => ThrowEnumException<FENRALIO.EALHudTopAllyType>(bla)
                             };
                             instance.hudTopAllyType = x5;
@@ -391,9 +390,9 @@ namespace FENRALIO
                             FENRALIO.EALHudTopEnemyType x6 = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALHudTopEnemyType.None,
-                                1 => FENRALIO.EALHudTopEnemyType.Stage,
-                                2 => FENRALIO.EALHudTopEnemyType.Normal,
-                                3 => FENRALIO.EALHudTopEnemyType.Boss,
+                                1 => FENRALIO.EALHudTopEnemyType.NotHero,
+                                2 => FENRALIO.EALHudTopEnemyType.PriorityBattleGroup,
+                                3 => FENRALIO.EALHudTopEnemyType.PriorityStage,
                                 var bla => ThrowEnumException<FENRALIO.EALHudTopEnemyType>(bla)
                             };
                             instance.hudTopEnemytype = x6;
@@ -414,15 +413,15 @@ namespace FENRALIO
                             // using it fail to load.
                             FENRALIO.EALStageEnterType x7 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALStageEnterType.Count,
-                                1 => FENRALIO.EALStageEnterType.Main,
-                                2 => FENRALIO.EALStageEnterType.Event,
-                                3 => FENRALIO.EALStageEnterType.Trial,
-                                4 => FENRALIO.EALStageEnterType.Stone,
-                                5 => FENRALIO.EALStageEnterType.Dark,
-                                6 => FENRALIO.EALStageEnterType.Prologue,
-                                7 => FENRALIO.EALStageEnterType.Raid,
-                                8 => FENRALIO.EALStageEnterType.Memorial,
+                                0 => FENRALIO.EALStageEnterType.None,
+                                1 => FENRALIO.EALStageEnterType.General,
+                                2 => FENRALIO.EALStageEnterType.Dungeon,
+                                3 => FENRALIO.EALStageEnterType.Epic,
+                                4 => FENRALIO.EALStageEnterType.Adventure,
+                                5 => FENRALIO.EALStageEnterType.Raid,
+                                6 => FENRALIO.EALStageEnterType.Arena,
+                                7 => FENRALIO.EALStageEnterType.EternityTower,
+                                8 => FENRALIO.EALStageEnterType.Rival,
                                 var bla => ThrowEnumException<FENRALIO.EALStageEnterType>(bla)
                             };
                             instance.StageType = x7;
@@ -437,22 +436,22 @@ namespace FENRALIO
                             FENRALIO.EALStageContentsType x8 = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageContentsType.None,
-                                1 => FENRALIO.EALStageContentsType.Event,
-                                2 => FENRALIO.EALStageContentsType.Boss,
-                                3 => FENRALIO.EALStageContentsType.Story,
-                                4 => FENRALIO.EALStageContentsType.EventMarine,
-                                5 => FENRALIO.EALStageContentsType.HeroRaidDay,
-                                6 => FENRALIO.EALStageContentsType.FatalMonster,
-                                7 => FENRALIO.EALStageContentsType.HeroPuzzle,
-                                8 => FENRALIO.EALStageContentsType.EventVanguard,
-                                9 => FENRALIO.EALStageContentsType.FatalMonsterUnknown,
-                                10 => FENRALIO.EALStageContentsType.HeroCrash,
-                                11 => FENRALIO.EALStageContentsType.AptiHero,
-                                12 => FENRALIO.EALStageContentsType.EventMinigame,
-                                13 => FENRALIO.EALStageContentsType.EventPuzzle,
-                                14 => FENRALIO.EALStageContentsType.Dark,
-                                15 => FENRALIO.EALStageContentsType.HeroMission,
-                                16 => FENRALIO.EALStageContentsType.AncientDungeon,
+                                1 => FENRALIO.EALStageContentsType.Raid,
+                                2 => FENRALIO.EALStageContentsType.Hunt,
+                                3 => FENRALIO.EALStageContentsType.Annihilation,
+                                4 => FENRALIO.EALStageContentsType.Annihilation_hard,
+                                5 => FENRALIO.EALStageContentsType.Encounter,
+                                6 => FENRALIO.EALStageContentsType.Melee,
+                                7 => FENRALIO.EALStageContentsType.Range,
+                                8 => FENRALIO.EALStageContentsType.Defense,
+                                9 => FENRALIO.EALStageContentsType.Suppot,
+                                10 => FENRALIO.EALStageContentsType.Boss,
+                                11 => FENRALIO.EALStageContentsType.Dungeon,
+                                12 => FENRALIO.EALStageContentsType.SocialDungeon,
+                                13 => FENRALIO.EALStageContentsType.Episode,
+                                14 => FENRALIO.EALStageContentsType.ArenaDefense,
+                                15 => FENRALIO.EALStageContentsType.ArenaAttack,
+                                16 => FENRALIO.EALStageContentsType.Tower,
                                 var bla => ThrowEnumException<FENRALIO.EALStageContentsType>(bla)
                             };
                             instance.ContentsType = x8;
@@ -466,7 +465,7 @@ namespace FENRALIO
                             FENRALIO.EALStageMod x9 = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageMod.Normal,
-                                1 => FENRALIO.EALStageMod.Rage,
+                                1 => FENRALIO.EALStageMod.Encounter,
                                 var bla => ThrowEnumException<FENRALIO.EALStageMod>(bla)
                             };
                             instance.StageMod = x9;
@@ -478,9 +477,9 @@ namespace FENRALIO
                             // Values 0 to 2 map to Total, One, Two; anything else raises.
                             FENRALIO.EALStageSpawnType x10 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALStageSpawnType.Total,
-                                1 => FENRALIO.EALStageSpawnType.One,
-                                2 => FENRALIO.EALStageSpawnType.Two,
+                                0 => FENRALIO.EALStageSpawnType.Formation,
+                                1 => FENRALIO.EALStageSpawnType.Pivot,
+                                2 => FENRALIO.EALStageSpawnType.Raid,
                                 var bla => ThrowEnumException<FENRALIO.EALStageSpawnType>(bla)
                             };
                             instance.HeroSpawnType = x10;
@@ -526,8 +525,8 @@ namespace FENRALIO
                             // Value 0 is Npc and 1 is User; anything else raises.
                             FENRALIO.EALWildCardType x11 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALWildCardType.Npc,
-                                1 => FENRALIO.EALWildCardType.User,
+                                0 => FENRALIO.EALWildCardType.FriendOrTrialHero,
+                                1 => FENRALIO.EALWildCardType.MyHero,
                                 var bla => ThrowEnumException<FENRALIO.EALWildCardType>(bla)
                             };
                             instance.wildcardType = x11;
@@ -596,13 +595,13 @@ namespace FENRALIO
                             // Values 0 to 6 are accepted, from None up to Destroy.
                             FENRALIO.EALUIStartLogicType x12 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALUIStartLogicType.None,
-                                1 => FENRALIO.EALUIStartLogicType.SwLogic,
-                                2 => FENRALIO.EALUIStartLogicType.Step,
-                                3 => FENRALIO.EALUIStartLogicType.Time,
-                                4 => FENRALIO.EALUIStartLogicType.Relay,
-                                5 => FENRALIO.EALUIStartLogicType.BattleTime,
-                                6 => FENRALIO.EALUIStartLogicType.Destroy,
+                                0 => FENRALIO.EALUIStartLogicType.Auth,
+                                1 => FENRALIO.EALUIStartLogicType.Lobby,
+                                2 => FENRALIO.EALUIStartLogicType.BattleStage,
+                                3 => FENRALIO.EALUIStartLogicType.Prologue,
+                                4 => FENRALIO.EALUIStartLogicType.BattleStagePortrait,
+                                5 => FENRALIO.EALUIStartLogicType.PreviewStage,
+                                6 => FENRALIO.EALUIStartLogicType.MaxCount,
                                 var bla => ThrowEnumException<FENRALIO.EALUIStartLogicType>(bla)
                             };
                             instance.uiLogic = x12;
@@ -670,8 +669,8 @@ namespace FENRALIO
                             // than falling back to a default orientation.
                             FENRALIO.EALScreenOrientation x13 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALScreenOrientation.Vertical,
-                                1 => FENRALIO.EALScreenOrientation.Horizon,
+                                0 => FENRALIO.EALScreenOrientation.Portrait,
+                                1 => FENRALIO.EALScreenOrientation.LandScape,
                                 var bla => ThrowEnumException<FENRALIO.EALScreenOrientation>(bla)
                             };
                             instance.screenOrientation = x13;
@@ -764,9 +763,9 @@ namespace FENRALIO
                             // check.
                             FENRALIO.EALStageClearRuleType x14 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALStageClearRuleType.NotOccur,
-                                1 => FENRALIO.EALStageClearRuleType.BossClear,
-                                2 => FENRALIO.EALStageClearRuleType.StageClear,
+                                0 => FENRALIO.EALStageClearRuleType.RemainHeroPercent,
+                                1 => FENRALIO.EALStageClearRuleType.TimeAttackSeconds,
+                                2 => FENRALIO.EALStageClearRuleType.TargetHpRemainPercent,
                                 var bla => ThrowEnumException<FENRALIO.EALStageClearRuleType>(bla)
                             };
                             instance.StageClearRuleType = x14;
@@ -852,8 +851,8 @@ namespace FENRALIO
                             // present without the other.
                             FENRALIO.EALEnterResourceType x15 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALEnterResourceType.Crystal,
-                                1 => FENRALIO.EALEnterResourceType.Item,
+                                0 => FENRALIO.EALEnterResourceType.Energy,
+                                1 => FENRALIO.EALEnterResourceType.Valor,
                                 var bla => ThrowEnumException<FENRALIO.EALEnterResourceType>(bla)
                             };
                             instance.EnterResourceType = x15;
@@ -899,8 +898,8 @@ namespace FENRALIO
                             // Value 0 is Mass and 1 is Guard; anything else raises.
                             FENRALIO.EALStageFailType x16 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALStageFailType.Mass,
-                                1 => FENRALIO.EALStageFailType.Guard,
+                                0 => FENRALIO.EALStageFailType.ClearDuration,
+                                1 => FENRALIO.EALStageFailType.RequiredNpcKill,
                                 var bla => ThrowEnumException<FENRALIO.EALStageFailType>(bla)
                             };
                             instance.StageFailType = x16;
@@ -1121,9 +1120,9 @@ namespace FENRALIO
                             // raises.
                             FENRALIO.EALSocialPublishType x17 = source.ReadInt32() switch
                             {
-                                0 => FENRALIO.EALSocialPublishType.Assault,
-                                1 => FENRALIO.EALSocialPublishType.Rage,
-                                2 => FENRALIO.EALSocialPublishType.Nightmare,
+                                0 => FENRALIO.EALSocialPublishType.None,
+                                1 => FENRALIO.EALSocialPublishType.HeroAlias,
+                                2 => FENRALIO.EALSocialPublishType.NpcAlias,
                                 var bla => ThrowEnumException<FENRALIO.EALSocialPublishType>(bla)
                             };
                             instance.SocialPublishType = x17;
@@ -1170,4 +1169,3 @@ namespace FENRALIO
             return instance;
         }
     }
-}

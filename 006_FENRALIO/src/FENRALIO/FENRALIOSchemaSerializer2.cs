@@ -1,14 +1,8 @@
-namespace FENRALIO {
+using FENRALIO;
 	using global::System;
 	using global::ProtoBuf;
 	using global::ProtoBuf.Meta;
 	using global::System.Collections.Generic;
-	using global::FENRALIO.Schema2;
-	using global::FENRALIO.Refs;
-	using global::FENRALIO.Main;
-	using global::FENRALIO.Schema1;
-	using global::FENRALIO.Schema3;
-	using global::FENRALIO.SkyEng;
 
 	public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel {
 		/// <summary>
@@ -2852,4 +2846,3 @@ namespace FENRALIO {
 		}
 
 	}
-}
