@@ -20,7 +20,7 @@ public static class Program
         Console.WriteLine("request " + buyBack.GetType().Name + ": goods " + buyBack.GoodsId);
 
         var row = new DConstants { formationAnglemin = 15, formationAnglemax = 75 };
-        var rowBack = RoundTrip(RuntimeTypeModel.Default, row);
+        var rowBack = RoundTrip(new FENRALIOSchemaSerializer(), row);
         Constants.Instance(rowBack);
         Console.WriteLine("constants formationAngle " + Constants.formationAnglemin + " to " + Constants.formationAnglemax);
 

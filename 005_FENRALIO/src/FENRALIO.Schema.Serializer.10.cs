@@ -41,13 +41,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// and on read.
 		switch (memberType)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -71,13 +71,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, ____dest);
 		switch (memberType2)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -97,13 +97,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, ____dest);
 		switch (memberType3)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -123,13 +123,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, ____dest);
 		switch (memberType4)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -149,13 +149,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, ____dest);
 		switch (memberType5)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -175,13 +175,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, ____dest);
 		switch (memberType6)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -201,13 +201,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(21, WireType.Variant, ____dest);
 		switch (memberType7)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -227,13 +227,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(24, WireType.Variant, ____dest);
 		switch (memberType8)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -253,13 +253,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(27, WireType.Variant, ____dest);
 		switch (memberType9)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -279,13 +279,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(30, WireType.Variant, ____dest);
 		switch (memberType10)
 		{
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_NONE:
+		case EALRewardMemberType.Item:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP:
+		case EALRewardMemberType.RewardEquipment:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL:
+		case EALRewardMemberType.Hero:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
 		default:
@@ -357,13 +357,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue)
 				{
 				case 0:
-					____instance.MemberType01 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType01 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType01 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType01 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType01 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType01 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue);
@@ -403,13 +403,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue2)
 				{
 				case 0:
-					____instance.MemberType02 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType02 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType02 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType02 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType02 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType02 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue2);
@@ -449,13 +449,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue3)
 				{
 				case 0:
-					____instance.MemberType03 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType03 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType03 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType03 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType03 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType03 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue3);
@@ -495,13 +495,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue4)
 				{
 				case 0:
-					____instance.MemberType04 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType04 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType04 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType04 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType04 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType04 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue4);
@@ -541,13 +541,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue5)
 				{
 				case 0:
-					____instance.MemberType05 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType05 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType05 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType05 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType05 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType05 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue5);
@@ -587,13 +587,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue6)
 				{
 				case 0:
-					____instance.MemberType06 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType06 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType06 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType06 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType06 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType06 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue6);
@@ -633,13 +633,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue7)
 				{
 				case 0:
-					____instance.MemberType07 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType07 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType07 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType07 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType07 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType07 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue7);
@@ -679,13 +679,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue8)
 				{
 				case 0:
-					____instance.MemberType08 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType08 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType08 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType08 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType08 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType08 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue8);
@@ -725,13 +725,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue9)
 				{
 				case 0:
-					____instance.MemberType09 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType09 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType09 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType09 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType09 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType09 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue9);
@@ -771,13 +771,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (memberTypeValue10)
 				{
 				case 0:
-					____instance.MemberType10 = EALRewardMemberType.EALREWARDMEMBERTYPE_NONE;
+					____instance.MemberType10 = EALRewardMemberType.Item;
 					break;
 				case 1:
-					____instance.MemberType10 = EALRewardMemberType.EALREWARDMEMBERTYPE_EQUIP;
+					____instance.MemberType10 = EALRewardMemberType.RewardEquipment;
 					break;
 				case 2:
-					____instance.MemberType10 = EALRewardMemberType.EALREWARDMEMBERTYPE_MATERIAL;
+					____instance.MemberType10 = EALRewardMemberType.Hero;
 					break;
 				default:
 					____source.ThrowEnumException(typeof(EALRewardMemberType), memberTypeValue10);
@@ -848,16 +848,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// rarity needs its own case here, or writing it throws.
 		switch (rarity)
 		{
-		case EALRarityType.EALRARITY_COMMON:
+		case EALRarityType.Common:
 			ProtoWriter.WriteInt32(0, ____dest);
 			break;
-		case EALRarityType.EALRARITY_UNCOMMON:
+		case EALRarityType.Superior:
 			ProtoWriter.WriteInt32(1, ____dest);
 			break;
-		case EALRarityType.EALRARITY_RARE:
+		case EALRarityType.Heroic:
 			ProtoWriter.WriteInt32(2, ____dest);
 			break;
-		case EALRarityType.EALRARITY_EPIC:
+		case EALRarityType.Fabled:
 			ProtoWriter.WriteInt32(3, ____dest);
 			break;
 		default:

@@ -11,96 +11,96 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// byte.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAchievementPointType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_None) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAchievementPointType.None) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Adventure_Item) {
+				if (value == global::FENRALIO.EALAchievementPointType.Achievement) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Adventure_Mission) {
+				if (value == global::FENRALIO.EALAchievementPointType.HeroBook) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Adventure_Stage) {
+				if (value == global::FENRALIO.EALAchievementPointType.HeroAttributeWater) {
 					ProtoWriter.WriteInt32(3, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character) {
+				if (value == global::FENRALIO.EALAchievementPointType.HeroAttributeFire) {
 					ProtoWriter.WriteInt32(4, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character_Skill) {
+				if (value == global::FENRALIO.EALAchievementPointType.HeroAttributeTree) {
 					ProtoWriter.WriteInt32(5, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character_Skill_Group) {
+				if (value == global::FENRALIO.EALAchievementPointType.HeroAttributeDark) {
 					ProtoWriter.WriteInt32(6, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character_Star) {
+				if (value == global::FENRALIO.EALAchievementPointType.HeroAttributeLight) {
 					ProtoWriter.WriteInt32(7, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Contents_Message) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam1) {
 					ProtoWriter.WriteInt32(8, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam2) {
 					ProtoWriter.WriteInt32(9, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Container) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam3) {
 					ProtoWriter.WriteInt32(10, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Equip) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam4) {
 					ProtoWriter.WriteInt32(11, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Seal) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam5) {
 					ProtoWriter.WriteInt32(12, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Stat) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam6) {
 					ProtoWriter.WriteInt32(13, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Pickup) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam7) {
 					ProtoWriter.WriteInt32(14, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam8) {
 					ProtoWriter.WriteInt32(15, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home_Action) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam9) {
 					ProtoWriter.WriteInt32(16, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home_Chat) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam10) {
 					ProtoWriter.WriteInt32(17, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home_STT) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam11) {
 					ProtoWriter.WriteInt32(18, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Stage) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam12) {
 					ProtoWriter.WriteInt32(19, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_World) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam13) {
 					ProtoWriter.WriteInt32(20, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Event_Attendance) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam14) {
 					ProtoWriter.WriteInt32(21, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Operation_Type) {
+				if (value == global::FENRALIO.EALAchievementPointType.StoryTeam15) {
 					ProtoWriter.WriteInt32(22, writer);
 					return;
 				}
@@ -123,95 +123,95 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_None;
+					result = global::FENRALIO.EALAchievementPointType.None;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Adventure_Item;
+					result = global::FENRALIO.EALAchievementPointType.Achievement;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Adventure_Mission;
+					result = global::FENRALIO.EALAchievementPointType.HeroBook;
 					break;
 				}
 				case 3: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Adventure_Stage;
+					result = global::FENRALIO.EALAchievementPointType.HeroAttributeWater;
 					break;
 				}
 				case 4: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character;
+					result = global::FENRALIO.EALAchievementPointType.HeroAttributeFire;
 					break;
 				}
 				case 5: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character_Skill;
+					result = global::FENRALIO.EALAchievementPointType.HeroAttributeTree;
 					break;
 				}
 				case 6: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character_Skill_Group;
+					result = global::FENRALIO.EALAchievementPointType.HeroAttributeDark;
 					break;
 				}
 				case 7: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Character_Star;
+					result = global::FENRALIO.EALAchievementPointType.HeroAttributeLight;
 					break;
 				}
 				case 8: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Contents_Message;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam1;
 					break;
 				}
 				case 9: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam2;
 					break;
 				}
 				case 10: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Container;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam3;
 					break;
 				}
 				case 11: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Equip;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam4;
 					break;
 				}
 				case 12: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Seal;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam5;
 					break;
 				}
 				case 13: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Stat;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam6;
 					break;
 				}
 				case 14: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Item_Pickup;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam7;
 					break;
 				}
 				case 15: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam8;
 					break;
 				}
 				case 16: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home_Action;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam9;
 					break;
 				}
 				case 17: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home_Chat;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam10;
 					break;
 				}
 				case 18: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Lobby_Home_STT;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam11;
 					break;
 				}
 				case 19: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_Stage;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam12;
 					break;
 				}
 				case 20: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Data_Table_World;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam13;
 					break;
 				}
 				case 21: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Event_Attendance;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam14;
 					break;
 				}
 				case 22: {
-					result = global::FENRALIO.EALAchievementPointType.EALAchievement_Point_Operation_Type;
+					result = global::FENRALIO.EALAchievementPointType.StoryTeam15;
 					break;
 				}
 				// Any negative code or any code of 23 and above is rejected here. Nothing maps it
@@ -229,43 +229,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// only one side makes the other side throw for it.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAchievementType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_Accumulate) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAchievementType.Achievement) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_Clear) {
+				if (value == global::FENRALIO.EALAchievementType.AchievementPoint) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_Compare) {
+				if (value == global::FENRALIO.EALAchievementType.HeroBook) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_Condition) {
+				if (value == global::FENRALIO.EALAchievementType.HeroBookPoint) {
 					ProtoWriter.WriteInt32(3, writer);
 					return;
 				}
 				// None is code 4, not 0. A zero code read back therefore decodes to
 				// EALAchievement_Accumulate, and a caller that treats 0 as "no achievement type"
 				// gets Accumulate instead.
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_None) {
+				if (value == global::FENRALIO.EALAchievementType.Hidden) {
 					ProtoWriter.WriteInt32(4, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_OnceClear) {
+				if (value == global::FENRALIO.EALAchievementType.HeroMaxLevel) {
 					ProtoWriter.WriteInt32(5, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_Storage) {
+				if (value == global::FENRALIO.EALAchievementType.VipLevel) {
 					ProtoWriter.WriteInt32(6, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_Today) {
+				if (value == global::FENRALIO.EALAchievementType.InGameAchievement) {
 					ProtoWriter.WriteInt32(7, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAchievementType.EALAchievement_Toggle) {
+				if (value == global::FENRALIO.EALAchievementType.HeroTeam) {
 					ProtoWriter.WriteInt32(8, writer);
 					return;
 				}
@@ -278,39 +278,39 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_Accumulate;
+					result = global::FENRALIO.EALAchievementType.Achievement;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_Clear;
+					result = global::FENRALIO.EALAchievementType.AchievementPoint;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_Compare;
+					result = global::FENRALIO.EALAchievementType.HeroBook;
 					break;
 				}
 				case 3: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_Condition;
+					result = global::FENRALIO.EALAchievementType.HeroBookPoint;
 					break;
 				}
 				case 4: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_None;
+					result = global::FENRALIO.EALAchievementType.Hidden;
 					break;
 				}
 				case 5: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_OnceClear;
+					result = global::FENRALIO.EALAchievementType.HeroMaxLevel;
 					break;
 				}
 				case 6: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_Storage;
+					result = global::FENRALIO.EALAchievementType.VipLevel;
 					break;
 				}
 				case 7: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_Today;
+					result = global::FENRALIO.EALAchievementType.InGameAchievement;
 					break;
 				}
 				case 8: {
-					result = global::FENRALIO.EALAchievementType.EALAchievement_Toggle;
+					result = global::FENRALIO.EALAchievementType.HeroTeam;
 					break;
 				}
 				// Codes 9 and above, and any negative code, are rejected here.
@@ -326,80 +326,80 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// above in both this method and the matching Read to keep existing codes valid.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAcquireType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_None) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAcquireType.None) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Achievement) {
+				if (value == global::FENRALIO.EALAcquireType.Adventure) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage) {
+				if (value == global::FENRALIO.EALAcquireType.Dungeon) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success) {
+				if (value == global::FENRALIO.EALAcquireType.Store) {
 					ProtoWriter.WriteInt32(3, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_Continuity) {
+				if (value == global::FENRALIO.EALAcquireType.Raid) {
 					ProtoWriter.WriteInt32(4, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_First) {
+				if (value == global::FENRALIO.EALAcquireType.Confinite) {
 					ProtoWriter.WriteInt32(5, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_Random) {
+				if (value == global::FENRALIO.EALAcquireType.Episode) {
 					ProtoWriter.WriteInt32(6, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_Star) {
+				if (value == global::FENRALIO.EALAcquireType.Arena) {
 					ProtoWriter.WriteInt32(7, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success) {
+				if (value == global::FENRALIO.EALAcquireType.Rival) {
 					ProtoWriter.WriteInt32(8, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_Continuity) {
+				if (value == global::FENRALIO.EALAcquireType.HeroManage) {
 					ProtoWriter.WriteInt32(9, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_First) {
+				if (value == global::FENRALIO.EALAcquireType.Equipment) {
 					ProtoWriter.WriteInt32(10, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_Random) {
+				if (value == global::FENRALIO.EALAcquireType.Friend) {
 					ProtoWriter.WriteInt32(11, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_Star) {
+				if (value == global::FENRALIO.EALAcquireType.MailBox) {
 					ProtoWriter.WriteInt32(12, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Contents) {
+				if (value == global::FENRALIO.EALAcquireType.GoldMine) {
 					ProtoWriter.WriteInt32(13, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_Mission) {
+				if (value == global::FENRALIO.EALAcquireType.GemMine) {
 					ProtoWriter.WriteInt32(14, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success) {
+				if (value == global::FENRALIO.EALAcquireType.AetherMine) {
 					ProtoWriter.WriteInt32(15, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success_Continuity) {
+				if (value == global::FENRALIO.EALAcquireType.EventList) {
 					ProtoWriter.WriteInt32(16, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success_First) {
+				if (value == global::FENRALIO.EALAcquireType.Command) {
 					ProtoWriter.WriteInt32(17, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success_Random) {
+				if (value == global::FENRALIO.EALAcquireType.Tower) {
 					ProtoWriter.WriteInt32(18, writer);
 					return;
 				}
@@ -412,79 +412,79 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_None;
+					result = global::FENRALIO.EALAcquireType.None;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Achievement;
+					result = global::FENRALIO.EALAcquireType.Adventure;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage;
+					result = global::FENRALIO.EALAcquireType.Dungeon;
 					break;
 				}
 				case 3: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success;
+					result = global::FENRALIO.EALAcquireType.Store;
 					break;
 				}
 				case 4: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_Continuity;
+					result = global::FENRALIO.EALAcquireType.Raid;
 					break;
 				}
 				case 5: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_First;
+					result = global::FENRALIO.EALAcquireType.Confinite;
 					break;
 				}
 				case 6: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_Random;
+					result = global::FENRALIO.EALAcquireType.Episode;
 					break;
 				}
 				case 7: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_Stage_Success_Star;
+					result = global::FENRALIO.EALAcquireType.Arena;
 					break;
 				}
 				case 8: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success;
+					result = global::FENRALIO.EALAcquireType.Rival;
 					break;
 				}
 				case 9: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_Continuity;
+					result = global::FENRALIO.EALAcquireType.HeroManage;
 					break;
 				}
 				case 10: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_First;
+					result = global::FENRALIO.EALAcquireType.Equipment;
 					break;
 				}
 				case 11: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_Random;
+					result = global::FENRALIO.EALAcquireType.Friend;
 					break;
 				}
 				case 12: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Adventure_World_Success_Star;
+					result = global::FENRALIO.EALAcquireType.MailBox;
 					break;
 				}
 				case 13: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Contents;
+					result = global::FENRALIO.EALAcquireType.GoldMine;
 					break;
 				}
 				case 14: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_Mission;
+					result = global::FENRALIO.EALAcquireType.GemMine;
 					break;
 				}
 				case 15: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success;
+					result = global::FENRALIO.EALAcquireType.AetherMine;
 					break;
 				}
 				case 16: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success_Continuity;
+					result = global::FENRALIO.EALAcquireType.EventList;
 					break;
 				}
 				case 17: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success_First;
+					result = global::FENRALIO.EALAcquireType.Command;
 					break;
 				}
 				case 18: {
-					result = global::FENRALIO.EALAcquireType.EALAcquire_QuestZero_Success_Random;
+					result = global::FENRALIO.EALAcquireType.Tower;
 					break;
 				}
 				// Codes 19 and above, and any negative code, are rejected rather than mapped to
@@ -501,24 +501,24 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// concrete action.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALActionType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALActionType.EALAction_Attack) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALActionType.None) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALActionType.EALAction_Press) {
+				if (value == global::FENRALIO.EALActionType.DetectAggressive) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALActionType.EALAction_Swap) {
+				if (value == global::FENRALIO.EALActionType.DetectDefensive) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALActionType.EALAction_Touch) {
+				if (value == global::FENRALIO.EALActionType.DetectAlly) {
 					ProtoWriter.WriteInt32(3, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALActionType.EALAction_Touching) {
+				if (value == global::FENRALIO.EALActionType.Move) {
 					ProtoWriter.WriteInt32(4, writer);
 					return;
 				}
@@ -530,23 +530,23 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALActionType.EALAction_Attack;
+					result = global::FENRALIO.EALActionType.None;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALActionType.EALAction_Press;
+					result = global::FENRALIO.EALActionType.DetectAggressive;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALActionType.EALAction_Swap;
+					result = global::FENRALIO.EALActionType.DetectDefensive;
 					break;
 				}
 				case 3: {
-					result = global::FENRALIO.EALActionType.EALAction_Touch;
+					result = global::FENRALIO.EALActionType.DetectAlly;
 					break;
 				}
 				case 4: {
-					result = global::FENRALIO.EALActionType.EALAction_Touching;
+					result = global::FENRALIO.EALActionType.Move;
 					break;
 				}
 				default: {
@@ -561,40 +561,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// is 0 to 8.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAdminContentType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Adventure) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAdminContentType.None) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Arena) {
+				if (value == global::FENRALIO.EALAdminContentType.Adventure) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Character) {
+				if (value == global::FENRALIO.EALAdminContentType.Arena) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Event_Attend) {
+				if (value == global::FENRALIO.EALAdminContentType.Dungeon) {
 					ProtoWriter.WriteInt32(3, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Home) {
+				if (value == global::FENRALIO.EALAdminContentType.Raid) {
 					ProtoWriter.WriteInt32(4, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_LiberationOn) {
+				if (value == global::FENRALIO.EALAdminContentType.Epic) {
 					ProtoWriter.WriteInt32(5, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Shop_Fixed) {
+				if (value == global::FENRALIO.EALAdminContentType.EternityTower) {
 					ProtoWriter.WriteInt32(6, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Shop_FixedAndLimit) {
+				if (value == global::FENRALIO.EALAdminContentType.Rival) {
 					ProtoWriter.WriteInt32(7, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminContentType.EALAdmin_Content_Shop_FixedAndRotation) {
+				if (value == global::FENRALIO.EALAdminContentType.All) {
 					ProtoWriter.WriteInt32(8, writer);
 					return;
 				}
@@ -607,39 +607,39 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Adventure;
+					result = global::FENRALIO.EALAdminContentType.None;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Arena;
+					result = global::FENRALIO.EALAdminContentType.Adventure;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Character;
+					result = global::FENRALIO.EALAdminContentType.Arena;
 					break;
 				}
 				case 3: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Event_Attend;
+					result = global::FENRALIO.EALAdminContentType.Dungeon;
 					break;
 				}
 				case 4: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Home;
+					result = global::FENRALIO.EALAdminContentType.Raid;
 					break;
 				}
 				case 5: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_LiberationOn;
+					result = global::FENRALIO.EALAdminContentType.Epic;
 					break;
 				}
 				case 6: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Shop_Fixed;
+					result = global::FENRALIO.EALAdminContentType.EternityTower;
 					break;
 				}
 				case 7: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Shop_FixedAndLimit;
+					result = global::FENRALIO.EALAdminContentType.Rival;
 					break;
 				}
 				case 8: {
-					result = global::FENRALIO.EALAdminContentType.EALAdmin_Content_Shop_FixedAndRotation;
+					result = global::FENRALIO.EALAdminContentType.All;
 					break;
 				}
 				// Codes outside 0 to 8 throw instead of falling back to
@@ -656,16 +656,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// decodes to that event. Only codes 0 to 2 are accepted on read.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAdminEventType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAdminEventType.EALAdmin_Event_Campaign_Question) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAdminEventType.Buff) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminEventType.EALAdmin_Event_ComeBackUser) {
+				if (value == global::FENRALIO.EALAdminEventType.Open) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminEventType.EALAdmin_Event_StarterDash) {
+				if (value == global::FENRALIO.EALAdminEventType.Item) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
@@ -676,15 +676,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAdminEventType.EALAdmin_Event_Campaign_Question;
+					result = global::FENRALIO.EALAdminEventType.Buff;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAdminEventType.EALAdmin_Event_ComeBackUser;
+					result = global::FENRALIO.EALAdminEventType.Open;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALAdminEventType.EALAdmin_Event_StarterDash;
+					result = global::FENRALIO.EALAdminEventType.Item;
 					break;
 				}
 				// Codes outside 0 to 2, including negatives, are rejected here.
@@ -699,28 +699,28 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// None is code 0 for this type, and the accepted range is 0 to 5.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAdminOpenType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_None) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAdminOpenType.None) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Always) {
+				if (value == global::FENRALIO.EALAdminOpenType.Dungeon) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Design) {
+				if (value == global::FENRALIO.EALAdminOpenType.SecretStore) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_HotFix) {
+				if (value == global::FENRALIO.EALAdminOpenType.StoreData) {
 					ProtoWriter.WriteInt32(3, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Maintenance) {
+				if (value == global::FENRALIO.EALAdminOpenType.Roulette) {
 					ProtoWriter.WriteInt32(4, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Watch) {
+				if (value == global::FENRALIO.EALAdminOpenType.Gacha) {
 					ProtoWriter.WriteInt32(5, writer);
 					return;
 				}
@@ -731,27 +731,27 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_None;
+					result = global::FENRALIO.EALAdminOpenType.None;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Always;
+					result = global::FENRALIO.EALAdminOpenType.Dungeon;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Design;
+					result = global::FENRALIO.EALAdminOpenType.SecretStore;
 					break;
 				}
 				case 3: {
-					result = global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_HotFix;
+					result = global::FENRALIO.EALAdminOpenType.StoreData;
 					break;
 				}
 				case 4: {
-					result = global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Maintenance;
+					result = global::FENRALIO.EALAdminOpenType.Roulette;
 					break;
 				}
 				case 5: {
-					result = global::FENRALIO.EALAdminOpenType.EALAdmin_Admin_Open_Watch;
+					result = global::FENRALIO.EALAdminOpenType.Gacha;
 					break;
 				}
 				// Codes outside 0 to 5 throw instead of falling back to EALAdmin_Admin_Open_None.
@@ -767,79 +767,79 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// (9) before Stage_Extra (10). Sorting these branches by name would silently move codes.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAdminOperationType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Character_Level_Min) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAdminOperationType.None) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Character_Level_Max) {
+				if (value == global::FENRALIO.EALAdminOperationType.FinishStage_Additional_Gold_Percent) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Character_Skill) {
+				if (value == global::FENRALIO.EALAdminOperationType.FinishStage_Additional_LegionExp_Percent) {
 					ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Cash) {
+				if (value == global::FENRALIO.EALAdminOperationType.FinishStage_Additional_HeroExp_Percent) {
 					ProtoWriter.WriteInt32(3, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Gold) {
+				if (value == global::FENRALIO.EALAdminOperationType.EnterStage_Consume_Additional_Energy_Percent) {
 					ProtoWriter.WriteInt32(4, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Misc) {
+				if (value == global::FENRALIO.EALAdminOperationType.EnterStage_Consume_Additional_Valor_Percent) {
 					ProtoWriter.WriteInt32(5, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Pickup) {
+				if (value == global::FENRALIO.EALAdminOperationType.FinishStage_Additional_Reward) {
 					ProtoWriter.WriteInt32(6, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Random) {
+				if (value == global::FENRALIO.EALAdminOperationType.FinishStage_Apply_RewardModify) {
 					ProtoWriter.WriteInt32(7, writer);
 					return;
 				}
 				// None is code 8 here. A zero code decodes to
 				// EALAdmin_Operation_Character_Level_Min, so an unset-looking 0 means a real
 				// operation for this type.
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_None) {
+				if (value == global::FENRALIO.EALAdminOperationType.Change_Partition_Store) {
 					ProtoWriter.WriteInt32(8, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Stage_Normal) {
+				if (value == global::FENRALIO.EALAdminOperationType.Open_Static_Store) {
 					ProtoWriter.WriteInt32(9, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Stage_Extra) {
+				if (value == global::FENRALIO.EALAdminOperationType.Equipment_Unequip_Additional_Gold_Percent) {
 					ProtoWriter.WriteInt32(10, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Touch_Save) {
+				if (value == global::FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Gold_Percent) {
 					ProtoWriter.WriteInt32(11, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Touch_Create) {
+				if (value == global::FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Aether_Percent) {
 					ProtoWriter.WriteInt32(12, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Mission) {
+				if (value == global::FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Success_Percent) {
 					ProtoWriter.WriteInt32(13, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Star) {
+				if (value == global::FENRALIO.EALAdminOperationType.Hero_Fuse_Additional_HeroExp_Percent) {
 					ProtoWriter.WriteInt32(14, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Star_Attendance) {
+				if (value == global::FENRALIO.EALAdminOperationType.Hero_Fuse_Additional_Gold_Percent) {
 					ProtoWriter.WriteInt32(15, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Star_Event) {
+				if (value == global::FENRALIO.EALAdminOperationType.Hero_GradeUp_Additional_Gold_Percent) {
 					ProtoWriter.WriteInt32(16, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Touch) {
+				if (value == global::FENRALIO.EALAdminOperationType.Hero_AdditionalStat) {
 					ProtoWriter.WriteInt32(17, writer);
 					return;
 				}
@@ -852,75 +852,75 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Character_Level_Min;
+					result = global::FENRALIO.EALAdminOperationType.None;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Character_Level_Max;
+					result = global::FENRALIO.EALAdminOperationType.FinishStage_Additional_Gold_Percent;
 					break;
 				}
 				case 2: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Character_Skill;
+					result = global::FENRALIO.EALAdminOperationType.FinishStage_Additional_LegionExp_Percent;
 					break;
 				}
 				case 3: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Cash;
+					result = global::FENRALIO.EALAdminOperationType.FinishStage_Additional_HeroExp_Percent;
 					break;
 				}
 				case 4: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Gold;
+					result = global::FENRALIO.EALAdminOperationType.EnterStage_Consume_Additional_Energy_Percent;
 					break;
 				}
 				case 5: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Misc;
+					result = global::FENRALIO.EALAdminOperationType.EnterStage_Consume_Additional_Valor_Percent;
 					break;
 				}
 				case 6: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Pickup;
+					result = global::FENRALIO.EALAdminOperationType.FinishStage_Additional_Reward;
 					break;
 				}
 				case 7: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Item_Random;
+					result = global::FENRALIO.EALAdminOperationType.FinishStage_Apply_RewardModify;
 					break;
 				}
 				case 8: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_None;
+					result = global::FENRALIO.EALAdminOperationType.Change_Partition_Store;
 					break;
 				}
 				case 9: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Stage_Normal;
+					result = global::FENRALIO.EALAdminOperationType.Open_Static_Store;
 					break;
 				}
 				case 10: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Stage_Extra;
+					result = global::FENRALIO.EALAdminOperationType.Equipment_Unequip_Additional_Gold_Percent;
 					break;
 				}
 				case 11: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Touch_Save;
+					result = global::FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Gold_Percent;
 					break;
 				}
 				case 12: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Touch_Create;
+					result = global::FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Aether_Percent;
 					break;
 				}
 				case 13: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Mission;
+					result = global::FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Success_Percent;
 					break;
 				}
 				case 14: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Star;
+					result = global::FENRALIO.EALAdminOperationType.Hero_Fuse_Additional_HeroExp_Percent;
 					break;
 				}
 				case 15: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Star_Attendance;
+					result = global::FENRALIO.EALAdminOperationType.Hero_Fuse_Additional_Gold_Percent;
 					break;
 				}
 				case 16: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Star_Event;
+					result = global::FENRALIO.EALAdminOperationType.Hero_GradeUp_Additional_Gold_Percent;
 					break;
 				}
 				case 17: {
-					result = global::FENRALIO.EALAdminOperationType.EALAdmin_Operation_Touch;
+					result = global::FENRALIO.EALAdminOperationType.Hero_AdditionalStat;
 					break;
 				}
 				// Codes 18 and above, and any negative code, are rejected here.
@@ -936,8 +936,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// reading any code other than 0 both throw.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAdventureContentType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAdventureContentType.EALAdventure_Content_Battle) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAdventureContentType.STAGE) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
@@ -948,7 +948,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAdventureContentType.EALAdventure_Content_Battle;
+					result = global::FENRALIO.EALAdventureContentType.STAGE;
 					break;
 				}
 				// Any nonzero code ends here, since 0 is the only accepted code for this type.
@@ -964,12 +964,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 	/// both methods.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALAdventureStageType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-				if (value == global::FENRALIO.EALAdventureStageType.EALAdventure_Stage_Type_Adventure) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				if (value == global::FENRALIO.EALAdventureStageType.STATIC) {
 					ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (value == global::FENRALIO.EALAdventureStageType.EALAdventure_Stage_Type_Battle) {
+				if (value == global::FENRALIO.EALAdventureStageType.RANDOM) {
 					ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
@@ -980,11 +980,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 				case 0: {
-					result = global::FENRALIO.EALAdventureStageType.EALAdventure_Stage_Type_Adventure;
+					result = global::FENRALIO.EALAdventureStageType.STATIC;
 					break;
 				}
 				case 1: {
-					result = global::FENRALIO.EALAdventureStageType.EALAdventure_Stage_Type_Battle;
+					result = global::FENRALIO.EALAdventureStageType.RANDOM;
 					break;
 				}
 				// Codes other than 0 and 1 throw.

@@ -13,39 +13,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         // The header is written before the value is checked. When an unknown value throws, the
         // output already ends in a field-1 header with nothing after it. For field 1 with varint
         // wire type the header is the single byte 0x08, from (1 << 3) | 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Members are matched with ==, so an integer cast to this enum that equals no listed
         // member falls through to the exception. If two members ever share an underlying value,
         // the earlier branch wins.
-        if (value == FENRALIO.EALAdventureTier.EALAT_Normal)
+        if (value == FENRALIO.EALAdventureTier.None)
         {
             // Numbers below 128 take one varint byte, so EALAT_Normal goes out as 0x08 0x00 and
             // EALAT_Training as 0x08 0x06.
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAdventureTier.EALAT_Hard)
+        else if (value == FENRALIO.EALAdventureTier.Easy)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALAdventureTier.EALAT_Epic)
+        else if (value == FENRALIO.EALAdventureTier.Normal)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
-        else if (value == FENRALIO.EALAdventureTier.EALAT_Fierce)
+        else if (value == FENRALIO.EALAdventureTier.Hard)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
         }
-        else if (value == FENRALIO.EALAdventureTier.EALAT_Nightmare)
+        else if (value == FENRALIO.EALAdventureTier.Expert)
         {
             // Wire numbers follow the branch order, so EALAT_Novice (5) and EALAT_Training (6)
             // come after EALAT_Nightmare (4). The numbers identify members and do not rank them.
             ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
         }
-        else if (value == FENRALIO.EALAdventureTier.EALAT_Novice)
+        else if (value == FENRALIO.EALAdventureTier.Hell)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
         }
-        else if (value == FENRALIO.EALAdventureTier.EALAT_Training)
+        else if (value == FENRALIO.EALAdventureTier.Max)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
         }
@@ -92,37 +92,37 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                    value = FENRALIO.EALAdventureTier.EALAT_Training;
+                                    value = FENRALIO.EALAdventureTier.Max;
                                 }
                             }
                             else
                             {
-                                value = FENRALIO.EALAdventureTier.EALAT_Novice;
+                                value = FENRALIO.EALAdventureTier.Hell;
                             }
                         }
                         else
                         {
-                            value = FENRALIO.EALAdventureTier.EALAT_Nightmare;
+                            value = FENRALIO.EALAdventureTier.Expert;
                         }
                     }
                     else
                     {
-                        value = FENRALIO.EALAdventureTier.EALAT_Fierce;
+                        value = FENRALIO.EALAdventureTier.Hard;
                     }
                 }
                 else
                 {
-                    value = FENRALIO.EALAdventureTier.EALAT_Epic;
+                    value = FENRALIO.EALAdventureTier.Normal;
                 }
             }
             else
             {
-                value = FENRALIO.EALAdventureTier.EALAT_Hard;
+                value = FENRALIO.EALAdventureTier.Easy;
             }
         }
         else
         {
-            value = FENRALIO.EALAdventureTier.EALAT_Normal;
+            value = FENRALIO.EALAdventureTier.None;
         }
         return value;
     }
@@ -131,12 +131,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAdventureZonePattern value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALAdventureZonePattern.EALZP_Equip)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALAdventureZonePattern.LINEAR)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAdventureZonePattern.EALZP_Normal)
+        else if (value == FENRALIO.EALAdventureZonePattern.SELECT)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
@@ -162,12 +162,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                value = FENRALIO.EALAdventureZonePattern.EALZP_Normal;
+                value = FENRALIO.EALAdventureZonePattern.SELECT;
             }
         }
         else
         {
-            value = FENRALIO.EALAdventureZonePattern.EALZP_Equip;
+            value = FENRALIO.EALAdventureZonePattern.LINEAR;
         }
         return value;
     }
@@ -176,16 +176,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAimingType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALAimingType.AT_Distance)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALAimingType.None)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAimingType.AT_Single)
+        else if (value == FENRALIO.EALAimingType.Focusing)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALAimingType.AT_Splash)
+        else if (value == FENRALIO.EALAimingType.NotFocusing)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
@@ -212,17 +212,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    value = FENRALIO.EALAimingType.AT_Splash;
+                    value = FENRALIO.EALAimingType.NotFocusing;
                 }
             }
             else
             {
-                value = FENRALIO.EALAimingType.AT_Single;
+                value = FENRALIO.EALAimingType.Focusing;
             }
         }
         else
         {
-            value = FENRALIO.EALAimingType.AT_Distance;
+            value = FENRALIO.EALAimingType.None;
         }
         return value;
     }
@@ -231,12 +231,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAITargetSide value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALAITargetSide.AITS_MonsterSide)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALAITargetSide.EventerSide)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAITargetSide.AITS_PlayerSide)
+        else if (value == FENRALIO.EALAITargetSide.CounterSide)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
@@ -261,12 +261,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                value = FENRALIO.EALAITargetSide.AITS_PlayerSide;
+                value = FENRALIO.EALAITargetSide.CounterSide;
             }
         }
         else
         {
-            value = FENRALIO.EALAITargetSide.AITS_MonsterSide;
+            value = FENRALIO.EALAITargetSide.EventerSide;
         }
         return value;
     }
@@ -276,16 +276,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALArenaBattle value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALArenaBattle.EALAB_Climax)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALArenaBattle.None)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALArenaBattle.EALAB_Normal)
+        else if (value == FENRALIO.EALArenaBattle.Win)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALArenaBattle.EALAB_Top)
+        else if (value == FENRALIO.EALArenaBattle.Lose)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
@@ -312,17 +312,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    value = FENRALIO.EALArenaBattle.EALAB_Top;
+                    value = FENRALIO.EALArenaBattle.Lose;
                 }
             }
             else
             {
-                value = FENRALIO.EALArenaBattle.EALAB_Normal;
+                value = FENRALIO.EALArenaBattle.Win;
             }
         }
         else
         {
-            value = FENRALIO.EALArenaBattle.EALAB_Climax;
+            value = FENRALIO.EALArenaBattle.None;
         }
         return value;
     }
@@ -334,100 +334,100 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALArenaLeague value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALArenaLeague.EALAL_Beginning1)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALArenaLeague.None)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Beginning2)
+        else if (value == FENRALIO.EALArenaLeague.BronzeTier1)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Beginning3)
+        else if (value == FENRALIO.EALArenaLeague.BronzeTier2)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Beginning4)
+        else if (value == FENRALIO.EALArenaLeague.BronzeTier3)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Beginning5)
+        else if (value == FENRALIO.EALArenaLeague.SilverTier1)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Beginning6)
+        else if (value == FENRALIO.EALArenaLeague.SilverTier2)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Grand1)
+        else if (value == FENRALIO.EALArenaLeague.SilverTier3)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Grand2)
+        else if (value == FENRALIO.EALArenaLeague.GoldTier1)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Grand3)
+        else if (value == FENRALIO.EALArenaLeague.GoldTier2)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Grand4)
+        else if (value == FENRALIO.EALArenaLeague.GoldTier3)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Grand5)
+        else if (value == FENRALIO.EALArenaLeague.PlatinumTier1)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Grand6)
+        else if (value == FENRALIO.EALArenaLeague.PlatinumTier2)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top1)
+        else if (value == FENRALIO.EALArenaLeague.PlatinumTier3)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top2)
+        else if (value == FENRALIO.EALArenaLeague.DiamondTier1)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top3)
+        else if (value == FENRALIO.EALArenaLeague.DiamondTier2)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top4)
+        else if (value == FENRALIO.EALArenaLeague.DiamondTier3)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top5)
+        else if (value == FENRALIO.EALArenaLeague.ChallengerTier1)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top6)
+        else if (value == FENRALIO.EALArenaLeague.ChallengerTier2)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top_Climax1)
+        else if (value == FENRALIO.EALArenaLeague.ChallengerTier3)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top_Climax2)
+        else if (value == FENRALIO.EALArenaLeague.ChampionTier1)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top_Climax3)
+        else if (value == FENRALIO.EALArenaLeague.ChampionTier2)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top_Climax4)
+        else if (value == FENRALIO.EALArenaLeague.ChampionTier3)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top_Climax5)
+        else if (value == FENRALIO.EALArenaLeague.Legend)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
         }
-        else if (value == FENRALIO.EALArenaLeague.EALAL_Top_Climax6)
+        else if (value == FENRALIO.EALArenaLeague.Master)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
         }
@@ -499,122 +499,122 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        value = FENRALIO.EALArenaLeague.EALAL_Top_Climax6;
+                                                                                                        value = FENRALIO.EALArenaLeague.Master;
                                                                                                     }
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    value = FENRALIO.EALArenaLeague.EALAL_Top_Climax5;
+                                                                                                    value = FENRALIO.EALArenaLeague.Legend;
                                                                                                 }
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                value = FENRALIO.EALArenaLeague.EALAL_Top_Climax4;
+                                                                                                value = FENRALIO.EALArenaLeague.ChampionTier3;
                                                                                             }
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            value = FENRALIO.EALArenaLeague.EALAL_Top_Climax3;
+                                                                                            value = FENRALIO.EALArenaLeague.ChampionTier2;
                                                                                         }
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        value = FENRALIO.EALArenaLeague.EALAL_Top_Climax2;
+                                                                                        value = FENRALIO.EALArenaLeague.ChampionTier1;
                                                                                     }
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    value = FENRALIO.EALArenaLeague.EALAL_Top_Climax1;
+                                                                                    value = FENRALIO.EALArenaLeague.ChallengerTier3;
                                                                                 }
                                                                             }
                                                                             else
                                                                             {
-                                                                                value = FENRALIO.EALArenaLeague.EALAL_Top6;
+                                                                                value = FENRALIO.EALArenaLeague.ChallengerTier2;
                                                                             }
                                                                         }
                                                                         else
                                                                         {
-                                                                            value = FENRALIO.EALArenaLeague.EALAL_Top5;
+                                                                            value = FENRALIO.EALArenaLeague.ChallengerTier1;
                                                                         }
                                                                     }
                                                                     else
                                                                     {
-                                                                        value = FENRALIO.EALArenaLeague.EALAL_Top4;
+                                                                        value = FENRALIO.EALArenaLeague.DiamondTier3;
                                                                     }
                                                                 }
                                                                 else
                                                                 {
-                                                                    value = FENRALIO.EALArenaLeague.EALAL_Top3;
+                                                                    value = FENRALIO.EALArenaLeague.DiamondTier2;
                                                                 }
                                                             }
                                                             else
                                                             {
-                                                                value = FENRALIO.EALArenaLeague.EALAL_Top2;
+                                                                value = FENRALIO.EALArenaLeague.DiamondTier1;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            value = FENRALIO.EALArenaLeague.EALAL_Top1;
+                                                            value = FENRALIO.EALArenaLeague.PlatinumTier3;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        value = FENRALIO.EALArenaLeague.EALAL_Grand6;
+                                                        value = FENRALIO.EALArenaLeague.PlatinumTier2;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    value = FENRALIO.EALArenaLeague.EALAL_Grand5;
+                                                    value = FENRALIO.EALArenaLeague.PlatinumTier1;
                                                 }
                                             }
                                             else
                                             {
-                                                value = FENRALIO.EALArenaLeague.EALAL_Grand4;
+                                                value = FENRALIO.EALArenaLeague.GoldTier3;
                                             }
                                         }
                                         else
                                         {
-                                            value = FENRALIO.EALArenaLeague.EALAL_Grand3;
+                                            value = FENRALIO.EALArenaLeague.GoldTier2;
                                         }
                                     }
                                     else
                                     {
-                                        value = FENRALIO.EALArenaLeague.EALAL_Grand2;
+                                        value = FENRALIO.EALArenaLeague.GoldTier1;
                                     }
                                 }
                                 else
                                 {
-                                    value = FENRALIO.EALArenaLeague.EALAL_Grand1;
+                                    value = FENRALIO.EALArenaLeague.SilverTier3;
                                 }
                             }
                             else
                             {
-                                value = FENRALIO.EALArenaLeague.EALAL_Beginning6;
+                                value = FENRALIO.EALArenaLeague.SilverTier2;
                             }
                         }
                         else
                         {
-                            value = FENRALIO.EALArenaLeague.EALAL_Beginning5;
+                            value = FENRALIO.EALArenaLeague.SilverTier1;
                         }
                     }
                     else
                     {
-                        value = FENRALIO.EALArenaLeague.EALAL_Beginning4;
+                        value = FENRALIO.EALArenaLeague.BronzeTier3;
                     }
                 }
                 else
                 {
-                    value = FENRALIO.EALArenaLeague.EALAL_Beginning3;
+                    value = FENRALIO.EALArenaLeague.BronzeTier2;
                 }
             }
             else
             {
-                value = FENRALIO.EALArenaLeague.EALAL_Beginning2;
+                value = FENRALIO.EALArenaLeague.BronzeTier1;
             }
         }
         else
         {
-            value = FENRALIO.EALArenaLeague.EALAL_Beginning1;
+            value = FENRALIO.EALArenaLeague.None;
         }
         return value;
     }
@@ -624,16 +624,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALArenaMatchDifficult value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALArenaMatchDifficult.EALAMD_High)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALArenaMatchDifficult.Easy)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALArenaMatchDifficult.EALAMD_Low)
+        else if (value == FENRALIO.EALArenaMatchDifficult.Normal)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALArenaMatchDifficult.EALAMD_Middle)
+        else if (value == FENRALIO.EALArenaMatchDifficult.Hard)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
@@ -660,17 +660,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    value = FENRALIO.EALArenaMatchDifficult.EALAMD_Middle;
+                    value = FENRALIO.EALArenaMatchDifficult.Hard;
                 }
             }
             else
             {
-                value = FENRALIO.EALArenaMatchDifficult.EALAMD_Low;
+                value = FENRALIO.EALArenaMatchDifficult.Normal;
             }
         }
         else
         {
-            value = FENRALIO.EALArenaMatchDifficult.EALAMD_High;
+            value = FENRALIO.EALArenaMatchDifficult.Easy;
         }
         return value;
     }
@@ -679,16 +679,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAttendanceRewardType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALAttendanceRewardType.EALART_OffdayReward)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALAttendanceRewardType.Count)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAttendanceRewardType.EALART_OneDayReward)
+        else if (value == FENRALIO.EALAttendanceRewardType.Day)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALAttendanceRewardType.EALART_TotalReward)
+        else if (value == FENRALIO.EALAttendanceRewardType.Repeat)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
@@ -715,17 +715,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    value = FENRALIO.EALAttendanceRewardType.EALART_TotalReward;
+                    value = FENRALIO.EALAttendanceRewardType.Repeat;
                 }
             }
             else
             {
-                value = FENRALIO.EALAttendanceRewardType.EALART_OneDayReward;
+                value = FENRALIO.EALAttendanceRewardType.Day;
             }
         }
         else
         {
-            value = FENRALIO.EALAttendanceRewardType.EALART_OffdayReward;
+            value = FENRALIO.EALAttendanceRewardType.Count;
         }
         return value;
     }
@@ -735,42 +735,42 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAttendanceType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // These EALAT_ members belong to EALAttendanceType. The adventure tiers use the same
         // prefix in their own type, so the two mappings are independent.
-        if (value == FENRALIO.EALAttendanceType.EALAT_Daily)
+        if (value == FENRALIO.EALAttendanceType.Normal)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Daily_Monster)
+        else if (value == FENRALIO.EALAttendanceType.Achievement)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Daily_Nomal)
+        else if (value == FENRALIO.EALAttendanceType.Event)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Daily_Normal_Item_Box)
+        else if (value == FENRALIO.EALAttendanceType.HeroBook)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Daily_Item_Box)
+        else if (value == FENRALIO.EALAttendanceType.DailyLogin)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Sequence)
+        else if (value == FENRALIO.EALAttendanceType.CashPackage)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Sequence_Hero)
+        else if (value == FENRALIO.EALAttendanceType.CashPackage_Mail)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Sequene_Monster)
+        else if (value == FENRALIO.EALAttendanceType.ChargeBonus)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
         }
-        else if (value == FENRALIO.EALAttendanceType.EALAT_Sequence_Normal)
+        else if (value == FENRALIO.EALAttendanceType.Newbie)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
         }
@@ -809,47 +809,47 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                                         }
                                         else
                                         {
-                                            value = FENRALIO.EALAttendanceType.EALAT_Sequence_Normal;
+                                            value = FENRALIO.EALAttendanceType.Newbie;
                                         }
                                     }
                                     else
                                     {
-                                        value = FENRALIO.EALAttendanceType.EALAT_Sequene_Monster;
+                                        value = FENRALIO.EALAttendanceType.ChargeBonus;
                                     }
                                 }
                                 else
                                 {
-                                    value = FENRALIO.EALAttendanceType.EALAT_Sequence_Hero;
+                                    value = FENRALIO.EALAttendanceType.CashPackage_Mail;
                                 }
                             }
                             else
                             {
-                                value = FENRALIO.EALAttendanceType.EALAT_Sequence;
+                                value = FENRALIO.EALAttendanceType.CashPackage;
                             }
                         }
                         else
                         {
-                            value = FENRALIO.EALAttendanceType.EALAT_Daily_Item_Box;
+                            value = FENRALIO.EALAttendanceType.DailyLogin;
                         }
                     }
                     else
                     {
-                        value = FENRALIO.EALAttendanceType.EALAT_Daily_Normal_Item_Box;
+                        value = FENRALIO.EALAttendanceType.HeroBook;
                     }
                 }
                 else
                 {
-                    value = FENRALIO.EALAttendanceType.EALAT_Daily_Nomal;
+                    value = FENRALIO.EALAttendanceType.Event;
                 }
             }
             else
             {
-                value = FENRALIO.EALAttendanceType.EALAT_Daily_Monster;
+                value = FENRALIO.EALAttendanceType.Achievement;
             }
         }
         else
         {
-            value = FENRALIO.EALAttendanceType.EALAT_Daily;
+            value = FENRALIO.EALAttendanceType.Normal;
         }
         return value;
     }
@@ -858,28 +858,28 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAttribute value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALAttribute.EALA_Attack)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALAttribute.Fire)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAttribute.EALA_CriticalPer)
+        else if (value == FENRALIO.EALAttribute.Water)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALAttribute.EALA_CriticalValue)
+        else if (value == FENRALIO.EALAttribute.Tree)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
-        else if (value == FENRALIO.EALAttribute.EALA_Defense)
+        else if (value == FENRALIO.EALAttribute.Light)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
         }
-        else if (value == FENRALIO.EALAttribute.EALA_HP)
+        else if (value == FENRALIO.EALAttribute.Dark)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
         }
-        else if (value == FENRALIO.EALAttribute.EALA_Sherld)
+        else if (value == FENRALIO.EALAttribute.All)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
         }
@@ -912,32 +912,32 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                                value = FENRALIO.EALAttribute.EALA_Sherld;
+                                value = FENRALIO.EALAttribute.All;
                             }
                         }
                         else
                         {
-                            value = FENRALIO.EALAttribute.EALA_HP;
+                            value = FENRALIO.EALAttribute.Dark;
                         }
                     }
                     else
                     {
-                        value = FENRALIO.EALAttribute.EALA_Defense;
+                        value = FENRALIO.EALAttribute.Light;
                     }
                 }
                 else
                 {
-                    value = FENRALIO.EALAttribute.EALA_CriticalValue;
+                    value = FENRALIO.EALAttribute.Tree;
                 }
             }
             else
             {
-                value = FENRALIO.EALAttribute.EALA_CriticalPer;
+                value = FENRALIO.EALAttribute.Water;
             }
         }
         else
         {
-            value = FENRALIO.EALAttribute.EALA_Attack;
+            value = FENRALIO.EALAttribute.Fire;
         }
         return value;
     }
@@ -947,16 +947,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAttributeExpBonusType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALAttributeExpBonusType.EALAEB_NORMAL)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALAttributeExpBonusType.None)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAttributeExpBonusType.EALAEB_ONLY_DEFINITE)
+        else if (value == FENRALIO.EALAttributeExpBonusType.Normal)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALAttributeExpBonusType.EALAEB_ONLY_ENCHANTMENT)
+        else if (value == FENRALIO.EALAttributeExpBonusType.Special)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
@@ -983,17 +983,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    value = FENRALIO.EALAttributeExpBonusType.EALAEB_ONLY_ENCHANTMENT;
+                    value = FENRALIO.EALAttributeExpBonusType.Special;
                 }
             }
             else
             {
-                value = FENRALIO.EALAttributeExpBonusType.EALAEB_ONLY_DEFINITE;
+                value = FENRALIO.EALAttributeExpBonusType.Normal;
             }
         }
         else
         {
-            value = FENRALIO.EALAttributeExpBonusType.EALAEB_NORMAL;
+            value = FENRALIO.EALAttributeExpBonusType.None;
         }
         return value;
     }
@@ -1003,12 +1003,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALAvailableMode value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALAvailableMode.EALM_OnlyInCrusade)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALAvailableMode.All)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALAvailableMode.EALM_OnlyInWeek)
+        else if (value == FENRALIO.EALAvailableMode.Raid)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
@@ -1033,12 +1033,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                value = FENRALIO.EALAvailableMode.EALM_OnlyInWeek;
+                value = FENRALIO.EALAvailableMode.Raid;
             }
         }
         else
         {
-            value = FENRALIO.EALAvailableMode.EALM_OnlyInCrusade;
+            value = FENRALIO.EALAvailableMode.All;
         }
         return value;
     }
@@ -1047,20 +1047,20 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALBannerFocusType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALBannerFocusType.EALBFY_Indicator)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALBannerFocusType.None)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALBannerFocusType.EALBFY_OpenRatio)
+        else if (value == FENRALIO.EALBannerFocusType.Acquire)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALBannerFocusType.EALBFY_OpenTime)
+        else if (value == FENRALIO.EALBannerFocusType.EventList)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
-        else if (value == FENRALIO.EALBannerFocusType.EALBFY_StartTime)
+        else if (value == FENRALIO.EALBannerFocusType.Campain)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
         }
@@ -1089,22 +1089,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        value = FENRALIO.EALBannerFocusType.EALBFY_StartTime;
+                        value = FENRALIO.EALBannerFocusType.Campain;
                     }
                 }
                 else
                 {
-                    value = FENRALIO.EALBannerFocusType.EALBFY_OpenTime;
+                    value = FENRALIO.EALBannerFocusType.EventList;
                 }
             }
             else
             {
-                value = FENRALIO.EALBannerFocusType.EALBFY_OpenRatio;
+                value = FENRALIO.EALBannerFocusType.Acquire;
             }
         }
         else
         {
-            value = FENRALIO.EALBannerFocusType.EALBFY_Indicator;
+            value = FENRALIO.EALBannerFocusType.None;
         }
         return value;
     }
@@ -1113,12 +1113,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALBarrierType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALBarrierType.EALBT_Group)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALBarrierType.BasicBarrier)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALBarrierType.EALBT_Personal)
+        else if (value == FENRALIO.EALBarrierType.CountBarrier)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
@@ -1143,12 +1143,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                value = FENRALIO.EALBarrierType.EALBT_Personal;
+                value = FENRALIO.EALBarrierType.CountBarrier;
             }
         }
         else
         {
-            value = FENRALIO.EALBarrierType.EALBT_Group;
+            value = FENRALIO.EALBarrierType.BasicBarrier;
         }
         return value;
     }
@@ -1158,16 +1158,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(FENRALIO.EALBattleInfoType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (value == FENRALIO.EALBattleInfoType.EALBITY_NPC)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (value == FENRALIO.EALBattleInfoType.None)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         }
-        else if (value == FENRALIO.EALBattleInfoType.EALBITY_Normal)
+        else if (value == FENRALIO.EALBattleInfoType.Default)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         }
-        else if (value == FENRALIO.EALBattleInfoType.EALBITY_TDM)
+        else if (value == FENRALIO.EALBattleInfoType.TitleOnly)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         }
@@ -1194,17 +1194,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    value = FENRALIO.EALBattleInfoType.EALBITY_TDM;
+                    value = FENRALIO.EALBattleInfoType.TitleOnly;
                 }
             }
             else
             {
-                value = FENRALIO.EALBattleInfoType.EALBITY_Normal;
+                value = FENRALIO.EALBattleInfoType.Default;
             }
         }
         else
         {
-            value = FENRALIO.EALBattleInfoType.EALBITY_NPC;
+            value = FENRALIO.EALBattleInfoType.None;
         }
         return value;
     }

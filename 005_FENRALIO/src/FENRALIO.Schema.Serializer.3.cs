@@ -24,62 +24,62 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // the number chosen for any new member must also be added to the matching case in Read.
         switch (classValue)
         {
-            case FENRALIO.EALClass.EC_Class_Novice:
+            case FENRALIO.EALClass.None:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Knight:
+            case FENRALIO.EALClass.Templar:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Fighter:
+            case FENRALIO.EALClass.Gladiator:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Magician:
+            case FENRALIO.EALClass.Assassin:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Priests:
+            case FENRALIO.EALClass.Ranger:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Ranger:
+            case FENRALIO.EALClass.Sorcerer:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Warrior:
+            case FENRALIO.EALClass.Spiritmaster:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Assassin:
+            case FENRALIO.EALClass.Chanter:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Warlocks:
+            case FENRALIO.EALClass.Cleric:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Holy_Priest:
+            case FENRALIO.EALClass.Rider:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Divine_Priest:
+            case FENRALIO.EALClass.ShootingStar:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             }
-            case FENRALIO.EALClass.EC_Class_Devil_Priest:
+            case FENRALIO.EALClass.Muse:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
@@ -150,62 +150,62 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     {
                         case 0:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Novice;
+                            classValue = FENRALIO.EALClass.None;
                             break;
                         }
                         case 1:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Knight;
+                            classValue = FENRALIO.EALClass.Templar;
                             break;
                         }
                         case 2:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Fighter;
+                            classValue = FENRALIO.EALClass.Gladiator;
                             break;
                         }
                         case 3:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Magician;
+                            classValue = FENRALIO.EALClass.Assassin;
                             break;
                         }
                         case 4:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Priests;
+                            classValue = FENRALIO.EALClass.Ranger;
                             break;
                         }
                         case 5:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Ranger;
+                            classValue = FENRALIO.EALClass.Sorcerer;
                             break;
                         }
                         case 6:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Warrior;
+                            classValue = FENRALIO.EALClass.Spiritmaster;
                             break;
                         }
                         case 7:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Assassin;
+                            classValue = FENRALIO.EALClass.Chanter;
                             break;
                         }
                         case 8:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Warlocks;
+                            classValue = FENRALIO.EALClass.Cleric;
                             break;
                         }
                         case 9:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Holy_Priest;
+                            classValue = FENRALIO.EALClass.Rider;
                             break;
                         }
                         case 10:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Divine_Priest;
+                            classValue = FENRALIO.EALClass.ShootingStar;
                             break;
                         }
                         case 11:
                         {
-                            classValue = FENRALIO.EALClass.EC_Class_Devil_Priest;
+                            classValue = FENRALIO.EALClass.Muse;
                             break;
                         }
                         default:
@@ -341,112 +341,112 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // requires a new case here and in Read, or writing that member throws.
         switch (skillType)
         {
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_Shout:
+            case FENRALIO.EALCommandSkillType.None:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_ShoutTur:
+            case FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_Heal:
+            case FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_HealTur:
+            case FENRALIO.EALCommandSkillType.AdditionalStat:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_CounterAttack:
+            case FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_CounterAttackTur:
+            case FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_Critical:
+            case FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_CriticalTur:
+            case FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_HGreed:
+            case FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_HGreedTur:
+            case FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_APSincerity:
+            case FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_APSincerityTur:
+            case FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_WaitOrder:
+            case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_WaitOrderHight:
+            case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_WaitOrderInc:
+            case FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_ControlFire:
+            case FENRALIO.EALCommandSkillType.OpenSecretStoreId:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_ControlFireTur:
+            case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_IAStance:
+            case FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_IAStanceHight:
+            case FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_IAStanceInc:
+            case FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_SRecov:
+            case FENRALIO.EALCommandSkillType.Skill:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillType.EC_CommandSkill_SRecovMax:
+            case FENRALIO.EALCommandSkillType.TalentValue:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
@@ -465,39 +465,39 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // switches here and both switches in Read must be changed together.
         switch (limitedFeeType)
         {
-            case FENRALIO.EALCurrencyType.EC_Currency_Human:
+            case FENRALIO.EALCurrencyType.None:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Legion:
+            case FENRALIO.EALCurrencyType.Gold:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Monster:
+            case FENRALIO.EALCurrencyType.Gem:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Campaign:
+            case FENRALIO.EALCurrencyType.Aether:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Item:
+            case FENRALIO.EALCurrencyType.SocialCoin:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Etc:
+            case FENRALIO.EALCurrencyType.HonorCoin:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
             // EC_Currency_None is written as 6, not 0, so a freshly constructed record whose
             // currency is the enum default is not necessarily written as None.
-            case FENRALIO.EALCurrencyType.EC_Currency_None:
+            case FENRALIO.EALCurrencyType.GuildCoin:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
@@ -516,37 +516,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // This is the same currency table as field 4, applied to the pass fee.
         switch (passFeeType)
         {
-            case FENRALIO.EALCurrencyType.EC_Currency_Human:
+            case FENRALIO.EALCurrencyType.None:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Legion:
+            case FENRALIO.EALCurrencyType.Gold:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Monster:
+            case FENRALIO.EALCurrencyType.Gem:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Campaign:
+            case FENRALIO.EALCurrencyType.Aether:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Item:
+            case FENRALIO.EALCurrencyType.SocialCoin:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_Etc:
+            case FENRALIO.EALCurrencyType.HonorCoin:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case FENRALIO.EALCurrencyType.EC_Currency_None:
+            case FENRALIO.EALCurrencyType.GuildCoin:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
@@ -580,72 +580,72 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // throws instead of being written.
         switch (groupType)
         {
-            case FENRALIO.EALCommandSkillGroupType.ECS_Normal:
+            case FENRALIO.EALCommandSkillGroupType.None:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T1:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_STR:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T2:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_WIL:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T3:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_INT:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T4:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_DEX:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T5:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_PDefense:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T6:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_MDefense:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T7:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_PPierce:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T8:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_MPierce:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T9:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_FireATK:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T10:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_WaterATK:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T11:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_TreeATK:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T12:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_DarkATK:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
             }
-            case FENRALIO.EALCommandSkillGroupType.ECS_T13:
+            case FENRALIO.EALCommandSkillGroupType.SkillGroup_LightATK:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
@@ -718,112 +718,112 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     {
                         case 0:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_Shout;
+                            skillType = FENRALIO.EALCommandSkillType.None;
                             break;
                         }
                         case 1:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_ShoutTur;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseMaxEnergy;
                             break;
                         }
                         case 2:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_Heal;
+                            skillType = FENRALIO.EALCommandSkillType.ReduceChargeEnergy;
                             break;
                         }
                         case 3:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_HealTur;
+                            skillType = FENRALIO.EALCommandSkillType.AdditionalStat;
                             break;
                         }
                         case 4:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_CounterAttack;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount;
                             break;
                         }
                         case 5:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_CounterAttackTur;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability;
                             break;
                         }
                         case 6:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_Critical;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine;
                             break;
                         }
                         case 7:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_CriticalTur;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseMaxGemMine;
                             break;
                         }
                         case 8:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_HGreed;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine;
                             break;
                         }
                         case 9:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_HGreedTur;
+                            skillType = FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability;
                             break;
                         }
                         case 10:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_APSincerity;
+                            skillType = FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability;
                             break;
                         }
                         case 11:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_APSincerityTur;
+                            skillType = FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability;
                             break;
                         }
                         case 12:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_WaitOrder;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial;
                             break;
                         }
                         case 13:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_WaitOrderHight;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal;
                             break;
                         }
                         case 14:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_WaitOrderInc;
+                            skillType = FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial;
                             break;
                         }
                         case 15:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_ControlFire;
+                            skillType = FENRALIO.EALCommandSkillType.OpenSecretStoreId;
                             break;
                         }
                         case 16:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_ControlFireTur;
+                            skillType = FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability;
                             break;
                         }
                         case 17:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_IAStance;
+                            skillType = FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent;
                             break;
                         }
                         case 18:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_IAStanceHight;
+                            skillType = FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount;
                             break;
                         }
                         case 19:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_IAStanceInc;
+                            skillType = FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate;
                             break;
                         }
                         case 20:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_SRecov;
+                            skillType = FENRALIO.EALCommandSkillType.Skill;
                             break;
                         }
                         case 21:
                         {
-                            skillType = FENRALIO.EALCommandSkillType.EC_CommandSkill_SRecovMax;
+                            skillType = FENRALIO.EALCommandSkillType.TalentValue;
                             break;
                         }
                         default:
@@ -854,37 +854,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     {
                         case 0:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Human;
+                            currency = FENRALIO.EALCurrencyType.None;
                             break;
                         }
                         case 1:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Legion;
+                            currency = FENRALIO.EALCurrencyType.Gold;
                             break;
                         }
                         case 2:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Monster;
+                            currency = FENRALIO.EALCurrencyType.Gem;
                             break;
                         }
                         case 3:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Campaign;
+                            currency = FENRALIO.EALCurrencyType.Aether;
                             break;
                         }
                         case 4:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Item;
+                            currency = FENRALIO.EALCurrencyType.SocialCoin;
                             break;
                         }
                         case 5:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Etc;
+                            currency = FENRALIO.EALCurrencyType.HonorCoin;
                             break;
                         }
                         case 6:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_None;
+                            currency = FENRALIO.EALCurrencyType.GuildCoin;
                             break;
                         }
                         default:
@@ -925,37 +925,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     {
                         case 0:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Human;
+                            currency = FENRALIO.EALCurrencyType.None;
                             break;
                         }
                         case 1:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Legion;
+                            currency = FENRALIO.EALCurrencyType.Gold;
                             break;
                         }
                         case 2:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Monster;
+                            currency = FENRALIO.EALCurrencyType.Gem;
                             break;
                         }
                         case 3:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Campaign;
+                            currency = FENRALIO.EALCurrencyType.Aether;
                             break;
                         }
                         case 4:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Item;
+                            currency = FENRALIO.EALCurrencyType.SocialCoin;
                             break;
                         }
                         case 5:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_Etc;
+                            currency = FENRALIO.EALCurrencyType.HonorCoin;
                             break;
                         }
                         case 6:
                         {
-                            currency = FENRALIO.EALCurrencyType.EC_Currency_None;
+                            currency = FENRALIO.EALCurrencyType.GuildCoin;
                             break;
                         }
                         default:
@@ -1044,72 +1044,72 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     {
                         case 0:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_Normal;
+                            groupType = FENRALIO.EALCommandSkillGroupType.None;
                             break;
                         }
                         case 1:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T1;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_STR;
                             break;
                         }
                         case 2:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T2;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_WIL;
                             break;
                         }
                         case 3:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T3;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_INT;
                             break;
                         }
                         case 4:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T4;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_DEX;
                             break;
                         }
                         case 5:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T5;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_PDefense;
                             break;
                         }
                         case 6:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T6;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_MDefense;
                             break;
                         }
                         case 7:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T7;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_PPierce;
                             break;
                         }
                         case 8:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T8;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_MPierce;
                             break;
                         }
                         case 9:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T9;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_FireATK;
                             break;
                         }
                         case 10:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T10;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_WaterATK;
                             break;
                         }
                         case 11:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T11;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_TreeATK;
                             break;
                         }
                         case 12:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T12;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_DarkATK;
                             break;
                         }
                         case 13:
                         {
-                            groupType = FENRALIO.EALCommandSkillGroupType.ECS_T13;
+                            groupType = FENRALIO.EALCommandSkillGroupType.SkillGroup_LightATK;
                             break;
                         }
                         default:

@@ -34,39 +34,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (TargetType1Value)
         {
-            case FENRALIO.EALConditionTargetType.EALTGT_Invalid:
+            case FENRALIO.EALConditionTargetType.None:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Player:
+                break; case FENRALIO.EALConditionTargetType.Ally:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Action:
+                break; case FENRALIO.EALConditionTargetType.AllyHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Item:
+                break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Champion:
+                break; case FENRALIO.EALConditionTargetType.AllyNpc:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Level:
+                break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_State:
+                break; case FENRALIO.EALConditionTargetType.Enemy:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Variable:
+                break; case FENRALIO.EALConditionTargetType.EnemyCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SpecialSkill:
+                break; case FENRALIO.EALConditionTargetType.All:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Score:
+                break; case FENRALIO.EALConditionTargetType.Param_Index1:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_PackingItem:
+                break; case FENRALIO.EALConditionTargetType.Param_Index2:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_NpcServantAction:
+                break; case FENRALIO.EALConditionTargetType.Param_Index3:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_RankCardSkill:
+                break; case FENRALIO.EALConditionTargetType.Param_Index4:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SceneState:
+                break; case FENRALIO.EALConditionTargetType.Param_Index5:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Cooldown:
+                break; case FENRALIO.EALConditionTargetType.SpawnPoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Mapbuff:
+                break; case FENRALIO.EALConditionTargetType.AllyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Reward:
+                break; case FENRALIO.EALConditionTargetType.EnemyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
             default:
@@ -92,39 +92,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         switch (TargetType2Value)
         {
-            case FENRALIO.EALConditionTargetType.EALTGT_Invalid:
+            case FENRALIO.EALConditionTargetType.None:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Player:
+                break; case FENRALIO.EALConditionTargetType.Ally:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Action:
+                break; case FENRALIO.EALConditionTargetType.AllyHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Item:
+                break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Champion:
+                break; case FENRALIO.EALConditionTargetType.AllyNpc:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Level:
+                break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_State:
+                break; case FENRALIO.EALConditionTargetType.Enemy:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Variable:
+                break; case FENRALIO.EALConditionTargetType.EnemyCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SpecialSkill:
+                break; case FENRALIO.EALConditionTargetType.All:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Score:
+                break; case FENRALIO.EALConditionTargetType.Param_Index1:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_PackingItem:
+                break; case FENRALIO.EALConditionTargetType.Param_Index2:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_NpcServantAction:
+                break; case FENRALIO.EALConditionTargetType.Param_Index3:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_RankCardSkill:
+                break; case FENRALIO.EALConditionTargetType.Param_Index4:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SceneState:
+                break; case FENRALIO.EALConditionTargetType.Param_Index5:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Cooldown:
+                break; case FENRALIO.EALConditionTargetType.SpawnPoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Mapbuff:
+                break; case FENRALIO.EALConditionTargetType.AllyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Reward:
+                break; case FENRALIO.EALConditionTargetType.EnemyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
             default:
@@ -143,39 +143,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         switch (TargetType3Value)
         {
-            case FENRALIO.EALConditionTargetType.EALTGT_Invalid:
+            case FENRALIO.EALConditionTargetType.None:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Player:
+                break; case FENRALIO.EALConditionTargetType.Ally:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Action:
+                break; case FENRALIO.EALConditionTargetType.AllyHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Item:
+                break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Champion:
+                break; case FENRALIO.EALConditionTargetType.AllyNpc:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Level:
+                break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_State:
+                break; case FENRALIO.EALConditionTargetType.Enemy:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Variable:
+                break; case FENRALIO.EALConditionTargetType.EnemyCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SpecialSkill:
+                break; case FENRALIO.EALConditionTargetType.All:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Score:
+                break; case FENRALIO.EALConditionTargetType.Param_Index1:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_PackingItem:
+                break; case FENRALIO.EALConditionTargetType.Param_Index2:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_NpcServantAction:
+                break; case FENRALIO.EALConditionTargetType.Param_Index3:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_RankCardSkill:
+                break; case FENRALIO.EALConditionTargetType.Param_Index4:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SceneState:
+                break; case FENRALIO.EALConditionTargetType.Param_Index5:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Cooldown:
+                break; case FENRALIO.EALConditionTargetType.SpawnPoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Mapbuff:
+                break; case FENRALIO.EALConditionTargetType.AllyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Reward:
+                break; case FENRALIO.EALConditionTargetType.EnemyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
             default:
@@ -193,39 +193,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         switch (TargetType4Value)
         {
-            case FENRALIO.EALConditionTargetType.EALTGT_Invalid:
+            case FENRALIO.EALConditionTargetType.None:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Player:
+                break; case FENRALIO.EALConditionTargetType.Ally:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Action:
+                break; case FENRALIO.EALConditionTargetType.AllyHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Item:
+                break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Champion:
+                break; case FENRALIO.EALConditionTargetType.AllyNpc:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Level:
+                break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_State:
+                break; case FENRALIO.EALConditionTargetType.Enemy:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Variable:
+                break; case FENRALIO.EALConditionTargetType.EnemyCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SpecialSkill:
+                break; case FENRALIO.EALConditionTargetType.All:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Score:
+                break; case FENRALIO.EALConditionTargetType.Param_Index1:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_PackingItem:
+                break; case FENRALIO.EALConditionTargetType.Param_Index2:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_NpcServantAction:
+                break; case FENRALIO.EALConditionTargetType.Param_Index3:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_RankCardSkill:
+                break; case FENRALIO.EALConditionTargetType.Param_Index4:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SceneState:
+                break; case FENRALIO.EALConditionTargetType.Param_Index5:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Cooldown:
+                break; case FENRALIO.EALConditionTargetType.SpawnPoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Mapbuff:
+                break; case FENRALIO.EALConditionTargetType.AllyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Reward:
+                break; case FENRALIO.EALConditionTargetType.EnemyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
             default:
@@ -243,39 +243,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         switch (TargetType5Value)
         {
-            case FENRALIO.EALConditionTargetType.EALTGT_Invalid:
+            case FENRALIO.EALConditionTargetType.None:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Player:
+                break; case FENRALIO.EALConditionTargetType.Ally:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Action:
+                break; case FENRALIO.EALConditionTargetType.AllyHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Item:
+                break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Champion:
+                break; case FENRALIO.EALConditionTargetType.AllyNpc:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Level:
+                break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_State:
+                break; case FENRALIO.EALConditionTargetType.Enemy:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Variable:
+                break; case FENRALIO.EALConditionTargetType.EnemyCustom:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SpecialSkill:
+                break; case FENRALIO.EALConditionTargetType.All:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Score:
+                break; case FENRALIO.EALConditionTargetType.Param_Index1:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_PackingItem:
+                break; case FENRALIO.EALConditionTargetType.Param_Index2:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_NpcServantAction:
+                break; case FENRALIO.EALConditionTargetType.Param_Index3:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_RankCardSkill:
+                break; case FENRALIO.EALConditionTargetType.Param_Index4:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_SceneState:
+                break; case FENRALIO.EALConditionTargetType.Param_Index5:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Cooldown:
+                break; case FENRALIO.EALConditionTargetType.SpawnPoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Mapbuff:
+                break; case FENRALIO.EALConditionTargetType.AllyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
-                break; case FENRALIO.EALConditionTargetType.EALTGT_Reward:
+                break; case FENRALIO.EALConditionTargetType.EnemyRole:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
             default:

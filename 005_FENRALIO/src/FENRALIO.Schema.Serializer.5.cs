@@ -76,7 +76,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        Race = EALRace.KINGDOM;
+                        Race = EALRace.Human;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALRace), ((int)(_x)));
@@ -97,10 +97,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        Gender = EALGender.MALE;
+                        Gender = EALGender.Male;
                         break;
                     case 1:
-                        Gender = EALGender.FEMALE;
+                        Gender = EALGender.Female;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALGender), ((int)(_x)));
@@ -121,40 +121,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        Class = EALClass.SWORDSMAN;
+                        Class = EALClass.None;
                         break;
                     case 1:
-                        Class = EALClass.MAGE;
+                        Class = EALClass.Templar;
                         break;
                     case 2:
-                        Class = EALClass.ARCHER;
+                        Class = EALClass.Gladiator;
                         break;
                     case 3:
-                        Class = EALClass.MONKS;
+                        Class = EALClass.Assassin;
                         break;
                     case 4:
-                        Class = EALClass.KNIGHT;
+                        Class = EALClass.Ranger;
                         break;
                     case 5:
-                        Class = EALClass.ASSASSIN;
+                        Class = EALClass.Sorcerer;
                         break;
                     case 6:
-                        Class = EALClass.GAMBLER;
+                        Class = EALClass.Spiritmaster;
                         break;
                     case 7:
-                        Class = EALClass.ACHERON;
+                        Class = EALClass.Chanter;
                         break;
                     case 8:
-                        Class = EALClass.TEMPLAR;
+                        Class = EALClass.Cleric;
                         break;
                     case 9:
-                        Class = EALClass.SHAMAN;
+                        Class = EALClass.Rider;
                         break;
                     case 10:
-                        Class = EALClass.SAGE;
+                        Class = EALClass.ShootingStar;
                         break;
                     case 11:
-                        Class = EALClass.IRREGULAR;
+                        Class = EALClass.Muse;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALClass), ((int)(_x)));
@@ -187,19 +187,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        Role = EALRole.NORMAL;
+                        Role = EALRole.None;
                         break;
                     case 1:
-                        Role = EALRole.SUPPORTER;
+                        Role = EALRole.Tanker;
                         break;
                     case 2:
-                        Role = EALRole.SACRIFICIAL;
+                        Role = EALRole.MeleeDPS;
                         break;
                     case 3:
-                        Role = EALRole.HEALER;
+                        Role = EALRole.RangeDPS;
                         break;
                     case 4:
-                        Role = EALRole.TANKER;
+                        Role = EALRole.Supporter;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALRole), ((int)(_x)));
@@ -220,19 +220,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        Type = EALCharacterType.NORMAL;
+                        Type = EALCharacterType.Hero;
                         break;
                     case 1:
-                        Type = EALCharacterType.COMMANDER;
+                        Type = EALCharacterType.Boss;
                         break;
                     case 2:
-                        Type = EALCharacterType.HERO;
+                        Type = EALCharacterType.MiddleBoss;
                         break;
                     case 3:
-                        Type = EALCharacterType.HEROIC;
+                        Type = EALCharacterType.Elite;
                         break;
                     case 4:
-                        Type = EALCharacterType.SUBNORMAL;
+                        Type = EALCharacterType.RaidBoss;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALCharacterType), ((int)(_x)));
@@ -253,19 +253,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        HeroType = EALHeroType.ALL;
+                        HeroType = EALHeroType.Normal;
                         break;
                     case 1:
-                        HeroType = EALHeroType.NORMAL;
+                        HeroType = EALHeroType.FusionMaterial;
                         break;
                     case 2:
-                        HeroType = EALHeroType.LEGENDARY;
+                        HeroType = EALHeroType.SpecialFusionMaterial;
                         break;
                     case 3:
-                        HeroType = EALHeroType.EQUIP_HERO;
+                        HeroType = EALHeroType.EvolutionMaterial;
                         break;
                     case 4:
-                        HeroType = EALHeroType.EQUIP_HERO_AWAKEN;
+                        HeroType = EALHeroType.SkillLevelUpMaterial;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALHeroType), ((int)(_x)));
@@ -286,10 +286,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        DamageType = EALDamageType.PHYSICAL;
+                        DamageType = EALDamageType.Physical;
                         break;
                     case 1:
-                        DamageType = EALDamageType.MAGICAL;
+                        DamageType = EALDamageType.Magic;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALDamageType), ((int)(_x)));
@@ -346,22 +346,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        Attribute = EALAttribute.NONE;
+                        Attribute = EALAttribute.Fire;
                         break;
                     case 1:
-                        Attribute = EALAttribute.COURAGE;
+                        Attribute = EALAttribute.Water;
                         break;
                     case 2:
-                        Attribute = EALAttribute.JUSTICE;
+                        Attribute = EALAttribute.Tree;
                         break;
                     case 3:
-                        Attribute = EALAttribute.WISDOM;
+                        Attribute = EALAttribute.Light;
                         break;
                     case 4:
-                        Attribute = EALAttribute.TRUTH;
+                        Attribute = EALAttribute.Dark;
                         break;
                     case 5:
-                        Attribute = EALAttribute.TEMPEST;
+                        Attribute = EALAttribute.All;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALAttribute), ((int)(_x)));
@@ -586,13 +586,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        AttributveExpBonusType = EALAttributeExpBonusType.RACE;
+                        AttributveExpBonusType = EALAttributeExpBonusType.None;
                         break;
                     case 1:
-                        AttributveExpBonusType = EALAttributeExpBonusType.GENDER;
+                        AttributveExpBonusType = EALAttributeExpBonusType.Normal;
                         break;
                     case 2:
-                        AttributveExpBonusType = EALAttributeExpBonusType.CLASS;
+                        AttributveExpBonusType = EALAttributeExpBonusType.Special;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALAttributeExpBonusType), ((int)(_x)));
@@ -757,19 +757,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        ActionAlias1 = EALActionType.NONE;
+                        ActionAlias1 = EALActionType.None;
                         break;
                     case 1:
-                        ActionAlias1 = EALActionType.IDLE;
+                        ActionAlias1 = EALActionType.DetectAggressive;
                         break;
                     case 2:
-                        ActionAlias1 = EALActionType.SPECIAL;
+                        ActionAlias1 = EALActionType.DetectDefensive;
                         break;
                     case 3:
-                        ActionAlias1 = EALActionType.DIE;
+                        ActionAlias1 = EALActionType.DetectAlly;
                         break;
                     case 4:
-                        ActionAlias1 = EALActionType.RESPAWN;
+                        ActionAlias1 = EALActionType.Move;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
@@ -790,19 +790,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        ActionAlias2 = EALActionType.NONE;
+                        ActionAlias2 = EALActionType.None;
                         break;
                     case 1:
-                        ActionAlias2 = EALActionType.IDLE;
+                        ActionAlias2 = EALActionType.DetectAggressive;
                         break;
                     case 2:
-                        ActionAlias2 = EALActionType.SPECIAL;
+                        ActionAlias2 = EALActionType.DetectDefensive;
                         break;
                     case 3:
-                        ActionAlias2 = EALActionType.DIE;
+                        ActionAlias2 = EALActionType.DetectAlly;
                         break;
                     case 4:
-                        ActionAlias2 = EALActionType.RESPAWN;
+                        ActionAlias2 = EALActionType.Move;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
@@ -823,19 +823,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        ActionAlias3 = EALActionType.NONE;
+                        ActionAlias3 = EALActionType.None;
                         break;
                     case 1:
-                        ActionAlias3 = EALActionType.IDLE;
+                        ActionAlias3 = EALActionType.DetectAggressive;
                         break;
                     case 2:
-                        ActionAlias3 = EALActionType.SPECIAL;
+                        ActionAlias3 = EALActionType.DetectDefensive;
                         break;
                     case 3:
-                        ActionAlias3 = EALActionType.DIE;
+                        ActionAlias3 = EALActionType.DetectAlly;
                         break;
                     case 4:
-                        ActionAlias3 = EALActionType.RESPAWN;
+                        ActionAlias3 = EALActionType.Move;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
@@ -856,19 +856,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        ActionAlias4 = EALActionType.NONE;
+                        ActionAlias4 = EALActionType.None;
                         break;
                     case 1:
-                        ActionAlias4 = EALActionType.IDLE;
+                        ActionAlias4 = EALActionType.DetectAggressive;
                         break;
                     case 2:
-                        ActionAlias4 = EALActionType.SPECIAL;
+                        ActionAlias4 = EALActionType.DetectDefensive;
                         break;
                     case 3:
-                        ActionAlias4 = EALActionType.DIE;
+                        ActionAlias4 = EALActionType.DetectAlly;
                         break;
                     case 4:
-                        ActionAlias4 = EALActionType.RESPAWN;
+                        ActionAlias4 = EALActionType.Move;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
@@ -889,19 +889,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        ActionAlias5 = EALActionType.NONE;
+                        ActionAlias5 = EALActionType.None;
                         break;
                     case 1:
-                        ActionAlias5 = EALActionType.IDLE;
+                        ActionAlias5 = EALActionType.DetectAggressive;
                         break;
                     case 2:
-                        ActionAlias5 = EALActionType.SPECIAL;
+                        ActionAlias5 = EALActionType.DetectDefensive;
                         break;
                     case 3:
-                        ActionAlias5 = EALActionType.DIE;
+                        ActionAlias5 = EALActionType.DetectAlly;
                         break;
                     case 4:
-                        ActionAlias5 = EALActionType.RESPAWN;
+                        ActionAlias5 = EALActionType.Move;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
@@ -922,19 +922,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        ActionAlias6 = EALActionType.NONE;
+                        ActionAlias6 = EALActionType.None;
                         break;
                     case 1:
-                        ActionAlias6 = EALActionType.IDLE;
+                        ActionAlias6 = EALActionType.DetectAggressive;
                         break;
                     case 2:
-                        ActionAlias6 = EALActionType.SPECIAL;
+                        ActionAlias6 = EALActionType.DetectDefensive;
                         break;
                     case 3:
-                        ActionAlias6 = EALActionType.DIE;
+                        ActionAlias6 = EALActionType.DetectAlly;
                         break;
                     case 4:
-                        ActionAlias6 = EALActionType.RESPAWN;
+                        ActionAlias6 = EALActionType.Move;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
@@ -1231,10 +1231,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 switch (_x)
                 {
                     case 0:
-                        HudSkillChangeType = EALHudSkillChangeType.SLOT;
+                        HudSkillChangeType = EALHudSkillChangeType.None;
                         break;
                     case 1:
-                        HudSkillChangeType = EALHudSkillChangeType.FACIAL;
+                        HudSkillChangeType = EALHudSkillChangeType.FullPP;
                         break;
                     default:
                         source.ThrowEnumException(typeof(EALHudSkillChangeType), ((int)(_x)));

@@ -23,13 +23,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             // Ints are written even when zero, so a stored 0 and an absent field both read back as
             // 0. Negative values go out as ten-byte varints because WriteInt32 sign-extends them.
             int val = value.Grade;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             int val2 = value.MaxLevel;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
             int val3 = value.GradeUpGold;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
     }
@@ -100,7 +100,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // a non-null result.
         if (value == null)
         {
-            value = (DHeroGradeData)ProtoReader.NoteObject(new DHeroGradeData(), source);
+            ProtoReader.NoteObject(value = new DHeroGradeData(), source);
         }
         return value;
     }
@@ -438,7 +438,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // An empty message produces a default DHeroGroupData rather than null.
         if (value == null)
         {
-            value = (DHeroGroupData)ProtoReader.NoteObject(new DHeroGroupData(), source);
+            ProtoReader.NoteObject(value = new DHeroGroupData(), source);
         }
         return value;
     }
@@ -459,42 +459,42 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             // Every field is written even when zero. A row of all zeros still costs two bytes per
             // field, 24 bytes in all.
             int val = value.Grade;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             int val2 = value.Lv;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
             int val3 = value.RequiredExp;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
             int val4 = value.FusionMaterialRequiredExp;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val4, dest);
             int val5 = value.FusionRequiredGold;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val5, dest);
             int val6 = value.FusionGiveExp;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val6, dest);
             int val7 = value.FusionGiveExpByFusionMaterial;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val7, dest);
             int val8 = value.FusionGiveExpBySpecialFusionMaterial;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val8, dest);
             // The jackpot values are written as plain ints like the rest. Any scaling is applied
             // by the code that uses them, not here.
             int val9 = value.FusionJackpotProbability;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val9, dest);
             int val10 = value.FusionJackpotExpPercent;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val10, dest);
             int val11 = value.FusionJackpotAetherCost;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val11, dest);
             int val12 = value.FusionJackpotAetherAdditionalProbability;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val12, dest);
         }
     }
@@ -659,7 +659,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // An empty message gives a default-constructed DHeroLevelData, never null.
         if (value == null)
         {
-            value = (DHeroLevelData)ProtoReader.NoteObject(new DHeroLevelData(), source);
+            ProtoReader.NoteObject(value = new DHeroLevelData(), source);
         }
         return value;
     }

@@ -32,13 +32,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 					{
 						switch(be)
 						{
-							case 0: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantEvent; break;
-							case 1: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantNormal; break;
-							case 2: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnhance; break;
-							case 3: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.GameCurrencyItemEnhance; break;
-							case 4: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhance; break;
-							case 5: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnchantBreak; break;
-							case 6: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhanceTunningSpecialStat; break;
+							case 0: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.None; break;
+							case 1: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.Gold; break;
+							case 2: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.Gem; break;
+							case 3: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.Aether; break;
+							case 4: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.SocialCoin; break;
+							case 5: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.HonorCoin; break;
+							case 6: value.EnchantCurrencyType1 = global::FENRALIO.EALCurrencyType.GuildCoin; break;
 							// Any ordinal outside 0 to 6 aborts the whole read with an exception,
 							// so a table holding an unknown currency kind fails to load instead of
 							// getting a default value.
@@ -60,13 +60,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 					{
 						switch(be1)
 						{
-							case 0: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantEvent; break;
-							case 1: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantNormal; break;
-							case 2: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnhance; break;
-							case 3: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.GameCurrencyItemEnhance; break;
-							case 4: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhance; break;
-							case 5: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnchantBreak; break;
-							case 6: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhanceTunningSpecialStat; break;
+							case 0: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.None; break;
+							case 1: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.Gold; break;
+							case 2: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.Gem; break;
+							case 3: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.Aether; break;
+							case 4: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.SocialCoin; break;
+							case 5: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.HonorCoin; break;
+							case 6: value.EnchantCurrencyType2 = global::FENRALIO.EALCurrencyType.GuildCoin; break;
 							default: source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), be1); break;
 						}
 					}
@@ -262,13 +262,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 			// header has already gone into dest.
 			switch(tmp2)
 			{
-				case EALCurrencyType.GameCurrencyEnchantEvent: ProtoWriter.WriteInt32((int)0, dest); break;
-				case EALCurrencyType.GameCurrencyEnchantNormal: ProtoWriter.WriteInt32((int)1, dest); break;
-				case EALCurrencyType.TmpCurrencyHappyBirthDayItemEnhance: ProtoWriter.WriteInt32((int)2, dest); break;
-				case EALCurrencyType.GameCurrencyItemEnhance: ProtoWriter.WriteInt32((int)3, dest); break;
-				case EALCurrencyType.TmpCurrencyEnhance: ProtoWriter.WriteInt32((int)4, dest); break;
-				case EALCurrencyType.TmpCurrencyHappyBirthDayItemEnchantBreak: ProtoWriter.WriteInt32((int)5, dest); break;
-				case EALCurrencyType.TmpCurrencyEnhanceTunningSpecialStat: ProtoWriter.WriteInt32((int)6, dest); break;
+				case EALCurrencyType.None: ProtoWriter.WriteInt32((int)0, dest); break;
+				case EALCurrencyType.Gold: ProtoWriter.WriteInt32((int)1, dest); break;
+				case EALCurrencyType.Gem: ProtoWriter.WriteInt32((int)2, dest); break;
+				case EALCurrencyType.Aether: ProtoWriter.WriteInt32((int)3, dest); break;
+				case EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32((int)4, dest); break;
+				case EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32((int)5, dest); break;
+				case EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32((int)6, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, tmp2); break;
 			}
 		}
@@ -282,13 +282,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			switch(tmp4)
 			{
-				case EALCurrencyType.GameCurrencyEnchantEvent: ProtoWriter.WriteInt32((int)0, dest); break;
-				case EALCurrencyType.GameCurrencyEnchantNormal: ProtoWriter.WriteInt32((int)1, dest); break;
-				case EALCurrencyType.TmpCurrencyHappyBirthDayItemEnhance: ProtoWriter.WriteInt32((int)2, dest); break;
-				case EALCurrencyType.GameCurrencyItemEnhance: ProtoWriter.WriteInt32((int)3, dest); break;
-				case EALCurrencyType.TmpCurrencyEnhance: ProtoWriter.WriteInt32((int)4, dest); break;
-				case EALCurrencyType.TmpCurrencyHappyBirthDayItemEnchantBreak: ProtoWriter.WriteInt32((int)5, dest); break;
-				case EALCurrencyType.TmpCurrencyEnhanceTunningSpecialStat: ProtoWriter.WriteInt32((int)6, dest); break;
+				case EALCurrencyType.None: ProtoWriter.WriteInt32((int)0, dest); break;
+				case EALCurrencyType.Gold: ProtoWriter.WriteInt32((int)1, dest); break;
+				case EALCurrencyType.Gem: ProtoWriter.WriteInt32((int)2, dest); break;
+				case EALCurrencyType.Aether: ProtoWriter.WriteInt32((int)3, dest); break;
+				case EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32((int)4, dest); break;
+				case EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32((int)5, dest); break;
+				case EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32((int)6, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, tmp4); break;
 			}
 		}
@@ -364,13 +364,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 					{
 						switch(be)
 						{
-							case 0: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantEvent; break;
-							case 1: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantNormal; break;
-							case 2: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnhance; break;
-							case 3: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.GameCurrencyItemEnhance; break;
-							case 4: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhance; break;
-							case 5: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnchantBreak; break;
-							case 6: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhanceTunningSpecialStat; break;
+							case 0: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.None; break;
+							case 1: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.Gold; break;
+							case 2: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.Gem; break;
+							case 3: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.Aether; break;
+							case 4: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.SocialCoin; break;
+							case 5: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.HonorCoin; break;
+							case 6: value.EnhanceCurrencyType = global::FENRALIO.EALCurrencyType.GuildCoin; break;
 							default: source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), be); break;
 						}
 					}
@@ -389,13 +389,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 					{
 						switch(be1)
 						{
-							case 0: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantEvent; break;
-							case 1: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.GameCurrencyEnchantNormal; break;
-							case 2: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnhance; break;
-							case 3: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.GameCurrencyItemEnhance; break;
-							case 4: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhance; break;
-							case 5: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyHappyBirthDayItemEnchantBreak; break;
-							case 6: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.TmpCurrencyEnhanceTunningSpecialStat; break;
+							case 0: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.None; break;
+							case 1: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.Gold; break;
+							case 2: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.Gem; break;
+							case 3: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.Aether; break;
+							case 4: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.SocialCoin; break;
+							case 5: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.HonorCoin; break;
+							case 6: value.AdditionalCurrencyType = global::FENRALIO.EALCurrencyType.GuildCoin; break;
 							default: source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), be1); break;
 						}
 					}

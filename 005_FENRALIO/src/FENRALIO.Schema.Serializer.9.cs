@@ -41,13 +41,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 		case FENRALIO.EALRarityType.Common:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALRarityType.Uncommon:
+		case FENRALIO.EALRarityType.Superior:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALRarityType.Rare:
+		case FENRALIO.EALRarityType.Heroic:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALRarityType.Epic:
+		case FENRALIO.EALRarityType.Fabled:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -65,307 +65,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 		// Undefined2 (32) are separate values and must stay distinct.
 		switch (_stat)
 		{
-		case FENRALIO.EALAbility.Undefined:
+		case FENRALIO.EALAbility.None:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case FENRALIO.EALAbility.Damage:
+		case FENRALIO.EALAbility.Str:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case FENRALIO.EALAbility.Health:
+		case FENRALIO.EALAbility.Int:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case FENRALIO.EALAbility.Energy:
+		case FENRALIO.EALAbility.Dex:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case FENRALIO.EALAbility.EnergyRegen:
+		case FENRALIO.EALAbility.Will:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case FENRALIO.EALAbility.RecHealth:
+		case FENRALIO.EALAbility.MaxHP:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case FENRALIO.EALAbility.Ammo:
+		case FENRALIO.EALAbility.HPRegen:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case FENRALIO.EALAbility.ReloadSpeed:
+		case FENRALIO.EALAbility.InitialSP:
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case FENRALIO.EALAbility.Armor_Body:
+		case FENRALIO.EALAbility.AttackPowerValue:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case FENRALIO.EALAbility.Armor_Ground:
+		case FENRALIO.EALAbility.AttackPowerValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case FENRALIO.EALAbility.Armor_Toxic:
+		case FENRALIO.EALAbility.StunResistRate:
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case FENRALIO.EALAbility.Armor_Energy:
+		case FENRALIO.EALAbility.DownResistRate:
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case FENRALIO.EALAbility.UsageSpeed:
+		case FENRALIO.EALAbility.AirBorneReistRate:
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case FENRALIO.EALAbility.Block_Body:
+		case FENRALIO.EALAbility.MezResistRate:
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case FENRALIO.EALAbility.Block_Ground:
+		case FENRALIO.EALAbility.StunResistPierceRate:
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
-		case FENRALIO.EALAbility.Block_Toxic:
+		case FENRALIO.EALAbility.DownResistPierceRate:
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			break;
-		case FENRALIO.EALAbility.Block_Energy:
+		case FENRALIO.EALAbility.AirBorneResistPierceRate:
 			ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
-		case FENRALIO.EALAbility.Customize_OverHealth:
+		case FENRALIO.EALAbility.MezResistPierceRate:
 			ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			break;
-		case FENRALIO.EALAbility.SlowResist:
+		case FENRALIO.EALAbility.HealModifyRate:
 			ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 			break;
-		case FENRALIO.EALAbility.Customize_StatusCure:
+		case FENRALIO.EALAbility.DamageModifyRate:
 			ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 			break;
-		case FENRALIO.EALAbility.Damage_Under15m:
+		case FENRALIO.EALAbility.DamageTakenModifyRate:
 			ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 			break;
-		case FENRALIO.EALAbility.Damage_Over15m:
+		case FENRALIO.EALAbility.CriticalValue:
 			ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 			break;
-		case FENRALIO.EALAbility.Customize_FirePower:
+		case FENRALIO.EALAbility.CriticalRate:
 			ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 			break;
-		case FENRALIO.EALAbility.ChemRemove:
+		case FENRALIO.EALAbility.CriticalScaleRate:
 			ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 			break;
-		case FENRALIO.EALAbility.FireResist:
+		case FENRALIO.EALAbility.DodgeValue:
 			ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 			break;
-		case FENRALIO.EALAbility.BleedingResist:
+		case FENRALIO.EALAbility.DodgeRate:
 			ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 			break;
-		case FENRALIO.EALAbility.EnergyResist:
+		case FENRALIO.EALAbility.ParryValue:
 			ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 			break;
-		case FENRALIO.EALAbility.ChemResist:
+		case FENRALIO.EALAbility.ParryValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 			break;
-		case FENRALIO.EALAbility.PealthResist:
+		case FENRALIO.EALAbility.ParryRate:
 			ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 			break;
-		case FENRALIO.EALAbility.FamiliarityReloadSpeed:
+		case FENRALIO.EALAbility.ParryDamageReduceRate:
 			ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 			break;
-		case FENRALIO.EALAbility.FamiliarityUsageSpeed:
+		case FENRALIO.EALAbility.ImmuneRate:
 			ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 			break;
-		case FENRALIO.EALAbility.FamiliarityDamage:
+		case FENRALIO.EALAbility.HitValue:
 			ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 			break;
-		case FENRALIO.EALAbility.Undefined2:
+		case FENRALIO.EALAbility.HitValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 			break;
-		case FENRALIO.EALAbility.Heal:
+		case FENRALIO.EALAbility.HitRate:
 			ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 			break;
-		case FENRALIO.EALAbility.Regen_Base:
+		case FENRALIO.EALAbility.AttackDrainRate:
 			ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 			break;
-		case FENRALIO.EALAbility.Damage_Melee:
+		case FENRALIO.EALAbility.AttackDrainValue:
 			ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 			break;
-		case FENRALIO.EALAbility.Damage_INT:
+		case FENRALIO.EALAbility.SpellDrainRate:
 			ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 			break;
-		case FENRALIO.EALAbility.Damage_STR:
+		case FENRALIO.EALAbility.SmiteRate:
 			ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 			break;
-		case FENRALIO.EALAbility.Damave_DEX:
+		case FENRALIO.EALAbility.ResistValue:
 			ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 			break;
-		case FENRALIO.EALAbility.NightVision:
+		case FENRALIO.EALAbility.ResistValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 			break;
-		case FENRALIO.EALAbility.Viewing_Distance:
+		case FENRALIO.EALAbility.ResistRate:
 			ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 			break;
-		case FENRALIO.EALAbility.Shooting_Distance:
+		case FENRALIO.EALAbility.AccuracyValue:
 			ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 			break;
-		case FENRALIO.EALAbility.EnemyCovered_Removed:
+		case FENRALIO.EALAbility.AccuracyValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 			break;
-		case FENRALIO.EALAbility.Delivery_Speed:
+		case FENRALIO.EALAbility.AccuracyRate:
 			ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 			break;
-		case FENRALIO.EALAbility.CarryWeight:
+		case FENRALIO.EALAbility.AntiCriticalValue:
 			ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 			break;
-		case FENRALIO.EALAbility.NATRES:
+		case FENRALIO.EALAbility.AntiCriticalValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 			break;
-		case FENRALIO.EALAbility.Ability_Heal:
+		case FENRALIO.EALAbility.AntiCriticalRate:
 			ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 			break;
-		case FENRALIO.EALAbility.Ability_Speed:
+		case FENRALIO.EALAbility.AntiCriticalScaleRate:
 			ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 			break;
-		case FENRALIO.EALAbility.Ability_Damage:
+		case FENRALIO.EALAbility.MaxHPRate:
 			ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 			break;
-		case FENRALIO.EALAbility.Ability_Recovery:
+		case FENRALIO.EALAbility.CriticalValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 			break;
-		case FENRALIO.EALAbility.Ability_Accuracy:
+		case FENRALIO.EALAbility.DodgeValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 			break;
-		case FENRALIO.EALAbility.Ability_Regen:
+		case FENRALIO.EALAbility.PhysicalDefenseValue:
 			ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 			break;
-		case FENRALIO.EALAbility.Familiarity_Accuracy:
+		case FENRALIO.EALAbility.PhysicalDefenseValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 			break;
-		case FENRALIO.EALAbility.Familiarity_Recoil:
+		case FENRALIO.EALAbility.PhysicalDefenseRate:
 			ProtoBuf.ProtoWriter.WriteInt32(53, dest);
 			break;
-		case FENRALIO.EALAbility.Familiarity_Range:
+		case FENRALIO.EALAbility.PhysicalDefensePierceValue:
 			ProtoBuf.ProtoWriter.WriteInt32(54, dest);
 			break;
-		case FENRALIO.EALAbility.Recoil_Horizontal_Min:
+		case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(55, dest);
 			break;
-		case FENRALIO.EALAbility.Recoil_Vertical_Min:
+		case FENRALIO.EALAbility.PhysicalDefensePierceRate:
 			ProtoBuf.ProtoWriter.WriteInt32(56, dest);
 			break;
-		case FENRALIO.EALAbility.Recoil_Horizontal_Max:
+		case FENRALIO.EALAbility.MagicalDefenseValue:
 			ProtoBuf.ProtoWriter.WriteInt32(57, dest);
 			break;
-		case FENRALIO.EALAbility.Recoil_Vertical_Max:
+		case FENRALIO.EALAbility.MagicalDefenseRate:
 			ProtoBuf.ProtoWriter.WriteInt32(58, dest);
 			break;
-		case FENRALIO.EALAbility.Zoom_Eff:
+		case FENRALIO.EALAbility.MagicalDefenseValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(59, dest);
 			break;
-		case FENRALIO.EALAbility.Magazine_Capacity:
+		case FENRALIO.EALAbility.MagicalDefensePierceValue:
 			ProtoBuf.ProtoWriter.WriteInt32(60, dest);
 			break;
-		case FENRALIO.EALAbility.ReloadTime_Normal:
+		case FENRALIO.EALAbility.MagicalDefensePierceRate:
 			ProtoBuf.ProtoWriter.WriteInt32(61, dest);
 			break;
-		case FENRALIO.EALAbility.ReloadTime_Empty:
+		case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(62, dest);
 			break;
-		case FENRALIO.EALAbility.Auto_Speed:
+		case FENRALIO.EALAbility.ConcentrateValue:
 			ProtoBuf.ProtoWriter.WriteInt32(63, dest);
 			break;
-		case FENRALIO.EALAbility.Single_Speed:
+		case FENRALIO.EALAbility.ConcentrateValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 			break;
-		case FENRALIO.EALAbility.RecoilStabilization:
+		case FENRALIO.EALAbility.ConcentrateRate:
 			ProtoBuf.ProtoWriter.WriteInt32(65, dest);
 			break;
-		case FENRALIO.EALAbility.AddDamage:
+		case FENRALIO.EALAbility.HealTakenModifyRate:
 			ProtoBuf.ProtoWriter.WriteInt32(66, dest);
 			break;
-		case FENRALIO.EALAbility.Customize_MouseSensitivity:
+		case FENRALIO.EALAbility.PersistPowerValue:
 			ProtoBuf.ProtoWriter.WriteInt32(67, dest);
 			break;
-		case FENRALIO.EALAbility.ShotRangeAdjust:
+		case FENRALIO.EALAbility.PersistPowerRate:
 			ProtoBuf.ProtoWriter.WriteInt32(68, dest);
 			break;
-		case FENRALIO.EALAbility.BackArmor:
+		case FENRALIO.EALAbility.PersistPowerValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(69, dest);
 			break;
-		case FENRALIO.EALAbility.BackBlock:
+		case FENRALIO.EALAbility.PersistDefenseValue:
 			ProtoBuf.ProtoWriter.WriteInt32(70, dest);
 			break;
-		case FENRALIO.EALAbility.DownArmor:
+		case FENRALIO.EALAbility.PersistDefenseRate:
 			ProtoBuf.ProtoWriter.WriteInt32(71, dest);
 			break;
-		case FENRALIO.EALAbility.DownBlock:
+		case FENRALIO.EALAbility.PersistDefenseValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(72, dest);
 			break;
-		case FENRALIO.EALAbility.ViewRate_Lobby:
+		case FENRALIO.EALAbility.AggroMultiplyRate:
 			ProtoBuf.ProtoWriter.WriteInt32(73, dest);
 			break;
-		case FENRALIO.EALAbility.DamageHead_Improv:
+		case FENRALIO.EALAbility.SPRegenByEnemyKill:
 			ProtoBuf.ProtoWriter.WriteInt32(74, dest);
 			break;
-		case FENRALIO.EALAbility.DamagePart_Improv:
+		case FENRALIO.EALAbility.SPRegenForEnemy:
 			ProtoBuf.ProtoWriter.WriteInt32(75, dest);
 			break;
-		case FENRALIO.EALAbility.RecoilMotionSpeed:
+		case FENRALIO.EALAbility.SPRegenRate:
 			ProtoBuf.ProtoWriter.WriteInt32(76, dest);
 			break;
-		case FENRALIO.EALAbility.DamagePart_Body:
+		case FENRALIO.EALAbility.SPRegenValue:
 			ProtoBuf.ProtoWriter.WriteInt32(77, dest);
 			break;
-		case FENRALIO.EALAbility.DamagePart_Frame:
+		case FENRALIO.EALAbility.SPRegenValueRate:
 			ProtoBuf.ProtoWriter.WriteInt32(78, dest);
 			break;
-		case FENRALIO.EALAbility.DamagePart_Muzzle:
+		case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
 			ProtoBuf.ProtoWriter.WriteInt32(79, dest);
 			break;
-		case FENRALIO.EALAbility.DamagePart_Part:
+		case FENRALIO.EALAbility.AttackSPRegenByHit:
 			ProtoBuf.ProtoWriter.WriteInt32(80, dest);
 			break;
-		case FENRALIO.EALAbility.DamagePart_Barrel:
+		case FENRALIO.EALAbility.AttackSPRegenByCritical:
 			ProtoBuf.ProtoWriter.WriteInt32(81, dest);
 			break;
-		case FENRALIO.EALAbility.DamageHead:
+		case FENRALIO.EALAbility.AttackedSPRegenByHit:
 			ProtoBuf.ProtoWriter.WriteInt32(82, dest);
 			break;
-		case FENRALIO.EALAbility.DamageBody:
+		case FENRALIO.EALAbility.AttackedSPRegenByParry:
 			ProtoBuf.ProtoWriter.WriteInt32(83, dest);
 			break;
-		case FENRALIO.EALAbility.R_BeAttackedRank:
+		case FENRALIO.EALAbility.AttackedSPRegenByResist:
 			ProtoBuf.ProtoWriter.WriteInt32(84, dest);
 			break;
-		case FENRALIO.EALAbility.ExplosionGren:
+		case FENRALIO.EALAbility.AttackedSPRegenByDodge:
 			ProtoBuf.ProtoWriter.WriteInt32(85, dest);
 			break;
-		case FENRALIO.EALAbility.ExplosionRocket:
+		case FENRALIO.EALAbility.PPRegenByEnemyKill:
 			ProtoBuf.ProtoWriter.WriteInt32(86, dest);
 			break;
-		case FENRALIO.EALAbility.LaserAccuracy:
+		case FENRALIO.EALAbility.PPRegenForEnemy:
 			ProtoBuf.ProtoWriter.WriteInt32(87, dest);
 			break;
-		case FENRALIO.EALAbility.RecoilSpeed:
+		case FENRALIO.EALAbility.PPRegenRateBySkillUse:
 			ProtoBuf.ProtoWriter.WriteInt32(88, dest);
 			break;
-		case FENRALIO.EALAbility.PiercingShot:
+		case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
 			ProtoBuf.ProtoWriter.WriteInt32(89, dest);
 			break;
-		case FENRALIO.EALAbility.ShotGunRecoilRecovery:
+		case FENRALIO.EALAbility.waterattackrate:
 			ProtoBuf.ProtoWriter.WriteInt32(90, dest);
 			break;
-		case FENRALIO.EALAbility.RifleRecoilRecovery:
+		case FENRALIO.EALAbility.fireattackrate:
 			ProtoBuf.ProtoWriter.WriteInt32(91, dest);
 			break;
-		case FENRALIO.EALAbility.HandgunBaseDamage:
+		case FENRALIO.EALAbility.treeattackrate:
 			ProtoBuf.ProtoWriter.WriteInt32(92, dest);
 			break;
-		case FENRALIO.EALAbility.RifleBaseDamage:
+		case FENRALIO.EALAbility.lightattackrate:
 			ProtoBuf.ProtoWriter.WriteInt32(93, dest);
 			break;
-		case FENRALIO.EALAbility.Shotgun_BaseDamage:
+		case FENRALIO.EALAbility.darkattackrate:
 			ProtoBuf.ProtoWriter.WriteInt32(94, dest);
 			break;
-		case FENRALIO.EALAbility.SniperRifle_BaseDamage:
+		case FENRALIO.EALAbility.waterdefenserate:
 			ProtoBuf.ProtoWriter.WriteInt32(95, dest);
 			break;
-		case FENRALIO.EALAbility.TransferDamageRatio:
+		case FENRALIO.EALAbility.firedefenserate:
 			ProtoBuf.ProtoWriter.WriteInt32(96, dest);
 			break;
-		case FENRALIO.EALAbility.IncreaseSkills:
+		case FENRALIO.EALAbility.treedefenserate:
 			ProtoBuf.ProtoWriter.WriteInt32(97, dest);
 			break;
-		case FENRALIO.EALAbility.IncreaseWeaponWeight:
+		case FENRALIO.EALAbility.lightdefenserate:
 			ProtoBuf.ProtoWriter.WriteInt32(98, dest);
 			break;
-		case FENRALIO.EALAbility.Damage_Weight_Mod:
+		case FENRALIO.EALAbility.darkdefenserate:
 			ProtoBuf.ProtoWriter.WriteInt32(99, dest);
 			break;
-		case FENRALIO.EALAbility.UpDamage:
+		case FENRALIO.EALAbility.AP:
 			ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:

@@ -43,63 +43,63 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// and must stay identical across them.
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			// Nothing here skips default values, so this member still costs two bytes on the wire,
 			// the tag and a 0x00.
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		// Any value outside the nineteen listed members lands here and aborts the write. An
@@ -121,61 +121,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -192,61 +192,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -263,61 +263,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -336,61 +336,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -407,61 +407,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -478,61 +478,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -552,61 +552,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -623,61 +623,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:
@@ -696,61 +696,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeClass:
+		case global::FENRALIO.EALAcquireType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeProperty:
+		case global::FENRALIO.EALAcquireType.Adventure:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeInvariable:
+		case global::FENRALIO.EALAcquireType.Dungeon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNavip:
+		case global::FENRALIO.EALAcquireType.Store:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBit:
+		case global::FENRALIO.EALAcquireType.Raid:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeManyRecord:
+		case global::FENRALIO.EALAcquireType.Confinite:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeAcquire:
+		case global::FENRALIO.EALAcquireType.Episode:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeGrid:
+		case global::FENRALIO.EALAcquireType.Arena:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeBin:
+		case global::FENRALIO.EALAcquireType.Rival:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeOptions:
+		case global::FENRALIO.EALAcquireType.HeroManage:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeParamSet:
+		case global::FENRALIO.EALAcquireType.Equipment:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeSingleList:
+		case global::FENRALIO.EALAcquireType.Friend:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeMultipleList:
+		case global::FENRALIO.EALAcquireType.MailBox:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeReference:
+		case global::FENRALIO.EALAcquireType.GoldMine:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeVariation:
+		case global::FENRALIO.EALAcquireType.GemMine:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeNode:
+		case global::FENRALIO.EALAcquireType.AetherMine:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeDouble:
+		case global::FENRALIO.EALAcquireType.EventList:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeTime:
+		case global::FENRALIO.EALAcquireType.Command:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALAcquireType.EALAcquireTypeEvent:
+		case global::FENRALIO.EALAcquireType.Tower:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
 		default:

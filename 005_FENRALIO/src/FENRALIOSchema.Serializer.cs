@@ -26,40 +26,40 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Removing or renaming a member stops this line compiling. A member added without a case
         // reaches the default branch and throws. Readers must use the same numbers 0 to 11.
         switch (val) {
-            case FENRALIO.EALClass.NONE:
+            case FENRALIO.EALClass.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALClass.ATK:
+            case FENRALIO.EALClass.Templar:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALClass.DEF:
+            case FENRALIO.EALClass.Gladiator:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALClass.HEA:
+            case FENRALIO.EALClass.Assassin:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALClass.HIT:
+            case FENRALIO.EALClass.Ranger:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALClass.EVA:
+            case FENRALIO.EALClass.Sorcerer:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALClass.CRT:
+            case FENRALIO.EALClass.Spiritmaster:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALClass.TNC:
+            case FENRALIO.EALClass.Chanter:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALClass.APCH:
+            case FENRALIO.EALClass.Cleric:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALClass.ARYS:
+            case FENRALIO.EALClass.Rider:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALClass.ARPN:
+            case FENRALIO.EALClass.ShootingStar:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALClass.ARNL:
+            case FENRALIO.EALClass.Muse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
             default:
@@ -81,311 +81,311 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // some slots and throws in the others.
         switch (val0) {
             // NONE is written as 0 like any other member. An empty stat slot still emits field 2.
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
             // The digits in a member name have nothing to do with its wire value. This case writes
             // 45.
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
             // This member is separate from reduce_dmg_bewitched_90006 and writes 51, not 49.
             // Merging the two would change the bytes for one of them.
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 // The highest ability number is 100. Every ability number from 0 to 100 is below
                 // 128 and fits in one varint byte. A stat field therefore costs two bytes at
                 // fields 2 to 14 and three bytes at fields 17, 20 and 23, where the tag needs two
@@ -418,307 +418,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Stat2 uses field 5, tag 0x28. The case list must match the Stat1 switch case for case.
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         switch (val3) {
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                 break;
             default:
@@ -739,307 +739,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         switch (val6) {
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                 break;
             default:
@@ -1060,307 +1060,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         switch (val9) {
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                 break;
             default:
@@ -1381,307 +1381,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
         switch (val12) {
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                 break;
             default:
@@ -1703,307 +1703,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
         switch (val15) {
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                 break;
             default:
@@ -2024,307 +2024,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
         switch (val18) {
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                 break;
             default:
@@ -2345,307 +2345,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // more than eight.
         ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
         switch (val21) {
-            case FENRALIO.EALAbility.NONE:
+            case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
-            case FENRALIO.EALAbility.LIFE:
+            case FENRALIO.EALAbility.Str:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                 break;
-            case FENRALIO.EALAbility.EXHAUSTED:
+            case FENRALIO.EALAbility.Int:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                 break;
-            case FENRALIO.EALAbility.SPEED:
+            case FENRALIO.EALAbility.Dex:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                 break;
-            case FENRALIO.EALAbility.ACTION_GAUGE:
+            case FENRALIO.EALAbility.Will:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_GAUGE:
+            case FENRALIO.EALAbility.MaxHP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_ATK:
+            case FENRALIO.EALAbility.HPRegen:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_MAG:
+            case FENRALIO.EALAbility.InitialSP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_DEF:
+            case FENRALIO.EALAbility.AttackPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
                 break;
-            case FENRALIO.EALAbility.BASIC_SPR:
+            case FENRALIO.EALAbility.AttackPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                 break;
-            case FENRALIO.EALAbility.HIT_PROB:
+            case FENRALIO.EALAbility.StunResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                 break;
-            case FENRALIO.EALAbility.EVA_PROB:
+            case FENRALIO.EALAbility.DownResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_PROB:
+            case FENRALIO.EALAbility.AirBorneReistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                 break;
-            case FENRALIO.EALAbility.FEVER_CRT_PROB:
+            case FENRALIO.EALAbility.MezResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALF:
+            case FENRALIO.EALAbility.StunResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALS:
+            case FENRALIO.EALAbility.DownResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALW:
+            case FENRALIO.EALAbility.AirBorneResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYNEUTRALE:
+            case FENRALIO.EALAbility.MezResistPierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLF:
+            case FENRALIO.EALAbility.HealModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLS:
+            case FENRALIO.EALAbility.DamageModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLW:
+            case FENRALIO.EALAbility.DamageTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSKILLE:
+            case FENRALIO.EALAbility.CriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYSP:
+            case FENRALIO.EALAbility.CriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYCARD:
+            case FENRALIO.EALAbility.CriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYRECEIVED:
+            case FENRALIO.EALAbility.DodgeValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                 break;
-            case FENRALIO.EALAbility.TPAYREBIRTH:
+            case FENRALIO.EALAbility.DodgeRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_MAGIC_ATK:
+            case FENRALIO.EALAbility.ParryValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_ACTIVE:
+            case FENRALIO.EALAbility.ParryValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_BUFF:
+            case FENRALIO.EALAbility.ParryRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                 break;
-            case FENRALIO.EALAbility.TNC_DEBUFF:
+            case FENRALIO.EALAbility.ParryDamageReduceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                 break;
-            case FENRALIO.EALAbility.CRT_NORMAL_ATK:
+            case FENRALIO.EALAbility.ImmuneRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                 break;
-            case FENRALIO.EALAbility.MAX_GAUGE_TIC:
+            case FENRALIO.EALAbility.HitValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAX_WOUND:
+            case FENRALIO.EALAbility.HitValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_NEUTRALIZATION:
+            case FENRALIO.EALAbility.HitRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                 break;
-            case FENRALIO.EALAbility.ATK_ARMOR_POINT_CHANGE:
+            case FENRALIO.EALAbility.AttackDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DAMAGE:
+            case FENRALIO.EALAbility.AttackDrainValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_DEBUFF:
+            case FENRALIO.EALAbility.SpellDrainRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PIERCE_DAMAGE:
+            case FENRALIO.EALAbility.SmiteRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS_PROB:
+            case FENRALIO.EALAbility.ResistValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYAYTIME:
+            case FENRALIO.EALAbility.ResistValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGICTIME:
+            case FENRALIO.EALAbility.ResistRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_PHYSICAL_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_MAGIC_DAMAGE:
+            case FENRALIO.EALAbility.AccuracyValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                 break;
-            case FENRALIO.EALAbility.RESIST_STATUS:
+            case FENRALIO.EALAbility.AccuracyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_target:
+            case FENRALIO.EALAbility.AntiCriticalValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                 break;
-            case FENRALIO.EALAbility.heal_90002:
+            case FENRALIO.EALAbility.AntiCriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                 break;
-            case FENRALIO.EALAbility.tnc_link_n1_exhausted_90003:
+            case FENRALIO.EALAbility.AntiCriticalRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_vanish_damage_90004:
+            case FENRALIO.EALAbility.AntiCriticalScaleRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                 break;
-            case FENRALIO.EALAbility.add_state_loseife_90005:
+            case FENRALIO.EALAbility.MaxHPRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90006:
+            case FENRALIO.EALAbility.CriticalValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90007:
+            case FENRALIO.EALAbility.DodgeValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                 break;
-            case FENRALIO.EALAbility.reduce_dmg_bewitched_90008:
+            case FENRALIO.EALAbility.PhysicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                 break;
-            case FENRALIO.EALAbility.inc_resist_to_craze_90009:
+            case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                 break;
-            case FENRALIO.EALAbility.Act_Turn_Every_Five:
+            case FENRALIO.EALAbility.PhysicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                 break;
-            case FENRALIO.EALAbility.atk_chaosgauge_90010:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_3:
+            case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_BUFF_DP:
+            case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_DEBUFF_Blind_100:
+            case FENRALIO.EALAbility.MagicalDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIS_TENCHALLENGE_POW_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                 break;
-            case FENRALIO.EALAbility.STAGECHALLENGE_BUFF_PROB:
+            case FENRALIO.EALAbility.MagicalDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                 break;
-            case FENRALIO.EALAbility.HACIF_TENCHALLENGE_RES_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                 break;
-            case FENRALIO.EALAbility.CHALLENGE_EFFECT:
+            case FENRALIO.EALAbility.MagicalDefensePierceRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                 break;
-            case FENRALIO.EALAbility.LOBORC_CRT_PROB:
+            case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                 break;
-            case FENRALIO.EALAbility.AFTER_TURN_REGENFACE:
+            case FENRALIO.EALAbility.ConcentrateValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_SLOW:
+            case FENRALIO.EALAbility.ConcentrateValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_MINDLOSE:
+            case FENRALIO.EALAbility.ConcentrateRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_WHOLICE:
+            case FENRALIO.EALAbility.HealTakenModifyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_ANIMA_GIRL:
+            case FENRALIO.EALAbility.PersistPowerValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_debuff_duratation:
+            case FENRALIO.EALAbility.PersistPowerRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_insult_increase:
+            case FENRALIO.EALAbility.PersistPowerValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_anesthesia_grant:
+            case FENRALIO.EALAbility.PersistDefenseValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                 break;
-            case FENRALIO.EALAbility.restraining_fear_recovery:
+            case FENRALIO.EALAbility.PersistDefenseRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Guard:
+            case FENRALIO.EALAbility.PersistDefenseValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Upgrade:
+            case FENRALIO.EALAbility.AggroMultiplyRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Heal:
+            case FENRALIO.EALAbility.SPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Evasion:
+            case FENRALIO.EALAbility.SPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                 break;
-            case FENRALIO.EALAbility.BD001_Ability:
+            case FENRALIO.EALAbility.SPRegenRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damage_State:
+            case FENRALIO.EALAbility.SPRegenValue:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Damage:
+            case FENRALIO.EALAbility.SPRegenValueRate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Buff_Defense:
+            case FENRALIO.EALAbility.AttackSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Damaged:
+            case FENRALIO.EALAbility.AttackSPRegenByCritical:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                 break;
-            case FENRALIO.EALAbility.BD002_Upgrade:
+            case FENRALIO.EALAbility.AttackedSPRegenByHit:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Mental_Guard:
+            case FENRALIO.EALAbility.AttackedSPRegenByParry:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage:
+            case FENRALIO.EALAbility.AttackedSPRegenByResist:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Damage_State:
+            case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Rage_Guard:
+            case FENRALIO.EALAbility.PPRegenByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                 break;
-            case FENRALIO.EALAbility.BD003_Magic_Damage:
+            case FENRALIO.EALAbility.PPRegenForEnemy:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Upgrade:
+            case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Magic_Guard:
+            case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Evasion:
+            case FENRALIO.EALAbility.waterattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Debuff:
+            case FENRALIO.EALAbility.fireattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                 break;
-            case FENRALIO.EALAbility.BD004_Propagation:
+            case FENRALIO.EALAbility.treeattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_RED_01:
+            case FENRALIO.EALAbility.lightattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_RED_01:
+            case FENRALIO.EALAbility.darkattackrate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                 break;
-            case FENRALIO.EALAbility.BD005_Magic_Damage_RED_1:
+            case FENRALIO.EALAbility.waterdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                 break;
-            case FENRALIO.EALAbility.MAGIC_ATTACK_BLUE_01:
+            case FENRALIO.EALAbility.firedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                 break;
-            case FENRALIO.EALAbility.ADD_STATE_POISON_BLUE_01:
+            case FENRALIO.EALAbility.treedefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                 break;
-            case FENRALIO.EALAbility.BD006_Magic_Damage_BLUE_1:
+            case FENRALIO.EALAbility.lightdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Stun:
+            case FENRALIO.EALAbility.darkdefenserate:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                 break;
-            case FENRALIO.EALAbility.DEBUFF_RESIST_PROB_Sleep:
+            case FENRALIO.EALAbility.AP:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                 break;
             default:

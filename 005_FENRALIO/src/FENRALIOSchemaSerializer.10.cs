@@ -38,122 +38,122 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 {
                     case 0:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_1;
+                        league = global::FENRALIO.EALArenaLeague.None;
                         break;
                     }
                     case 1:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_2;
+                        league = global::FENRALIO.EALArenaLeague.BronzeTier1;
                         break;
                     }
                     case 2:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_3;
+                        league = global::FENRALIO.EALArenaLeague.BronzeTier2;
                         break;
                     }
                     case 3:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_4;
+                        league = global::FENRALIO.EALArenaLeague.BronzeTier3;
                         break;
                     }
                     case 4:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_5;
+                        league = global::FENRALIO.EALArenaLeague.SilverTier1;
                         break;
                     }
                     case 5:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_Ic;
+                        league = global::FENRALIO.EALArenaLeague.SilverTier2;
                         break;
                     }
                     case 6:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_1;
+                        league = global::FENRALIO.EALArenaLeague.SilverTier3;
                         break;
                     }
                     case 7:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_2;
+                        league = global::FENRALIO.EALArenaLeague.GoldTier1;
                         break;
                     }
                     case 8:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_3;
+                        league = global::FENRALIO.EALArenaLeague.GoldTier2;
                         break;
                     }
                     case 9:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_4;
+                        league = global::FENRALIO.EALArenaLeague.GoldTier3;
                         break;
                     }
                     case 10:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_5;
+                        league = global::FENRALIO.EALArenaLeague.PlatinumTier1;
                         break;
                     }
                     case 11:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_Ic;
+                        league = global::FENRALIO.EALArenaLeague.PlatinumTier2;
                         break;
                     }
                     case 12:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_1;
+                        league = global::FENRALIO.EALArenaLeague.PlatinumTier3;
                         break;
                     }
                     case 13:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_2;
+                        league = global::FENRALIO.EALArenaLeague.DiamondTier1;
                         break;
                     }
                     case 14:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_3;
+                        league = global::FENRALIO.EALArenaLeague.DiamondTier2;
                         break;
                     }
                     case 15:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_4;
+                        league = global::FENRALIO.EALArenaLeague.DiamondTier3;
                         break;
                     }
                     case 16:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_5;
+                        league = global::FENRALIO.EALArenaLeague.ChallengerTier1;
                         break;
                     }
                     case 17:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_Ic;
+                        league = global::FENRALIO.EALArenaLeague.ChallengerTier2;
                         break;
                     }
                     case 18:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_1;
+                        league = global::FENRALIO.EALArenaLeague.ChallengerTier3;
                         break;
                     }
                     case 19:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_2;
+                        league = global::FENRALIO.EALArenaLeague.ChampionTier1;
                         break;
                     }
                     case 20:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_3;
+                        league = global::FENRALIO.EALArenaLeague.ChampionTier2;
                         break;
                     }
                     case 21:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_4;
+                        league = global::FENRALIO.EALArenaLeague.ChampionTier3;
                         break;
                     }
                     case 22:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_5;
+                        league = global::FENRALIO.EALArenaLeague.Legend;
                         break;
                     }
                     case 23:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_Ic;
+                        league = global::FENRALIO.EALArenaLeague.Master;
                         break;
                     }
                     // Any integer outside 0 to 23 is rejected as an unknown league instead of
@@ -339,122 +339,122 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 {
                     case 0:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_1;
+                        league = global::FENRALIO.EALArenaLeague.None;
                         break;
                     }
                     case 1:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_2;
+                        league = global::FENRALIO.EALArenaLeague.BronzeTier1;
                         break;
                     }
                     case 2:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_3;
+                        league = global::FENRALIO.EALArenaLeague.BronzeTier2;
                         break;
                     }
                     case 3:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_4;
+                        league = global::FENRALIO.EALArenaLeague.BronzeTier3;
                         break;
                     }
                     case 4:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_5;
+                        league = global::FENRALIO.EALArenaLeague.SilverTier1;
                         break;
                     }
                     case 5:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Bronze_Ic;
+                        league = global::FENRALIO.EALArenaLeague.SilverTier2;
                         break;
                     }
                     case 6:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_1;
+                        league = global::FENRALIO.EALArenaLeague.SilverTier3;
                         break;
                     }
                     case 7:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_2;
+                        league = global::FENRALIO.EALArenaLeague.GoldTier1;
                         break;
                     }
                     case 8:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_3;
+                        league = global::FENRALIO.EALArenaLeague.GoldTier2;
                         break;
                     }
                     case 9:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_4;
+                        league = global::FENRALIO.EALArenaLeague.GoldTier3;
                         break;
                     }
                     case 10:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_5;
+                        league = global::FENRALIO.EALArenaLeague.PlatinumTier1;
                         break;
                     }
                     case 11:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Silver_Ic;
+                        league = global::FENRALIO.EALArenaLeague.PlatinumTier2;
                         break;
                     }
                     case 12:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_1;
+                        league = global::FENRALIO.EALArenaLeague.PlatinumTier3;
                         break;
                     }
                     case 13:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_2;
+                        league = global::FENRALIO.EALArenaLeague.DiamondTier1;
                         break;
                     }
                     case 14:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_3;
+                        league = global::FENRALIO.EALArenaLeague.DiamondTier2;
                         break;
                     }
                     case 15:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_4;
+                        league = global::FENRALIO.EALArenaLeague.DiamondTier3;
                         break;
                     }
                     case 16:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_5;
+                        league = global::FENRALIO.EALArenaLeague.ChallengerTier1;
                         break;
                     }
                     case 17:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Gold_Ic;
+                        league = global::FENRALIO.EALArenaLeague.ChallengerTier2;
                         break;
                     }
                     case 18:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_1;
+                        league = global::FENRALIO.EALArenaLeague.ChallengerTier3;
                         break;
                     }
                     case 19:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_2;
+                        league = global::FENRALIO.EALArenaLeague.ChampionTier1;
                         break;
                     }
                     case 20:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_3;
+                        league = global::FENRALIO.EALArenaLeague.ChampionTier2;
                         break;
                     }
                     case 21:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_4;
+                        league = global::FENRALIO.EALArenaLeague.ChampionTier3;
                         break;
                     }
                     case 22:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_5;
+                        league = global::FENRALIO.EALArenaLeague.Legend;
                         break;
                     }
                     case 23:
                     {
-                        league = global::FENRALIO.EALArenaLeague.Platinum_Ic;
+                        league = global::FENRALIO.EALArenaLeague.Master;
                         break;
                     }
                     default:
@@ -770,7 +770,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             {
                 // The mapping is Low to 0, Normal to 1 and Hard to 2. It must match the reader's
                 // switch exactly.
-                case FENRALIO.EALArenaMatchDifficult.Low:
+                case FENRALIO.EALArenaMatchDifficult.Easy:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case FENRALIO.EALArenaMatchDifficult.Normal:
@@ -848,7 +848,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 {
                     case 0:
                     {
-                        difficult = global::FENRALIO.EALArenaMatchDifficult.Low;
+                        difficult = global::FENRALIO.EALArenaMatchDifficult.Easy;
                         break;
                     }
                     case 1:

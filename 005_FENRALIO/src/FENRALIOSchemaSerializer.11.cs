@@ -106,13 +106,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
                                                             // changing these numbers does.
                                                             switch (value) {
                                                                 case 0:
-                                                                    memberType = FENRALIO.EALRewardMemberType.Staff;
+                                                                    memberType = FENRALIO.EALRewardMemberType.Item;
                                                                     break;
                                                                 case 1:
-                                                                    memberType = FENRALIO.EALRewardMemberType.Recruit;
+                                                                    memberType = FENRALIO.EALRewardMemberType.RewardEquipment;
                                                                     break;
                                                                 case 2:
-                                                                    memberType = FENRALIO.EALRewardMemberType.Monster;
+                                                                    memberType = FENRALIO.EALRewardMemberType.Hero;
                                                                     break;
                                                                 default:
                                                                     // The throw happens before memberType3 is assigned,
@@ -169,13 +169,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
                                             // three switches must be kept identical.
                                             switch (value) {
                                                 case 0:
-                                                    memberType = FENRALIO.EALRewardMemberType.Staff;
+                                                    memberType = FENRALIO.EALRewardMemberType.Item;
                                                     break;
                                                 case 1:
-                                                    memberType = FENRALIO.EALRewardMemberType.Recruit;
+                                                    memberType = FENRALIO.EALRewardMemberType.RewardEquipment;
                                                     break;
                                                 case 2:
-                                                    memberType = FENRALIO.EALRewardMemberType.Monster;
+                                                    memberType = FENRALIO.EALRewardMemberType.Hero;
                                                     break;
                                                 default:
                                                     reader.ThrowEnumException(typeof (FENRALIO.EALRewardMemberType), value);
@@ -230,13 +230,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
                             // member needs a case in all three switches and in any writer.
                             switch (value) {
                                 case 0:
-                                    memberType = FENRALIO.EALRewardMemberType.Staff;
+                                    memberType = FENRALIO.EALRewardMemberType.Item;
                                     break;
                                 case 1:
-                                    memberType = FENRALIO.EALRewardMemberType.Recruit;
+                                    memberType = FENRALIO.EALRewardMemberType.RewardEquipment;
                                     break;
                                 case 2:
-                                    memberType = FENRALIO.EALRewardMemberType.Monster;
+                                    memberType = FENRALIO.EALRewardMemberType.Hero;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof (FENRALIO.EALRewardMemberType), value);
@@ -314,22 +314,22 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
             case FENRALIO.EALCurrencyType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Coin:
+            case FENRALIO.EALCurrencyType.Gold:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case FENRALIO.EALCurrencyType.Gem:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALCurrencyType.VipPoint:
+            case FENRALIO.EALCurrencyType.Aether:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Matrix:
+            case FENRALIO.EALCurrencyType.SocialCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Mana:
+            case FENRALIO.EALCurrencyType.HonorCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Ticket:
+            case FENRALIO.EALCurrencyType.GuildCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -392,22 +392,22 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
                                 currencyType = FENRALIO.EALCurrencyType.None;
                                 break;
                             case 1:
-                                currencyType = FENRALIO.EALCurrencyType.Coin;
+                                currencyType = FENRALIO.EALCurrencyType.Gold;
                                 break;
                             case 2:
                                 currencyType = FENRALIO.EALCurrencyType.Gem;
                                 break;
                             case 3:
-                                currencyType = FENRALIO.EALCurrencyType.VipPoint;
+                                currencyType = FENRALIO.EALCurrencyType.Aether;
                                 break;
                             case 4:
-                                currencyType = FENRALIO.EALCurrencyType.Matrix;
+                                currencyType = FENRALIO.EALCurrencyType.SocialCoin;
                                 break;
                             case 5:
-                                currencyType = FENRALIO.EALCurrencyType.Mana;
+                                currencyType = FENRALIO.EALCurrencyType.HonorCoin;
                                 break;
                             case 6:
-                                currencyType = FENRALIO.EALCurrencyType.Ticket;
+                                currencyType = FENRALIO.EALCurrencyType.GuildCoin;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof (FENRALIO.EALCurrencyType), value);
@@ -565,22 +565,22 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
             case FENRALIO.EALCurrencyType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Coin:
+            case FENRALIO.EALCurrencyType.Gold:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case FENRALIO.EALCurrencyType.Gem:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALCurrencyType.VipPoint:
+            case FENRALIO.EALCurrencyType.Aether:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Matrix:
+            case FENRALIO.EALCurrencyType.SocialCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Mana:
+            case FENRALIO.EALCurrencyType.HonorCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Ticket:
+            case FENRALIO.EALCurrencyType.GuildCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -598,22 +598,22 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
             case FENRALIO.EALCurrencyType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Coin:
+            case FENRALIO.EALCurrencyType.Gold:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case FENRALIO.EALCurrencyType.Gem:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALCurrencyType.VipPoint:
+            case FENRALIO.EALCurrencyType.Aether:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Matrix:
+            case FENRALIO.EALCurrencyType.SocialCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Mana:
+            case FENRALIO.EALCurrencyType.HonorCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Ticket:
+            case FENRALIO.EALCurrencyType.GuildCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -640,22 +640,22 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
             case FENRALIO.EALCurrencyType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Coin:
+            case FENRALIO.EALCurrencyType.Gold:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case FENRALIO.EALCurrencyType.Gem:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALCurrencyType.VipPoint:
+            case FENRALIO.EALCurrencyType.Aether:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Matrix:
+            case FENRALIO.EALCurrencyType.SocialCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Mana:
+            case FENRALIO.EALCurrencyType.HonorCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALCurrencyType.Ticket:
+            case FENRALIO.EALCurrencyType.GuildCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:

@@ -148,13 +148,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// stream, but a new member must be added to both switches or it throws here.
 		switch (appearanceSize)
 		{
-		case FENRALIO.EALCharacterAppearanceSize.S:
+		case FENRALIO.EALCharacterAppearanceSize.Small:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALCharacterAppearanceSize.M:
+		case FENRALIO.EALCharacterAppearanceSize.Medium:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALCharacterAppearanceSize.L:
+		case FENRALIO.EALCharacterAppearanceSize.Large:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		default:
@@ -535,13 +535,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (sizeValue)
 				{
 				case 0:
-					a.AppearanceSize = FENRALIO.EALCharacterAppearanceSize.S;
+					a.AppearanceSize = FENRALIO.EALCharacterAppearanceSize.Small;
 					break;
 				case 1:
-					a.AppearanceSize = FENRALIO.EALCharacterAppearanceSize.M;
+					a.AppearanceSize = FENRALIO.EALCharacterAppearanceSize.Medium;
 					break;
 				case 2:
-					a.AppearanceSize = FENRALIO.EALCharacterAppearanceSize.L;
+					a.AppearanceSize = FENRALIO.EALCharacterAppearanceSize.Large;
 					break;
 				default:
 					b.ThrowEnumException(typeof(FENRALIO.EALCharacterAppearanceSize), sizeValue);

@@ -37,25 +37,25 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       switch(num)
       {
-        case global::FENRALIO.EALStageUIType.EAL_ST_UI_NORMAL:
+        case global::FENRALIO.EALStageUIType.None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
           break;
-        case global::FENRALIO.EALStageUIType.EAL_ST_UI_BOSS:
+        case global::FENRALIO.EALStageUIType.PVE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
           break;
-        case global::FENRALIO.EALStageUIType.EAL_ST_UI_GT:
+        case global::FENRALIO.EALStageUIType.PVE_BOSS:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
           break;
-        case global::FENRALIO.EALStageUIType.EAL_ST_UI_GTBOSS:
+        case global::FENRALIO.EALStageUIType.PVE_TAG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
           break;
-        case global::FENRALIO.EALStageUIType.EAL_ST_UI_PVP:
+        case global::FENRALIO.EALStageUIType.PVE_TWIN:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
           break;
-        case global::FENRALIO.EALStageUIType.EAL_ST_UI_THREMAIN:
+        case global::FENRALIO.EALStageUIType.PVP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
           break;
-        case global::FENRALIO.EALStageUIType.EAL_ST_UI_THREMAINGT:
+        case global::FENRALIO.EALStageUIType.RAID:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
           break;
         // An undefined value, such as a cast integer, aborts the whole write instead of emitting a
@@ -72,13 +72,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
       switch(num)
       {
-        case global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_NORMAL:
+        case global::FENRALIO.EALStageSpawnType.Formation:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
           break;
-        case global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_PT:
+        case global::FENRALIO.EALStageSpawnType.Pivot:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
           break;
-        case global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_BOSS:
+        case global::FENRALIO.EALStageSpawnType.Raid:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
           break;
         default:
@@ -104,16 +104,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
       switch(num)
       {
-        case global::FENRALIO.EALStageDifficultyType.EAL_DT_NORMAL:
+        case global::FENRALIO.EALStageDifficultyType.None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
           break;
-        case global::FENRALIO.EALStageDifficultyType.EAL_DT_HARD:
+        case global::FENRALIO.EALStageDifficultyType.Easy:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
           break;
-        case global::FENRALIO.EALStageDifficultyType.EAL_DT_VERYHARD:
+        case global::FENRALIO.EALStageDifficultyType.Normal:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
           break;
-        case global::FENRALIO.EALStageDifficultyType.EAL_DT_LUNATIC:
+        case global::FENRALIO.EALStageDifficultyType.Difficult:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
           break;
         default:
@@ -206,25 +206,25 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
           switch(value)
           {
             case 0:
-              a.EnemyType = global::FENRALIO.EALStageUIType.EAL_ST_UI_NORMAL;
+              a.EnemyType = global::FENRALIO.EALStageUIType.None;
               break;
             case 1:
-              a.EnemyType = global::FENRALIO.EALStageUIType.EAL_ST_UI_BOSS;
+              a.EnemyType = global::FENRALIO.EALStageUIType.PVE;
               break;
             case 2:
-              a.EnemyType = global::FENRALIO.EALStageUIType.EAL_ST_UI_GT;
+              a.EnemyType = global::FENRALIO.EALStageUIType.PVE_BOSS;
               break;
             case 3:
-              a.EnemyType = global::FENRALIO.EALStageUIType.EAL_ST_UI_GTBOSS;
+              a.EnemyType = global::FENRALIO.EALStageUIType.PVE_TAG;
               break;
             case 4:
-              a.EnemyType = global::FENRALIO.EALStageUIType.EAL_ST_UI_PVP;
+              a.EnemyType = global::FENRALIO.EALStageUIType.PVE_TWIN;
               break;
             case 5:
-              a.EnemyType = global::FENRALIO.EALStageUIType.EAL_ST_UI_THREMAIN;
+              a.EnemyType = global::FENRALIO.EALStageUIType.PVP;
               break;
             case 6:
-              a.EnemyType = global::FENRALIO.EALStageUIType.EAL_ST_UI_THREMAINGT;
+              a.EnemyType = global::FENRALIO.EALStageUIType.RAID;
               break;
             default:
               // The throw comes after the varint has been consumed, so the reader is not left
@@ -246,13 +246,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
           switch(value)
           {
             case 0:
-              a.PlayerType = global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_NORMAL;
+              a.PlayerType = global::FENRALIO.EALStageSpawnType.Formation;
               break;
             case 1:
-              a.PlayerType = global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_PT;
+              a.PlayerType = global::FENRALIO.EALStageSpawnType.Pivot;
               break;
             case 2:
-              a.PlayerType = global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_BOSS;
+              a.PlayerType = global::FENRALIO.EALStageSpawnType.Raid;
               break;
             default:
               // The spawn-type mapping must match both the PlayerType write and the
@@ -301,16 +301,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
           switch(value)
           {
             case 0:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.EAL_DT_NORMAL;
+              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.None;
               break;
             case 1:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.EAL_DT_HARD;
+              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.Easy;
               break;
             case 2:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.EAL_DT_VERYHARD;
+              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.Normal;
               break;
             case 3:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.EAL_DT_LUNATIC;
+              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.Difficult;
               break;
             default:
               b.ThrowEnumException(typeof(global::FENRALIO.EALStageDifficultyType), value);
@@ -426,13 +426,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       switch(num)
       {
-        case global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_NORMAL:
+        case global::FENRALIO.EALStageSpawnType.Formation:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
           break;
-        case global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_PT:
+        case global::FENRALIO.EALStageSpawnType.Pivot:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
           break;
-        case global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_BOSS:
+        case global::FENRALIO.EALStageSpawnType.Raid:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
           break;
         default:
@@ -459,19 +459,19 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
       switch(num)
       {
-        case global::FENRALIO.EALRole.EAL_ROLE_TANKER:
+        case global::FENRALIO.EALRole.None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
           break;
-        case global::FENRALIO.EALRole.EAL_ROLE_MELEE:
+        case global::FENRALIO.EALRole.Tanker:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
           break;
-        case global::FENRALIO.EALRole.EAL_ROLE_RANGE:
+        case global::FENRALIO.EALRole.MeleeDPS:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
           break;
-        case global::FENRALIO.EALRole.EAL_ROLE_SUPOTER:
+        case global::FENRALIO.EALRole.RangeDPS:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
           break;
-        case global::FENRALIO.EALRole.EAL_ROLE_CASTING:
+        case global::FENRALIO.EALRole.Supporter:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
           break;
         default:
@@ -539,13 +539,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
           switch(value)
           {
             case 0:
-              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_NORMAL;
+              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Formation;
               break;
             case 1:
-              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_PT;
+              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Pivot;
               break;
             case 2:
-              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.EAL_ST_SPAWN_BOSS;
+              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Raid;
               break;
             default:
               b.ThrowEnumException(typeof(global::FENRALIO.EALStageSpawnType), value);
@@ -593,19 +593,19 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
           switch(value)
           {
             case 0:
-              a.Role = global::FENRALIO.EALRole.EAL_ROLE_TANKER;
+              a.Role = global::FENRALIO.EALRole.None;
               break;
             case 1:
-              a.Role = global::FENRALIO.EALRole.EAL_ROLE_MELEE;
+              a.Role = global::FENRALIO.EALRole.Tanker;
               break;
             case 2:
-              a.Role = global::FENRALIO.EALRole.EAL_ROLE_RANGE;
+              a.Role = global::FENRALIO.EALRole.MeleeDPS;
               break;
             case 3:
-              a.Role = global::FENRALIO.EALRole.EAL_ROLE_SUPOTER;
+              a.Role = global::FENRALIO.EALRole.RangeDPS;
               break;
             case 4:
-              a.Role = global::FENRALIO.EALRole.EAL_ROLE_CASTING;
+              a.Role = global::FENRALIO.EALRole.Supporter;
               break;
             default:
               b.ThrowEnumException(typeof(global::FENRALIO.EALRole), value);
@@ -697,40 +697,40 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch(num)
       {
-        case global::FENRALIO.EALClass.EAL_CLASS_COMMON:
+        case global::FENRALIO.EALClass.None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_TANKER:
+        case global::FENRALIO.EALClass.Templar:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_MELEE:
+        case global::FENRALIO.EALClass.Gladiator:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_GMELEE:
+        case global::FENRALIO.EALClass.Assassin:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_RANGE:
+        case global::FENRALIO.EALClass.Ranger:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_SUPPORTER:
+        case global::FENRALIO.EALClass.Sorcerer:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_CASTER:
+        case global::FENRALIO.EALClass.Spiritmaster:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_AMELEE:
+        case global::FENRALIO.EALClass.Chanter:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_ARANGE:
+        case global::FENRALIO.EALClass.Cleric:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_AHYBRID:
+        case global::FENRALIO.EALClass.Rider:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_HHYBRID:
+        case global::FENRALIO.EALClass.ShootingStar:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
           break;
-        case global::FENRALIO.EALClass.EAL_CLASS_ALL:
+        case global::FENRALIO.EALClass.Muse:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
           break;
         // An undefined EALClass value stops the write rather than emitting an unmapped number.

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Deserializer for the game-data schema; this class holds the reader for one class-constants
 /// record.
 /// </summary>
-public sealed class FENRALIOSchemaSerializer : TypeModel
+public sealed partial class FENRALIOSchemaSerializer : TypeModel
 {
     /// <summary>
     /// Fills an existing record when value is non-null, otherwise creates one on the first field;
@@ -37,18 +37,18 @@ public sealed class FENRALIOSchemaSerializer : TypeModel
                     // position, so reordering these cases changes how stored data is read.
                     switch (enumValue)
                     {
-                        case 0: genericEnum = global::FENRALIO.EALClass.AL_Global; break;
-                        case 1: genericEnum = global::FENRALIO.EALClass.AL_Strength; break;
-                        case 2: genericEnum = global::FENRALIO.EALClass.AL_Agility; break;
-                        case 3: genericEnum = global::FENRALIO.EALClass.AL_Intelligence; break;
-                        case 4: genericEnum = global::FENRALIO.EALClass.AL_Stamina; break;
-                        case 5: genericEnum = global::FENRALIO.EALClass.AL_Spirit; break;
-                        case 6: genericEnum = global::FENRALIO.EALClass.AL_HPBase; break;
-                        case 7: genericEnum = global::FENRALIO.EALClass.AL_HPMax; break;
-                        case 8: genericEnum = global::FENRALIO.EALClass.AL_MPBase; break;
-                        case 9: genericEnum = global::FENRALIO.EALClass.AL_MPMax; break;
-                        case 10: genericEnum = global::FENRALIO.EALClass.AL_Tenacity; break;
-                        case 11: genericEnum = global::FENRALIO.EALClass.AL_Hit; break;
+                        case 0: genericEnum = global::FENRALIO.EALClass.None; break;
+                        case 1: genericEnum = global::FENRALIO.EALClass.Templar; break;
+                        case 2: genericEnum = global::FENRALIO.EALClass.Gladiator; break;
+                        case 3: genericEnum = global::FENRALIO.EALClass.Assassin; break;
+                        case 4: genericEnum = global::FENRALIO.EALClass.Ranger; break;
+                        case 5: genericEnum = global::FENRALIO.EALClass.Sorcerer; break;
+                        case 6: genericEnum = global::FENRALIO.EALClass.Spiritmaster; break;
+                        case 7: genericEnum = global::FENRALIO.EALClass.Chanter; break;
+                        case 8: genericEnum = global::FENRALIO.EALClass.Cleric; break;
+                        case 9: genericEnum = global::FENRALIO.EALClass.Rider; break;
+                        case 10: genericEnum = global::FENRALIO.EALClass.ShootingStar; break;
+                        case 11: genericEnum = global::FENRALIO.EALClass.Muse; break;
                         // An unknown class number throws instead of storing a default, so a record
                         // with an out-of-range class is rejected whole.
                         default: source.ThrowEnumException(typeof(global::FENRALIO.EALClass), enumValue); break;

@@ -44,22 +44,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         // throws instead of writing an unknown number.
         switch (tmp454)
         {
-            case global::FENRALIO.EALCurrencyType.Strong:
+            case global::FENRALIO.EALCurrencyType.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Total:
+            case global::FENRALIO.EALCurrencyType.Gold:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Free:
+            case global::FENRALIO.EALCurrencyType.Gem:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Gold:
+            case global::FENRALIO.EALCurrencyType.Aether:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Time:
+            case global::FENRALIO.EALCurrencyType.SocialCoin:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Alz:
+            case global::FENRALIO.EALCurrencyType.HonorCoin:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, protoWriter);
                 break;
             case global::FENRALIO.EALCurrencyType.GuildCoin:
@@ -188,27 +188,27 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp521 = protoReader.ReadInt32();
                         // The wire-to-enum table must stay the exact inverse of the one in Write:
-                        // 0 is Strong, 1 Total, 2 Free, 3 Gold, 4 Time, 5 Alz and 6 GuildCoin. A
+                        // 0 is None, 1 Gold, 2 Gem, 3 Aether, 4 SocialCoin, 5 HonorCoin and 6 GuildCoin. A
                         // mismatch would round-trip a currency as a different one.
                         switch (tmp521)
                         {
                             case 0:
-                                tmp511 = global::FENRALIO.EALCurrencyType.Strong;
+                                tmp511 = global::FENRALIO.EALCurrencyType.None;
                                 break;
                             case 1:
-                                tmp511 = global::FENRALIO.EALCurrencyType.Total;
-                                break;
-                            case 2:
-                                tmp511 = global::FENRALIO.EALCurrencyType.Free;
-                                break;
-                            case 3:
                                 tmp511 = global::FENRALIO.EALCurrencyType.Gold;
                                 break;
+                            case 2:
+                                tmp511 = global::FENRALIO.EALCurrencyType.Gem;
+                                break;
+                            case 3:
+                                tmp511 = global::FENRALIO.EALCurrencyType.Aether;
+                                break;
                             case 4:
-                                tmp511 = global::FENRALIO.EALCurrencyType.Time;
+                                tmp511 = global::FENRALIO.EALCurrencyType.SocialCoin;
                                 break;
                             case 5:
-                                tmp511 = global::FENRALIO.EALCurrencyType.Alz;
+                                tmp511 = global::FENRALIO.EALCurrencyType.HonorCoin;
                                 break;
                             case 6:
                                 tmp511 = global::FENRALIO.EALCurrencyType.GuildCoin;
@@ -389,22 +389,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         // GuildCoin 6. Both tables must change together so the two record types agree.
         switch (tmp734)
         {
-            case global::FENRALIO.EALCurrencyType.Strong:
+            case global::FENRALIO.EALCurrencyType.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Total:
+            case global::FENRALIO.EALCurrencyType.Gold:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Free:
+            case global::FENRALIO.EALCurrencyType.Gem:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Gold:
+            case global::FENRALIO.EALCurrencyType.Aether:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Time:
+            case global::FENRALIO.EALCurrencyType.SocialCoin:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, protoWriter);
                 break;
-            case global::FENRALIO.EALCurrencyType.Alz:
+            case global::FENRALIO.EALCurrencyType.HonorCoin:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, protoWriter);
                 break;
             case global::FENRALIO.EALCurrencyType.GuildCoin:
@@ -515,22 +515,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (tmp851)
                         {
                             case 0:
-                                tmp843 = global::FENRALIO.EALCurrencyType.Strong;
+                                tmp843 = global::FENRALIO.EALCurrencyType.None;
                                 break;
                             case 1:
-                                tmp843 = global::FENRALIO.EALCurrencyType.Total;
-                                break;
-                            case 2:
-                                tmp843 = global::FENRALIO.EALCurrencyType.Free;
-                                break;
-                            case 3:
                                 tmp843 = global::FENRALIO.EALCurrencyType.Gold;
                                 break;
+                            case 2:
+                                tmp843 = global::FENRALIO.EALCurrencyType.Gem;
+                                break;
+                            case 3:
+                                tmp843 = global::FENRALIO.EALCurrencyType.Aether;
+                                break;
                             case 4:
-                                tmp843 = global::FENRALIO.EALCurrencyType.Time;
+                                tmp843 = global::FENRALIO.EALCurrencyType.SocialCoin;
                                 break;
                             case 5:
-                                tmp843 = global::FENRALIO.EALCurrencyType.Alz;
+                                tmp843 = global::FENRALIO.EALCurrencyType.HonorCoin;
                                 break;
                             case 6:
                                 tmp843 = global::FENRALIO.EALCurrencyType.GuildCoin;

@@ -28,7 +28,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			int value = instance.formationAnglemin;
 			// Field numbers 1 to 15 fit in a one-byte header. The key is (field << 3) | wire type,
 			// so field 1 as a varint gives 8, which is one byte.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// WriteInt32 writes negative values sign-extended to 64 bits, so any negative integer
 			// in this record takes 10 bytes on the wire. Values from 0 to 127 take one byte. The
 			// value is written even when it is zero, so a reader always receives an explicit value
@@ -37,72 +37,72 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value2 = instance.formationAnglemax;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value2, dest);
 		}
 		{
 			int value3 = instance.formationLine1AngleRatio;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value3, dest);
 		}
 		{
 			int value4 = instance.formationLine2AngleRatio;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value4, dest);
 		}
 		{
 			int value5 = instance.formationLine3AngleRatio;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value5, dest);
 		}
 		{
 			int value6 = instance.formationLine4AngleRatio;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value6, dest);
 		}
 		{
 			int value7 = instance.formationLine5AngleRatio;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value7, dest);
 		}
 		{
 			int value8 = instance.formationLine6AngleRatio;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value8, dest);
 		}
 		{
 			int value9 = instance.formationLineAngleRatioMax;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value9, dest);
 		}
 		{
 			int value10 = instance.FormationAngleLine1;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value10, dest);
 		}
 		{
 			int value11 = instance.FormationAngleLine2;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value11, dest);
 		}
 		{
 			int value12 = instance.FormationAngleLine3;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value12, dest);
 		}
 		{
 			int value13 = instance.FormationAngleLine4;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value13, dest);
 		}
 		{
 			int value14 = instance.FormationLineMaxCount;
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value14, dest);
 		}
 		{
 			int value15 = instance.FormationAngleMultipleForRaid;
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			// Up to field 15 the header is one byte.
 			ProtoWriter.WriteInt32(value15, dest);
 		}
@@ -110,397 +110,397 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			int value16 = instance.FormationAngleMultipleForArena;
 			// From field 16 on, the header needs two bytes: (16 << 3) | 0 = 128, which does not
 			// fit in 7 bits. Every field from here to 376 carries a two-byte header.
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value16, dest);
 		}
 		{
 			int value17 = instance.AttackRangeRatio;
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value17, dest);
 		}
 		{
 			int value18 = instance.ShortMinimumRange;
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value18, dest);
 		}
 		{
 			int value19 = instance.LongMinimumRange;
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value19, dest);
 		}
 		{
 			int value20 = instance.ShortPositioningAttackRangeRatio;
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value20, dest);
 		}
 		{
 			int value21 = instance.LongPositioningAttackRangeRatio;
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value21, dest);
 		}
 		{
 			int value22 = instance.RepositionDuration;
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value22, dest);
 		}
 		{
 			int value23 = instance.BottomRatioOfTargetTriangle;
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value23, dest);
 		}
 		{
 			int value24 = instance.maxAggroEnemy_Count;
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value24, dest);
 		}
 		{
 			int value25 = instance.DetectAggroValue;
-			ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value25, dest);
 		}
 		{
 			int value26 = instance.DetectAggroMultipleForMainTanker;
-			ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value26, dest);
 		}
 		{
 			int value27 = instance.SumDamageAggroValueForMainTanker;
-			ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value27, dest);
 		}
 		{
 			int value28 = instance.MultipleDamageAggroValueForMainTanker;
-			ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value28, dest);
 		}
 		{
 			int value29 = instance.DamageAggroMultiple;
-			ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value29, dest);
 		}
 		{
 			int value30 = instance.AttackFrequencyAggroMultiple;
-			ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value30, dest);
 		}
 		{
 			int value31 = instance.HealAggroMultiple;
-			ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value31, dest);
 		}
 		{
 			int value32 = instance.PerpectparryAggroMultiple;
-			ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value32, dest);
 		}
 		{
 			int value33 = instance.BounceAggroMultiple;
-			ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value33, dest);
 		}
 		{
 			int value34 = instance.DodgeAggroMultiple;
-			ProtoWriter.WriteFieldHeader(34, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value34, dest);
 		}
 		{
 			int value35 = instance.ImmuneAggroMultiple;
-			ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value35, dest);
 		}
 		{
 			int value36 = instance.AttackAreaWideAggroMultiple;
-			ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value36, dest);
 		}
 		{
 			int value37 = instance.BuffDebuffAggroValue;
-			ProtoWriter.WriteFieldHeader(37, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value37, dest);
 		}
 		{
 			int value38 = instance.aggroTargetChangePercent;
-			ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value38, dest);
 		}
 		{
 			int value39 = instance.partyValueOfAggro;
-			ProtoWriter.WriteFieldHeader(39, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value39, dest);
 		}
 		{
 			int value40 = instance.partyAggroDistance;
-			ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value40, dest);
 		}
 		{
 			int value41 = instance.ShortLongDivisionDistance;
-			ProtoWriter.WriteFieldHeader(41, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value41, dest);
 		}
 		{
 			int value42 = instance.desireSizeForInterpolateMoveMin;
-			ProtoWriter.WriteFieldHeader(42, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value42, dest);
 		}
 		{
 			int value43 = instance.desireSizeForInterpolateMoveMax;
-			ProtoWriter.WriteFieldHeader(43, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value43, dest);
 		}
 		{
 			int value44 = instance.rotationTimeForInterpolateMoveMin;
-			ProtoWriter.WriteFieldHeader(44, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value44, dest);
 		}
 		{
 			int value45 = instance.rotationTimeForInterpolateMoveMax;
-			ProtoWriter.WriteFieldHeader(45, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value45, dest);
 		}
 		{
 			int value46 = instance.MoveAvoidDirKeepDuration;
-			ProtoWriter.WriteFieldHeader(46, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value46, dest);
 		}
 		{
 			int value47 = instance.WayPointFly_RunPhaseRandomDurMin;
-			ProtoWriter.WriteFieldHeader(47, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value47, dest);
 		}
 		{
 			int value48 = instance.WayPointFly_RunPhaseRandomDurMax;
-			ProtoWriter.WriteFieldHeader(48, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value48, dest);
 		}
 		{
 			int value49 = instance.WayPointFlyRandomVerticalOffset;
-			ProtoWriter.WriteFieldHeader(49, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value49, dest);
 		}
 		{
 			int value50 = instance.WayPointFlyRandomHorizontalOffset;
-			ProtoWriter.WriteFieldHeader(50, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value50, dest);
 		}
 		{
 			int value51 = instance.MoveSpeedMultipleForTacticMove;
-			ProtoWriter.WriteFieldHeader(51, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value51, dest);
 		}
 		{
 			int value52 = instance.ParryDamageReduceConstant;
-			ProtoWriter.WriteFieldHeader(52, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value52, dest);
 		}
 		{
 			int value53 = instance.CriticalscaleConstant;
-			ProtoWriter.WriteFieldHeader(53, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value53, dest);
 		}
 		{
 			int value54 = instance.DodgeConstant;
-			ProtoWriter.WriteFieldHeader(54, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value54, dest);
 		}
 		{
 			int value55 = instance.CriticalConstant;
-			ProtoWriter.WriteFieldHeader(55, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(55, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value55, dest);
 		}
 		{
 			int value56 = instance.DefendConstant;
-			ProtoWriter.WriteFieldHeader(56, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value56, dest);
 		}
 		{
 			int value57 = instance.ParryConstant;
-			ProtoWriter.WriteFieldHeader(57, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value57, dest);
 		}
 		{
 			int value58 = instance.PerfectParryConstant;
-			ProtoWriter.WriteFieldHeader(58, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value58, dest);
 		}
 		{
 			int value59 = instance.ResistConstant;
-			ProtoWriter.WriteFieldHeader(59, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(59, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value59, dest);
 		}
 		{
 			int value60 = instance.PhysicalDefendConstant;
-			ProtoWriter.WriteFieldHeader(60, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(60, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value60, dest);
 		}
 		{
 			int value61 = instance.MagicalDefendConstant;
-			ProtoWriter.WriteFieldHeader(61, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value61, dest);
 		}
 		{
 			int value62 = instance.PersistPowerConstant;
-			ProtoWriter.WriteFieldHeader(62, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value62, dest);
 		}
 		{
 			int value63 = instance.DamageToSPModifier;
-			ProtoWriter.WriteFieldHeader(63, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(63, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value63, dest);
 		}
 		{
 			int value64 = instance.elementalAccuracyMod_Good;
-			ProtoWriter.WriteFieldHeader(64, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value64, dest);
 		}
 		{
 			int value65 = instance.elementalAccuracyMod_Normal;
-			ProtoWriter.WriteFieldHeader(65, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(65, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value65, dest);
 		}
 		{
 			int value66 = instance.elementalAccuracyMod_Bad;
-			ProtoWriter.WriteFieldHeader(66, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value66, dest);
 		}
 		{
 			int value67 = instance.missDamageRateMod;
-			ProtoWriter.WriteFieldHeader(67, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value67, dest);
 		}
 		{
 			int value68 = instance.ElementalGlancingRateMod_Good;
-			ProtoWriter.WriteFieldHeader(68, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value68, dest);
 		}
 		{
 			int value69 = instance.ElementalGlancingRateMod_Normal;
-			ProtoWriter.WriteFieldHeader(69, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value69, dest);
 		}
 		{
 			int value70 = instance.ElementalGlancingRateMod_Bad;
-			ProtoWriter.WriteFieldHeader(70, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value70, dest);
 		}
 		{
 			int value71 = instance.GlancingDamageRate;
-			ProtoWriter.WriteFieldHeader(71, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(71, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value71, dest);
 		}
 		{
 			int value72 = instance.elementalSmiteRateMod_Good;
-			ProtoWriter.WriteFieldHeader(72, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(72, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value72, dest);
 		}
 		{
 			int value73 = instance.elementalSmiteRateMod_Normal;
-			ProtoWriter.WriteFieldHeader(73, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(73, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value73, dest);
 		}
 		{
 			int value74 = instance.elementalSmiteRateMod_Bad;
-			ProtoWriter.WriteFieldHeader(74, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value74, dest);
 		}
 		{
 			int value75 = instance.smiteDamageRate;
-			ProtoWriter.WriteFieldHeader(75, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(75, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value75, dest);
 		}
 		{
 			int value76 = instance.elementalDamageRateMod_Good;
-			ProtoWriter.WriteFieldHeader(76, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value76, dest);
 		}
 		{
 			int value77 = instance.elementalDamageRateMod_Normal;
-			ProtoWriter.WriteFieldHeader(77, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value77, dest);
 		}
 		{
 			int value78 = instance.elementalDamageRateMod_Bad;
-			ProtoWriter.WriteFieldHeader(78, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value78, dest);
 		}
 		{
 			int value79 = instance.elementalCritRateMod_Good;
-			ProtoWriter.WriteFieldHeader(79, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(79, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value79, dest);
 		}
 		{
 			int value80 = instance.elementalCritRateMod_Normal;
-			ProtoWriter.WriteFieldHeader(80, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(80, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value80, dest);
 		}
 		{
 			int value81 = instance.elementalCritRateMod_Bad;
-			ProtoWriter.WriteFieldHeader(81, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(81, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value81, dest);
 		}
 		{
 			int value82 = instance.resistConvertRate;
-			ProtoWriter.WriteFieldHeader(82, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(82, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value82, dest);
 		}
 		{
 			int value83 = instance.basicResistValue;
-			ProtoWriter.WriteFieldHeader(83, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value83, dest);
 		}
 		{
 			int value84 = instance.UnequipPriceRate;
-			ProtoWriter.WriteFieldHeader(84, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value84, dest);
 		}
 		{
 			int value85 = instance.NormalMailPeriodDay;
-			ProtoWriter.WriteFieldHeader(85, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(85, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value85, dest);
 		}
 		{
 			int value86 = instance.SocialMailPeriodDay;
-			ProtoWriter.WriteFieldHeader(86, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(86, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value86, dest);
 		}
 		{
 			int value87 = instance.BMMailPeriodDay;
-			ProtoWriter.WriteFieldHeader(87, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value87, dest);
 		}
 		{
 			int value88 = instance.MaxMailCount;
-			ProtoWriter.WriteFieldHeader(88, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(88, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value88, dest);
 		}
 		{
 			int value89 = instance.MailKeepDay;
-			ProtoWriter.WriteFieldHeader(89, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(89, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value89, dest);
 		}
 		{
 			int value90 = instance.RandomStoreId;
-			ProtoWriter.WriteFieldHeader(90, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(90, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value90, dest);
 		}
 		{
 			int value91 = instance.RandomStoreSize;
-			ProtoWriter.WriteFieldHeader(91, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(91, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value91, dest);
 		}
 		{
 			int value92 = instance.MaxEquipmentLevel;
-			ProtoWriter.WriteFieldHeader(92, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value92, dest);
 		}
 		{
 			int value93 = instance.ItemEnhanceAdditionalRate;
-			ProtoWriter.WriteFieldHeader(93, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(93, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value93, dest);
 		}
 		{
 			int value94 = instance.TenthGachaCount;
-			ProtoWriter.WriteFieldHeader(94, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(94, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value94, dest);
 		}
 		// This is the first reference-typed member. When it is null, the field is left out
@@ -517,17 +517,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value96 = instance.WeeklyRefreshHour;
-			ProtoWriter.WriteFieldHeader(96, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(96, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value96, dest);
 		}
 		{
 			int value97 = instance.SPRegenTime;
-			ProtoWriter.WriteFieldHeader(97, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(97, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value97, dest);
 		}
 		{
 			int value98 = instance.HPRegenTime;
-			ProtoWriter.WriteFieldHeader(98, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(98, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value98, dest);
 		}
 		{
@@ -535,22 +535,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			bool value99 = instance.ShowHPDecalPlayer;
 			// The wire type must be Varint to match WriteBoolean. A mismatched header and payload
 			// corrupts every field that follows.
-			ProtoWriter.WriteFieldHeader(99, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(99, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value99, dest);
 		}
 		{
 			bool value100 = instance.ShowHPDecalEnemy;
-			ProtoWriter.WriteFieldHeader(100, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(100, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value100, dest);
 		}
 		{
 			int value101 = instance.AutoSkillUseDelay;
-			ProtoWriter.WriteFieldHeader(101, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(101, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value101, dest);
 		}
 		{
 			int value102 = instance.SkillDecalEndShowTime;
-			ProtoWriter.WriteFieldHeader(102, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(102, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value102, dest);
 		}
 		{
@@ -564,32 +564,32 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value104 = instance.MainStartSpawnDelayTime;
-			ProtoWriter.WriteFieldHeader(104, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(104, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value104, dest);
 		}
 		{
 			int value105 = instance.SubStartSpawnDelayTime;
-			ProtoWriter.WriteFieldHeader(105, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(105, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value105, dest);
 		}
 		{
 			int value106 = instance.EmptyRuleBattleStartTime;
-			ProtoWriter.WriteFieldHeader(106, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(106, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value106, dest);
 		}
 		{
 			int value107 = instance.DelayBattleStartTime;
-			ProtoWriter.WriteFieldHeader(107, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(107, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value107, dest);
 		}
 		{
 			int value108 = instance.BattleHudDelayTime;
-			ProtoWriter.WriteFieldHeader(108, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(108, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value108, dest);
 		}
 		{
 			int value109 = instance.PhaseRegionTextDelayTime;
-			ProtoWriter.WriteFieldHeader(109, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(109, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value109, dest);
 		}
 		{
@@ -616,182 +616,182 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value114 = instance.HPFillSpeed;
-			ProtoWriter.WriteFieldHeader(114, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(114, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value114, dest);
 		}
 		{
 			bool value115 = instance.HPbarHead;
-			ProtoWriter.WriteFieldHeader(115, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(115, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value115, dest);
 		}
 		{
 			bool value116 = instance.HPbarAlly;
-			ProtoWriter.WriteFieldHeader(116, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(116, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value116, dest);
 		}
 		{
 			bool value117 = instance.HPbarEnemy;
-			ProtoWriter.WriteFieldHeader(117, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(117, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value117, dest);
 		}
 		{
 			bool value118 = instance.HPbarEnemyBoss;
-			ProtoWriter.WriteFieldHeader(118, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(118, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value118, dest);
 		}
 		{
 			int value119 = instance.MassiveNumDamageFont;
-			ProtoWriter.WriteFieldHeader(119, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(119, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value119, dest);
 		}
 		{
 			int value120 = instance.autoSpawnDelay;
-			ProtoWriter.WriteFieldHeader(120, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(120, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value120, dest);
 		}
 		{
 			int value121 = instance.autoNormalDelay;
-			ProtoWriter.WriteFieldHeader(121, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(121, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value121, dest);
 		}
 		{
 			int value122 = instance.autoSPSkillDelay1;
-			ProtoWriter.WriteFieldHeader(122, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(122, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value122, dest);
 		}
 		{
 			int value123 = instance.autoSPSkillDelay2;
-			ProtoWriter.WriteFieldHeader(123, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(123, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value123, dest);
 		}
 		{
 			int value124 = instance.autoContextSkillDelay1;
-			ProtoWriter.WriteFieldHeader(124, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(124, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value124, dest);
 		}
 		{
 			int value125 = instance.autoContextSkillDelay2;
-			ProtoWriter.WriteFieldHeader(125, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(125, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value125, dest);
 		}
 		{
 			int value126 = instance.HPbarOffHP;
-			ProtoWriter.WriteFieldHeader(126, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(126, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value126, dest);
 		}
 		{
 			int value127 = instance.HPbarOnTime;
-			ProtoWriter.WriteFieldHeader(127, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(127, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value127, dest);
 		}
 		{
 			bool value128 = instance.PassiveAnimHPbarOff;
-			ProtoWriter.WriteFieldHeader(128, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(128, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value128, dest);
 		}
 		{
 			bool value129 = instance.ScreenFilterHPbarOn;
-			ProtoWriter.WriteFieldHeader(129, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(129, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value129, dest);
 		}
 		{
 			int value130 = instance.EnergyChargeTime;
-			ProtoWriter.WriteFieldHeader(130, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(130, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value130, dest);
 		}
 		{
 			int value131 = instance.ValorChargeTime;
-			ProtoWriter.WriteFieldHeader(131, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(131, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value131, dest);
 		}
 		{
 			bool value132 = instance.TermsVisible;
-			ProtoWriter.WriteFieldHeader(132, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(132, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value132, dest);
 		}
 		{
 			int value133 = instance.PartySPMax;
-			ProtoWriter.WriteFieldHeader(133, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(133, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value133, dest);
 		}
 		{
 			int value134 = instance.PartySPCount;
-			ProtoWriter.WriteFieldHeader(134, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(134, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value134, dest);
 		}
 		{
 			int value135 = instance.PPRegenTime;
-			ProtoWriter.WriteFieldHeader(135, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(135, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value135, dest);
 		}
 		{
 			int value136 = instance.PPRegenValue;
-			ProtoWriter.WriteFieldHeader(136, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(136, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value136, dest);
 		}
 		{
 			int value137 = instance.PartyRPMax;
-			ProtoWriter.WriteFieldHeader(137, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(137, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value137, dest);
 		}
 		{
 			int value138 = instance.RPRegenTime;
-			ProtoWriter.WriteFieldHeader(138, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(138, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value138, dest);
 		}
 		{
 			int value139 = instance.RPRegenValue;
-			ProtoWriter.WriteFieldHeader(139, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(139, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value139, dest);
 		}
 		{
 			int value140 = instance.DailyResetHour;
-			ProtoWriter.WriteFieldHeader(140, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(140, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value140, dest);
 		}
 		{
 			int value141 = instance.AssetBundleCacheByDependencyCount;
-			ProtoWriter.WriteFieldHeader(141, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(141, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value141, dest);
 		}
 		{
 			int value142 = instance.holdFeedbackDuration;
-			ProtoWriter.WriteFieldHeader(142, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(142, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value142, dest);
 		}
 		{
 			int value143 = instance.LineChatDurationTime;
-			ProtoWriter.WriteFieldHeader(143, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(143, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value143, dest);
 		}
 		{
 			int value144 = instance.ChatInputCount;
-			ProtoWriter.WriteFieldHeader(144, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(144, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value144, dest);
 		}
 		{
 			int value145 = instance.ChatInputDurationTime;
-			ProtoWriter.WriteFieldHeader(145, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(145, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value145, dest);
 		}
 		{
 			int value146 = instance.UILongPressDelay;
-			ProtoWriter.WriteFieldHeader(146, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(146, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value146, dest);
 		}
 		{
 			int value147 = instance.ExplorePatternMaxCount;
-			ProtoWriter.WriteFieldHeader(147, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(147, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value147, dest);
 		}
 		{
 			int value148 = instance.ExploreMaxPoint;
-			ProtoWriter.WriteFieldHeader(148, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(148, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value148, dest);
 		}
 		{
 			int value149 = instance.ExploreSpendPoint;
-			ProtoWriter.WriteFieldHeader(149, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(149, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value149, dest);
 		}
 		{
@@ -803,7 +803,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			// The header goes out before the value is checked. If the check below throws, the
 			// stream is already left with a header that has no payload, so the whole message is
 			// unusable after an exception.
-			ProtoWriter.WriteFieldHeader(150, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(150, WireType.Variant, dest);
 			global::FENRALIO.EALCurrencyType eALCurrencyType = value150;
 			// Zero is handled in its own branch and is always written explicitly as 0, never left
 			// out.
@@ -852,172 +852,172 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value151 = instance.ExploreInitFeeCost;
-			ProtoWriter.WriteFieldHeader(151, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(151, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value151, dest);
 		}
 		{
 			int value152 = instance.MaxEquipmentSlot;
-			ProtoWriter.WriteFieldHeader(152, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(152, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value152, dest);
 		}
 		{
 			int value153 = instance.PrologueAlias;
-			ProtoWriter.WriteFieldHeader(153, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(153, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value153, dest);
 		}
 		{
 			int value154 = instance.MissingHpConstant;
-			ProtoWriter.WriteFieldHeader(154, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(154, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value154, dest);
 		}
 		{
 			int value155 = instance.LoadingTipBattle;
-			ProtoWriter.WriteFieldHeader(155, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(155, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value155, dest);
 		}
 		{
 			int value156 = instance.LoadingTipGameSystem;
-			ProtoWriter.WriteFieldHeader(156, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(156, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value156, dest);
 		}
 		{
 			int value157 = instance.LoadingTipScenario;
-			ProtoWriter.WriteFieldHeader(157, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(157, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value157, dest);
 		}
 		{
 			int value158 = instance.LoadingTipRaid;
-			ProtoWriter.WriteFieldHeader(158, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(158, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value158, dest);
 		}
 		{
 			int value159 = instance.LoadingAdventure;
-			ProtoWriter.WriteFieldHeader(159, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(159, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value159, dest);
 		}
 		{
 			int value160 = instance.LoadingTower;
-			ProtoWriter.WriteFieldHeader(160, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(160, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value160, dest);
 		}
 		{
 			int value161 = instance.LoadingDungeon;
-			ProtoWriter.WriteFieldHeader(161, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(161, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value161, dest);
 		}
 		{
 			int value162 = instance.HeroAttributeExpBonusPercent;
-			ProtoWriter.WriteFieldHeader(162, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(162, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value162, dest);
 		}
 		{
 			int value163 = instance.HeroAttributeExpBonusPercentBySpecial;
-			ProtoWriter.WriteFieldHeader(163, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(163, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value163, dest);
 		}
 		{
 			int value164 = instance.HeroSkillRefreshCostGem;
-			ProtoWriter.WriteFieldHeader(164, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(164, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value164, dest);
 		}
 		{
 			int value165 = instance.MaxBossBuffIcon;
-			ProtoWriter.WriteFieldHeader(165, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(165, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value165, dest);
 		}
 		{
 			int value166 = instance.MaxBossDebuffIcon;
-			ProtoWriter.WriteFieldHeader(166, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(166, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value166, dest);
 		}
 		{
 			int value167 = instance.MaxBossBuffDebuffIcon;
-			ProtoWriter.WriteFieldHeader(167, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(167, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value167, dest);
 		}
 		{
 			int value168 = instance.AllHealCheckDuration;
-			ProtoWriter.WriteFieldHeader(168, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(168, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value168, dest);
 		}
 		{
 			int value169 = instance.ExtraCategoryCoolTime;
-			ProtoWriter.WriteFieldHeader(169, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(169, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value169, dest);
 		}
 		{
 			int value170 = instance.CommonActiveCoolTime;
-			ProtoWriter.WriteFieldHeader(170, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(170, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value170, dest);
 		}
 		{
 			int value171 = instance.battleLeftTime1;
-			ProtoWriter.WriteFieldHeader(171, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(171, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value171, dest);
 		}
 		{
 			int value172 = instance.battleLeftTime2;
-			ProtoWriter.WriteFieldHeader(172, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(172, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value172, dest);
 		}
 		{
 			int value173 = instance.battleCountTime;
-			ProtoWriter.WriteFieldHeader(173, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(173, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value173, dest);
 		}
 		{
 			int value174 = instance.PoppingDeadPlayProbability_Hit;
-			ProtoWriter.WriteFieldHeader(174, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(174, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value174, dest);
 		}
 		{
 			int value175 = instance.PoppingDeadPlayProbability_CriticalHit;
-			ProtoWriter.WriteFieldHeader(175, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(175, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value175, dest);
 		}
 		{
 			int value176 = instance.PoppingDeadPlayProbability_Parry;
-			ProtoWriter.WriteFieldHeader(176, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(176, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value176, dest);
 		}
 		{
 			int value177 = instance.PoppingDeadPlayProbability_Smite;
-			ProtoWriter.WriteFieldHeader(177, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(177, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value177, dest);
 		}
 		{
 			int value178 = instance.DPSconstant;
-			ProtoWriter.WriteFieldHeader(178, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(178, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value178, dest);
 		}
 		{
 			int value179 = instance.DFPconstant;
-			ProtoWriter.WriteFieldHeader(179, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(179, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value179, dest);
 		}
 		{
 			int value180 = instance.HPSconstant;
-			ProtoWriter.WriteFieldHeader(180, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(180, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value180, dest);
 		}
 		{
 			int value181 = instance.Tankerconstant;
-			ProtoWriter.WriteFieldHeader(181, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(181, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value181, dest);
 		}
 		{
 			int value182 = instance.MeleeDPSconstan;
-			ProtoWriter.WriteFieldHeader(182, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(182, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value182, dest);
 		}
 		{
 			int value183 = instance.RangeDPSconstant;
-			ProtoWriter.WriteFieldHeader(183, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(183, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value183, dest);
 		}
 		{
 			int value184 = instance.Supportconstant;
-			ProtoWriter.WriteFieldHeader(184, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(184, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value184, dest);
 		}
 		{
@@ -1027,7 +1027,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			global::FENRALIO.EALAbility value185 = instance.displayAbility1;
 			// The header is written before the value is checked, as in the currency case. A
 			// rejected value leaves a header with no payload in the stream.
-			ProtoWriter.WriteFieldHeader(185, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(185, WireType.Variant, dest);
 			global::FENRALIO.EALAbility eALAbility = value185;
 			// Zero is written explicitly. A display slot holding 0 still puts a field on the wire.
 			if (eALAbility != 0)
@@ -1449,7 +1449,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			// The second display slot uses the same value check, under field 186.
 			global::FENRALIO.EALAbility value186 = instance.displayAbility2;
-			ProtoWriter.WriteFieldHeader(186, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(186, WireType.Variant, dest);
 			global::FENRALIO.EALAbility eALAbility = value186;
 			// Zero is written explicitly here as well.
 			if (eALAbility != 0)
@@ -1869,7 +1869,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			// The third display slot, field 187. Its accepted values must stay identical to the
 			// other six slots.
 			global::FENRALIO.EALAbility value187 = instance.displayAbility3;
-			ProtoWriter.WriteFieldHeader(187, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(187, WireType.Variant, dest);
 			global::FENRALIO.EALAbility eALAbility = value187;
 			if (eALAbility != 0)
 			{
@@ -2287,7 +2287,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			// The fourth display slot, field 188.
 			global::FENRALIO.EALAbility value188 = instance.displayAbility4;
-			ProtoWriter.WriteFieldHeader(188, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(188, WireType.Variant, dest);
 			global::FENRALIO.EALAbility eALAbility = value188;
 			if (eALAbility != 0)
 			{
@@ -2705,7 +2705,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			// The fifth display slot, field 189.
 			global::FENRALIO.EALAbility value189 = instance.displayAbility5;
-			ProtoWriter.WriteFieldHeader(189, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(189, WireType.Variant, dest);
 			global::FENRALIO.EALAbility eALAbility = value189;
 			if (eALAbility != 0)
 			{
@@ -3123,7 +3123,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			// The sixth display slot, field 190.
 			global::FENRALIO.EALAbility value190 = instance.displayAbility6;
-			ProtoWriter.WriteFieldHeader(190, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(190, WireType.Variant, dest);
 			global::FENRALIO.EALAbility eALAbility = value190;
 			if (eALAbility != 0)
 			{
@@ -3542,7 +3542,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			// The seventh and last display slot, field 191. Field 192 follows directly, so the
 			// numbers stay contiguous.
 			global::FENRALIO.EALAbility value191 = instance.displayAbility7;
-			ProtoWriter.WriteFieldHeader(191, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(191, WireType.Variant, dest);
 			global::FENRALIO.EALAbility eALAbility = value191;
 			if (eALAbility != 0)
 			{
@@ -3961,92 +3961,92 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			// Plain integer fields resume here. Each is written unconditionally, like fields 1 to
 			// 94.
 			int value192 = instance.UsingSkillInfoTime;
-			ProtoWriter.WriteFieldHeader(192, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(192, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value192, dest);
 		}
 		{
 			int value193 = instance.AnimStandardSpeedOfDefaultAnimWalk;
-			ProtoWriter.WriteFieldHeader(193, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(193, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value193, dest);
 		}
 		{
 			int value194 = instance.AnimPlaySpeedOfDefaultAnimWalkMax;
-			ProtoWriter.WriteFieldHeader(194, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(194, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value194, dest);
 		}
 		{
 			int value195 = instance.MaxFriendCount;
-			ProtoWriter.WriteFieldHeader(195, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(195, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value195, dest);
 		}
 		{
 			int value196 = instance.MaxFriendWaitCount;
-			ProtoWriter.WriteFieldHeader(196, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(196, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value196, dest);
 		}
 		{
 			int value197 = instance.MaxFriendRequestCount;
-			ProtoWriter.WriteFieldHeader(197, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(197, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value197, dest);
 		}
 		{
 			int value198 = instance.FriendRequestExpiredDays;
-			ProtoWriter.WriteFieldHeader(198, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(198, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value198, dest);
 		}
 		{
 			int value199 = instance.RemoveFriendCount;
-			ProtoWriter.WriteFieldHeader(199, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(199, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value199, dest);
 		}
 		{
 			int value200 = instance.RecommendFriendSearchLegionLevel;
-			ProtoWriter.WriteFieldHeader(200, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(200, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value200, dest);
 		}
 		{
 			int value201 = instance.RecommendFriendCount;
-			ProtoWriter.WriteFieldHeader(201, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(201, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value201, dest);
 		}
 		{
 			int value202 = instance.RecommendFriendConditionDate;
-			ProtoWriter.WriteFieldHeader(202, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(202, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value202, dest);
 		}
 		{
 			int value203 = instance.SocialDungeonMaxUser;
-			ProtoWriter.WriteFieldHeader(203, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(203, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value203, dest);
 		}
 		{
 			int value204 = instance.ArenaMatchIntervalSecond;
-			ProtoWriter.WriteFieldHeader(204, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(204, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value204, dest);
 		}
 		{
 			int value205 = instance.ArenaDefaultRating;
-			ProtoWriter.WriteFieldHeader(205, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(205, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value205, dest);
 		}
 		{
 			int value206 = instance.ArenaDropRating;
-			ProtoWriter.WriteFieldHeader(206, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(206, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value206, dest);
 		}
 		{
 			int value207 = instance.ArenaStageAlias;
-			ProtoWriter.WriteFieldHeader(207, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(207, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value207, dest);
 		}
 		{
 			int value208 = instance.ArenaRivalStageId;
-			ProtoWriter.WriteFieldHeader(208, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(208, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value208, dest);
 		}
 		{
 			int value209 = instance.ArenaWinComboBuffSecond;
-			ProtoWriter.WriteFieldHeader(209, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(209, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value209, dest);
 		}
 		{
@@ -4055,7 +4055,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			global::FENRALIO.EALCurrencyType value210 = instance.ArenaMatchResetCurrencyType;
 			// The header is written before the value check, so a rejected value leaves a header
 			// with no payload.
-			ProtoWriter.WriteFieldHeader(210, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(210, WireType.Variant, dest);
 			global::FENRALIO.EALCurrencyType eALCurrencyType = value210;
 			if (eALCurrencyType != 0)
 			{
@@ -4097,12 +4097,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value211 = instance.ArenaMatchResetFeeCost;
-			ProtoWriter.WriteFieldHeader(211, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(211, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value211, dest);
 		}
 		{
 			int value212 = instance.ArenaLimitRank;
-			ProtoWriter.WriteFieldHeader(212, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(212, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value212, dest);
 		}
 		// The mail-text strings from here on are written only when they are non-null. A reader
@@ -4121,42 +4121,42 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value215 = instance.ArenaDefenseListMaxCount;
-			ProtoWriter.WriteFieldHeader(215, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(215, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value215, dest);
 		}
 		{
 			int value216 = instance.ArenaAvengeListMaxCount;
-			ProtoWriter.WriteFieldHeader(216, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(216, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value216, dest);
 		}
 		{
 			int value217 = instance.ArenaPlayerMaxCount;
-			ProtoWriter.WriteFieldHeader(217, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(217, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value217, dest);
 		}
 		{
 			int value218 = instance.ArenaWildCardMaxCount;
-			ProtoWriter.WriteFieldHeader(218, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(218, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value218, dest);
 		}
 		{
 			int value219 = instance.ArenaMaxAquireRating;
-			ProtoWriter.WriteFieldHeader(219, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(219, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value219, dest);
 		}
 		{
 			int value220 = instance.ArenaRatingValue;
-			ProtoWriter.WriteFieldHeader(220, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(220, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value220, dest);
 		}
 		{
 			int value221 = instance.ArenaSeasonEndNotiMinite;
-			ProtoWriter.WriteFieldHeader(221, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(221, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value221, dest);
 		}
 		{
 			int value222 = instance.ReturnBattleDelayTime;
-			ProtoWriter.WriteFieldHeader(222, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(222, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value222, dest);
 		}
 		if (instance.SocialDungeonRewardMailStr != null)
@@ -4173,7 +4173,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value225 = instance.DailyQuestMax;
-			ProtoWriter.WriteFieldHeader(225, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(225, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value225, dest);
 		}
 		// A null reward string is left out, while an empty one is still sent with a zero length.
@@ -4221,62 +4221,62 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value233 = instance.CurrencyGoldBuyableStoreId;
-			ProtoWriter.WriteFieldHeader(233, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(233, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value233, dest);
 		}
 		{
 			int value234 = instance.CurrencyGemBuyableStoreId;
-			ProtoWriter.WriteFieldHeader(234, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(234, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value234, dest);
 		}
 		{
 			int value235 = instance.CurrencyEnergyBuyableGoodsId;
-			ProtoWriter.WriteFieldHeader(235, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(235, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value235, dest);
 		}
 		{
 			int value236 = instance.CurrencyValorBuyableGoodsId;
-			ProtoWriter.WriteFieldHeader(236, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(236, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value236, dest);
 		}
 		{
 			int value237 = instance.BannerIdOnBuyGold1;
-			ProtoWriter.WriteFieldHeader(237, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(237, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value237, dest);
 		}
 		{
 			int value238 = instance.BannerIdOnBuyGold2;
-			ProtoWriter.WriteFieldHeader(238, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(238, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value238, dest);
 		}
 		{
 			int value239 = instance.BannerIdOnBuyGem1;
-			ProtoWriter.WriteFieldHeader(239, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(239, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value239, dest);
 		}
 		{
 			int value240 = instance.BannerIdOnBuyGem2;
-			ProtoWriter.WriteFieldHeader(240, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(240, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value240, dest);
 		}
 		{
 			int value241 = instance.CountDownTimerEndTodayTime;
-			ProtoWriter.WriteFieldHeader(241, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(241, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value241, dest);
 		}
 		{
 			int value242 = instance.CountDownTimerClosingSoonTime;
-			ProtoWriter.WriteFieldHeader(242, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(242, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value242, dest);
 		}
 		{
 			int value243 = instance.LegionNameChangeGemCost;
-			ProtoWriter.WriteFieldHeader(243, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(243, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value243, dest);
 		}
 		{
 			int value244 = instance.RaidOpenLegionLevel;
-			ProtoWriter.WriteFieldHeader(244, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(244, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value244, dest);
 		}
 		if (instance.GachaTutorialCheckAlias != null)
@@ -4293,62 +4293,62 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value247 = instance.DelayTimeForIntroShow;
-			ProtoWriter.WriteFieldHeader(247, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(247, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value247, dest);
 		}
 		{
 			int value248 = instance.DelayTimeForBattleStart;
-			ProtoWriter.WriteFieldHeader(248, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(248, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value248, dest);
 		}
 		{
 			int value249 = instance.BeforeBlockTime;
-			ProtoWriter.WriteFieldHeader(249, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(249, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value249, dest);
 		}
 		{
 			int value250 = instance.AfterBlockTime;
-			ProtoWriter.WriteFieldHeader(250, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(250, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value250, dest);
 		}
 		{
 			int value251 = instance.CharSelectSkillValue;
-			ProtoWriter.WriteFieldHeader(251, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(251, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value251, dest);
 		}
 		{
 			int value252 = instance.MaxGold;
-			ProtoWriter.WriteFieldHeader(252, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(252, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value252, dest);
 		}
 		{
 			int value253 = instance.MaxGem;
-			ProtoWriter.WriteFieldHeader(253, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(253, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value253, dest);
 		}
 		{
 			int value254 = instance.MaxAether;
-			ProtoWriter.WriteFieldHeader(254, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(254, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value254, dest);
 		}
 		{
 			int value255 = instance.MaxSocialCoin;
-			ProtoWriter.WriteFieldHeader(255, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(255, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value255, dest);
 		}
 		{
 			int value256 = instance.MaxHonorCoin;
-			ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value256, dest);
 		}
 		{
 			int value257 = instance.MaxGuildCoin;
-			ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value257, dest);
 		}
 		{
 			int value258 = instance.GiftSocialCoinValue;
-			ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value258, dest);
 		}
 		if (instance.GiftSocialCoinMailStr != null)
@@ -4365,22 +4365,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value261 = instance.DailyQuestResetCount;
-			ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value261, dest);
 		}
 		{
 			int value262 = instance.DailyQuestResetCostGem;
-			ProtoWriter.WriteFieldHeader(262, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value262, dest);
 		}
 		{
 			int value263 = instance.DailyRandomRewardAutoChargeCount;
-			ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value263, dest);
 		}
 		{
 			int value264 = instance.DailyRandomRewardChargeGem;
-			ProtoWriter.WriteFieldHeader(264, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value264, dest);
 		}
 		if (instance.EternityTowerFinishTimeSeasonRewardMailStr != null)
@@ -4403,57 +4403,57 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value268 = instance.TransitEndShowDuration;
-			ProtoWriter.WriteFieldHeader(268, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(268, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value268, dest);
 		}
 		{
 			int value269 = instance.BigDmgSkillPowerRate;
-			ProtoWriter.WriteFieldHeader(269, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(269, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value269, dest);
 		}
 		{
 			int value270 = instance.BenefitVipLevel;
-			ProtoWriter.WriteFieldHeader(270, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(270, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value270, dest);
 		}
 		{
 			int value271 = instance.WildcardReviveVipLevel;
-			ProtoWriter.WriteFieldHeader(271, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value271, dest);
 		}
 		{
 			int value272 = instance.SquadSpawnDelay;
-			ProtoWriter.WriteFieldHeader(272, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(272, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value272, dest);
 		}
 		{
 			int value273 = instance.HudSkillToolTipActiveDelay;
-			ProtoWriter.WriteFieldHeader(273, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value273, dest);
 		}
 		{
 			int value274 = instance.FirstGemPurchaseRate;
-			ProtoWriter.WriteFieldHeader(274, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(274, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value274, dest);
 		}
 		{
 			int value275 = instance.OpenSecretStoreId;
-			ProtoWriter.WriteFieldHeader(275, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value275, dest);
 		}
 		{
 			int value276 = instance.OpenSecretStoreProbability;
-			ProtoWriter.WriteFieldHeader(276, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value276, dest);
 		}
 		{
 			int value277 = instance.OpenSecretStoreGachaGrade;
-			ProtoWriter.WriteFieldHeader(277, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(277, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value277, dest);
 		}
 		{
 			int value278 = instance.DailyPurchaseGemGiftValue;
-			ProtoWriter.WriteFieldHeader(278, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(278, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value278, dest);
 		}
 		if (instance.SenderSystemTitleMailStr != null)
@@ -4496,62 +4496,62 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value285 = instance.ContinueGemCount1;
-			ProtoWriter.WriteFieldHeader(285, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(285, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value285, dest);
 		}
 		{
 			int value286 = instance.ContinueGemCount2;
-			ProtoWriter.WriteFieldHeader(286, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(286, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value286, dest);
 		}
 		{
 			int value287 = instance.ContinueGemCount3;
-			ProtoWriter.WriteFieldHeader(287, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(287, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value287, dest);
 		}
 		{
 			int value288 = instance.ContinueGemCount4;
-			ProtoWriter.WriteFieldHeader(288, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(288, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value288, dest);
 		}
 		{
 			int value289 = instance.TankerSkillGroupRandomTime;
-			ProtoWriter.WriteFieldHeader(289, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(289, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value289, dest);
 		}
 		{
 			int value290 = instance.MeleeDPSSkillGroupRandomTime;
-			ProtoWriter.WriteFieldHeader(290, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(290, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value290, dest);
 		}
 		{
 			int value291 = instance.RangeDPSSkillGroupRandomTime;
-			ProtoWriter.WriteFieldHeader(291, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(291, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value291, dest);
 		}
 		{
 			int value292 = instance.SupporterSkillGroupRandomTime;
-			ProtoWriter.WriteFieldHeader(292, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(292, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value292, dest);
 		}
 		{
 			int value293 = instance.PrevResultDuration;
-			ProtoWriter.WriteFieldHeader(293, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(293, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value293, dest);
 		}
 		{
 			int value294 = instance.GoodReviewShowingLevel;
-			ProtoWriter.WriteFieldHeader(294, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(294, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value294, dest);
 		}
 		{
 			int value295 = instance.RegisterEncounterArenaDefenseHeroCount;
-			ProtoWriter.WriteFieldHeader(295, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(295, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value295, dest);
 		}
 		{
 			int value296 = instance.SkillTargetPreviewOffsetY;
-			ProtoWriter.WriteFieldHeader(296, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(296, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value296, dest);
 		}
 		if (instance.SystemEffectAlias != null)
@@ -4562,27 +4562,27 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value298 = instance.EquipmentCompare2;
-			ProtoWriter.WriteFieldHeader(298, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(298, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value298, dest);
 		}
 		{
 			int value299 = instance.EquipmentCompare3;
-			ProtoWriter.WriteFieldHeader(299, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(299, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value299, dest);
 		}
 		{
 			int value300 = instance.ContinueStartDistance;
-			ProtoWriter.WriteFieldHeader(300, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(300, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value300, dest);
 		}
 		{
 			int value301 = instance.UINetworkLoadingPreDelay;
-			ProtoWriter.WriteFieldHeader(301, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(301, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value301, dest);
 		}
 		{
 			int value302 = instance.TacticBattlePositionRadius;
-			ProtoWriter.WriteFieldHeader(302, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(302, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value302, dest);
 		}
 		if (instance.NoCostFirstClearStageAlias1 != null)
@@ -4613,17 +4613,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value307 = instance.CashPackageStoreId;
-			ProtoWriter.WriteFieldHeader(307, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(307, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value307, dest);
 		}
 		{
 			int value308 = instance.IntroShowOnlySpawnTime;
-			ProtoWriter.WriteFieldHeader(308, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(308, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value308, dest);
 		}
 		{
 			int value309 = instance.WorldPageCount;
-			ProtoWriter.WriteFieldHeader(309, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(309, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value309, dest);
 		}
 		if (instance.UseFriendWildCardMailStr != null)
@@ -4634,7 +4634,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value311 = instance.LendFriendSocialCoinValue;
-			ProtoWriter.WriteFieldHeader(311, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(311, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value311, dest);
 		}
 		if (instance.SocialCoinItemAlias != null)
@@ -4645,22 +4645,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value313 = instance.StageAPMin;
-			ProtoWriter.WriteFieldHeader(313, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(313, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value313, dest);
 		}
 		{
 			int value314 = instance.StageAPMax;
-			ProtoWriter.WriteFieldHeader(314, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(314, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value314, dest);
 		}
 		{
 			int value315 = instance.UIFortressTopTabBuffBlinkStartTime;
-			ProtoWriter.WriteFieldHeader(315, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(315, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value315, dest);
 		}
 		{
 			int value316 = instance.AttendancVipRewardRate;
-			ProtoWriter.WriteFieldHeader(316, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(316, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value316, dest);
 		}
 		if (instance.RotatioinGachaOpenAchievementAlias != null)
@@ -4671,12 +4671,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value318 = instance.PublishSocialHeroGrade;
-			ProtoWriter.WriteFieldHeader(318, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(318, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value318, dest);
 		}
 		{
 			int value319 = instance.PublishSocialEquipmentLevel;
-			ProtoWriter.WriteFieldHeader(319, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(319, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value319, dest);
 		}
 		if (instance.PublishSocialSummonHeroTid != null)
@@ -4723,77 +4723,77 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value327 = instance.UIScrollViewDragFactorHorizental;
-			ProtoWriter.WriteFieldHeader(327, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(327, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value327, dest);
 		}
 		{
 			int value328 = instance.UIScrollViewDragFactorVertical;
-			ProtoWriter.WriteFieldHeader(328, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(328, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value328, dest);
 		}
 		{
 			int value329 = instance.RaidPartBreakTime;
-			ProtoWriter.WriteFieldHeader(329, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(329, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value329, dest);
 		}
 		{
 			int value330 = instance.UIScrollViewMomentum;
-			ProtoWriter.WriteFieldHeader(330, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(330, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value330, dest);
 		}
 		{
 			int value331 = instance.UnlimitedMailPeriodDay;
-			ProtoWriter.WriteFieldHeader(331, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(331, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value331, dest);
 		}
 		{
 			int value332 = instance.BattleRepeatDelayTime1;
-			ProtoWriter.WriteFieldHeader(332, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(332, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value332, dest);
 		}
 		{
 			int value333 = instance.BattleRepeatDelayTime2;
-			ProtoWriter.WriteFieldHeader(333, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(333, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value333, dest);
 		}
 		{
 			int value334 = instance.ShowIntroNameUI_DelayTime;
-			ProtoWriter.WriteFieldHeader(334, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(334, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value334, dest);
 		}
 		{
 			int value335 = instance.AutoDownloadMega;
-			ProtoWriter.WriteFieldHeader(335, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(335, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value335, dest);
 		}
 		{
 			int value336 = instance.ChatCellMergerDelayTime;
-			ProtoWriter.WriteFieldHeader(336, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(336, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value336, dest);
 		}
 		{
 			int value337 = instance.ChatCellMax;
-			ProtoWriter.WriteFieldHeader(337, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(337, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value337, dest);
 		}
 		{
 			int value338 = instance.ChattingNormalTotalLimitTime;
-			ProtoWriter.WriteFieldHeader(338, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(338, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value338, dest);
 		}
 		{
 			int value339 = instance.ChattingNormalLimitTime;
-			ProtoWriter.WriteFieldHeader(339, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(339, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value339, dest);
 		}
 		{
 			int value340 = instance.ChattingNormalLimitCount;
-			ProtoWriter.WriteFieldHeader(340, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(340, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value340, dest);
 		}
 		{
 			int value341 = instance.ChattingNormalLimitBanTime;
-			ProtoWriter.WriteFieldHeader(341, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(341, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value341, dest);
 		}
 		if (instance.NotDownloadDummyMeshDataPath != null)
@@ -4814,7 +4814,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			global::FENRALIO.EALStageEnterType value344 = instance.TeamMarkingStageType;
 			// The header is written before the value check. A rejected value leaves a header with
 			// no payload.
-			ProtoWriter.WriteFieldHeader(344, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(344, WireType.Variant, dest);
 			global::FENRALIO.EALStageEnterType eALStageEnterType = value344;
 			if (eALStageEnterType != 0)
 			{
@@ -4865,12 +4865,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value345 = instance.WinDailyPoint;
-			ProtoWriter.WriteFieldHeader(345, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(345, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value345, dest);
 		}
 		{
 			int value346 = instance.LoseDailyPoint;
-			ProtoWriter.WriteFieldHeader(346, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(346, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value346, dest);
 		}
 		if (instance.SocialDungeonPushTitleTid != null)
@@ -4929,38 +4929,38 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value356 = instance.ExchangeRate;
-			ProtoWriter.WriteFieldHeader(356, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(356, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value356, dest);
 		}
 		{
 			// A boolean, written as a one-byte varint 0 or 1 after its two-byte header.
 			bool value357 = instance.ExchangeRoundingDown;
-			ProtoWriter.WriteFieldHeader(357, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(357, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value357, dest);
 		}
 		{
 			int value358 = instance.NecklaceSlotRequiredHeroGrade;
-			ProtoWriter.WriteFieldHeader(358, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(358, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value358, dest);
 		}
 		{
 			int value359 = instance.RingSlotRequiredHeroGrade;
-			ProtoWriter.WriteFieldHeader(359, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(359, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value359, dest);
 		}
 		{
 			int value360 = instance.RotationGachaResetTimeTag;
-			ProtoWriter.WriteFieldHeader(360, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(360, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value360, dest);
 		}
 		{
 			int value361 = instance.RotationGachaPromotionAutoScrollTime;
-			ProtoWriter.WriteFieldHeader(361, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(361, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value361, dest);
 		}
 		{
 			int value362 = instance.EquipEnhanceMaxTimes;
-			ProtoWriter.WriteFieldHeader(362, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(362, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value362, dest);
 		}
 		if (instance.FinishShowDataPath != null)
@@ -4971,17 +4971,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value364 = instance.FinishStepDuration;
-			ProtoWriter.WriteFieldHeader(364, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(364, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value364, dest);
 		}
 		{
 			int value365 = instance.MaxGachaMileage;
-			ProtoWriter.WriteFieldHeader(365, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(365, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value365, dest);
 		}
 		{
 			int value366 = instance.StepUpGachaDuration;
-			ProtoWriter.WriteFieldHeader(366, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(366, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value366, dest);
 		}
 		if (instance.PublishSocialTowerTid != null)
@@ -4992,32 +4992,32 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value368 = instance.AdditionalDownloadPackIndex_Epic1;
-			ProtoWriter.WriteFieldHeader(368, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(368, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value368, dest);
 		}
 		{
 			int value369 = instance.AdditionalDownloadPackIndex_Epic5;
-			ProtoWriter.WriteFieldHeader(369, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(369, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value369, dest);
 		}
 		{
 			int value370 = instance.EndPhaseCameraAttachTime;
-			ProtoWriter.WriteFieldHeader(370, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(370, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value370, dest);
 		}
 		{
 			int value371 = instance.ChattingWhisperMaxCount;
-			ProtoWriter.WriteFieldHeader(371, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(371, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value371, dest);
 		}
 		{
 			int value372 = instance.ArenaRankingVisbleValue;
-			ProtoWriter.WriteFieldHeader(372, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(372, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value372, dest);
 		}
 		{
 			int value373 = instance.TowerRankingVisibleValue;
-			ProtoWriter.WriteFieldHeader(373, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(373, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value373, dest);
 		}
 		if (instance.CameraToastTextureAlias != null)
@@ -5028,14 +5028,14 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			int value375 = instance.DownHitMotionWeightRate;
-			ProtoWriter.WriteFieldHeader(375, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(375, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value375, dest);
 		}
 		{
 			// Field 376 is the highest number in use. A new member should take 377 or above, and
 			// its header stays two bytes up to field 2047.
 			int value376 = instance.VisualNovelTalkAuthNext;
-			ProtoWriter.WriteFieldHeader(376, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(376, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value376, dest);
 		}
 	}

@@ -287,9 +287,9 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 		case 0:
 			return default(FENRALIO.EALRewardMemberType);
 		case 1:
-			return FENRALIO.EALRewardMemberType.LUCKY_HERO_TEXTURE;
+			return FENRALIO.EALRewardMemberType.RewardEquipment;
 		case 2:
-			return FENRALIO.EALRewardMemberType.LUCKY_PET_TEXTURE;
+			return FENRALIO.EALRewardMemberType.Hero;
 		default:
 			reader.ThrowEnumException(typeof (FENRALIO.EALRewardMemberType), num);
 			// Reached only if ThrowEnumException returns without throwing; it satisfies the

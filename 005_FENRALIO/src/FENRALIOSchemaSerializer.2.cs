@@ -60,25 +60,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 {
                     // Wire value 0 maps here. This is also the member that an absent field would
                     // not set, because absent fields leave AcquireType1 untouched.
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     // Values outside 0 to 18, including negative ones, go to ThrowEnumException.
                     // This is how an unknown measurement type is rejected instead of being stored.
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
@@ -103,25 +103,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 // Setting AcquireType2 does not touch AcquireType1. Each pair is stored
@@ -147,25 +147,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType3 = value; continue;
@@ -187,25 +187,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType4 = value; continue;
@@ -227,25 +227,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType5 = value; continue;
@@ -267,25 +267,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType6 = value; continue;
@@ -307,25 +307,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType7 = value; continue;
@@ -347,25 +347,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType8 = value; continue;
@@ -387,25 +387,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType9 = value; continue;
@@ -428,25 +428,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 }
                 switch (enumValue = source.ReadInt32())
                 {
-                    case 0: value = FENRALIO.EALAcquireType.EALAT_ABFTotal; break;
-                    case 1: value = FENRALIO.EALAcquireType.EALAT_VolatilityTotal; break;
-                    case 2: value = FENRALIO.EALAcquireType.EALAT_AccuracyTotal; break;
-                    case 3: value = FENRALIO.EALAcquireType.EALAT_AdoptedTotal; break;
-                    case 4: value = FENRALIO.EALAcquireType.EALAT_AgeTotal; break;
-                    case 5: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyAvgWithoutABF; break;
-                    case 6: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotal; break;
-                    case 7: value = FENRALIO.EALAcquireType.EALAT_AroundLethargyTotalWithoutABF; break;
-                    case 8: value = FENRALIO.EALAcquireType.EALAT_AvgWithoutABF; break;
-                    case 9: value = FENRALIO.EALAcquireType.EALAT_CPS; break;
-                    case 10: value = FENRALIO.EALAcquireType.EALAT_CPSTotal; break;
-                    case 11: value = FENRALIO.EALAcquireType.EALAT_CPSTotalWithoutABF; break;
-                    case 12: value = FENRALIO.EALAcquireType.EALAT_Count; break;
-                    case 13: value = FENRALIO.EALAcquireType.EALAT_CountTotal; break;
-                    case 14: value = FENRALIO.EALAcquireType.EALAT_CountTotalWoGBF; break;
-                    case 15: value = FENRALIO.EALAcquireType.EALAT_CPSAndErr; break;
-                    case 16: value = FENRALIO.EALAcquireType.EALAT_CountAndErr; break;
-                    case 17: value = FENRALIO.EALAcquireType.EALAT_LismdTotal; break;
-                    case 18: value = FENRALIO.EALAcquireType.EALAT_Rho; break;
+                    case 0: value = FENRALIO.EALAcquireType.None; break;
+                    case 1: value = FENRALIO.EALAcquireType.Adventure; break;
+                    case 2: value = FENRALIO.EALAcquireType.Dungeon; break;
+                    case 3: value = FENRALIO.EALAcquireType.Store; break;
+                    case 4: value = FENRALIO.EALAcquireType.Raid; break;
+                    case 5: value = FENRALIO.EALAcquireType.Confinite; break;
+                    case 6: value = FENRALIO.EALAcquireType.Episode; break;
+                    case 7: value = FENRALIO.EALAcquireType.Arena; break;
+                    case 8: value = FENRALIO.EALAcquireType.Rival; break;
+                    case 9: value = FENRALIO.EALAcquireType.HeroManage; break;
+                    case 10: value = FENRALIO.EALAcquireType.Equipment; break;
+                    case 11: value = FENRALIO.EALAcquireType.Friend; break;
+                    case 12: value = FENRALIO.EALAcquireType.MailBox; break;
+                    case 13: value = FENRALIO.EALAcquireType.GoldMine; break;
+                    case 14: value = FENRALIO.EALAcquireType.GemMine; break;
+                    case 15: value = FENRALIO.EALAcquireType.AetherMine; break;
+                    case 16: value = FENRALIO.EALAcquireType.EventList; break;
+                    case 17: value = FENRALIO.EALAcquireType.Command; break;
+                    case 18: value = FENRALIO.EALAcquireType.Tower; break;
                     default: source.ThrowEnumException(typeof(FENRALIO.EALAcquireType), enumValue); break;
                 }
                 obj.AcquireType10 = value; continue;

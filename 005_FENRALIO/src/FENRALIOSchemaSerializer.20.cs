@@ -111,31 +111,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 		// new member must be added here and in Read, or writing it throws.
 		switch (valueStageType)
 		{
-		case FENRALIO.EALStageEnterType.NONE:
+		case FENRALIO.EALStageEnterType.None:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case FENRALIO.EALStageEnterType.STAGE:
+		case FENRALIO.EALStageEnterType.General:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case FENRALIO.EALStageEnterType.STAGE10:
+		case FENRALIO.EALStageEnterType.Dungeon:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case FENRALIO.EALStageEnterType.NPC:
+		case FENRALIO.EALStageEnterType.Epic:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case FENRALIO.EALStageEnterType.LEGION_RAID:
+		case FENRALIO.EALStageEnterType.Adventure:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case FENRALIO.EALStageEnterType.TEAM_ARENA:
+		case FENRALIO.EALStageEnterType.Raid:
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-		case FENRALIO.EALStageEnterType.HERO_ARENA:
+		case FENRALIO.EALStageEnterType.Arena:
 			ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-		case FENRALIO.EALStageEnterType.FREE_PVP:
+		case FENRALIO.EALStageEnterType.EternityTower:
 			ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-		case FENRALIO.EALStageEnterType.GUILD_MATCH:
+		case FENRALIO.EALStageEnterType.Rival:
 			ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -150,31 +150,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		switch (valueStageType2)
 		{
-		case FENRALIO.EALStageEnterType.NONE:
+		case FENRALIO.EALStageEnterType.None:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case FENRALIO.EALStageEnterType.STAGE:
+		case FENRALIO.EALStageEnterType.General:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case FENRALIO.EALStageEnterType.STAGE10:
+		case FENRALIO.EALStageEnterType.Dungeon:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case FENRALIO.EALStageEnterType.NPC:
+		case FENRALIO.EALStageEnterType.Epic:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case FENRALIO.EALStageEnterType.LEGION_RAID:
+		case FENRALIO.EALStageEnterType.Adventure:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case FENRALIO.EALStageEnterType.TEAM_ARENA:
+		case FENRALIO.EALStageEnterType.Raid:
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-		case FENRALIO.EALStageEnterType.HERO_ARENA:
+		case FENRALIO.EALStageEnterType.Arena:
 			ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-		case FENRALIO.EALStageEnterType.FREE_PVP:
+		case FENRALIO.EALStageEnterType.EternityTower:
 			ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-		case FENRALIO.EALStageEnterType.GUILD_MATCH:
+		case FENRALIO.EALStageEnterType.Rival:
 			ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -302,31 +302,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 				switch (valueStageType)
 				{
 				case 0:
-					StageType = FENRALIO.EALStageEnterType.NONE;
+					StageType = FENRALIO.EALStageEnterType.None;
 					break;
 				case 1:
-					StageType = FENRALIO.EALStageEnterType.STAGE;
+					StageType = FENRALIO.EALStageEnterType.General;
 					break;
 				case 2:
-					StageType = FENRALIO.EALStageEnterType.STAGE10;
+					StageType = FENRALIO.EALStageEnterType.Dungeon;
 					break;
 				case 3:
-					StageType = FENRALIO.EALStageEnterType.NPC;
+					StageType = FENRALIO.EALStageEnterType.Epic;
 					break;
 				case 4:
-					StageType = FENRALIO.EALStageEnterType.LEGION_RAID;
+					StageType = FENRALIO.EALStageEnterType.Adventure;
 					break;
 				case 5:
-					StageType = FENRALIO.EALStageEnterType.TEAM_ARENA;
+					StageType = FENRALIO.EALStageEnterType.Raid;
 					break;
 				case 6:
-					StageType = FENRALIO.EALStageEnterType.HERO_ARENA;
+					StageType = FENRALIO.EALStageEnterType.Arena;
 					break;
 				case 7:
-					StageType = FENRALIO.EALStageEnterType.FREE_PVP;
+					StageType = FENRALIO.EALStageEnterType.EternityTower;
 					break;
 				case 8:
-					StageType = FENRALIO.EALStageEnterType.GUILD_MATCH;
+					StageType = FENRALIO.EALStageEnterType.Rival;
 					break;
 				default:
 					// Wire values outside 0 to 8 throw here. The default assignment only satisfies
@@ -353,31 +353,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 				switch (valueStageType2)
 				{
 				case 0:
-					StageType2 = FENRALIO.EALStageEnterType.NONE;
+					StageType2 = FENRALIO.EALStageEnterType.None;
 					break;
 				case 1:
-					StageType2 = FENRALIO.EALStageEnterType.STAGE;
+					StageType2 = FENRALIO.EALStageEnterType.General;
 					break;
 				case 2:
-					StageType2 = FENRALIO.EALStageEnterType.STAGE10;
+					StageType2 = FENRALIO.EALStageEnterType.Dungeon;
 					break;
 				case 3:
-					StageType2 = FENRALIO.EALStageEnterType.NPC;
+					StageType2 = FENRALIO.EALStageEnterType.Epic;
 					break;
 				case 4:
-					StageType2 = FENRALIO.EALStageEnterType.LEGION_RAID;
+					StageType2 = FENRALIO.EALStageEnterType.Adventure;
 					break;
 				case 5:
-					StageType2 = FENRALIO.EALStageEnterType.TEAM_ARENA;
+					StageType2 = FENRALIO.EALStageEnterType.Raid;
 					break;
 				case 6:
-					StageType2 = FENRALIO.EALStageEnterType.HERO_ARENA;
+					StageType2 = FENRALIO.EALStageEnterType.Arena;
 					break;
 				case 7:
-					StageType2 = FENRALIO.EALStageEnterType.FREE_PVP;
+					StageType2 = FENRALIO.EALStageEnterType.EternityTower;
 					break;
 				case 8:
-					StageType2 = FENRALIO.EALStageEnterType.GUILD_MATCH;
+					StageType2 = FENRALIO.EALStageEnterType.Rival;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(FENRALIO.EALStageEnterType), valueStageType2);
@@ -667,19 +667,19 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 		// partway through the message.
 		switch (valueType)
 		{
-		case FENRALIO.EALDungeonType.NORMAL:
+		case FENRALIO.EALDungeonType.Normal:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case FENRALIO.EALDungeonType.GIGANTIC:
+		case FENRALIO.EALDungeonType.Week:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case FENRALIO.EALDungeonType.PERSONAL_RAID:
+		case FENRALIO.EALDungeonType.Event:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case FENRALIO.EALDungeonType.CASH_ITEM:
+		case FENRALIO.EALDungeonType.Social:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case FENRALIO.EALDungeonType.LEGIONRAID:
+		case FENRALIO.EALDungeonType.Raid:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -703,13 +703,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 		// case here makes writing that member throw.
 		switch (valueClearLimitType)
 		{
-		case FENRALIO.EALDungeonClearLimitType.NONE:
+		case FENRALIO.EALDungeonClearLimitType.None:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case FENRALIO.EALDungeonClearLimitType.ONCE_A_DAY:
+		case FENRALIO.EALDungeonClearLimitType.Daily:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case FENRALIO.EALDungeonClearLimitType.ALL:
+		case FENRALIO.EALDungeonClearLimitType.Event:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:

@@ -361,16 +361,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, difficulty);
                 break;
-            case FENRALIO.EALDungeonDifficulty.EASY:
+            case FENRALIO.EALDungeonDifficulty.Easy:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case FENRALIO.EALDungeonDifficulty.NORMAL:
+            case FENRALIO.EALDungeonDifficulty.Normal:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case FENRALIO.EALDungeonDifficulty.HARD:
+            case FENRALIO.EALDungeonDifficulty.Hard:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case FENRALIO.EALDungeonDifficulty.VERYHARD:
+            case FENRALIO.EALDungeonDifficulty.Extreme:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
         }
@@ -487,16 +487,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             source.ThrowEnumException(typeof(FENRALIO.EALDungeonDifficulty), value);
                             break;
                         case 0:
-                            difficulty = FENRALIO.EALDungeonDifficulty.EASY;
+                            difficulty = FENRALIO.EALDungeonDifficulty.Easy;
                             break;
                         case 1:
-                            difficulty = FENRALIO.EALDungeonDifficulty.NORMAL;
+                            difficulty = FENRALIO.EALDungeonDifficulty.Normal;
                             break;
                         case 2:
-                            difficulty = FENRALIO.EALDungeonDifficulty.HARD;
+                            difficulty = FENRALIO.EALDungeonDifficulty.Hard;
                             break;
                         case 3:
-                            difficulty = FENRALIO.EALDungeonDifficulty.VERYHARD;
+                            difficulty = FENRALIO.EALDungeonDifficulty.Extreme;
                             break;
                     }
                     obj.Difficulty = difficulty;

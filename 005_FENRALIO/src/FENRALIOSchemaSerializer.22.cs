@@ -150,7 +150,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         oneof = value.TargetTeamType;
         // Scalar fields are always written, even when zero or false, so a value read back matches
         // exactly whatever defaults the constructor sets.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         int teamType = (int)oneof;
         // Values outside 0..3 throw before any payload is written, but the field-2 header above is
         // already in the stream, so a failed write leaves a partial record in dest.
@@ -162,17 +162,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // field 3.
         bool tmp;
         tmp = value.bInstant;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp, dest);
 
         int tmp0;
         tmp0 = value.RangeRadiusMin;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp0, dest);
 
         int tmp1;
         tmp1 = value.RangeRadiusMax;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp1, dest);
 
         string tmp2;
@@ -184,22 +184,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
 
         int tmp3;
         tmp3 = value.ComponentShow;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp3, dest);
 
         int tmp4;
         tmp4 = value.RepeatInterval;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp4, dest);
 
         int tmp5;
         tmp5 = value.RepeatCount;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp5, dest);
 
         bool tmp6;
         tmp6 = value.bDestroyWithParent;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp6, dest);
     }
 

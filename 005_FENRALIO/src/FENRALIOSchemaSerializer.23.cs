@@ -37,16 +37,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // stored. A newly added member has no case, so it throws until one is added.
         switch (target)
         {
-        case FENRALIO.EALEffectGroupTarget.Self:
+        case FENRALIO.EALEffectGroupTarget.Caster:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALEffectGroupTarget.Target:
+        case FENRALIO.EALEffectGroupTarget.FirstTarget:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALEffectGroupTarget.Location:
+        case FENRALIO.EALEffectGroupTarget.SecondTarget:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALEffectGroupTarget.Monster:
+        case FENRALIO.EALEffectGroupTarget.FirstSecondTarget:
             ProtoWriter.WriteInt32(3, writer);
             break;
         default:
@@ -60,13 +60,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (teamType)
         {
-        case FENRALIO.EALEffectGroupTeamType.None:
+        case FENRALIO.EALEffectGroupTeamType.All:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALEffectGroupTeamType.TargetTeam:
+        case FENRALIO.EALEffectGroupTeamType.Ally:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALEffectGroupTeamType.SelfTeam:
+        case FENRALIO.EALEffectGroupTeamType.Enemy:
             ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -94,37 +94,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         switch (skillResult)
         {
-        case FENRALIO.EALSkillResult.BothSuccess:
+        case FENRALIO.EALSkillResult.None:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALSkillResult.BothFail:
+        case FENRALIO.EALSkillResult.Hit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALSkillResult.Miss:
+        case FENRALIO.EALSkillResult.CriticalHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALSkillResult.CriticalSuccess:
+        case FENRALIO.EALSkillResult.Dodge:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case FENRALIO.EALSkillResult.Guard:
+        case FENRALIO.EALSkillResult.Parry:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case FENRALIO.EALSkillResult.Block:
+        case FENRALIO.EALSkillResult.Glance:
             ProtoWriter.WriteInt32(5, writer);
             break;
-        case FENRALIO.EALSkillResult.AttackSuccess:
+        case FENRALIO.EALSkillResult.Resist:
             ProtoWriter.WriteInt32(6, writer);
             break;
-        case FENRALIO.EALSkillResult.Hit:
+        case FENRALIO.EALSkillResult.Smite:
             ProtoWriter.WriteInt32(7, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_Hit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit:
             ProtoWriter.WriteInt32(8, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_SelfHit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit_Parry:
             ProtoWriter.WriteInt32(9, writer);
             break;
-        case FENRALIO.EALSkillResult.Collapse:
+        case FENRALIO.EALSkillResult.All:
             ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -136,37 +136,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         switch (skillResult2)
         {
-        case FENRALIO.EALSkillResult.BothSuccess:
+        case FENRALIO.EALSkillResult.None:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALSkillResult.BothFail:
+        case FENRALIO.EALSkillResult.Hit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALSkillResult.Miss:
+        case FENRALIO.EALSkillResult.CriticalHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALSkillResult.CriticalSuccess:
+        case FENRALIO.EALSkillResult.Dodge:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case FENRALIO.EALSkillResult.Guard:
+        case FENRALIO.EALSkillResult.Parry:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case FENRALIO.EALSkillResult.Block:
+        case FENRALIO.EALSkillResult.Glance:
             ProtoWriter.WriteInt32(5, writer);
             break;
-        case FENRALIO.EALSkillResult.AttackSuccess:
+        case FENRALIO.EALSkillResult.Resist:
             ProtoWriter.WriteInt32(6, writer);
             break;
-        case FENRALIO.EALSkillResult.Hit:
+        case FENRALIO.EALSkillResult.Smite:
             ProtoWriter.WriteInt32(7, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_Hit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit:
             ProtoWriter.WriteInt32(8, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_SelfHit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit_Parry:
             ProtoWriter.WriteInt32(9, writer);
             break;
-        case FENRALIO.EALSkillResult.Collapse:
+        case FENRALIO.EALSkillResult.All:
             ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -178,37 +178,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         switch (skillResult3)
         {
-        case FENRALIO.EALSkillResult.BothSuccess:
+        case FENRALIO.EALSkillResult.None:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALSkillResult.BothFail:
+        case FENRALIO.EALSkillResult.Hit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALSkillResult.Miss:
+        case FENRALIO.EALSkillResult.CriticalHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALSkillResult.CriticalSuccess:
+        case FENRALIO.EALSkillResult.Dodge:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case FENRALIO.EALSkillResult.Guard:
+        case FENRALIO.EALSkillResult.Parry:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case FENRALIO.EALSkillResult.Block:
+        case FENRALIO.EALSkillResult.Glance:
             ProtoWriter.WriteInt32(5, writer);
             break;
-        case FENRALIO.EALSkillResult.AttackSuccess:
+        case FENRALIO.EALSkillResult.Resist:
             ProtoWriter.WriteInt32(6, writer);
             break;
-        case FENRALIO.EALSkillResult.Hit:
+        case FENRALIO.EALSkillResult.Smite:
             ProtoWriter.WriteInt32(7, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_Hit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit:
             ProtoWriter.WriteInt32(8, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_SelfHit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit_Parry:
             ProtoWriter.WriteInt32(9, writer);
             break;
-        case FENRALIO.EALSkillResult.Collapse:
+        case FENRALIO.EALSkillResult.All:
             ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -220,37 +220,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         switch (skillResult4)
         {
-        case FENRALIO.EALSkillResult.BothSuccess:
+        case FENRALIO.EALSkillResult.None:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALSkillResult.BothFail:
+        case FENRALIO.EALSkillResult.Hit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALSkillResult.Miss:
+        case FENRALIO.EALSkillResult.CriticalHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALSkillResult.CriticalSuccess:
+        case FENRALIO.EALSkillResult.Dodge:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case FENRALIO.EALSkillResult.Guard:
+        case FENRALIO.EALSkillResult.Parry:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case FENRALIO.EALSkillResult.Block:
+        case FENRALIO.EALSkillResult.Glance:
             ProtoWriter.WriteInt32(5, writer);
             break;
-        case FENRALIO.EALSkillResult.AttackSuccess:
+        case FENRALIO.EALSkillResult.Resist:
             ProtoWriter.WriteInt32(6, writer);
             break;
-        case FENRALIO.EALSkillResult.Hit:
+        case FENRALIO.EALSkillResult.Smite:
             ProtoWriter.WriteInt32(7, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_Hit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit:
             ProtoWriter.WriteInt32(8, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_SelfHit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit_Parry:
             ProtoWriter.WriteInt32(9, writer);
             break;
-        case FENRALIO.EALSkillResult.Collapse:
+        case FENRALIO.EALSkillResult.All:
             ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -262,37 +262,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         switch (skillResult5)
         {
-        case FENRALIO.EALSkillResult.BothSuccess:
+        case FENRALIO.EALSkillResult.None:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALSkillResult.BothFail:
+        case FENRALIO.EALSkillResult.Hit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALSkillResult.Miss:
+        case FENRALIO.EALSkillResult.CriticalHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALSkillResult.CriticalSuccess:
+        case FENRALIO.EALSkillResult.Dodge:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case FENRALIO.EALSkillResult.Guard:
+        case FENRALIO.EALSkillResult.Parry:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case FENRALIO.EALSkillResult.Block:
+        case FENRALIO.EALSkillResult.Glance:
             ProtoWriter.WriteInt32(5, writer);
             break;
-        case FENRALIO.EALSkillResult.AttackSuccess:
+        case FENRALIO.EALSkillResult.Resist:
             ProtoWriter.WriteInt32(6, writer);
             break;
-        case FENRALIO.EALSkillResult.Hit:
+        case FENRALIO.EALSkillResult.Smite:
             ProtoWriter.WriteInt32(7, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_Hit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit:
             ProtoWriter.WriteInt32(8, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_SelfHit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit_Parry:
             ProtoWriter.WriteInt32(9, writer);
             break;
-        case FENRALIO.EALSkillResult.Collapse:
+        case FENRALIO.EALSkillResult.All:
             ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -304,37 +304,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         switch (skillResult6)
         {
-        case FENRALIO.EALSkillResult.BothSuccess:
+        case FENRALIO.EALSkillResult.None:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALSkillResult.BothFail:
+        case FENRALIO.EALSkillResult.Hit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALSkillResult.Miss:
+        case FENRALIO.EALSkillResult.CriticalHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALSkillResult.CriticalSuccess:
+        case FENRALIO.EALSkillResult.Dodge:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case FENRALIO.EALSkillResult.Guard:
+        case FENRALIO.EALSkillResult.Parry:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case FENRALIO.EALSkillResult.Block:
+        case FENRALIO.EALSkillResult.Glance:
             ProtoWriter.WriteInt32(5, writer);
             break;
-        case FENRALIO.EALSkillResult.AttackSuccess:
+        case FENRALIO.EALSkillResult.Resist:
             ProtoWriter.WriteInt32(6, writer);
             break;
-        case FENRALIO.EALSkillResult.Hit:
+        case FENRALIO.EALSkillResult.Smite:
             ProtoWriter.WriteInt32(7, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_Hit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit:
             ProtoWriter.WriteInt32(8, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_SelfHit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit_Parry:
             ProtoWriter.WriteInt32(9, writer);
             break;
-        case FENRALIO.EALSkillResult.Collapse:
+        case FENRALIO.EALSkillResult.All:
             ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -346,37 +346,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         switch (skillResult7)
         {
-        case FENRALIO.EALSkillResult.BothSuccess:
+        case FENRALIO.EALSkillResult.None:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case FENRALIO.EALSkillResult.BothFail:
+        case FENRALIO.EALSkillResult.Hit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case FENRALIO.EALSkillResult.Miss:
+        case FENRALIO.EALSkillResult.CriticalHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case FENRALIO.EALSkillResult.CriticalSuccess:
+        case FENRALIO.EALSkillResult.Dodge:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case FENRALIO.EALSkillResult.Guard:
+        case FENRALIO.EALSkillResult.Parry:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case FENRALIO.EALSkillResult.Block:
+        case FENRALIO.EALSkillResult.Glance:
             ProtoWriter.WriteInt32(5, writer);
             break;
-        case FENRALIO.EALSkillResult.AttackSuccess:
+        case FENRALIO.EALSkillResult.Resist:
             ProtoWriter.WriteInt32(6, writer);
             break;
-        case FENRALIO.EALSkillResult.Hit:
+        case FENRALIO.EALSkillResult.Smite:
             ProtoWriter.WriteInt32(7, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_Hit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit:
             ProtoWriter.WriteInt32(8, writer);
             break;
-        case FENRALIO.EALSkillResult.Team_SelfHit:
+        case FENRALIO.EALSkillResult.Hit_CriticalHit_Parry:
             ProtoWriter.WriteInt32(9, writer);
             break;
-        case FENRALIO.EALSkillResult.Collapse:
+        case FENRALIO.EALSkillResult.All:
             ProtoWriter.WriteInt32(10, writer);
             break;
         default:

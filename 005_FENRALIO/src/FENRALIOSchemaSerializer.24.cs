@@ -71,19 +71,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            elementOfTarget = EALEffectGroupTarget.Self;
+                            elementOfTarget = EALEffectGroupTarget.Caster;
                             break;
 
                         case 1:
-                            elementOfTarget = EALEffectGroupTarget.OneEnemy;
+                            elementOfTarget = EALEffectGroupTarget.FirstTarget;
                             break;
 
                         case 2:
-                            elementOfTarget = EALEffectGroupTarget.AllEnemy;
+                            elementOfTarget = EALEffectGroupTarget.SecondTarget;
                             break;
 
                         case 3:
-                            elementOfTarget = EALEffectGroupTarget.OneFriend;
+                            elementOfTarget = EALEffectGroupTarget.FirstSecondTarget;
                             break;
 
                         default:
@@ -108,11 +108,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            elementOfTeamType = EALEffectGroupTeamType.Group;
+                            elementOfTeamType = EALEffectGroupTeamType.All;
                             break;
 
                         case 1:
-                            elementOfTeamType = EALEffectGroupTeamType.Friendly;
+                            elementOfTeamType = EALEffectGroupTeamType.Ally;
                             break;
 
                         case 2:
@@ -172,43 +172,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             break;
 
                         case 1:
-                            elementOfSkillResult = EALSkillResult.Attack;
+                            elementOfSkillResult = EALSkillResult.Hit;
                             break;
 
                         case 2:
-                            elementOfSkillResult = EALSkillResult.Attack_Critical;
+                            elementOfSkillResult = EALSkillResult.CriticalHit;
                             break;
 
                         case 3:
-                            elementOfSkillResult = EALSkillResult.Attack_Blocked;
+                            elementOfSkillResult = EALSkillResult.Dodge;
                             break;
 
                         case 4:
-                            elementOfSkillResult = EALSkillResult.Evade;
+                            elementOfSkillResult = EALSkillResult.Parry;
                             break;
 
                         case 5:
-                            elementOfSkillResult = EALSkillResult.Countered;
+                            elementOfSkillResult = EALSkillResult.Glance;
                             break;
 
                         case 6:
-                            elementOfSkillResult = EALSkillResult.Counter;
+                            elementOfSkillResult = EALSkillResult.Resist;
                             break;
 
                         case 7:
-                            elementOfSkillResult = EALSkillResult.Die;
+                            elementOfSkillResult = EALSkillResult.Smite;
                             break;
 
                         case 8:
-                            elementOfSkillResult = EALSkillResult.Kill;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit;
                             break;
 
                         case 9:
-                            elementOfSkillResult = EALSkillResult.All;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit_Parry;
                             break;
 
                         case 10:
-                            elementOfSkillResult = EALSkillResult.AttackHit;
+                            elementOfSkillResult = EALSkillResult.All;
                             break;
 
                         // An 11 or a negative value lands here and throws, aborting the whole
@@ -235,43 +235,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             break;
 
                         case 1:
-                            elementOfSkillResult = EALSkillResult.Attack;
+                            elementOfSkillResult = EALSkillResult.Hit;
                             break;
 
                         case 2:
-                            elementOfSkillResult = EALSkillResult.Attack_Critical;
+                            elementOfSkillResult = EALSkillResult.CriticalHit;
                             break;
 
                         case 3:
-                            elementOfSkillResult = EALSkillResult.Attack_Blocked;
+                            elementOfSkillResult = EALSkillResult.Dodge;
                             break;
 
                         case 4:
-                            elementOfSkillResult = EALSkillResult.Evade;
+                            elementOfSkillResult = EALSkillResult.Parry;
                             break;
 
                         case 5:
-                            elementOfSkillResult = EALSkillResult.Countered;
+                            elementOfSkillResult = EALSkillResult.Glance;
                             break;
 
                         case 6:
-                            elementOfSkillResult = EALSkillResult.Counter;
+                            elementOfSkillResult = EALSkillResult.Resist;
                             break;
 
                         case 7:
-                            elementOfSkillResult = EALSkillResult.Die;
+                            elementOfSkillResult = EALSkillResult.Smite;
                             break;
 
                         case 8:
-                            elementOfSkillResult = EALSkillResult.Kill;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit;
                             break;
 
                         case 9:
-                            elementOfSkillResult = EALSkillResult.All;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit_Parry;
                             break;
 
                         case 10:
-                            elementOfSkillResult = EALSkillResult.AttackHit;
+                            elementOfSkillResult = EALSkillResult.All;
                             break;
 
                         default:
@@ -298,43 +298,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             break;
 
                         case 1:
-                            elementOfSkillResult = EALSkillResult.Attack;
+                            elementOfSkillResult = EALSkillResult.Hit;
                             break;
 
                         case 2:
-                            elementOfSkillResult = EALSkillResult.Attack_Critical;
+                            elementOfSkillResult = EALSkillResult.CriticalHit;
                             break;
 
                         case 3:
-                            elementOfSkillResult = EALSkillResult.Attack_Blocked;
+                            elementOfSkillResult = EALSkillResult.Dodge;
                             break;
 
                         case 4:
-                            elementOfSkillResult = EALSkillResult.Evade;
+                            elementOfSkillResult = EALSkillResult.Parry;
                             break;
 
                         case 5:
-                            elementOfSkillResult = EALSkillResult.Countered;
+                            elementOfSkillResult = EALSkillResult.Glance;
                             break;
 
                         case 6:
-                            elementOfSkillResult = EALSkillResult.Counter;
+                            elementOfSkillResult = EALSkillResult.Resist;
                             break;
 
                         case 7:
-                            elementOfSkillResult = EALSkillResult.Die;
+                            elementOfSkillResult = EALSkillResult.Smite;
                             break;
 
                         case 8:
-                            elementOfSkillResult = EALSkillResult.Kill;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit;
                             break;
 
                         case 9:
-                            elementOfSkillResult = EALSkillResult.All;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit_Parry;
                             break;
 
                         case 10:
-                            elementOfSkillResult = EALSkillResult.AttackHit;
+                            elementOfSkillResult = EALSkillResult.All;
                             break;
 
                         default:
@@ -359,43 +359,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             break;
 
                         case 1:
-                            elementOfSkillResult = EALSkillResult.Attack;
+                            elementOfSkillResult = EALSkillResult.Hit;
                             break;
 
                         case 2:
-                            elementOfSkillResult = EALSkillResult.Attack_Critical;
+                            elementOfSkillResult = EALSkillResult.CriticalHit;
                             break;
 
                         case 3:
-                            elementOfSkillResult = EALSkillResult.Attack_Blocked;
+                            elementOfSkillResult = EALSkillResult.Dodge;
                             break;
 
                         case 4:
-                            elementOfSkillResult = EALSkillResult.Evade;
+                            elementOfSkillResult = EALSkillResult.Parry;
                             break;
 
                         case 5:
-                            elementOfSkillResult = EALSkillResult.Countered;
+                            elementOfSkillResult = EALSkillResult.Glance;
                             break;
 
                         case 6:
-                            elementOfSkillResult = EALSkillResult.Counter;
+                            elementOfSkillResult = EALSkillResult.Resist;
                             break;
 
                         case 7:
-                            elementOfSkillResult = EALSkillResult.Die;
+                            elementOfSkillResult = EALSkillResult.Smite;
                             break;
 
                         case 8:
-                            elementOfSkillResult = EALSkillResult.Kill;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit;
                             break;
 
                         case 9:
-                            elementOfSkillResult = EALSkillResult.All;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit_Parry;
                             break;
 
                         case 10:
-                            elementOfSkillResult = EALSkillResult.AttackHit;
+                            elementOfSkillResult = EALSkillResult.All;
                             break;
 
                         default:
@@ -420,43 +420,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             break;
 
                         case 1:
-                            elementOfSkillResult = EALSkillResult.Attack;
+                            elementOfSkillResult = EALSkillResult.Hit;
                             break;
 
                         case 2:
-                            elementOfSkillResult = EALSkillResult.Attack_Critical;
+                            elementOfSkillResult = EALSkillResult.CriticalHit;
                             break;
 
                         case 3:
-                            elementOfSkillResult = EALSkillResult.Attack_Blocked;
+                            elementOfSkillResult = EALSkillResult.Dodge;
                             break;
 
                         case 4:
-                            elementOfSkillResult = EALSkillResult.Evade;
+                            elementOfSkillResult = EALSkillResult.Parry;
                             break;
 
                         case 5:
-                            elementOfSkillResult = EALSkillResult.Countered;
+                            elementOfSkillResult = EALSkillResult.Glance;
                             break;
 
                         case 6:
-                            elementOfSkillResult = EALSkillResult.Counter;
+                            elementOfSkillResult = EALSkillResult.Resist;
                             break;
 
                         case 7:
-                            elementOfSkillResult = EALSkillResult.Die;
+                            elementOfSkillResult = EALSkillResult.Smite;
                             break;
 
                         case 8:
-                            elementOfSkillResult = EALSkillResult.Kill;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit;
                             break;
 
                         case 9:
-                            elementOfSkillResult = EALSkillResult.All;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit_Parry;
                             break;
 
                         case 10:
-                            elementOfSkillResult = EALSkillResult.AttackHit;
+                            elementOfSkillResult = EALSkillResult.All;
                             break;
 
                         default:
@@ -481,43 +481,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             break;
 
                         case 1:
-                            elementOfSkillResult = EALSkillResult.Attack;
+                            elementOfSkillResult = EALSkillResult.Hit;
                             break;
 
                         case 2:
-                            elementOfSkillResult = EALSkillResult.Attack_Critical;
+                            elementOfSkillResult = EALSkillResult.CriticalHit;
                             break;
 
                         case 3:
-                            elementOfSkillResult = EALSkillResult.Attack_Blocked;
+                            elementOfSkillResult = EALSkillResult.Dodge;
                             break;
 
                         case 4:
-                            elementOfSkillResult = EALSkillResult.Evade;
+                            elementOfSkillResult = EALSkillResult.Parry;
                             break;
 
                         case 5:
-                            elementOfSkillResult = EALSkillResult.Countered;
+                            elementOfSkillResult = EALSkillResult.Glance;
                             break;
 
                         case 6:
-                            elementOfSkillResult = EALSkillResult.Counter;
+                            elementOfSkillResult = EALSkillResult.Resist;
                             break;
 
                         case 7:
-                            elementOfSkillResult = EALSkillResult.Die;
+                            elementOfSkillResult = EALSkillResult.Smite;
                             break;
 
                         case 8:
-                            elementOfSkillResult = EALSkillResult.Kill;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit;
                             break;
 
                         case 9:
-                            elementOfSkillResult = EALSkillResult.All;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit_Parry;
                             break;
 
                         case 10:
-                            elementOfSkillResult = EALSkillResult.AttackHit;
+                            elementOfSkillResult = EALSkillResult.All;
                             break;
 
                         default:
@@ -542,43 +542,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                             break;
 
                         case 1:
-                            elementOfSkillResult = EALSkillResult.Attack;
+                            elementOfSkillResult = EALSkillResult.Hit;
                             break;
 
                         case 2:
-                            elementOfSkillResult = EALSkillResult.Attack_Critical;
+                            elementOfSkillResult = EALSkillResult.CriticalHit;
                             break;
 
                         case 3:
-                            elementOfSkillResult = EALSkillResult.Attack_Blocked;
+                            elementOfSkillResult = EALSkillResult.Dodge;
                             break;
 
                         case 4:
-                            elementOfSkillResult = EALSkillResult.Evade;
+                            elementOfSkillResult = EALSkillResult.Parry;
                             break;
 
                         case 5:
-                            elementOfSkillResult = EALSkillResult.Countered;
+                            elementOfSkillResult = EALSkillResult.Glance;
                             break;
 
                         case 6:
-                            elementOfSkillResult = EALSkillResult.Counter;
+                            elementOfSkillResult = EALSkillResult.Resist;
                             break;
 
                         case 7:
-                            elementOfSkillResult = EALSkillResult.Die;
+                            elementOfSkillResult = EALSkillResult.Smite;
                             break;
 
                         case 8:
-                            elementOfSkillResult = EALSkillResult.Kill;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit;
                             break;
 
                         case 9:
-                            elementOfSkillResult = EALSkillResult.All;
+                            elementOfSkillResult = EALSkillResult.Hit_CriticalHit_Parry;
                             break;
 
                         case 10:
-                            elementOfSkillResult = EALSkillResult.AttackHit;
+                            elementOfSkillResult = EALSkillResult.All;
                             break;
 
                         default:
@@ -689,15 +689,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // Under it, AttributeChange is 0, Event is 1, and State is 2.
         switch (instance.EffectTransformType)
         {
-            case EALEffectTransformType.AttributeChange:
+            case EALEffectTransformType.None:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
 
-            case EALEffectTransformType.Event:
+            case EALEffectTransformType.Add:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
 
-            case EALEffectTransformType.State:
+            case EALEffectTransformType.Replace:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
 
@@ -761,15 +761,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            type = EALEffectTransformType.AttributeChange;
+                            type = EALEffectTransformType.None;
                             break;
 
                         case 1:
-                            type = EALEffectTransformType.Event;
+                            type = EALEffectTransformType.Add;
                             break;
 
                         case 2:
-                            type = EALEffectTransformType.State;
+                            type = EALEffectTransformType.Replace;
                             break;
 
                         default:

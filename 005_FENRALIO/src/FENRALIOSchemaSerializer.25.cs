@@ -50,40 +50,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					equipClass = EALClass.Novice;
+					equipClass = EALClass.None;
 					break;
 				case 1:
-					equipClass = EALClass.Fighter;
+					equipClass = EALClass.Templar;
 					break;
 				case 2:
-					equipClass = EALClass.Mage;
+					equipClass = EALClass.Gladiator;
 					break;
 				case 3:
-					equipClass = EALClass.Archer;
+					equipClass = EALClass.Assassin;
 					break;
 				case 4:
-					equipClass = EALClass.Paladin;
+					equipClass = EALClass.Ranger;
 					break;
 				case 5:
-					equipClass = EALClass.Priest;
+					equipClass = EALClass.Sorcerer;
 					break;
 				case 6:
-					equipClass = EALClass.Monk;
+					equipClass = EALClass.Spiritmaster;
 					break;
 				case 7:
-					equipClass = EALClass.Cleric;
+					equipClass = EALClass.Chanter;
 					break;
 				case 8:
-					equipClass = EALClass.Knight;
+					equipClass = EALClass.Cleric;
 					break;
 				case 9:
-					equipClass = EALClass.Wizard;
+					equipClass = EALClass.Rider;
 					break;
 				case 10:
-					equipClass = EALClass.Hunter;
+					equipClass = EALClass.ShootingStar;
 					break;
 				case 11:
-					equipClass = EALClass.Assassin;
+					equipClass = EALClass.Muse;
 					break;
 				// Any value outside 0..11 throws through the reader; the default assignment after
 				// it only satisfies definite assignment and is not reached as a normal value.
@@ -110,40 +110,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					equipClass = EALClass.Novice;
+					equipClass = EALClass.None;
 					break;
 				case 1:
-					equipClass = EALClass.Fighter;
+					equipClass = EALClass.Templar;
 					break;
 				case 2:
-					equipClass = EALClass.Mage;
+					equipClass = EALClass.Gladiator;
 					break;
 				case 3:
-					equipClass = EALClass.Archer;
+					equipClass = EALClass.Assassin;
 					break;
 				case 4:
-					equipClass = EALClass.Paladin;
+					equipClass = EALClass.Ranger;
 					break;
 				case 5:
-					equipClass = EALClass.Priest;
+					equipClass = EALClass.Sorcerer;
 					break;
 				case 6:
-					equipClass = EALClass.Monk;
+					equipClass = EALClass.Spiritmaster;
 					break;
 				case 7:
-					equipClass = EALClass.Cleric;
+					equipClass = EALClass.Chanter;
 					break;
 				case 8:
-					equipClass = EALClass.Knight;
+					equipClass = EALClass.Cleric;
 					break;
 				case 9:
-					equipClass = EALClass.Wizard;
+					equipClass = EALClass.Rider;
 					break;
 				case 10:
-					equipClass = EALClass.Hunter;
+					equipClass = EALClass.ShootingStar;
 					break;
 				case 11:
-					equipClass = EALClass.Assassin;
+					equipClass = EALClass.Muse;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALClass), value);
@@ -166,40 +166,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					equipClass = EALClass.Novice;
+					equipClass = EALClass.None;
 					break;
 				case 1:
-					equipClass = EALClass.Fighter;
+					equipClass = EALClass.Templar;
 					break;
 				case 2:
-					equipClass = EALClass.Mage;
+					equipClass = EALClass.Gladiator;
 					break;
 				case 3:
-					equipClass = EALClass.Archer;
+					equipClass = EALClass.Assassin;
 					break;
 				case 4:
-					equipClass = EALClass.Paladin;
+					equipClass = EALClass.Ranger;
 					break;
 				case 5:
-					equipClass = EALClass.Priest;
+					equipClass = EALClass.Sorcerer;
 					break;
 				case 6:
-					equipClass = EALClass.Monk;
+					equipClass = EALClass.Spiritmaster;
 					break;
 				case 7:
-					equipClass = EALClass.Cleric;
+					equipClass = EALClass.Chanter;
 					break;
 				case 8:
-					equipClass = EALClass.Knight;
+					equipClass = EALClass.Cleric;
 					break;
 				case 9:
-					equipClass = EALClass.Wizard;
+					equipClass = EALClass.Rider;
 					break;
 				case 10:
-					equipClass = EALClass.Hunter;
+					equipClass = EALClass.ShootingStar;
 					break;
 				case 11:
-					equipClass = EALClass.Assassin;
+					equipClass = EALClass.Muse;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALClass), value);
@@ -222,40 +222,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					equipClass = EALClass.Novice;
+					equipClass = EALClass.None;
 					break;
 				case 1:
-					equipClass = EALClass.Fighter;
+					equipClass = EALClass.Templar;
 					break;
 				case 2:
-					equipClass = EALClass.Mage;
+					equipClass = EALClass.Gladiator;
 					break;
 				case 3:
-					equipClass = EALClass.Archer;
+					equipClass = EALClass.Assassin;
 					break;
 				case 4:
-					equipClass = EALClass.Paladin;
+					equipClass = EALClass.Ranger;
 					break;
 				case 5:
-					equipClass = EALClass.Priest;
+					equipClass = EALClass.Sorcerer;
 					break;
 				case 6:
-					equipClass = EALClass.Monk;
+					equipClass = EALClass.Spiritmaster;
 					break;
 				case 7:
-					equipClass = EALClass.Cleric;
+					equipClass = EALClass.Chanter;
 					break;
 				case 8:
-					equipClass = EALClass.Knight;
+					equipClass = EALClass.Cleric;
 					break;
 				case 9:
-					equipClass = EALClass.Wizard;
+					equipClass = EALClass.Rider;
 					break;
 				case 10:
-					equipClass = EALClass.Hunter;
+					equipClass = EALClass.ShootingStar;
 					break;
 				case 11:
-					equipClass = EALClass.Assassin;
+					equipClass = EALClass.Muse;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALClass), value);
@@ -278,40 +278,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					equipClass = EALClass.Novice;
+					equipClass = EALClass.None;
 					break;
 				case 1:
-					equipClass = EALClass.Fighter;
+					equipClass = EALClass.Templar;
 					break;
 				case 2:
-					equipClass = EALClass.Mage;
+					equipClass = EALClass.Gladiator;
 					break;
 				case 3:
-					equipClass = EALClass.Archer;
+					equipClass = EALClass.Assassin;
 					break;
 				case 4:
-					equipClass = EALClass.Paladin;
+					equipClass = EALClass.Ranger;
 					break;
 				case 5:
-					equipClass = EALClass.Priest;
+					equipClass = EALClass.Sorcerer;
 					break;
 				case 6:
-					equipClass = EALClass.Monk;
+					equipClass = EALClass.Spiritmaster;
 					break;
 				case 7:
-					equipClass = EALClass.Cleric;
+					equipClass = EALClass.Chanter;
 					break;
 				case 8:
-					equipClass = EALClass.Knight;
+					equipClass = EALClass.Cleric;
 					break;
 				case 9:
-					equipClass = EALClass.Wizard;
+					equipClass = EALClass.Rider;
 					break;
 				case 10:
-					equipClass = EALClass.Hunter;
+					equipClass = EALClass.ShootingStar;
 					break;
 				case 11:
-					equipClass = EALClass.Assassin;
+					equipClass = EALClass.Muse;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EALClass), value);
@@ -382,55 +382,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// as 12 and read back from 12.
 		switch (eventType)
 		{
-		case EALEventType.None:
+		case EALEventType.FocusBtn:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALEventType.MessageBox:
+		case EALEventType.ResumeAll:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALEventType.MiniMessageBox:
+		case EALEventType.StopAll:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALEventType.Auction:
+		case EALEventType.PauseAndBlockSkill:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALEventType.Store:
+		case EALEventType.PortraitBaloon:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALEventType.NPC:
+		case EALEventType.UiAction:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALEventType.Exchange:
+		case EALEventType.UiActionTarget:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALEventType.BattleMode:
+		case EALEventType.ShowPlay:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALEventType.UIAction:
+		case EALEventType.TutorialUpdate:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALEventType.Task:
+		case EALEventType.TutorialComplete:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALEventType.Bank:
+		case EALEventType.TutorialComplete2:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALEventType.Mail:
+		case EALEventType.Ui2DTalk:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALEventType.Camera:
+		case EALEventType.TutorialSeqEvent:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALEventType.ChangeUIMode:
+		case EALEventType.TutorialSeqEventnLocalSave:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALEventType.Polymorph:
+		case EALEventType.PhaseEndEvent:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALEventType.Buff:
+		case EALEventType.PlayAttachCamera:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALEventType.ChatAction:
+		case EALEventType.GlobalPlay:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
 		default:
@@ -451,55 +451,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// in both directions.
 		switch (eventTargetType)
 		{
-		case EALConditionTargetType.Invalid:
+		case EALConditionTargetType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALConditionTargetType.Self:
+		case EALConditionTargetType.Ally:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALConditionTargetType.Other:
+		case EALConditionTargetType.AllyHero:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALConditionTargetType.Enemy:
+		case EALConditionTargetType.AllyHeroCustom:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALConditionTargetType.Monster:
+		case EALConditionTargetType.AllyNpc:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALConditionTargetType.NPC:
+		case EALConditionTargetType.AllyNpcCustom:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALConditionTargetType.Item:
+		case EALConditionTargetType.Enemy:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALConditionTargetType.Health:
+		case EALConditionTargetType.EnemyCustom:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALConditionTargetType.Level:
+		case EALConditionTargetType.All:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALConditionTargetType.Gold:
+		case EALConditionTargetType.Param_Index1:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALConditionTargetType.Experience:
+		case EALConditionTargetType.Param_Index2:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALConditionTargetType.Quest:
+		case EALConditionTargetType.Param_Index3:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALConditionTargetType.Skill:
+		case EALConditionTargetType.Param_Index4:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALConditionTargetType.Attact:
+		case EALConditionTargetType.Param_Index5:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALConditionTargetType.ExpItem:
+		case EALConditionTargetType.SpawnPoint:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALConditionTargetType.NearTarget:
+		case EALConditionTargetType.AllyRole:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALConditionTargetType.NearTargetType:
+		case EALConditionTargetType.EnemyRole:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
 		default:
@@ -582,55 +582,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					eventType = EALEventType.None;
+					eventType = EALEventType.FocusBtn;
 					break;
 				case 1:
-					eventType = EALEventType.MessageBox;
+					eventType = EALEventType.ResumeAll;
 					break;
 				case 2:
-					eventType = EALEventType.MiniMessageBox;
+					eventType = EALEventType.StopAll;
 					break;
 				case 3:
-					eventType = EALEventType.Auction;
+					eventType = EALEventType.PauseAndBlockSkill;
 					break;
 				case 4:
-					eventType = EALEventType.Store;
+					eventType = EALEventType.PortraitBaloon;
 					break;
 				case 5:
-					eventType = EALEventType.NPC;
+					eventType = EALEventType.UiAction;
 					break;
 				case 6:
-					eventType = EALEventType.Exchange;
+					eventType = EALEventType.UiActionTarget;
 					break;
 				case 7:
-					eventType = EALEventType.BattleMode;
+					eventType = EALEventType.ShowPlay;
 					break;
 				case 8:
-					eventType = EALEventType.UIAction;
+					eventType = EALEventType.TutorialUpdate;
 					break;
 				case 9:
-					eventType = EALEventType.Task;
+					eventType = EALEventType.TutorialComplete;
 					break;
 				case 10:
-					eventType = EALEventType.Bank;
+					eventType = EALEventType.TutorialComplete2;
 					break;
 				case 11:
-					eventType = EALEventType.Mail;
+					eventType = EALEventType.Ui2DTalk;
 					break;
 				case 12:
-					eventType = EALEventType.Camera;
+					eventType = EALEventType.TutorialSeqEvent;
 					break;
 				case 13:
-					eventType = EALEventType.ChangeUIMode;
+					eventType = EALEventType.TutorialSeqEventnLocalSave;
 					break;
 				case 14:
-					eventType = EALEventType.Polymorph;
+					eventType = EALEventType.PhaseEndEvent;
 					break;
 				case 15:
-					eventType = EALEventType.Buff;
+					eventType = EALEventType.PlayAttachCamera;
 					break;
 				case 16:
-					eventType = EALEventType.ChatAction;
+					eventType = EALEventType.GlobalPlay;
 					break;
 				// Values outside 0..16 throw; the assignment below exists only for definite
 				// assignment.
@@ -679,55 +679,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					targetType = EALConditionTargetType.Invalid;
+					targetType = EALConditionTargetType.None;
 					break;
 				case 1:
-					targetType = EALConditionTargetType.Self;
+					targetType = EALConditionTargetType.Ally;
 					break;
 				case 2:
-					targetType = EALConditionTargetType.Other;
+					targetType = EALConditionTargetType.AllyHero;
 					break;
 				case 3:
-					targetType = EALConditionTargetType.Enemy;
+					targetType = EALConditionTargetType.AllyHeroCustom;
 					break;
 				case 4:
-					targetType = EALConditionTargetType.Monster;
+					targetType = EALConditionTargetType.AllyNpc;
 					break;
 				case 5:
-					targetType = EALConditionTargetType.NPC;
+					targetType = EALConditionTargetType.AllyNpcCustom;
 					break;
 				case 6:
-					targetType = EALConditionTargetType.Item;
+					targetType = EALConditionTargetType.Enemy;
 					break;
 				case 7:
-					targetType = EALConditionTargetType.Health;
+					targetType = EALConditionTargetType.EnemyCustom;
 					break;
 				case 8:
-					targetType = EALConditionTargetType.Level;
+					targetType = EALConditionTargetType.All;
 					break;
 				case 9:
-					targetType = EALConditionTargetType.Gold;
+					targetType = EALConditionTargetType.Param_Index1;
 					break;
 				case 10:
-					targetType = EALConditionTargetType.Experience;
+					targetType = EALConditionTargetType.Param_Index2;
 					break;
 				case 11:
-					targetType = EALConditionTargetType.Quest;
+					targetType = EALConditionTargetType.Param_Index3;
 					break;
 				case 12:
-					targetType = EALConditionTargetType.Skill;
+					targetType = EALConditionTargetType.Param_Index4;
 					break;
 				case 13:
-					targetType = EALConditionTargetType.Attact;
+					targetType = EALConditionTargetType.Param_Index5;
 					break;
 				case 14:
-					targetType = EALConditionTargetType.ExpItem;
+					targetType = EALConditionTargetType.SpawnPoint;
 					break;
 				case 15:
-					targetType = EALConditionTargetType.NearTarget;
+					targetType = EALConditionTargetType.AllyRole;
 					break;
 				case 16:
-					targetType = EALConditionTargetType.NearTargetType;
+					targetType = EALConditionTargetType.EnemyRole;
 					break;
 				// Values outside 0..16 throw here as well, keeping EventTargetType within the
 				// members the writer can emit.
@@ -895,25 +895,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// has already been written.
 		switch (listType)
 		{
-		case EALEventListType.Normal:
+		case EALEventListType.Attendance:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALEventListType.NPC:
+		case EALEventListType.DailyRoulette:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALEventListType.Nested:
+		case EALEventListType.SecretStore:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALEventListType.Auto:
+		case EALEventListType.DailyReward:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALEventListType.PopUp:
+		case EALEventListType.NewbieAttendance:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALEventListType.GM:
+		case EALEventListType.QuestAttendance:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALEventListType.Task:
+		case EALEventListType.EventRoulette:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
 		default:

@@ -412,13 +412,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // unreadable number.
         switch (tag)
         {
-            case global::FENRALIO.EALGachaRewardHeroTag.NONE:
+            case global::FENRALIO.EALGachaRewardHeroTag.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::FENRALIO.EALGachaRewardHeroTag.FIRST:
+            case global::FENRALIO.EALGachaRewardHeroTag.Best:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::FENRALIO.EALGachaRewardHeroTag.REWARD:
+            case global::FENRALIO.EALGachaRewardHeroTag.New:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -671,25 +671,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // must match the 0 to 6 check in the DGachaData reader, which shares this enum.
         switch (currencyType)
         {
-            case global::FENRALIO.EALCurrencyType.GOLD:
+            case global::FENRALIO.EALCurrencyType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::FENRALIO.EALCurrencyType.CRYSTAL:
+            case global::FENRALIO.EALCurrencyType.Gold:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::FENRALIO.EALCurrencyType.ADVENTURE_MEDAL:
+            case global::FENRALIO.EALCurrencyType.Gem:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::FENRALIO.EALCurrencyType.ASCENSION_MATERIAL:
+            case global::FENRALIO.EALCurrencyType.Aether:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::FENRALIO.EALCurrencyType.EVENT_CURRENCY:
+            case global::FENRALIO.EALCurrencyType.SocialCoin:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::FENRALIO.EALCurrencyType.JUSTICE_CHARGE_RUBIES:
+            case global::FENRALIO.EALCurrencyType.HonorCoin:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::FENRALIO.EALCurrencyType.IMMORAL_CHARGE_RUBIES:
+            case global::FENRALIO.EALCurrencyType.GuildCoin:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
             default:

@@ -41,31 +41,31 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             // means to a reader that maps the numbers back. Two members must never share a number,
             // or a reader could not tell them apart. The values 0 to 5 each fit in a single varint
             // byte.
-            if (val0 == global::FENRALIO.EALAttribute.eal_Valor)
+            if (val0 == global::FENRALIO.EALAttribute.Fire)
             {
                 // Zero is still written, because nothing here skips default values. An eal_Valor
                 // attribute costs two bytes, 0x08 0x00, rather than none.
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val0 == global::FENRALIO.EALAttribute.eal_Mag)
+            else if (val0 == global::FENRALIO.EALAttribute.Water)
             {
                 // Members are compared in the order listed, and the first match decides the
                 // number. An eal_Mag attribute costs 0x08 0x01.
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val0 == global::FENRALIO.EALAttribute.eal_Life)
+            else if (val0 == global::FENRALIO.EALAttribute.Tree)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val0 == global::FENRALIO.EALAttribute.eal_Focus)
+            else if (val0 == global::FENRALIO.EALAttribute.Light)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val0 == global::FENRALIO.EALAttribute.eal_Precision)
+            else if (val0 == global::FENRALIO.EALAttribute.Dark)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val0 == global::FENRALIO.EALAttribute.eal_Tough)
+            else if (val0 == global::FENRALIO.EALAttribute.All)
             {
                 // 5 is the highest attribute number. A new member would need 6, which still fits
                 // in one byte.
@@ -93,409 +93,409 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             // 128, so each takes one byte. A table grown past 127 would make the values from 128
             // up take two bytes. If a member were listed twice, only its first branch could ever
             // run.
-            if (val1 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val1 == global::FENRALIO.EALAbility.None)
             {
                 // eal_HitPoints maps to 0 and is written out explicitly. A slot holding it still
                 // costs its header plus one zero byte: 0x10 0x00 here.
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val1 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val1 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val1 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val1 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val1 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val1 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val1 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val1 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val1 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val1 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val1 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val1 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val1 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val1 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val1 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val1 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val1 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val1 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val1 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val1 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val1 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val1 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val1 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val1 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val1 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val1 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val1 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val1 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val1 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val1 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val1 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val1 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val1 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val1 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val1 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val1 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val1 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val1 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val1 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val1 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val1 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val1 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val1 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val1 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val1 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val1 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val1 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val1 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val1 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val1 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val1 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val1 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val1 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val1 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val1 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val1 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val1 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val1 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val1 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val1 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val1 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val1 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val1 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val1 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val1 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val1 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val1 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val1 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val1 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val1 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val1 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val1 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val1 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val1 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val1 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val1 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val1 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val1 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val1 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val1 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val1 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val1 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val1 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val1 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val1 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val1 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val1 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val1 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val1 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val1 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val1 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val1 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val1 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val1 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val1 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val1 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val1 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val1 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val1 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val1 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val1 == global::FENRALIO.EALAbility.AP)
             {
                 // 100 is the highest ability number in the table. Each of the eight copies ends
                 // with this same member and number.
@@ -529,407 +529,407 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         {
             // This is the second copy of the ability table and must stay identical to the one for
             // Stat1.
-            if (val4 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val4 == global::FENRALIO.EALAbility.None)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val4 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val4 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val4 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val4 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val4 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val4 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val4 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val4 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val4 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val4 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val4 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val4 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val4 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val4 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val4 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val4 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val4 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val4 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val4 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val4 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val4 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val4 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val4 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val4 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val4 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val4 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val4 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val4 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val4 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val4 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val4 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val4 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val4 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val4 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val4 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val4 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val4 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val4 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val4 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val4 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val4 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val4 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val4 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val4 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val4 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val4 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val4 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val4 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val4 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val4 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val4 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val4 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val4 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val4 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val4 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val4 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val4 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val4 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val4 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val4 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val4 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val4 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val4 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val4 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val4 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val4 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val4 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val4 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val4 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val4 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val4 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val4 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val4 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val4 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val4 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val4 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val4 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val4 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val4 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val4 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val4 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val4 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val4 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val4 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val4 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val4 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val4 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val4 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val4 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val4 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val4 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val4 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val4 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val4 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val4 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val4 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val4 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val4 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val4 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val4 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val4 == global::FENRALIO.EALAbility.AP)
             {
                 ProtoWriter.WriteInt32(100, dest);
             }
@@ -956,407 +956,407 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         {
             // This is the third copy of the ability table. Its numbers must match the other seven.
-            if (val7 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val7 == global::FENRALIO.EALAbility.None)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val7 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val7 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val7 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val7 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val7 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val7 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val7 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val7 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val7 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val7 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val7 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val7 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val7 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val7 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val7 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val7 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val7 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val7 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val7 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val7 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val7 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val7 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val7 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val7 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val7 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val7 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val7 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val7 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val7 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val7 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val7 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val7 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val7 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val7 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val7 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val7 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val7 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val7 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val7 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val7 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val7 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val7 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val7 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val7 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val7 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val7 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val7 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val7 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val7 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val7 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val7 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val7 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val7 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val7 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val7 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val7 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val7 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val7 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val7 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val7 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val7 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val7 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val7 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val7 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val7 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val7 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val7 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val7 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val7 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val7 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val7 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val7 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val7 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val7 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val7 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val7 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val7 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val7 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val7 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val7 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val7 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val7 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val7 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val7 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val7 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val7 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val7 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val7 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val7 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val7 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val7 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val7 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val7 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val7 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val7 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val7 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val7 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val7 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val7 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val7 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val7 == global::FENRALIO.EALAbility.AP)
             {
                 ProtoWriter.WriteInt32(100, dest);
             }
@@ -1381,407 +1381,407 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         {
             // This is the fourth copy of the ability table, and it must not drift from the others.
-            if (val10 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val10 == global::FENRALIO.EALAbility.None)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val10 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val10 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val10 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val10 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val10 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val10 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val10 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val10 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val10 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val10 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val10 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val10 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val10 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val10 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val10 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val10 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val10 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val10 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val10 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val10 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val10 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val10 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val10 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val10 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val10 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val10 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val10 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val10 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val10 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val10 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val10 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val10 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val10 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val10 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val10 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val10 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val10 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val10 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val10 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val10 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val10 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val10 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val10 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val10 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val10 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val10 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val10 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val10 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val10 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val10 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val10 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val10 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val10 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val10 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val10 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val10 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val10 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val10 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val10 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val10 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val10 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val10 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val10 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val10 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val10 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val10 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val10 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val10 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val10 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val10 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val10 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val10 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val10 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val10 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val10 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val10 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val10 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val10 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val10 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val10 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val10 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val10 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val10 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val10 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val10 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val10 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val10 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val10 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val10 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val10 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val10 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val10 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val10 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val10 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val10 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val10 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val10 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val10 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val10 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val10 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val10 == global::FENRALIO.EALAbility.AP)
             {
                 ProtoWriter.WriteInt32(100, dest);
             }
@@ -1810,407 +1810,407 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         {
             // This is the fifth copy of the ability table, with the same numbers as the other
             // seven.
-            if (val13 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val13 == global::FENRALIO.EALAbility.None)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val13 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val13 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val13 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val13 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val13 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val13 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val13 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val13 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val13 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val13 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val13 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val13 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val13 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val13 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val13 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val13 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val13 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val13 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val13 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val13 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val13 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val13 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val13 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val13 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val13 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val13 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val13 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val13 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val13 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val13 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val13 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val13 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val13 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val13 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val13 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val13 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val13 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val13 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val13 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val13 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val13 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val13 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val13 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val13 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val13 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val13 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val13 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val13 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val13 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val13 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val13 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val13 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val13 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val13 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val13 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val13 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val13 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val13 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val13 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val13 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val13 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val13 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val13 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val13 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val13 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val13 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val13 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val13 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val13 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val13 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val13 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val13 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val13 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val13 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val13 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val13 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val13 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val13 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val13 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val13 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val13 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val13 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val13 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val13 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val13 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val13 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val13 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val13 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val13 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val13 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val13 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val13 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val13 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val13 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val13 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val13 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val13 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val13 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val13 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val13 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val13 == global::FENRALIO.EALAbility.AP)
             {
                 ProtoWriter.WriteInt32(100, dest);
             }
@@ -2238,407 +2238,407 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         {
             // This is the sixth copy of the ability table. Its numbers must match the other seven.
-            if (val16 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val16 == global::FENRALIO.EALAbility.None)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val16 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val16 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val16 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val16 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val16 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val16 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val16 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val16 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val16 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val16 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val16 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val16 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val16 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val16 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val16 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val16 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val16 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val16 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val16 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val16 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val16 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val16 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val16 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val16 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val16 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val16 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val16 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val16 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val16 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val16 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val16 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val16 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val16 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val16 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val16 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val16 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val16 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val16 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val16 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val16 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val16 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val16 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val16 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val16 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val16 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val16 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val16 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val16 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val16 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val16 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val16 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val16 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val16 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val16 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val16 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val16 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val16 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val16 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val16 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val16 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val16 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val16 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val16 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val16 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val16 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val16 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val16 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val16 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val16 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val16 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val16 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val16 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val16 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val16 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val16 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val16 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val16 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val16 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val16 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val16 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val16 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val16 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val16 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val16 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val16 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val16 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val16 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val16 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val16 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val16 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val16 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val16 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val16 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val16 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val16 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val16 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val16 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val16 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val16 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val16 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val16 == global::FENRALIO.EALAbility.AP)
             {
                 ProtoWriter.WriteInt32(100, dest);
             }
@@ -2664,407 +2664,407 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
         {
             // This is the seventh copy of the ability table, with the same numbers as the others.
-            if (val19 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val19 == global::FENRALIO.EALAbility.None)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val19 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val19 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val19 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val19 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val19 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val19 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val19 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val19 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val19 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val19 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val19 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val19 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val19 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val19 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val19 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val19 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val19 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val19 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val19 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val19 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val19 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val19 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val19 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val19 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val19 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val19 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val19 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val19 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val19 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val19 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val19 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val19 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val19 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val19 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val19 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val19 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val19 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val19 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val19 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val19 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val19 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val19 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val19 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val19 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val19 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val19 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val19 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val19 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val19 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val19 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val19 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val19 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val19 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val19 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val19 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val19 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val19 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val19 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val19 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val19 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val19 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val19 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val19 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val19 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val19 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val19 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val19 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val19 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val19 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val19 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val19 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val19 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val19 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val19 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val19 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val19 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val19 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val19 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val19 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val19 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val19 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val19 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val19 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val19 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val19 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val19 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val19 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val19 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val19 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val19 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val19 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val19 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val19 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val19 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val19 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val19 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val19 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val19 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val19 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val19 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val19 == global::FENRALIO.EALAbility.AP)
             {
                 ProtoWriter.WriteInt32(100, dest);
             }
@@ -3089,407 +3089,407 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
         {
             // This is the eighth and last copy of the ability table, identical to the other seven.
-            if (val22 == global::FENRALIO.EALAbility.eal_HitPoints)
+            if (val22 == global::FENRALIO.EALAbility.None)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ActionPoints)
+            else if (val22 == global::FENRALIO.EALAbility.Str)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MinHitRate)
+            else if (val22 == global::FENRALIO.EALAbility.Int)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MaxHitRate)
+            else if (val22 == global::FENRALIO.EALAbility.Dex)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MinDamage)
+            else if (val22 == global::FENRALIO.EALAbility.Will)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MaxDamage)
+            else if (val22 == global::FENRALIO.EALAbility.MaxHP)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MinAPL)
+            else if (val22 == global::FENRALIO.EALAbility.HPRegen)
             {
                 ProtoWriter.WriteInt32(6, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MaxAPL)
+            else if (val22 == global::FENRALIO.EALAbility.InitialSP)
             {
                 ProtoWriter.WriteInt32(7, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_DefensiveStrength)
+            else if (val22 == global::FENRALIO.EALAbility.AttackPowerValue)
             {
                 ProtoWriter.WriteInt32(8, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MAR)
+            else if (val22 == global::FENRALIO.EALAbility.AttackPowerValueRate)
             {
                 ProtoWriter.WriteInt32(9, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ReverberationChances)
+            else if (val22 == global::FENRALIO.EALAbility.StunResistRate)
             {
                 ProtoWriter.WriteInt32(10, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ChanceToParryBlockDodgeInflictionOfMalus)
+            else if (val22 == global::FENRALIO.EALAbility.DownResistRate)
             {
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalus)
+            else if (val22 == global::FENRALIO.EALAbility.AirBorneReistRate)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_AntiTargetInflictionOfMalusResist)
+            else if (val22 == global::FENRALIO.EALAbility.MezResistRate)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ChanceOfBeingCriticallyHit)
+            else if (val22 == global::FENRALIO.EALAbility.StunResistPierceRate)
             {
                 ProtoWriter.WriteInt32(14, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_TheoricalCriticalHitRate)
+            else if (val22 == global::FENRALIO.EALAbility.DownResistPierceRate)
             {
                 ProtoWriter.WriteInt32(15, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_RangeMaxFactor)
+            else if (val22 == global::FENRALIO.EALAbility.AirBorneResistPierceRate)
             {
                 ProtoWriter.WriteInt32(16, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_RangeCloseFactor)
+            else if (val22 == global::FENRALIO.EALAbility.MezResistPierceRate)
             {
                 ProtoWriter.WriteInt32(17, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_PVPOpening)
+            else if (val22 == global::FENRALIO.EALAbility.HealModifyRate)
             {
                 ProtoWriter.WriteInt32(18, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_SapResist)
+            else if (val22 == global::FENRALIO.EALAbility.DamageModifyRate)
             {
                 ProtoWriter.WriteInt32(19, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_SleepResist)
+            else if (val22 == global::FENRALIO.EALAbility.DamageTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(20, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_RootResist)
+            else if (val22 == global::FENRALIO.EALAbility.CriticalValue)
             {
                 ProtoWriter.WriteInt32(21, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_SlowResist)
+            else if (val22 == global::FENRALIO.EALAbility.CriticalRate)
             {
                 ProtoWriter.WriteInt32(22, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_FearResist)
+            else if (val22 == global::FENRALIO.EALAbility.CriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(23, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_FingerOnTheTrigger)
+            else if (val22 == global::FENRALIO.EALAbility.DodgeValue)
             {
                 ProtoWriter.WriteInt32(24, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HitPointHealingFactor)
+            else if (val22 == global::FENRALIO.EALAbility.DodgeRate)
             {
                 ProtoWriter.WriteInt32(25, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_EnergyPointHealingFactor)
+            else if (val22 == global::FENRALIO.EALAbility.ParryValue)
             {
                 ProtoWriter.WriteInt32(26, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ActionPointHealingFactor)
+            else if (val22 == global::FENRALIO.EALAbility.ParryValueRate)
             {
                 ProtoWriter.WriteInt32(27, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_AntiMeleeDefenseFactor)
+            else if (val22 == global::FENRALIO.EALAbility.ParryRate)
             {
                 ProtoWriter.WriteInt32(28, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_AntiRangedDefenseFactor)
+            else if (val22 == global::FENRALIO.EALAbility.ParryDamageReduceRate)
             {
                 ProtoWriter.WriteInt32(29, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_InitiativeFactor)
+            else if (val22 == global::FENRALIO.EALAbility.ImmuneRate)
             {
                 ProtoWriter.WriteInt32(30, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevReleaser)
+            else if (val22 == global::FENRALIO.EALAbility.HitValue)
             {
                 ProtoWriter.WriteInt32(31, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevProtector)
+            else if (val22 == global::FENRALIO.EALAbility.HitValueRate)
             {
                 ProtoWriter.WriteInt32(32, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevHealer)
+            else if (val22 == global::FENRALIO.EALAbility.HitRate)
             {
                 ProtoWriter.WriteInt32(33, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevArcshooter)
+            else if (val22 == global::FENRALIO.EALAbility.AttackDrainRate)
             {
                 ProtoWriter.WriteInt32(34, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMeleer)
+            else if (val22 == global::FENRALIO.EALAbility.AttackDrainValue)
             {
                 ProtoWriter.WriteInt32(35, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevTamer)
+            else if (val22 == global::FENRALIO.EALAbility.SpellDrainRate)
             {
                 ProtoWriter.WriteInt32(36, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_BaseSkillLvlDevMAtt)
+            else if (val22 == global::FENRALIO.EALAbility.SmiteRate)
             {
                 ProtoWriter.WriteInt32(37, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestFactorJungle)
+            else if (val22 == global::FENRALIO.EALAbility.ResistValue)
             {
                 ProtoWriter.WriteInt32(38, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestFactorForest)
+            else if (val22 == global::FENRALIO.EALAbility.ResistValueRate)
             {
                 ProtoWriter.WriteInt32(39, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestFactorDesert)
+            else if (val22 == global::FENRALIO.EALAbility.ResistRate)
             {
                 ProtoWriter.WriteInt32(40, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestFactorPrimaryRoot)
+            else if (val22 == global::FENRALIO.EALAbility.AccuracyValue)
             {
                 ProtoWriter.WriteInt32(41, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestFactorFyros)
+            else if (val22 == global::FENRALIO.EALAbility.AccuracyValueRate)
             {
                 ProtoWriter.WriteInt32(42, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestFactorTryker)
+            else if (val22 == global::FENRALIO.EALAbility.AccuracyRate)
             {
                 ProtoWriter.WriteInt32(43, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestFactorMatis)
+            else if (val22 == global::FENRALIO.EALAbility.AntiCriticalValue)
             {
                 ProtoWriter.WriteInt32(44, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorForage)
+            else if (val22 == global::FENRALIO.EALAbility.AntiCriticalValueRate)
             {
                 ProtoWriter.WriteInt32(45, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_HarvestExtractionFactorCreature)
+            else if (val22 == global::FENRALIO.EALAbility.AntiCriticalRate)
             {
                 ProtoWriter.WriteInt32(46, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_CharacsFactor)
+            else if (val22 == global::FENRALIO.EALAbility.AntiCriticalScaleRate)
             {
                 ProtoWriter.WriteInt32(47, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactProjectDifficultyFactor)
+            else if (val22 == global::FENRALIO.EALAbility.MaxHPRate)
             {
                 ProtoWriter.WriteInt32(48, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactProjectNoFailureFactor)
+            else if (val22 == global::FENRALIO.EALAbility.CriticalValueRate)
             {
                 ProtoWriter.WriteInt32(49, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptQuality)
+            else if (val22 == global::FENRALIO.EALAbility.DodgeValueRate)
             {
                 ProtoWriter.WriteInt32(50, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptDurability)
+            else if (val22 == global::FENRALIO.EALAbility.PhysicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(51, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptWeight)
+            else if (val22 == global::FENRALIO.EALAbility.PhysicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(52, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptDmg)
+            else if (val22 == global::FENRALIO.EALAbility.PhysicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(53, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptSapLoad)
+            else if (val22 == global::FENRALIO.EALAbility.PhysicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(54, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptSpeed)
+            else if (val22 == global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(55, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptDodge)
+            else if (val22 == global::FENRALIO.EALAbility.PhysicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(56, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptParry)
+            else if (val22 == global::FENRALIO.EALAbility.MagicalDefenseValue)
             {
                 ProtoWriter.WriteInt32(57, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptAdversaryParry)
+            else if (val22 == global::FENRALIO.EALAbility.MagicalDefenseRate)
             {
                 ProtoWriter.WriteInt32(58, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityRunecraft)
+            else if (val22 == global::FENRALIO.EALAbility.MagicalDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(59, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityMagicLore)
+            else if (val22 == global::FENRALIO.EALAbility.MagicalDefensePierceValue)
             {
                 ProtoWriter.WriteInt32(60, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptAcuitySpellFocus)
+            else if (val22 == global::FENRALIO.EALAbility.MagicalDefensePierceRate)
             {
                 ProtoWriter.WriteInt32(61, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityHealSpecialization)
+            else if (val22 == global::FENRALIO.EALAbility.MagicalDefensePierceValueRate)
             {
                 ProtoWriter.WriteInt32(62, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptAcuityPowerOrdering)
+            else if (val22 == global::FENRALIO.EALAbility.ConcentrateValue)
             {
                 ProtoWriter.WriteInt32(63, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCPrayerTime)
+            else if (val22 == global::FENRALIO.EALAbility.ConcentrateValueRate)
             {
                 ProtoWriter.WriteInt32(64, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCVestalWisdom)
+            else if (val22 == global::FENRALIO.EALAbility.ConcentrateRate)
             {
                 ProtoWriter.WriteInt32(65, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCClericsRobe)
+            else if (val22 == global::FENRALIO.EALAbility.HealTakenModifyRate)
             {
                 ProtoWriter.WriteInt32(66, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCComfortablePadding)
+            else if (val22 == global::FENRALIO.EALAbility.PersistPowerValue)
             {
                 ProtoWriter.WriteInt32(67, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCVividShine)
+            else if (val22 == global::FENRALIO.EALAbility.PersistPowerRate)
             {
                 ProtoWriter.WriteInt32(68, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCNewFishingLine)
+            else if (val22 == global::FENRALIO.EALAbility.PersistPowerValueRate)
             {
                 ProtoWriter.WriteInt32(69, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCAlchemyQuickness)
+            else if (val22 == global::FENRALIO.EALAbility.PersistDefenseValue)
             {
                 ProtoWriter.WriteInt32(70, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCOhFineCrafting)
+            else if (val22 == global::FENRALIO.EALAbility.PersistDefenseRate)
             {
                 ProtoWriter.WriteInt32(71, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCFerronDroplets)
+            else if (val22 == global::FENRALIO.EALAbility.PersistDefenseValueRate)
             {
                 ProtoWriter.WriteInt32(72, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCRunicFocus)
+            else if (val22 == global::FENRALIO.EALAbility.AggroMultiplyRate)
             {
                 ProtoWriter.WriteInt32(73, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCModulationOilBags)
+            else if (val22 == global::FENRALIO.EALAbility.SPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(74, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCYubosFinest)
+            else if (val22 == global::FENRALIO.EALAbility.SPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(75, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCFingersFlurry)
+            else if (val22 == global::FENRALIO.EALAbility.SPRegenRate)
             {
                 ProtoWriter.WriteInt32(76, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetRingLastingGifts)
+            else if (val22 == global::FENRALIO.EALAbility.SPRegenValue)
             {
                 ProtoWriter.WriteInt32(77, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCPetCollarsAcuity)
+            else if (val22 == global::FENRALIO.EALAbility.SPRegenValueRate)
             {
                 ProtoWriter.WriteInt32(78, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCPostionsFireDazzle)
+            else if (val22 == global::FENRALIO.EALAbility.AttackSPRegenBySkillUse)
             {
                 ProtoWriter.WriteInt32(79, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCPositionsClaw)
+            else if (val22 == global::FENRALIO.EALAbility.AttackSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(80, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptUCTimeToShift)
+            else if (val22 == global::FENRALIO.EALAbility.AttackSPRegenByCritical)
             {
                 ProtoWriter.WriteInt32(81, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionCommon)
+            else if (val22 == global::FENRALIO.EALAbility.AttackedSPRegenByHit)
             {
                 ProtoWriter.WriteInt32(82, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionNonCommon)
+            else if (val22 == global::FENRALIO.EALAbility.AttackedSPRegenByParry)
             {
                 ProtoWriter.WriteInt32(83, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionRare)
+            else if (val22 == global::FENRALIO.EALAbility.AttackedSPRegenByResist)
             {
                 ProtoWriter.WriteInt32(84, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ManufactOptSacrificedOptionEpic)
+            else if (val22 == global::FENRALIO.EALAbility.AttackedSPRegenByDodge)
             {
                 ProtoWriter.WriteInt32(85, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_PVPDamageFactor)
+            else if (val22 == global::FENRALIO.EALAbility.PPRegenByEnemyKill)
             {
                 ProtoWriter.WriteInt32(86, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_DamageFactor)
+            else if (val22 == global::FENRALIO.EALAbility.PPRegenForEnemy)
             {
                 ProtoWriter.WriteInt32(87, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_DodgeChance)
+            else if (val22 == global::FENRALIO.EALAbility.PPRegenRateBySkillUse)
             {
                 ProtoWriter.WriteInt32(88, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_ParryChance)
+            else if (val22 == global::FENRALIO.EALAbility.PPRegenRateByEnemyKill)
             {
                 ProtoWriter.WriteInt32(89, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_CastingSpeedReduction)
+            else if (val22 == global::FENRALIO.EALAbility.waterattackrate)
             {
                 ProtoWriter.WriteInt32(90, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MeleeFlankCriticalStrikeChance)
+            else if (val22 == global::FENRALIO.EALAbility.fireattackrate)
             {
                 ProtoWriter.WriteInt32(91, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MeleeFlankDamageBonus)
+            else if (val22 == global::FENRALIO.EALAbility.treeattackrate)
             {
                 ProtoWriter.WriteInt32(92, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionSlow)
+            else if (val22 == global::FENRALIO.EALAbility.lightattackrate)
             {
                 ProtoWriter.WriteInt32(93, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionRoot)
+            else if (val22 == global::FENRALIO.EALAbility.darkattackrate)
             {
                 ProtoWriter.WriteInt32(94, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionSap)
+            else if (val22 == global::FENRALIO.EALAbility.waterdefenserate)
             {
                 ProtoWriter.WriteInt32(95, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionSleep)
+            else if (val22 == global::FENRALIO.EALAbility.firedefenserate)
             {
                 ProtoWriter.WriteInt32(96, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionUrgence)
+            else if (val22 == global::FENRALIO.EALAbility.treedefenserate)
             {
                 ProtoWriter.WriteInt32(97, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionDegrade)
+            else if (val22 == global::FENRALIO.EALAbility.lightdefenserate)
             {
                 ProtoWriter.WriteInt32(98, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionStone)
+            else if (val22 == global::FENRALIO.EALAbility.darkdefenserate)
             {
                 ProtoWriter.WriteInt32(99, dest);
             }
-            else if (val22 == global::FENRALIO.EALAbility.eal_MalusReductionFear)
+            else if (val22 == global::FENRALIO.EALAbility.AP)
             {
                 ProtoWriter.WriteInt32(100, dest);
             }

@@ -59,24 +59,24 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                             // D_AttributeNull. A writer that leaves zero-valued fields out of the
                             // stream never sends it, and then Attribute keeps its prior value.
                             case 0:
-                                val2 = global::FENRALIO.EALAttribute.D_AttributeNull;
+                                val2 = global::FENRALIO.EALAttribute.Fire;
                                 break;
                             case 1:
-                                val2 = global::FENRALIO.EALAttribute.INTELLECT;
+                                val2 = global::FENRALIO.EALAttribute.Water;
                                 break;
                             case 2:
-                                val2 = global::FENRALIO.EALAttribute.SPIRIT;
+                                val2 = global::FENRALIO.EALAttribute.Tree;
                                 break;
                             case 3:
-                                val2 = global::FENRALIO.EALAttribute.VITALITY;
+                                val2 = global::FENRALIO.EALAttribute.Light;
                                 break;
                             case 4:
-                                val2 = global::FENRALIO.EALAttribute.STRENGTH;
+                                val2 = global::FENRALIO.EALAttribute.Dark;
                                 break;
                             // 5 is the highest attribute code accepted. Codes of 6 or more reach
                             // the default branch.
                             case 5:
-                                val2 = global::FENRALIO.EALAttribute.DEXTERITY;
+                                val2 = global::FENRALIO.EALAttribute.All;
                                 break;
                             default:
                                 // ThrowEnumException raises an exception naming the enum type and
@@ -117,309 +117,309 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                             // This reader does not clear or skip the slot's flat and percentage
                             // values when it sees it.
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             // 100 is the highest ability code accepted. 101 and above, and every
                             // negative code, reach the default branch.
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // An unmapped ability code throws and ends the read of this
@@ -475,308 +475,308 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             // Upper bound for slot 2: 100 is accepted, 101 is not.
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // An out-of-range code for slot 2 aborts the read. Stat1, Diff1
@@ -831,307 +831,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // An unmapped code here throws, just as in every other slot, and
@@ -1183,307 +1183,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // Codes outside 0 to 100 throw here and end the read.
@@ -1534,307 +1534,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // An unmapped code for slot 5 throws. Fields from slots 1 to 4 may
@@ -1885,307 +1885,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // Codes outside the table throw and stop the read of this record.
@@ -2236,307 +2236,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // An unmapped code for slot 7 throws, and Stat7 is not assigned.
@@ -2587,307 +2587,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                val = global::FENRALIO.EALAbility.INVALIDABILITY;
+                                val = global::FENRALIO.EALAbility.None;
                                 break;
                             case 1:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Str;
                                 break;
                             case 2:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_WEAPON_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.Int;
                                 break;
                             case 3:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.Dex;
                                 break;
                             case 4:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.Will;
                                 break;
                             case 5:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHP;
                                 break;
                             case 6:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HPRegen;
                                 break;
                             case 7:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.InitialSP;
                                 break;
                             case 8:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValue;
                                 break;
                             case 9:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.AttackPowerValueRate;
                                 break;
                             case 10:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.StunResistRate;
                                 break;
                             case 11:
-                                val = global::FENRALIO.EALAbility.PHYSCIAL_PROJECTILE_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.DownResistRate;
                                 break;
                             case 12:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AirBorneReistRate;
                                 break;
                             case 13:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.MezResistRate;
                                 break;
                             case 14:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.StunResistPierceRate;
                                 break;
                             case 15:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.DownResistPierceRate;
                                 break;
                             case 16:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AirBorneResistPierceRate;
                                 break;
                             case 17:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.MezResistPierceRate;
                                 break;
                             case 18:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.HealModifyRate;
                                 break;
                             case 19:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageModifyRate;
                                 break;
                             case 20:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.DamageTakenModifyRate;
                                 break;
                             case 21:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.CriticalValue;
                                 break;
                             case 22:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalRate;
                                 break;
                             case 23:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.CriticalScaleRate;
                                 break;
                             case 24:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ARMOR_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.DodgeValue;
                                 break;
                             case 25:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.DodgeRate;
                                 break;
                             case 26:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValue;
                                 break;
                             case 27:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.ParryValueRate;
                                 break;
                             case 28:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryRate;
                                 break;
                             case 29:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.ParryDamageReduceRate;
                                 break;
                             case 30:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.ImmuneRate;
                                 break;
                             case 31:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValue;
                                 break;
                             case 32:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.HitValueRate;
                                 break;
                             case 33:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.HitRate;
                                 break;
                             case 34:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_BLOCK_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainRate;
                                 break;
                             case 35:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DODGE_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackDrainValue;
                                 break;
                             case 36:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_PARRY_RESULT;
+                                val = global::FENRALIO.EALAbility.SpellDrainRate;
                                 break;
                             case 37:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.SmiteRate;
                                 break;
                             case 38:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValue;
                                 break;
                             case 39:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistValueRate;
                                 break;
                             case 40:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.ResistRate;
                                 break;
                             case 41:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValue;
                                 break;
                             case 42:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_COUNTER_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyValueRate;
                                 break;
                             case 43:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AccuracyRate;
                                 break;
                             case 44:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValue;
                                 break;
                             case 45:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_STUN_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalValueRate;
                                 break;
                             case 46:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalRate;
                                 break;
                             case 47:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.AntiCriticalScaleRate;
                                 break;
                             case 48:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_KNOCKBACK_RESULT;
+                                val = global::FENRALIO.EALAbility.MaxHPRate;
                                 break;
                             case 49:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.CriticalValueRate;
                                 break;
                             case 50:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_RANGE;
+                                val = global::FENRALIO.EALAbility.DodgeValueRate;
                                 break;
                             case 51:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_DEADLY_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValue;
                                 break;
                             case 52:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseValueRate;
                                 break;
                             case 53:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefenseRate;
                                 break;
                             case 54:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValue;
                                 break;
                             case 55:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_FORCE_ATTACK_TORRENT_DAMAGE;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                                 break;
                             case 56:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.PhysicalDefensePierceRate;
                                 break;
                             case 57:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValue;
                                 break;
                             case 58:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_DAMAGE_CORRECTION_BY_MONSTER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseRate;
                                 break;
                             case 59:
-                                val = global::FENRALIO.EALAbility.MAGIC_ATTACK_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefenseValueRate;
                                 break;
                             case 60:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_POWER;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValue;
                                 break;
                             case 61:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_RANGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceRate;
                                 break;
                             case 62:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_BONUS_DAMAGE;
+                                val = global::FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                                 break;
                             case 63:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValue;
                                 break;
                             case 64:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.ConcentrateValueRate;
                                 break;
                             case 65:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.ConcentrateRate;
                                 break;
                             case 66:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.HealTakenModifyRate;
                                 break;
                             case 67:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerValue;
                                 break;
                             case 68:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE;
+                                val = global::FENRALIO.EALAbility.PersistPowerRate;
                                 break;
                             case 69:
-                                val = global::FENRALIO.EALAbility.MAGIC_MAGICAL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistPowerValueRate;
                                 break;
                             case 70:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValue;
                                 break;
                             case 71:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PersistDefenseRate;
                                 break;
                             case 72:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.PersistDefenseValueRate;
                                 break;
                             case 73:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.AggroMultiplyRate;
                                 break;
                             case 74:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_RESISTANCE_BASE;
+                                val = global::FENRALIO.EALAbility.SPRegenByEnemyKill;
                                 break;
                             case 75:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenForEnemy;
                                 break;
                             case 76:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenRate;
                                 break;
                             case 77:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValue;
                                 break;
                             case 78:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.SPRegenValueRate;
                                 break;
                             case 79:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                                 break;
                             case 80:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_CRITICAL_HIT_POINT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByHit;
                                 break;
                             case 81:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackSPRegenByCritical;
                                 break;
                             case 82:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByHit;
                                 break;
                             case 83:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_DECREATION_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByParry;
                                 break;
                             case 84:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByResist;
                                 break;
                             case 85:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.AttackedSPRegenByDodge;
                                 break;
                             case 86:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_ATTACK_FORBIDDEN_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenByEnemyKill;
                                 break;
                             case 87:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPELL_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenForEnemy;
                                 break;
                             case 88:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_PROJECTILE_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateBySkillUse;
                                 break;
                             case 89:
-                                val = global::FENRALIO.EALAbility.MAGIC_AILMENT_SPLASH_MAGIC_ATTACK_RESULT;
+                                val = global::FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                                 break;
                             case 90:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.waterattackrate;
                                 break;
                             case 91:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.fireattackrate;
                                 break;
                             case 92:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_BASE;
+                                val = global::FENRALIO.EALAbility.treeattackrate;
                                 break;
                             case 93:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_STRIKE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightattackrate;
                                 break;
                             case 94:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_PROJECTILE_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.darkattackrate;
                                 break;
                             case 95:
-                                val = global::FENRALIO.EALAbility.PHYSICAL_SPLASH_ATTACK_INFLICT_RESULT_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.waterdefenserate;
                                 break;
                             case 96:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPELL_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.firedefenserate;
                                 break;
                             case 97:
-                                val = global::FENRALIO.EALAbility.MAGIC_PROJECTILE_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.treedefenserate;
                                 break;
                             case 98:
-                                val = global::FENRALIO.EALAbility.MAGIC_SPLASH_MAGIC_DAMAGE_CORRECTION_BY_SHIELD;
+                                val = global::FENRALIO.EALAbility.lightdefenserate;
                                 break;
                             case 99:
-                                val = global::FENRALIO.EALAbility.ETC_CRITICAL_KILL;
+                                val = global::FENRALIO.EALAbility.darkdefenserate;
                                 break;
                             case 100:
-                                val = global::FENRALIO.EALAbility.ETC_ANTIAILMENT_SPELL_SUCCESS;
+                                val = global::FENRALIO.EALAbility.AP;
                                 break;
                             default:
                                 // Codes outside the table throw here, as in the other seven slots.

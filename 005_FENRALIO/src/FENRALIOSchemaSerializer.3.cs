@@ -34,55 +34,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     // here and a matching case in Read, or writing it throws.
     switch (targetType)
     {
-      case EALConditionTargetType.SELF:
+      case EALConditionTargetType.None:
         ProtoWriter.WriteInt32(0, b);
         break;
-      case EALConditionTargetType.HITER:
+      case EALConditionTargetType.Ally:
         ProtoWriter.WriteInt32(1, b);
         break;
-      case EALConditionTargetType.PLAYER:
+      case EALConditionTargetType.AllyHero:
         ProtoWriter.WriteInt32(2, b);
         break;
-      case EALConditionTargetType.TEAM:
+      case EALConditionTargetType.AllyHeroCustom:
         ProtoWriter.WriteInt32(3, b);
         break;
-      case EALConditionTargetType.BUDDY:
+      case EALConditionTargetType.AllyNpc:
         ProtoWriter.WriteInt32(4, b);
         break;
-      case EALConditionTargetType.LEADER:
+      case EALConditionTargetType.AllyNpcCustom:
         ProtoWriter.WriteInt32(5, b);
         break;
-      case EALConditionTargetType.MEMBER:
+      case EALConditionTargetType.Enemy:
         ProtoWriter.WriteInt32(6, b);
         break;
-      case EALConditionTargetType.SERVER:
+      case EALConditionTargetType.EnemyCustom:
         ProtoWriter.WriteInt32(7, b);
         break;
-      case EALConditionTargetType.ITEM:
+      case EALConditionTargetType.All:
         ProtoWriter.WriteInt32(8, b);
         break;
-      case EALConditionTargetType.CLIENT:
+      case EALConditionTargetType.Param_Index1:
         ProtoWriter.WriteInt32(9, b);
         break;
-      case EALConditionTargetType.LOOTER:
+      case EALConditionTargetType.Param_Index2:
         ProtoWriter.WriteInt32(10, b);
         break;
-      case EALConditionTargetType.OWNER:
+      case EALConditionTargetType.Param_Index3:
         ProtoWriter.WriteInt32(11, b);
         break;
-      case EALConditionTargetType.SENDER:
+      case EALConditionTargetType.Param_Index4:
         ProtoWriter.WriteInt32(12, b);
         break;
-      case EALConditionTargetType.TALKER:
+      case EALConditionTargetType.Param_Index5:
         ProtoWriter.WriteInt32(13, b);
         break;
-      case EALConditionTargetType.CUTSCENE:
+      case EALConditionTargetType.SpawnPoint:
         ProtoWriter.WriteInt32(14, b);
         break;
-      case EALConditionTargetType.GLOBALPLAY:
+      case EALConditionTargetType.AllyRole:
         ProtoWriter.WriteInt32(15, b);
         break;
-      case EALConditionTargetType.DUNGEON:
+      case EALConditionTargetType.EnemyRole:
         ProtoWriter.WriteInt32(16, b);
         break;
       default:
@@ -186,55 +186,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           switch (targetValue)
           {
             case 0:
-              targetType = EALConditionTargetType.SELF;
+              targetType = EALConditionTargetType.None;
               break;
             case 1:
-              targetType = EALConditionTargetType.HITER;
+              targetType = EALConditionTargetType.Ally;
               break;
             case 2:
-              targetType = EALConditionTargetType.PLAYER;
+              targetType = EALConditionTargetType.AllyHero;
               break;
             case 3:
-              targetType = EALConditionTargetType.TEAM;
+              targetType = EALConditionTargetType.AllyHeroCustom;
               break;
             case 4:
-              targetType = EALConditionTargetType.BUDDY;
+              targetType = EALConditionTargetType.AllyNpc;
               break;
             case 5:
-              targetType = EALConditionTargetType.LEADER;
+              targetType = EALConditionTargetType.AllyNpcCustom;
               break;
             case 6:
-              targetType = EALConditionTargetType.MEMBER;
+              targetType = EALConditionTargetType.Enemy;
               break;
             case 7:
-              targetType = EALConditionTargetType.SERVER;
+              targetType = EALConditionTargetType.EnemyCustom;
               break;
             case 8:
-              targetType = EALConditionTargetType.ITEM;
+              targetType = EALConditionTargetType.All;
               break;
             case 9:
-              targetType = EALConditionTargetType.CLIENT;
+              targetType = EALConditionTargetType.Param_Index1;
               break;
             case 10:
-              targetType = EALConditionTargetType.LOOTER;
+              targetType = EALConditionTargetType.Param_Index2;
               break;
             case 11:
-              targetType = EALConditionTargetType.OWNER;
+              targetType = EALConditionTargetType.Param_Index3;
               break;
             case 12:
-              targetType = EALConditionTargetType.SENDER;
+              targetType = EALConditionTargetType.Param_Index4;
               break;
             case 13:
-              targetType = EALConditionTargetType.TALKER;
+              targetType = EALConditionTargetType.Param_Index5;
               break;
             case 14:
-              targetType = EALConditionTargetType.CUTSCENE;
+              targetType = EALConditionTargetType.SpawnPoint;
               break;
             case 15:
-              targetType = EALConditionTargetType.GLOBALPLAY;
+              targetType = EALConditionTargetType.AllyRole;
               break;
             case 16:
-              targetType = EALConditionTargetType.DUNGEON;
+              targetType = EALConditionTargetType.EnemyRole;
               break;
             default:
               b.ThrowEnumException(typeof (EALConditionTargetType), targetValue);

@@ -14,7 +14,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     // Only the exact record type is accepted; a subclass instance throws here, since its extra
     // members would be silently dropped by this writer.
     if((((object)(obj.GetType())) != ((object)(typeof(FENRALIO.DHeroBaseGradeLevelModifierData))))) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DHeroBaseGradeLevelModifierData), ((object)(obj.GetType())));
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DHeroBaseGradeLevelModifierData), obj.GetType());
     }
     int talent = obj.Talent;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -1,4 +1,4 @@
-public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 {
     private static FENRALIO.DHeroBaseGradeModifierStatData Read(FENRALIO.DHeroBaseGradeModifierStatData instance, ProtoBuf.ProtoReader source)
     {
@@ -21,44 +21,44 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key = FENRALIO.EALClass.Warrior;
+                            key = FENRALIO.EALClass.None;
                             break;
                         case 1:
-                            key = FENRALIO.EALClass.Rogue;
+                            key = FENRALIO.EALClass.Templar;
                             break;
                         case 2:
-                            key = FENRALIO.EALClass.Mage;
+                            key = FENRALIO.EALClass.Gladiator;
                             break;
                         case 3:
-                            key = FENRALIO.EALClass.Priest;
+                            key = FENRALIO.EALClass.Assassin;
                             break;
                         case 4:
-                            key = FENRALIO.EALClass.Tank;
+                            key = FENRALIO.EALClass.Ranger;
                             break;
                         case 5:
-                            key = FENRALIO.EALClass.Marksman;
+                            key = FENRALIO.EALClass.Sorcerer;
                             break;
                         case 6:
-                            key = FENRALIO.EALClass.Fighter;
+                            key = FENRALIO.EALClass.Spiritmaster;
                             break;
                         case 7:
-                            key = FENRALIO.EALClass.Summoner;
+                            key = FENRALIO.EALClass.Chanter;
                             break;
                         case 8:
-                            key = FENRALIO.EALClass.Berserker;
+                            key = FENRALIO.EALClass.Cleric;
                             break;
                         case 9:
-                            key = FENRALIO.EALClass.Springcaller;
+                            key = FENRALIO.EALClass.Rider;
                             break;
                         case 10:
-                            key = FENRALIO.EALClass.Summer;
+                            key = FENRALIO.EALClass.ShootingStar;
                             break;
                         case 11:
-                            key = FENRALIO.EALClass.Autumn;
+                            key = FENRALIO.EALClass.Muse;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALClass), num2);
-                            key = FENRALIO.EALClass.Warrior;
+                            key = FENRALIO.EALClass.None;
                             break;
                     }
                     instance.Class = key;
@@ -75,20 +75,20 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key2 = FENRALIO.EALHeroBaseGradeStatType.mhp;
+                            key2 = FENRALIO.EALHeroBaseGradeStatType.None;
                             break;
                         case 1:
-                            key2 = FENRALIO.EALHeroBaseGradeStatType.matk;
+                            key2 = FENRALIO.EALHeroBaseGradeStatType.TypeA;
                             break;
                         case 2:
-                            key2 = FENRALIO.EALHeroBaseGradeStatType.mref;
+                            key2 = FENRALIO.EALHeroBaseGradeStatType.TypeB;
                             break;
                         case 3:
-                            key2 = FENRALIO.EALHeroBaseGradeStatType.mcr;
+                            key2 = FENRALIO.EALHeroBaseGradeStatType.TypeC;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALHeroBaseGradeStatType), num2);
-                            key2 = FENRALIO.EALHeroBaseGradeStatType.mhp;
+                            key2 = FENRALIO.EALHeroBaseGradeStatType.None;
                             break;
                     }
                     instance.Type = key2;
@@ -105,311 +105,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat1 = key3;
@@ -426,311 +426,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat2 = key3;
@@ -747,311 +747,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat3 = key3;
@@ -1068,311 +1068,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat4 = key3;
@@ -1389,311 +1389,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat5 = key3;
@@ -1710,311 +1710,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat6 = key3;
@@ -2031,311 +2031,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat7 = key3;
@@ -2352,311 +2352,311 @@ public sealed class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            key3 = FENRALIO.EALAbility.range;
+                            key3 = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            key3 = FENRALIO.EALAbility.movementSpeedChange;
+                            key3 = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            key3 = FENRALIO.EALAbility.criticalChance;
+                            key3 = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            key3 = FENRALIO.EALAbility.healthBonus;
+                            key3 = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            key3 = FENRALIO.EALAbility.distance;
+                            key3 = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            key3 = FENRALIO.EALAbility.duration;
+                            key3 = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            key3 = FENRALIO.EALAbility.damageOverDuration;
+                            key3 = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            key3 = FENRALIO.EALAbility.damageOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            key3 = FENRALIO.EALAbility.healthOverDuration;
+                            key3 = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            key3 = FENRALIO.EALAbility.healthOverDurationAbilityPower;
+                            key3 = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            key3 = FENRALIO.EALAbility.speedModifierSelf;
+                            key3 = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            key3 = FENRALIO.EALAbility.speedModifierOther;
+                            key3 = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            key3 = FENRALIO.EALAbility.damageModifierSelf;
+                            key3 = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            key3 = FENRALIO.EALAbility.damageModifierOther;
+                            key3 = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            key3 = FENRALIO.EALAbility.physicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            key3 = FENRALIO.EALAbility.magicalOpponentModifier;
+                            key3 = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            key3 = FENRALIO.EALAbility.clone;
+                            key3 = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            key3 = FENRALIO.EALAbility.stunRemovalChance;
+                            key3 = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            key3 = FENRALIO.EALAbility.blockCount;
+                            key3 = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            key3 = FENRALIO.EALAbility.normalChainCount;
+                            key3 = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            key3 = FENRALIO.EALAbility.normalHoldingChanceToHeal;
+                            key3 = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            key3 = FENRALIO.EALAbility.criticalAritiModifier;
+                            key3 = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            key3 = FENRALIO.EALAbility.criticalAritiCPAmount;
+                            key3 = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            key3 = FENRALIO.EALAbility.normalRandomMove;
+                            key3 = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            key3 = FENRALIO.EALAbility.hpOverTake;
+                            key3 = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            key3 = FENRALIO.EALAbility.rangeSelf;
+                            key3 = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            key3 = FENRALIO.EALAbility.afterDeathDebuff;
+                            key3 = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            key3 = FENRALIO.EALAbility.elemental;
+                            key3 = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            key3 = FENRALIO.EALAbility.structure;
+                            key3 = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            key3 = FENRALIO.EALAbility.criticalPowerChance;
+                            key3 = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            key3 = FENRALIO.EALAbility.criticalPowerMultiplier;
+                            key3 = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            key3 = FENRALIO.EALAbility.shield;
+                            key3 = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            key3 = FENRALIO.EALAbility.projectileSpeed;
+                            key3 = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            key3 = FENRALIO.EALAbility.reverseTime;
+                            key3 = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            key3 = FENRALIO.EALAbility.AGIBonus;
+                            key3 = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            key3 = FENRALIO.EALAbility.addedRange;
+                            key3 = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            key3 = FENRALIO.EALAbility.rangeMagnitude;
+                            key3 = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHit;
+                            key3 = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifier;
+                            key3 = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            key3 = FENRALIO.EALAbility.cooldownReduction;
+                            key3 = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            key3 = FENRALIO.EALAbility.ignoreDamageModifierChance;
+                            key3 = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            key3 = FENRALIO.EALAbility.momentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            key3 = FENRALIO.EALAbility.directMomentumModifierPerHitDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            key3 = FENRALIO.EALAbility.maximumMomentumModifierDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            key3 = FENRALIO.EALAbility.tier1_3Damage;
+                            key3 = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            key3 = FENRALIO.EALAbility.debuffDuration;
+                            key3 = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            key3 = FENRALIO.EALAbility.passiveCooldown;
+                            key3 = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            key3 = FENRALIO.EALAbility.passiveValue;
+                            key3 = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            key3 = FENRALIO.EALAbility.passiveSpawnValue;
+                            key3 = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            key3 = FENRALIO.EALAbility.skillCoolTime;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            key3 = FENRALIO.EALAbility.comboGainMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            key3 = FENRALIO.EALAbility.fatigueRecoverMod;
+                            key3 = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            key3 = FENRALIO.EALAbility.selfStunFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            key3 = FENRALIO.EALAbility.selfChainStunAdd;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            key3 = FENRALIO.EALAbility.selfKnockupFlagSet;
+                            key3 = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            key3 = FENRALIO.EALAbility.onechanceper;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            key3 = FENRALIO.EALAbility.lifestealPassiveSp;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            key3 = FENRALIO.EALAbility.lifestealPassive;
+                            key3 = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            key3 = FENRALIO.EALAbility.passiveAbilityPower;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            key3 = FENRALIO.EALAbility.criticalChanceMod;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            key3 = FENRALIO.EALAbility.passiveFlag;
+                            key3 = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            key3 = FENRALIO.EALAbility.hangingDuration;
+                            key3 = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            key3 = FENRALIO.EALAbility.skillPivotStartSP;
+                            key3 = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            key3 = FENRALIO.EALAbility.skillPivotChangeTime;
+                            key3 = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumTime;
+                            key3 = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            key3 = FENRALIO.EALAbility.skillPivotMaxMomentumRadious;
+                            key3 = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            key3 = FENRALIO.EALAbility.lifestealAbilityPower;
+                            key3 = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            key3 = FENRALIO.EALAbility.evasionChanceModifier;
+                            key3 = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            key3 = FENRALIO.EALAbility.evasionChanceModiifer;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            key3 = FENRALIO.EALAbility.otherlifestealModifier;
+                            key3 = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            key3 = FENRALIO.EALAbility.skillstate;
+                            key3 = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            key3 = FENRALIO.EALAbility.skillendtime;
+                            key3 = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            key3 = FENRALIO.EALAbility.chainflag;
+                            key3 = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            key3 = FENRALIO.EALAbility.changingSpeed;
+                            key3 = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            key3 = FENRALIO.EALAbility.knockupFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            key3 = FENRALIO.EALAbility.downFlagSet;
+                            key3 = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            key3 = FENRALIO.EALAbility.floatingTime;
+                            key3 = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            key3 = FENRALIO.EALAbility.knockbackDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            key3 = FENRALIO.EALAbility.knockbackDirection;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            key3 = FENRALIO.EALAbility.extrusionDistance;
+                            key3 = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            key3 = FENRALIO.EALAbility.extrusionTime;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            key3 = FENRALIO.EALAbility.ChainFlag;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            key3 = FENRALIO.EALAbility.dodgeCountUp;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            key3 = FENRALIO.EALAbility.maxdodgeCount;
+                            key3 = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            key3 = FENRALIO.EALAbility.toHitModifier;
+                            key3 = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            key3 = FENRALIO.EALAbility.duplicationDuration;
+                            key3 = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            key3 = FENRALIO.EALAbility.changeIntoPlayerAttackState;
+                            key3 = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            key3 = FENRALIO.EALAbility.debuffDispellingShieldAbsorption;
+                            key3 = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceRate;
+                            key3 = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            key3 = FENRALIO.EALAbility.debuffCancelingMomentumReduceDuration;
+                            key3 = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            key3 = FENRALIO.EALAbility.hpMin;
+                            key3 = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            key3 = FENRALIO.EALAbility.elementalState;
+                            key3 = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            key3 = FENRALIO.EALAbility.timeCoefficient;
+                            key3 = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            key3 = FENRALIO.EALAbility.identifier;
+                            key3 = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            key3 = FENRALIO.EALAbility.critWindTrailLength;
+                            key3 = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            key3 = FENRALIO.EALAbility.critWindTrailBulletDamageMod;
+                            key3 = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            key3 = FENRALIO.EALAbility.critWindTrailActivatedDuration;
+                            key3 = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            key3 = FENRALIO.EALAbility.bouncebuff_count;
+                            key3 = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            key3 = FENRALIO.EALAbility.bouncebuff_mom;
+                            key3 = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             source.ThrowEnumException(typeof(FENRALIO.EALAbility), num2);
-                            key3 = FENRALIO.EALAbility.baseDamages;
+                            key3 = FENRALIO.EALAbility.None;
                             break;
                     }
                     instance.Stat8 = key3;

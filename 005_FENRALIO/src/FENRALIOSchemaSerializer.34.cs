@@ -25,18 +25,18 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     // these cases changes how existing data decodes.
                     int classValue = reader.ReadInt32();
                     switch (classValue) {
-                        case 0: heroClass = FENRALIO.EALClass.Knight; break;
-                        case 1: heroClass = FENRALIO.EALClass.Mage; break;
-                        case 2: heroClass = FENRALIO.EALClass.Scout; break;
+                        case 0: heroClass = FENRALIO.EALClass.None; break;
+                        case 1: heroClass = FENRALIO.EALClass.Templar; break;
+                        case 2: heroClass = FENRALIO.EALClass.Gladiator; break;
                         case 3: heroClass = FENRALIO.EALClass.Assassin; break;
-                        case 4: heroClass = FENRALIO.EALClass.Universal; break;
-                        case 5: heroClass = FENRALIO.EALClass.Orion; break;
-                        case 6: heroClass = FENRALIO.EALClass.Marauder; break;
-                        case 7: heroClass = FENRALIO.EALClass.Cleric; break;
-                        case 8: heroClass = FENRALIO.EALClass.Default; break;
-                        case 9: heroClass = FENRALIO.EALClass.Hunter; break;
-                        case 10: heroClass = FENRALIO.EALClass.Enchanter; break;
-                        case 11: heroClass = FENRALIO.EALClass.Priest; break;
+                        case 4: heroClass = FENRALIO.EALClass.Ranger; break;
+                        case 5: heroClass = FENRALIO.EALClass.Sorcerer; break;
+                        case 6: heroClass = FENRALIO.EALClass.Spiritmaster; break;
+                        case 7: heroClass = FENRALIO.EALClass.Chanter; break;
+                        case 8: heroClass = FENRALIO.EALClass.Cleric; break;
+                        case 9: heroClass = FENRALIO.EALClass.Rider; break;
+                        case 10: heroClass = FENRALIO.EALClass.ShootingStar; break;
+                        case 11: heroClass = FENRALIO.EALClass.Muse; break;
                         // ThrowEnumException throws, so any class number outside 0 to 11 aborts
                         // the whole read. No partially read object is returned, and the break is
                         // never reached.

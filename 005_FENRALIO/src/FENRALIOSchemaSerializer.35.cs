@@ -50,7 +50,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             // This means reordering or renumbering the C# enum does not change the stored values,
             // but each new member needs its own case. Example: FENRALIO_EAL_CLASS_DRUID is always
             // stored as 11, whatever its underlying value.
-            case FENRALIO.EALRace.FENRALIO_EAL_RACE_NONE:
+            case FENRALIO.EALRace.Human:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             default:
@@ -61,10 +61,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         switch(val2){
             // EALGender accepts only NONE (0) and MALE (1).
-            case FENRALIO.EALGender.FENRALIO_EAL_GENDER_NONE:
+            case FENRALIO.EALGender.Male:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALGender.FENRALIO_EAL_GENDER_MALE:
+            case FENRALIO.EALGender.Female:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -76,40 +76,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch(val3){
             // Class wire values run contiguously from 0 (NONE) to 11 (DRUID). A new class should
             // take the next free number, 12, so existing stored numbers keep their meaning.
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_NONE:
+            case FENRALIO.EALClass.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_NOVICE:
+            case FENRALIO.EALClass.Templar:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_ARCHER:
+            case FENRALIO.EALClass.Gladiator:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_SWORDMAN:
+            case FENRALIO.EALClass.Assassin:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_WIZARD:
+            case FENRALIO.EALClass.Ranger:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_CLERIC:
+            case FENRALIO.EALClass.Sorcerer:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_THIEF:
+            case FENRALIO.EALClass.Spiritmaster:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_ARTIST:
+            case FENRALIO.EALClass.Chanter:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_SHAMAN:
+            case FENRALIO.EALClass.Cleric:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_CELEBRITY:
+            case FENRALIO.EALClass.Rider:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_CAUSTIC:
+            case FENRALIO.EALClass.ShootingStar:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case FENRALIO.EALClass.FENRALIO_EAL_CLASS_DRUID:
+            case FENRALIO.EALClass.Muse:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
             default:
@@ -124,19 +124,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         switch(val5){
             // Role wire values range from 0 to 4.
-            case FENRALIO.EALRole.FENRALIO_EAL_ROLE_NONE:
+            case FENRALIO.EALRole.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALRole.FENRALIO_EAL_ROLE_STRIKER:
+            case FENRALIO.EALRole.Tanker:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALRole.FENRALIO_EAL_ROLE_BULLETMAGNET:
+            case FENRALIO.EALRole.MeleeDPS:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALRole.FENRALIO_EAL_ROLE_GUARDIAN:
+            case FENRALIO.EALRole.RangeDPS:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALRole.FENRALIO_EAL_ROLE_SUPPORT:
+            case FENRALIO.EALRole.Supporter:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -147,19 +147,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         switch(val6){
             // Character type wire values range from 0 to 4.
-            case FENRALIO.EALCharacterType.FENRALIO_EAL_CHARACTER_NONE:
+            case FENRALIO.EALCharacterType.Hero:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALCharacterType.FENRALIO_EAL_SURVIVOR:
+            case FENRALIO.EALCharacterType.Boss:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALCharacterType.FENRALIO_EAL_CHARACTER_VEERA:
+            case FENRALIO.EALCharacterType.MiddleBoss:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALCharacterType.FENRALIO_EAL_CHARACTER_CATERICA:
+            case FENRALIO.EALCharacterType.Elite:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALCharacterType.FENRALIO_EAL_CHARACTER_ZELOS:
+            case FENRALIO.EALCharacterType.RaidBoss:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -170,19 +170,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         switch(val7){
             // Hero type wire values range from 0 to 4.
-            case FENRALIO.EALHeroType.FENRALIO_EAL_HERO_NONE:
+            case FENRALIO.EALHeroType.Normal:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALHeroType.FENRALIO_EAL_HERO_STR:
+            case FENRALIO.EALHeroType.FusionMaterial:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALHeroType.FENRALIO_EAL_HERO_INT:
+            case FENRALIO.EALHeroType.SpecialFusionMaterial:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALHeroType.FENRALIO_EAL_HERO_AGI:
+            case FENRALIO.EALHeroType.EvolutionMaterial:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALHeroType.FENRALIO_EAL_HERO_UTIL:
+            case FENRALIO.EALHeroType.SkillLevelUpMaterial:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -194,10 +194,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch(val8){
             // Damage type has no NONE member; NORMAL is wire value 0, so a default-initialised
             // field is written as NORMAL.
-            case FENRALIO.EALDamageType.FENRALIO_EAL_DAMAGE_TYPE_NORMAL:
+            case FENRALIO.EALDamageType.Physical:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALDamageType.FENRALIO_EAL_DAMAGE_TYPE_MAGIC:
+            case FENRALIO.EALDamageType.Magic:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -220,22 +220,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         switch(val10){
             // Attribute wire values range from 0 (NONE) to 5 (LIGHT).
-            case FENRALIO.EALAttribute.FENRALIO_EAL_ATTRIBUTE_NONE:
+            case FENRALIO.EALAttribute.Fire:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAttribute.FENRALIO_EAL_ATTRIBUTE_NORMAL:
+            case FENRALIO.EALAttribute.Water:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAttribute.FENRALIO_EAL_ATTRIBUTE_FIRE:
+            case FENRALIO.EALAttribute.Tree:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALAttribute.FENRALIO_EAL_ATTRIBUTE_WATER:
+            case FENRALIO.EALAttribute.Light:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALAttribute.FENRALIO_EAL_ATTRIBUTE_EARTH:
+            case FENRALIO.EALAttribute.Dark:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALAttribute.FENRALIO_EAL_ATTRIBUTE_LIGHT:
+            case FENRALIO.EALAttribute.All:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -318,13 +318,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
         switch(val26){
             // Exp bonus type wire values range from 0 to 2.
-            case FENRALIO.EALAttributeExpBonusType.FENRALIO_EAL_ATTRIBUTE_EXP_BONUS_TYPE_NONE:
+            case FENRALIO.EALAttributeExpBonusType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAttributeExpBonusType.FENRALIO_EAL_ATTRIBUTE_EXP_BONUS_TYPE_PLUS:
+            case FENRALIO.EALAttributeExpBonusType.Normal:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAttributeExpBonusType.FENRALIO_EAL_ATTRIBUTE_EXP_BONUS_TYPE_ALWAYS:
+            case FENRALIO.EALAttributeExpBonusType.Special:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -387,19 +387,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         var val37 = obj.ActionAlias1;
         ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
         switch(val37){
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_NONE:
+            case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_IDLE:
+            case FENRALIO.EALActionType.DetectAggressive:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_FAINT:
+            case FENRALIO.EALActionType.DetectDefensive:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_MOVING:
+            case FENRALIO.EALActionType.DetectAlly:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_VICTORY:
+            case FENRALIO.EALActionType.Move:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -409,19 +409,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         var val38 = obj.ActionAlias2;
         ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
         switch(val38){
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_NONE:
+            case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_IDLE:
+            case FENRALIO.EALActionType.DetectAggressive:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_FAINT:
+            case FENRALIO.EALActionType.DetectDefensive:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_MOVING:
+            case FENRALIO.EALActionType.DetectAlly:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_VICTORY:
+            case FENRALIO.EALActionType.Move:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -431,19 +431,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         var val39 = obj.ActionAlias3;
         ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
         switch(val39){
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_NONE:
+            case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_IDLE:
+            case FENRALIO.EALActionType.DetectAggressive:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_FAINT:
+            case FENRALIO.EALActionType.DetectDefensive:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_MOVING:
+            case FENRALIO.EALActionType.DetectAlly:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_VICTORY:
+            case FENRALIO.EALActionType.Move:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -453,19 +453,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         var val40 = obj.ActionAlias4;
         ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
         switch(val40){
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_NONE:
+            case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_IDLE:
+            case FENRALIO.EALActionType.DetectAggressive:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_FAINT:
+            case FENRALIO.EALActionType.DetectDefensive:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_MOVING:
+            case FENRALIO.EALActionType.DetectAlly:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_VICTORY:
+            case FENRALIO.EALActionType.Move:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -475,19 +475,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         var val41 = obj.ActionAlias5;
         ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
         switch(val41){
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_NONE:
+            case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_IDLE:
+            case FENRALIO.EALActionType.DetectAggressive:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_FAINT:
+            case FENRALIO.EALActionType.DetectDefensive:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_MOVING:
+            case FENRALIO.EALActionType.DetectAlly:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_VICTORY:
+            case FENRALIO.EALActionType.Move:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -497,19 +497,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         var val42 = obj.ActionAlias6;
         ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
         switch(val42){
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_NONE:
+            case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_IDLE:
+            case FENRALIO.EALActionType.DetectAggressive:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_FAINT:
+            case FENRALIO.EALActionType.DetectDefensive:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_MOVING:
+            case FENRALIO.EALActionType.DetectAlly:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALActionType.FENRALIO_EAL_ACTION_VICTORY:
+            case FENRALIO.EALActionType.Move:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -616,10 +616,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(75, WireType.Variant, writer);
         switch(val66){
             // HUD skill change type wire values are 0 (NORMAL) and 1 (COSTUME).
-            case FENRALIO.EALHudSkillChangeType.FENRALIO_EAL_HUD_SKILL_CHANGE_TYPE_NORMAL:
+            case FENRALIO.EALHudSkillChangeType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALHudSkillChangeType.FENRALIO_EAL_HUD_SKILL_CHANGE_TYPE_COSTUME:
+            case FENRALIO.EALHudSkillChangeType.FullPP:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:

@@ -45,40 +45,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// through 11, so each value takes one varint byte.
 		switch (value2)
 		{
-		case EALClass.GANGSTER:
+		case EALClass.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALClass.FIGHTER:
+		case EALClass.Templar:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALClass.NINJA:
+		case EALClass.Gladiator:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALClass.BEAUTY:
+		case EALClass.Assassin:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALClass.ATHLETE:
+		case EALClass.Ranger:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALClass.DELINQUENT:
+		case EALClass.Sorcerer:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALClass.NERD:
+		case EALClass.Spiritmaster:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALClass.TEACHER:
+		case EALClass.Chanter:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALClass.TANTEI:
+		case EALClass.Cleric:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALClass.KID:
+		case EALClass.Rider:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALClass.MAID:
+		case EALClass.ShootingStar:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALClass.IDOL:
+		case EALClass.Muse:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
 		// An EALClass value with no case here throws through ThrowEnumException. That includes an
@@ -116,103 +116,103 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// only when it appears in that slot.
 		switch (value5)
 		{
-		case EALAbility.Chill:
+		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALAbility.Cool:
+		case EALAbility.Str:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALAbility.Noble:
+		case EALAbility.Int:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALAbility.Hot:
+		case EALAbility.Dex:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALAbility.Pop:
+		case EALAbility.Will:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALAbility.Punk:
+		case EALAbility.MaxHP:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALAbility.Smart:
+		case EALAbility.HPRegen:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALAbility.Strict:
+		case EALAbility.InitialSP:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALAbility.Warm:
+		case EALAbility.AttackPowerValue:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALAbility.Child:
+		case EALAbility.AttackPowerValueRate:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALAbility.Normal:
+		case EALAbility.StunResistRate:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALAbility.EA_Chill:
+		case EALAbility.DownResistRate:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALAbility.EA_Cool:
+		case EALAbility.AirBorneReistRate:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALAbility.EA_Noble:
+		case EALAbility.MezResistRate:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALAbility.EA_Hot:
+		case EALAbility.StunResistPierceRate:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALAbility.EA_Pop:
+		case EALAbility.DownResistPierceRate:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALAbility.EA_Punk:
+		case EALAbility.AirBorneResistPierceRate:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case EALAbility.EA_Smart:
+		case EALAbility.MezResistPierceRate:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case EALAbility.EA_Strict:
+		case EALAbility.HealModifyRate:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case EALAbility.EA_Warm:
+		case EALAbility.DamageModifyRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case EALAbility.EA_Child:
+		case EALAbility.DamageTakenModifyRate:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case EALAbility.EA_Normal:
+		case EALAbility.CriticalValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case EALAbility.M_Chill:
+		case EALAbility.CriticalRate:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case EALAbility.M_Cool:
+		case EALAbility.CriticalScaleRate:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case EALAbility.M_Noble:
+		case EALAbility.DodgeValue:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case EALAbility.M_Hot:
+		case EALAbility.DodgeRate:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case EALAbility.M_Pop:
+		case EALAbility.ParryValue:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case EALAbility.M_Punk:
+		case EALAbility.ParryValueRate:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case EALAbility.M_Smart:
+		case EALAbility.ParryRate:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case EALAbility.M_Strict:
+		case EALAbility.ParryDamageReduceRate:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case EALAbility.M_Warm:
+		case EALAbility.ImmuneRate:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case EALAbility.M_Child:
+		case EALAbility.HitValue:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case EALAbility.M_Normal:
+		case EALAbility.HitValueRate:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
 		// The wire numbers follow the order of this case list and do not repeat the pattern of the
@@ -220,70 +220,70 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// Chill, so EavesCool is 33 and EavesChill is 34. Within Eaves, Smart comes third (35) and
 		// Noble fourth (36). Look a member up here instead of working out its number from its
 		// group and suffix.
-		case EALAbility.EavesCool:
+		case EALAbility.HitRate:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case EALAbility.EavesChill:
+		case EALAbility.AttackDrainRate:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case EALAbility.EavesSmart:
+		case EALAbility.AttackDrainValue:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case EALAbility.EavesNoble:
+		case EALAbility.SpellDrainRate:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case EALAbility.EavesHot:
+		case EALAbility.SmiteRate:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case EALAbility.EavesWarm:
+		case EALAbility.ResistValue:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case EALAbility.EavesPunk:
+		case EALAbility.ResistValueRate:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case EALAbility.EavesPop:
+		case EALAbility.ResistRate:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case EALAbility.EavesStrict:
+		case EALAbility.AccuracyValue:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case EALAbility.EavesChild:
+		case EALAbility.AccuracyValueRate:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case EALAbility.EavesNormal:
+		case EALAbility.AccuracyRate:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case EALAbility.DH_Chill:
+		case EALAbility.AntiCriticalValue:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case EALAbility.DH_Cool:
+		case EALAbility.AntiCriticalValueRate:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case EALAbility.DH_Noble:
+		case EALAbility.AntiCriticalRate:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case EALAbility.DH_Hot:
+		case EALAbility.AntiCriticalScaleRate:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case EALAbility.DH_Pop:
+		case EALAbility.MaxHPRate:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case EALAbility.DH_Punk:
+		case EALAbility.CriticalValueRate:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case EALAbility.DH_Smart:
+		case EALAbility.DodgeValueRate:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case EALAbility.DH_Strict:
+		case EALAbility.PhysicalDefenseValue:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case EALAbility.DH_Warm:
+		case EALAbility.PhysicalDefenseValueRate:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case EALAbility.DH_Child:
+		case EALAbility.PhysicalDefenseRate:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case EALAbility.DH_Normal:
+		case EALAbility.PhysicalDefensePierceValue:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
 		// The stat groups are not all the same size, so no per-group formula gives the numbers.
@@ -291,145 +291,145 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// no Hot entry (65 to 74), and Haruhi has all eleven (75 to 85). Futaba has no Noble entry
 		// (86 to 95), and PACHI has five (96 to 100). Counting eleven per group from here, for
 		// example expecting HayajiCool at 66, gives wrong numbers for every later member.
-		case EALAbility.TotomiCool:
+		case EALAbility.PhysicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case EALAbility.TotomiChill:
+		case EALAbility.PhysicalDefensePierceRate:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case EALAbility.TotomiSmart:
+		case EALAbility.MagicalDefenseValue:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case EALAbility.TotomiHot:
+		case EALAbility.MagicalDefenseRate:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case EALAbility.TotomiWarm:
+		case EALAbility.MagicalDefenseValueRate:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case EALAbility.TotomiPunk:
+		case EALAbility.MagicalDefensePierceValue:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case EALAbility.TotomiPop:
+		case EALAbility.MagicalDefensePierceRate:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case EALAbility.TotomiStrict:
+		case EALAbility.MagicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case EALAbility.TotomiChild:
+		case EALAbility.ConcentrateValue:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case EALAbility.TotomiNormal:
+		case EALAbility.ConcentrateValueRate:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case EALAbility.HayajiCool:
+		case EALAbility.ConcentrateRate:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case EALAbility.HayajiChill:
+		case EALAbility.HealTakenModifyRate:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case EALAbility.HayajiSmart:
+		case EALAbility.PersistPowerValue:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case EALAbility.HayajiNoble:
+		case EALAbility.PersistPowerRate:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case EALAbility.HayajiWarm:
+		case EALAbility.PersistPowerValueRate:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case EALAbility.HayajiPunk:
+		case EALAbility.PersistDefenseValue:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case EALAbility.HayajiPop:
+		case EALAbility.PersistDefenseRate:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case EALAbility.HayajiStrict:
+		case EALAbility.PersistDefenseValueRate:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case EALAbility.HayajiChild:
+		case EALAbility.AggroMultiplyRate:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case EALAbility.HayajiNormal:
+		case EALAbility.SPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case EALAbility.HaruhiCool:
+		case EALAbility.SPRegenForEnemy:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case EALAbility.HaruhiChill:
+		case EALAbility.SPRegenRate:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case EALAbility.HaruhiNoble:
+		case EALAbility.SPRegenValue:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case EALAbility.HaruhiHot:
+		case EALAbility.SPRegenValueRate:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case EALAbility.HaruhiSmart:
+		case EALAbility.AttackSPRegenBySkillUse:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case EALAbility.HaruhiWarm:
+		case EALAbility.AttackSPRegenByHit:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case EALAbility.HaruhiPunk:
+		case EALAbility.AttackSPRegenByCritical:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case EALAbility.HaruhiPop:
+		case EALAbility.AttackedSPRegenByHit:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case EALAbility.HaruhiStrict:
+		case EALAbility.AttackedSPRegenByParry:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case EALAbility.HaruhiChild:
+		case EALAbility.AttackedSPRegenByResist:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case EALAbility.HaruhiNormal:
+		case EALAbility.AttackedSPRegenByDodge:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case EALAbility.FutabaCool:
+		case EALAbility.PPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case EALAbility.FutabaChill:
+		case EALAbility.PPRegenForEnemy:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case EALAbility.FutabaSmart:
+		case EALAbility.PPRegenRateBySkillUse:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case EALAbility.FutabaHot:
+		case EALAbility.PPRegenRateByEnemyKill:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case EALAbility.FutabaWarm:
+		case EALAbility.waterattackrate:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case EALAbility.FutabaPunk:
+		case EALAbility.fireattackrate:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case EALAbility.FutabaPop:
+		case EALAbility.treeattackrate:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case EALAbility.FutabaStrict:
+		case EALAbility.lightattackrate:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case EALAbility.FutabaChild:
+		case EALAbility.darkattackrate:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case EALAbility.FutabaNormal:
+		case EALAbility.waterdefenserate:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
 		// PACHINormal's 100 is the highest stat number in the table. Every stat value is therefore
 		// below 128 and fits in a single varint byte. A new member numbered 128 or above would
 		// take two bytes but would still be valid.
-		case EALAbility.PACHICool:
+		case EALAbility.firedefenserate:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case EALAbility.PACHIChill:
+		case EALAbility.treedefenserate:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case EALAbility.PACHINoble:
+		case EALAbility.lightdefenserate:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case EALAbility.PACHIHot:
+		case EALAbility.darkdefenserate:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case EALAbility.PACHINormal:
+		case EALAbility.AP:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		// An EALAbility value with no case throws here. Field 5's header and fields 1 to 4 are
@@ -450,307 +450,307 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// copies.
 		switch (value7)
 		{
-		case EALAbility.Chill:
+		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALAbility.Cool:
+		case EALAbility.Str:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALAbility.Noble:
+		case EALAbility.Int:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALAbility.Hot:
+		case EALAbility.Dex:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALAbility.Pop:
+		case EALAbility.Will:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALAbility.Punk:
+		case EALAbility.MaxHP:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALAbility.Smart:
+		case EALAbility.HPRegen:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALAbility.Strict:
+		case EALAbility.InitialSP:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALAbility.Warm:
+		case EALAbility.AttackPowerValue:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALAbility.Child:
+		case EALAbility.AttackPowerValueRate:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALAbility.Normal:
+		case EALAbility.StunResistRate:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALAbility.EA_Chill:
+		case EALAbility.DownResistRate:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALAbility.EA_Cool:
+		case EALAbility.AirBorneReistRate:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALAbility.EA_Noble:
+		case EALAbility.MezResistRate:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALAbility.EA_Hot:
+		case EALAbility.StunResistPierceRate:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALAbility.EA_Pop:
+		case EALAbility.DownResistPierceRate:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALAbility.EA_Punk:
+		case EALAbility.AirBorneResistPierceRate:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case EALAbility.EA_Smart:
+		case EALAbility.MezResistPierceRate:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case EALAbility.EA_Strict:
+		case EALAbility.HealModifyRate:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case EALAbility.EA_Warm:
+		case EALAbility.DamageModifyRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case EALAbility.EA_Child:
+		case EALAbility.DamageTakenModifyRate:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case EALAbility.EA_Normal:
+		case EALAbility.CriticalValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case EALAbility.M_Chill:
+		case EALAbility.CriticalRate:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case EALAbility.M_Cool:
+		case EALAbility.CriticalScaleRate:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case EALAbility.M_Noble:
+		case EALAbility.DodgeValue:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case EALAbility.M_Hot:
+		case EALAbility.DodgeRate:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case EALAbility.M_Pop:
+		case EALAbility.ParryValue:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case EALAbility.M_Punk:
+		case EALAbility.ParryValueRate:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case EALAbility.M_Smart:
+		case EALAbility.ParryRate:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case EALAbility.M_Strict:
+		case EALAbility.ParryDamageReduceRate:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case EALAbility.M_Warm:
+		case EALAbility.ImmuneRate:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case EALAbility.M_Child:
+		case EALAbility.HitValue:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case EALAbility.M_Normal:
+		case EALAbility.HitValueRate:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case EALAbility.EavesCool:
+		case EALAbility.HitRate:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case EALAbility.EavesChill:
+		case EALAbility.AttackDrainRate:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case EALAbility.EavesSmart:
+		case EALAbility.AttackDrainValue:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case EALAbility.EavesNoble:
+		case EALAbility.SpellDrainRate:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case EALAbility.EavesHot:
+		case EALAbility.SmiteRate:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case EALAbility.EavesWarm:
+		case EALAbility.ResistValue:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case EALAbility.EavesPunk:
+		case EALAbility.ResistValueRate:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case EALAbility.EavesPop:
+		case EALAbility.ResistRate:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case EALAbility.EavesStrict:
+		case EALAbility.AccuracyValue:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case EALAbility.EavesChild:
+		case EALAbility.AccuracyValueRate:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case EALAbility.EavesNormal:
+		case EALAbility.AccuracyRate:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case EALAbility.DH_Chill:
+		case EALAbility.AntiCriticalValue:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case EALAbility.DH_Cool:
+		case EALAbility.AntiCriticalValueRate:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case EALAbility.DH_Noble:
+		case EALAbility.AntiCriticalRate:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case EALAbility.DH_Hot:
+		case EALAbility.AntiCriticalScaleRate:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case EALAbility.DH_Pop:
+		case EALAbility.MaxHPRate:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case EALAbility.DH_Punk:
+		case EALAbility.CriticalValueRate:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case EALAbility.DH_Smart:
+		case EALAbility.DodgeValueRate:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case EALAbility.DH_Strict:
+		case EALAbility.PhysicalDefenseValue:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case EALAbility.DH_Warm:
+		case EALAbility.PhysicalDefenseValueRate:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case EALAbility.DH_Child:
+		case EALAbility.PhysicalDefenseRate:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case EALAbility.DH_Normal:
+		case EALAbility.PhysicalDefensePierceValue:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case EALAbility.TotomiCool:
+		case EALAbility.PhysicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case EALAbility.TotomiChill:
+		case EALAbility.PhysicalDefensePierceRate:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case EALAbility.TotomiSmart:
+		case EALAbility.MagicalDefenseValue:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case EALAbility.TotomiHot:
+		case EALAbility.MagicalDefenseRate:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case EALAbility.TotomiWarm:
+		case EALAbility.MagicalDefenseValueRate:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case EALAbility.TotomiPunk:
+		case EALAbility.MagicalDefensePierceValue:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case EALAbility.TotomiPop:
+		case EALAbility.MagicalDefensePierceRate:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case EALAbility.TotomiStrict:
+		case EALAbility.MagicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case EALAbility.TotomiChild:
+		case EALAbility.ConcentrateValue:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case EALAbility.TotomiNormal:
+		case EALAbility.ConcentrateValueRate:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case EALAbility.HayajiCool:
+		case EALAbility.ConcentrateRate:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case EALAbility.HayajiChill:
+		case EALAbility.HealTakenModifyRate:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case EALAbility.HayajiSmart:
+		case EALAbility.PersistPowerValue:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case EALAbility.HayajiNoble:
+		case EALAbility.PersistPowerRate:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case EALAbility.HayajiWarm:
+		case EALAbility.PersistPowerValueRate:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case EALAbility.HayajiPunk:
+		case EALAbility.PersistDefenseValue:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case EALAbility.HayajiPop:
+		case EALAbility.PersistDefenseRate:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case EALAbility.HayajiStrict:
+		case EALAbility.PersistDefenseValueRate:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case EALAbility.HayajiChild:
+		case EALAbility.AggroMultiplyRate:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case EALAbility.HayajiNormal:
+		case EALAbility.SPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case EALAbility.HaruhiCool:
+		case EALAbility.SPRegenForEnemy:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case EALAbility.HaruhiChill:
+		case EALAbility.SPRegenRate:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case EALAbility.HaruhiNoble:
+		case EALAbility.SPRegenValue:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case EALAbility.HaruhiHot:
+		case EALAbility.SPRegenValueRate:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case EALAbility.HaruhiSmart:
+		case EALAbility.AttackSPRegenBySkillUse:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case EALAbility.HaruhiWarm:
+		case EALAbility.AttackSPRegenByHit:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case EALAbility.HaruhiPunk:
+		case EALAbility.AttackSPRegenByCritical:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case EALAbility.HaruhiPop:
+		case EALAbility.AttackedSPRegenByHit:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case EALAbility.HaruhiStrict:
+		case EALAbility.AttackedSPRegenByParry:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case EALAbility.HaruhiChild:
+		case EALAbility.AttackedSPRegenByResist:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case EALAbility.HaruhiNormal:
+		case EALAbility.AttackedSPRegenByDodge:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case EALAbility.FutabaCool:
+		case EALAbility.PPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case EALAbility.FutabaChill:
+		case EALAbility.PPRegenForEnemy:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case EALAbility.FutabaSmart:
+		case EALAbility.PPRegenRateBySkillUse:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case EALAbility.FutabaHot:
+		case EALAbility.PPRegenRateByEnemyKill:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case EALAbility.FutabaWarm:
+		case EALAbility.waterattackrate:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case EALAbility.FutabaPunk:
+		case EALAbility.fireattackrate:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case EALAbility.FutabaPop:
+		case EALAbility.treeattackrate:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case EALAbility.FutabaStrict:
+		case EALAbility.lightattackrate:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case EALAbility.FutabaChild:
+		case EALAbility.darkattackrate:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case EALAbility.FutabaNormal:
+		case EALAbility.waterdefenserate:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case EALAbility.PACHICool:
+		case EALAbility.firedefenserate:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case EALAbility.PACHIChill:
+		case EALAbility.treedefenserate:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case EALAbility.PACHINoble:
+		case EALAbility.lightdefenserate:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case EALAbility.PACHIHot:
+		case EALAbility.darkdefenserate:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case EALAbility.PACHINormal:
+		case EALAbility.AP:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
@@ -767,307 +767,307 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// copies.
 		switch (value9)
 		{
-		case EALAbility.Chill:
+		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALAbility.Cool:
+		case EALAbility.Str:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALAbility.Noble:
+		case EALAbility.Int:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALAbility.Hot:
+		case EALAbility.Dex:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALAbility.Pop:
+		case EALAbility.Will:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALAbility.Punk:
+		case EALAbility.MaxHP:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALAbility.Smart:
+		case EALAbility.HPRegen:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALAbility.Strict:
+		case EALAbility.InitialSP:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALAbility.Warm:
+		case EALAbility.AttackPowerValue:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALAbility.Child:
+		case EALAbility.AttackPowerValueRate:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALAbility.Normal:
+		case EALAbility.StunResistRate:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALAbility.EA_Chill:
+		case EALAbility.DownResistRate:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALAbility.EA_Cool:
+		case EALAbility.AirBorneReistRate:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALAbility.EA_Noble:
+		case EALAbility.MezResistRate:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALAbility.EA_Hot:
+		case EALAbility.StunResistPierceRate:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALAbility.EA_Pop:
+		case EALAbility.DownResistPierceRate:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALAbility.EA_Punk:
+		case EALAbility.AirBorneResistPierceRate:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case EALAbility.EA_Smart:
+		case EALAbility.MezResistPierceRate:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case EALAbility.EA_Strict:
+		case EALAbility.HealModifyRate:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case EALAbility.EA_Warm:
+		case EALAbility.DamageModifyRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case EALAbility.EA_Child:
+		case EALAbility.DamageTakenModifyRate:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case EALAbility.EA_Normal:
+		case EALAbility.CriticalValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case EALAbility.M_Chill:
+		case EALAbility.CriticalRate:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case EALAbility.M_Cool:
+		case EALAbility.CriticalScaleRate:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case EALAbility.M_Noble:
+		case EALAbility.DodgeValue:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case EALAbility.M_Hot:
+		case EALAbility.DodgeRate:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case EALAbility.M_Pop:
+		case EALAbility.ParryValue:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case EALAbility.M_Punk:
+		case EALAbility.ParryValueRate:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case EALAbility.M_Smart:
+		case EALAbility.ParryRate:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case EALAbility.M_Strict:
+		case EALAbility.ParryDamageReduceRate:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case EALAbility.M_Warm:
+		case EALAbility.ImmuneRate:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case EALAbility.M_Child:
+		case EALAbility.HitValue:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case EALAbility.M_Normal:
+		case EALAbility.HitValueRate:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case EALAbility.EavesCool:
+		case EALAbility.HitRate:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case EALAbility.EavesChill:
+		case EALAbility.AttackDrainRate:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case EALAbility.EavesSmart:
+		case EALAbility.AttackDrainValue:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case EALAbility.EavesNoble:
+		case EALAbility.SpellDrainRate:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case EALAbility.EavesHot:
+		case EALAbility.SmiteRate:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case EALAbility.EavesWarm:
+		case EALAbility.ResistValue:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case EALAbility.EavesPunk:
+		case EALAbility.ResistValueRate:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case EALAbility.EavesPop:
+		case EALAbility.ResistRate:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case EALAbility.EavesStrict:
+		case EALAbility.AccuracyValue:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case EALAbility.EavesChild:
+		case EALAbility.AccuracyValueRate:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case EALAbility.EavesNormal:
+		case EALAbility.AccuracyRate:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case EALAbility.DH_Chill:
+		case EALAbility.AntiCriticalValue:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case EALAbility.DH_Cool:
+		case EALAbility.AntiCriticalValueRate:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case EALAbility.DH_Noble:
+		case EALAbility.AntiCriticalRate:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case EALAbility.DH_Hot:
+		case EALAbility.AntiCriticalScaleRate:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case EALAbility.DH_Pop:
+		case EALAbility.MaxHPRate:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case EALAbility.DH_Punk:
+		case EALAbility.CriticalValueRate:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case EALAbility.DH_Smart:
+		case EALAbility.DodgeValueRate:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case EALAbility.DH_Strict:
+		case EALAbility.PhysicalDefenseValue:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case EALAbility.DH_Warm:
+		case EALAbility.PhysicalDefenseValueRate:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case EALAbility.DH_Child:
+		case EALAbility.PhysicalDefenseRate:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case EALAbility.DH_Normal:
+		case EALAbility.PhysicalDefensePierceValue:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case EALAbility.TotomiCool:
+		case EALAbility.PhysicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case EALAbility.TotomiChill:
+		case EALAbility.PhysicalDefensePierceRate:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case EALAbility.TotomiSmart:
+		case EALAbility.MagicalDefenseValue:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case EALAbility.TotomiHot:
+		case EALAbility.MagicalDefenseRate:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case EALAbility.TotomiWarm:
+		case EALAbility.MagicalDefenseValueRate:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case EALAbility.TotomiPunk:
+		case EALAbility.MagicalDefensePierceValue:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case EALAbility.TotomiPop:
+		case EALAbility.MagicalDefensePierceRate:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case EALAbility.TotomiStrict:
+		case EALAbility.MagicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case EALAbility.TotomiChild:
+		case EALAbility.ConcentrateValue:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case EALAbility.TotomiNormal:
+		case EALAbility.ConcentrateValueRate:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case EALAbility.HayajiCool:
+		case EALAbility.ConcentrateRate:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case EALAbility.HayajiChill:
+		case EALAbility.HealTakenModifyRate:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case EALAbility.HayajiSmart:
+		case EALAbility.PersistPowerValue:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case EALAbility.HayajiNoble:
+		case EALAbility.PersistPowerRate:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case EALAbility.HayajiWarm:
+		case EALAbility.PersistPowerValueRate:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case EALAbility.HayajiPunk:
+		case EALAbility.PersistDefenseValue:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case EALAbility.HayajiPop:
+		case EALAbility.PersistDefenseRate:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case EALAbility.HayajiStrict:
+		case EALAbility.PersistDefenseValueRate:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case EALAbility.HayajiChild:
+		case EALAbility.AggroMultiplyRate:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case EALAbility.HayajiNormal:
+		case EALAbility.SPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case EALAbility.HaruhiCool:
+		case EALAbility.SPRegenForEnemy:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case EALAbility.HaruhiChill:
+		case EALAbility.SPRegenRate:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case EALAbility.HaruhiNoble:
+		case EALAbility.SPRegenValue:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case EALAbility.HaruhiHot:
+		case EALAbility.SPRegenValueRate:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case EALAbility.HaruhiSmart:
+		case EALAbility.AttackSPRegenBySkillUse:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case EALAbility.HaruhiWarm:
+		case EALAbility.AttackSPRegenByHit:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case EALAbility.HaruhiPunk:
+		case EALAbility.AttackSPRegenByCritical:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case EALAbility.HaruhiPop:
+		case EALAbility.AttackedSPRegenByHit:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case EALAbility.HaruhiStrict:
+		case EALAbility.AttackedSPRegenByParry:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case EALAbility.HaruhiChild:
+		case EALAbility.AttackedSPRegenByResist:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case EALAbility.HaruhiNormal:
+		case EALAbility.AttackedSPRegenByDodge:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case EALAbility.FutabaCool:
+		case EALAbility.PPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case EALAbility.FutabaChill:
+		case EALAbility.PPRegenForEnemy:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case EALAbility.FutabaSmart:
+		case EALAbility.PPRegenRateBySkillUse:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case EALAbility.FutabaHot:
+		case EALAbility.PPRegenRateByEnemyKill:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case EALAbility.FutabaWarm:
+		case EALAbility.waterattackrate:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case EALAbility.FutabaPunk:
+		case EALAbility.fireattackrate:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case EALAbility.FutabaPop:
+		case EALAbility.treeattackrate:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case EALAbility.FutabaStrict:
+		case EALAbility.lightattackrate:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case EALAbility.FutabaChild:
+		case EALAbility.darkattackrate:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case EALAbility.FutabaNormal:
+		case EALAbility.waterdefenserate:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case EALAbility.PACHICool:
+		case EALAbility.firedefenserate:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case EALAbility.PACHIChill:
+		case EALAbility.treedefenserate:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case EALAbility.PACHINoble:
+		case EALAbility.lightdefenserate:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case EALAbility.PACHIHot:
+		case EALAbility.darkdefenserate:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case EALAbility.PACHINormal:
+		case EALAbility.AP:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
@@ -1084,307 +1084,307 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// copies.
 		switch (value11)
 		{
-		case EALAbility.Chill:
+		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALAbility.Cool:
+		case EALAbility.Str:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALAbility.Noble:
+		case EALAbility.Int:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALAbility.Hot:
+		case EALAbility.Dex:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALAbility.Pop:
+		case EALAbility.Will:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALAbility.Punk:
+		case EALAbility.MaxHP:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALAbility.Smart:
+		case EALAbility.HPRegen:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALAbility.Strict:
+		case EALAbility.InitialSP:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALAbility.Warm:
+		case EALAbility.AttackPowerValue:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALAbility.Child:
+		case EALAbility.AttackPowerValueRate:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALAbility.Normal:
+		case EALAbility.StunResistRate:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALAbility.EA_Chill:
+		case EALAbility.DownResistRate:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALAbility.EA_Cool:
+		case EALAbility.AirBorneReistRate:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALAbility.EA_Noble:
+		case EALAbility.MezResistRate:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALAbility.EA_Hot:
+		case EALAbility.StunResistPierceRate:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALAbility.EA_Pop:
+		case EALAbility.DownResistPierceRate:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALAbility.EA_Punk:
+		case EALAbility.AirBorneResistPierceRate:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case EALAbility.EA_Smart:
+		case EALAbility.MezResistPierceRate:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case EALAbility.EA_Strict:
+		case EALAbility.HealModifyRate:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case EALAbility.EA_Warm:
+		case EALAbility.DamageModifyRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case EALAbility.EA_Child:
+		case EALAbility.DamageTakenModifyRate:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case EALAbility.EA_Normal:
+		case EALAbility.CriticalValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case EALAbility.M_Chill:
+		case EALAbility.CriticalRate:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case EALAbility.M_Cool:
+		case EALAbility.CriticalScaleRate:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case EALAbility.M_Noble:
+		case EALAbility.DodgeValue:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case EALAbility.M_Hot:
+		case EALAbility.DodgeRate:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case EALAbility.M_Pop:
+		case EALAbility.ParryValue:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case EALAbility.M_Punk:
+		case EALAbility.ParryValueRate:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case EALAbility.M_Smart:
+		case EALAbility.ParryRate:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case EALAbility.M_Strict:
+		case EALAbility.ParryDamageReduceRate:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case EALAbility.M_Warm:
+		case EALAbility.ImmuneRate:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case EALAbility.M_Child:
+		case EALAbility.HitValue:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case EALAbility.M_Normal:
+		case EALAbility.HitValueRate:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case EALAbility.EavesCool:
+		case EALAbility.HitRate:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case EALAbility.EavesChill:
+		case EALAbility.AttackDrainRate:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case EALAbility.EavesSmart:
+		case EALAbility.AttackDrainValue:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case EALAbility.EavesNoble:
+		case EALAbility.SpellDrainRate:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case EALAbility.EavesHot:
+		case EALAbility.SmiteRate:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case EALAbility.EavesWarm:
+		case EALAbility.ResistValue:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case EALAbility.EavesPunk:
+		case EALAbility.ResistValueRate:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case EALAbility.EavesPop:
+		case EALAbility.ResistRate:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case EALAbility.EavesStrict:
+		case EALAbility.AccuracyValue:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case EALAbility.EavesChild:
+		case EALAbility.AccuracyValueRate:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case EALAbility.EavesNormal:
+		case EALAbility.AccuracyRate:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case EALAbility.DH_Chill:
+		case EALAbility.AntiCriticalValue:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case EALAbility.DH_Cool:
+		case EALAbility.AntiCriticalValueRate:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case EALAbility.DH_Noble:
+		case EALAbility.AntiCriticalRate:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case EALAbility.DH_Hot:
+		case EALAbility.AntiCriticalScaleRate:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case EALAbility.DH_Pop:
+		case EALAbility.MaxHPRate:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case EALAbility.DH_Punk:
+		case EALAbility.CriticalValueRate:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case EALAbility.DH_Smart:
+		case EALAbility.DodgeValueRate:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case EALAbility.DH_Strict:
+		case EALAbility.PhysicalDefenseValue:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case EALAbility.DH_Warm:
+		case EALAbility.PhysicalDefenseValueRate:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case EALAbility.DH_Child:
+		case EALAbility.PhysicalDefenseRate:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case EALAbility.DH_Normal:
+		case EALAbility.PhysicalDefensePierceValue:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case EALAbility.TotomiCool:
+		case EALAbility.PhysicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case EALAbility.TotomiChill:
+		case EALAbility.PhysicalDefensePierceRate:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case EALAbility.TotomiSmart:
+		case EALAbility.MagicalDefenseValue:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case EALAbility.TotomiHot:
+		case EALAbility.MagicalDefenseRate:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case EALAbility.TotomiWarm:
+		case EALAbility.MagicalDefenseValueRate:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case EALAbility.TotomiPunk:
+		case EALAbility.MagicalDefensePierceValue:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case EALAbility.TotomiPop:
+		case EALAbility.MagicalDefensePierceRate:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case EALAbility.TotomiStrict:
+		case EALAbility.MagicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case EALAbility.TotomiChild:
+		case EALAbility.ConcentrateValue:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case EALAbility.TotomiNormal:
+		case EALAbility.ConcentrateValueRate:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case EALAbility.HayajiCool:
+		case EALAbility.ConcentrateRate:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case EALAbility.HayajiChill:
+		case EALAbility.HealTakenModifyRate:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case EALAbility.HayajiSmart:
+		case EALAbility.PersistPowerValue:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case EALAbility.HayajiNoble:
+		case EALAbility.PersistPowerRate:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case EALAbility.HayajiWarm:
+		case EALAbility.PersistPowerValueRate:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case EALAbility.HayajiPunk:
+		case EALAbility.PersistDefenseValue:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case EALAbility.HayajiPop:
+		case EALAbility.PersistDefenseRate:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case EALAbility.HayajiStrict:
+		case EALAbility.PersistDefenseValueRate:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case EALAbility.HayajiChild:
+		case EALAbility.AggroMultiplyRate:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case EALAbility.HayajiNormal:
+		case EALAbility.SPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case EALAbility.HaruhiCool:
+		case EALAbility.SPRegenForEnemy:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case EALAbility.HaruhiChill:
+		case EALAbility.SPRegenRate:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case EALAbility.HaruhiNoble:
+		case EALAbility.SPRegenValue:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case EALAbility.HaruhiHot:
+		case EALAbility.SPRegenValueRate:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case EALAbility.HaruhiSmart:
+		case EALAbility.AttackSPRegenBySkillUse:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case EALAbility.HaruhiWarm:
+		case EALAbility.AttackSPRegenByHit:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case EALAbility.HaruhiPunk:
+		case EALAbility.AttackSPRegenByCritical:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case EALAbility.HaruhiPop:
+		case EALAbility.AttackedSPRegenByHit:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case EALAbility.HaruhiStrict:
+		case EALAbility.AttackedSPRegenByParry:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case EALAbility.HaruhiChild:
+		case EALAbility.AttackedSPRegenByResist:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case EALAbility.HaruhiNormal:
+		case EALAbility.AttackedSPRegenByDodge:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case EALAbility.FutabaCool:
+		case EALAbility.PPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case EALAbility.FutabaChill:
+		case EALAbility.PPRegenForEnemy:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case EALAbility.FutabaSmart:
+		case EALAbility.PPRegenRateBySkillUse:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case EALAbility.FutabaHot:
+		case EALAbility.PPRegenRateByEnemyKill:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case EALAbility.FutabaWarm:
+		case EALAbility.waterattackrate:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case EALAbility.FutabaPunk:
+		case EALAbility.fireattackrate:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case EALAbility.FutabaPop:
+		case EALAbility.treeattackrate:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case EALAbility.FutabaStrict:
+		case EALAbility.lightattackrate:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case EALAbility.FutabaChild:
+		case EALAbility.darkattackrate:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case EALAbility.FutabaNormal:
+		case EALAbility.waterdefenserate:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case EALAbility.PACHICool:
+		case EALAbility.firedefenserate:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case EALAbility.PACHIChill:
+		case EALAbility.treedefenserate:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case EALAbility.PACHINoble:
+		case EALAbility.lightdefenserate:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case EALAbility.PACHIHot:
+		case EALAbility.darkdefenserate:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case EALAbility.PACHINormal:
+		case EALAbility.AP:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
@@ -1401,307 +1401,307 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// copies.
 		switch (value13)
 		{
-		case EALAbility.Chill:
+		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALAbility.Cool:
+		case EALAbility.Str:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALAbility.Noble:
+		case EALAbility.Int:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALAbility.Hot:
+		case EALAbility.Dex:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALAbility.Pop:
+		case EALAbility.Will:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALAbility.Punk:
+		case EALAbility.MaxHP:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALAbility.Smart:
+		case EALAbility.HPRegen:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALAbility.Strict:
+		case EALAbility.InitialSP:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALAbility.Warm:
+		case EALAbility.AttackPowerValue:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALAbility.Child:
+		case EALAbility.AttackPowerValueRate:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALAbility.Normal:
+		case EALAbility.StunResistRate:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALAbility.EA_Chill:
+		case EALAbility.DownResistRate:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALAbility.EA_Cool:
+		case EALAbility.AirBorneReistRate:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALAbility.EA_Noble:
+		case EALAbility.MezResistRate:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALAbility.EA_Hot:
+		case EALAbility.StunResistPierceRate:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALAbility.EA_Pop:
+		case EALAbility.DownResistPierceRate:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALAbility.EA_Punk:
+		case EALAbility.AirBorneResistPierceRate:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case EALAbility.EA_Smart:
+		case EALAbility.MezResistPierceRate:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case EALAbility.EA_Strict:
+		case EALAbility.HealModifyRate:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case EALAbility.EA_Warm:
+		case EALAbility.DamageModifyRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case EALAbility.EA_Child:
+		case EALAbility.DamageTakenModifyRate:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case EALAbility.EA_Normal:
+		case EALAbility.CriticalValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case EALAbility.M_Chill:
+		case EALAbility.CriticalRate:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case EALAbility.M_Cool:
+		case EALAbility.CriticalScaleRate:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case EALAbility.M_Noble:
+		case EALAbility.DodgeValue:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case EALAbility.M_Hot:
+		case EALAbility.DodgeRate:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case EALAbility.M_Pop:
+		case EALAbility.ParryValue:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case EALAbility.M_Punk:
+		case EALAbility.ParryValueRate:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case EALAbility.M_Smart:
+		case EALAbility.ParryRate:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case EALAbility.M_Strict:
+		case EALAbility.ParryDamageReduceRate:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case EALAbility.M_Warm:
+		case EALAbility.ImmuneRate:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case EALAbility.M_Child:
+		case EALAbility.HitValue:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case EALAbility.M_Normal:
+		case EALAbility.HitValueRate:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case EALAbility.EavesCool:
+		case EALAbility.HitRate:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case EALAbility.EavesChill:
+		case EALAbility.AttackDrainRate:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case EALAbility.EavesSmart:
+		case EALAbility.AttackDrainValue:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case EALAbility.EavesNoble:
+		case EALAbility.SpellDrainRate:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case EALAbility.EavesHot:
+		case EALAbility.SmiteRate:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case EALAbility.EavesWarm:
+		case EALAbility.ResistValue:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case EALAbility.EavesPunk:
+		case EALAbility.ResistValueRate:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case EALAbility.EavesPop:
+		case EALAbility.ResistRate:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case EALAbility.EavesStrict:
+		case EALAbility.AccuracyValue:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case EALAbility.EavesChild:
+		case EALAbility.AccuracyValueRate:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case EALAbility.EavesNormal:
+		case EALAbility.AccuracyRate:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case EALAbility.DH_Chill:
+		case EALAbility.AntiCriticalValue:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case EALAbility.DH_Cool:
+		case EALAbility.AntiCriticalValueRate:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case EALAbility.DH_Noble:
+		case EALAbility.AntiCriticalRate:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case EALAbility.DH_Hot:
+		case EALAbility.AntiCriticalScaleRate:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case EALAbility.DH_Pop:
+		case EALAbility.MaxHPRate:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case EALAbility.DH_Punk:
+		case EALAbility.CriticalValueRate:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case EALAbility.DH_Smart:
+		case EALAbility.DodgeValueRate:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case EALAbility.DH_Strict:
+		case EALAbility.PhysicalDefenseValue:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case EALAbility.DH_Warm:
+		case EALAbility.PhysicalDefenseValueRate:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case EALAbility.DH_Child:
+		case EALAbility.PhysicalDefenseRate:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case EALAbility.DH_Normal:
+		case EALAbility.PhysicalDefensePierceValue:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case EALAbility.TotomiCool:
+		case EALAbility.PhysicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case EALAbility.TotomiChill:
+		case EALAbility.PhysicalDefensePierceRate:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case EALAbility.TotomiSmart:
+		case EALAbility.MagicalDefenseValue:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case EALAbility.TotomiHot:
+		case EALAbility.MagicalDefenseRate:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case EALAbility.TotomiWarm:
+		case EALAbility.MagicalDefenseValueRate:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case EALAbility.TotomiPunk:
+		case EALAbility.MagicalDefensePierceValue:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case EALAbility.TotomiPop:
+		case EALAbility.MagicalDefensePierceRate:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case EALAbility.TotomiStrict:
+		case EALAbility.MagicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case EALAbility.TotomiChild:
+		case EALAbility.ConcentrateValue:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case EALAbility.TotomiNormal:
+		case EALAbility.ConcentrateValueRate:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case EALAbility.HayajiCool:
+		case EALAbility.ConcentrateRate:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case EALAbility.HayajiChill:
+		case EALAbility.HealTakenModifyRate:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case EALAbility.HayajiSmart:
+		case EALAbility.PersistPowerValue:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case EALAbility.HayajiNoble:
+		case EALAbility.PersistPowerRate:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case EALAbility.HayajiWarm:
+		case EALAbility.PersistPowerValueRate:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case EALAbility.HayajiPunk:
+		case EALAbility.PersistDefenseValue:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case EALAbility.HayajiPop:
+		case EALAbility.PersistDefenseRate:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case EALAbility.HayajiStrict:
+		case EALAbility.PersistDefenseValueRate:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case EALAbility.HayajiChild:
+		case EALAbility.AggroMultiplyRate:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case EALAbility.HayajiNormal:
+		case EALAbility.SPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case EALAbility.HaruhiCool:
+		case EALAbility.SPRegenForEnemy:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case EALAbility.HaruhiChill:
+		case EALAbility.SPRegenRate:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case EALAbility.HaruhiNoble:
+		case EALAbility.SPRegenValue:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case EALAbility.HaruhiHot:
+		case EALAbility.SPRegenValueRate:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case EALAbility.HaruhiSmart:
+		case EALAbility.AttackSPRegenBySkillUse:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case EALAbility.HaruhiWarm:
+		case EALAbility.AttackSPRegenByHit:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case EALAbility.HaruhiPunk:
+		case EALAbility.AttackSPRegenByCritical:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case EALAbility.HaruhiPop:
+		case EALAbility.AttackedSPRegenByHit:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case EALAbility.HaruhiStrict:
+		case EALAbility.AttackedSPRegenByParry:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case EALAbility.HaruhiChild:
+		case EALAbility.AttackedSPRegenByResist:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case EALAbility.HaruhiNormal:
+		case EALAbility.AttackedSPRegenByDodge:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case EALAbility.FutabaCool:
+		case EALAbility.PPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case EALAbility.FutabaChill:
+		case EALAbility.PPRegenForEnemy:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case EALAbility.FutabaSmart:
+		case EALAbility.PPRegenRateBySkillUse:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case EALAbility.FutabaHot:
+		case EALAbility.PPRegenRateByEnemyKill:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case EALAbility.FutabaWarm:
+		case EALAbility.waterattackrate:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case EALAbility.FutabaPunk:
+		case EALAbility.fireattackrate:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case EALAbility.FutabaPop:
+		case EALAbility.treeattackrate:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case EALAbility.FutabaStrict:
+		case EALAbility.lightattackrate:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case EALAbility.FutabaChild:
+		case EALAbility.darkattackrate:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case EALAbility.FutabaNormal:
+		case EALAbility.waterdefenserate:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case EALAbility.PACHICool:
+		case EALAbility.firedefenserate:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case EALAbility.PACHIChill:
+		case EALAbility.treedefenserate:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case EALAbility.PACHINoble:
+		case EALAbility.lightdefenserate:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case EALAbility.PACHIHot:
+		case EALAbility.darkdefenserate:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case EALAbility.PACHINormal:
+		case EALAbility.AP:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
@@ -1719,307 +1719,307 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// copies.
 		switch (value15)
 		{
-		case EALAbility.Chill:
+		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALAbility.Cool:
+		case EALAbility.Str:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALAbility.Noble:
+		case EALAbility.Int:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALAbility.Hot:
+		case EALAbility.Dex:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALAbility.Pop:
+		case EALAbility.Will:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALAbility.Punk:
+		case EALAbility.MaxHP:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALAbility.Smart:
+		case EALAbility.HPRegen:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALAbility.Strict:
+		case EALAbility.InitialSP:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALAbility.Warm:
+		case EALAbility.AttackPowerValue:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALAbility.Child:
+		case EALAbility.AttackPowerValueRate:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALAbility.Normal:
+		case EALAbility.StunResistRate:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALAbility.EA_Chill:
+		case EALAbility.DownResistRate:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALAbility.EA_Cool:
+		case EALAbility.AirBorneReistRate:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALAbility.EA_Noble:
+		case EALAbility.MezResistRate:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALAbility.EA_Hot:
+		case EALAbility.StunResistPierceRate:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALAbility.EA_Pop:
+		case EALAbility.DownResistPierceRate:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALAbility.EA_Punk:
+		case EALAbility.AirBorneResistPierceRate:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case EALAbility.EA_Smart:
+		case EALAbility.MezResistPierceRate:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case EALAbility.EA_Strict:
+		case EALAbility.HealModifyRate:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case EALAbility.EA_Warm:
+		case EALAbility.DamageModifyRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case EALAbility.EA_Child:
+		case EALAbility.DamageTakenModifyRate:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case EALAbility.EA_Normal:
+		case EALAbility.CriticalValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case EALAbility.M_Chill:
+		case EALAbility.CriticalRate:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case EALAbility.M_Cool:
+		case EALAbility.CriticalScaleRate:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case EALAbility.M_Noble:
+		case EALAbility.DodgeValue:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case EALAbility.M_Hot:
+		case EALAbility.DodgeRate:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case EALAbility.M_Pop:
+		case EALAbility.ParryValue:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case EALAbility.M_Punk:
+		case EALAbility.ParryValueRate:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case EALAbility.M_Smart:
+		case EALAbility.ParryRate:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case EALAbility.M_Strict:
+		case EALAbility.ParryDamageReduceRate:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case EALAbility.M_Warm:
+		case EALAbility.ImmuneRate:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case EALAbility.M_Child:
+		case EALAbility.HitValue:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case EALAbility.M_Normal:
+		case EALAbility.HitValueRate:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case EALAbility.EavesCool:
+		case EALAbility.HitRate:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case EALAbility.EavesChill:
+		case EALAbility.AttackDrainRate:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case EALAbility.EavesSmart:
+		case EALAbility.AttackDrainValue:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case EALAbility.EavesNoble:
+		case EALAbility.SpellDrainRate:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case EALAbility.EavesHot:
+		case EALAbility.SmiteRate:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case EALAbility.EavesWarm:
+		case EALAbility.ResistValue:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case EALAbility.EavesPunk:
+		case EALAbility.ResistValueRate:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case EALAbility.EavesPop:
+		case EALAbility.ResistRate:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case EALAbility.EavesStrict:
+		case EALAbility.AccuracyValue:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case EALAbility.EavesChild:
+		case EALAbility.AccuracyValueRate:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case EALAbility.EavesNormal:
+		case EALAbility.AccuracyRate:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case EALAbility.DH_Chill:
+		case EALAbility.AntiCriticalValue:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case EALAbility.DH_Cool:
+		case EALAbility.AntiCriticalValueRate:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case EALAbility.DH_Noble:
+		case EALAbility.AntiCriticalRate:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case EALAbility.DH_Hot:
+		case EALAbility.AntiCriticalScaleRate:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case EALAbility.DH_Pop:
+		case EALAbility.MaxHPRate:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case EALAbility.DH_Punk:
+		case EALAbility.CriticalValueRate:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case EALAbility.DH_Smart:
+		case EALAbility.DodgeValueRate:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case EALAbility.DH_Strict:
+		case EALAbility.PhysicalDefenseValue:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case EALAbility.DH_Warm:
+		case EALAbility.PhysicalDefenseValueRate:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case EALAbility.DH_Child:
+		case EALAbility.PhysicalDefenseRate:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case EALAbility.DH_Normal:
+		case EALAbility.PhysicalDefensePierceValue:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case EALAbility.TotomiCool:
+		case EALAbility.PhysicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case EALAbility.TotomiChill:
+		case EALAbility.PhysicalDefensePierceRate:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case EALAbility.TotomiSmart:
+		case EALAbility.MagicalDefenseValue:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case EALAbility.TotomiHot:
+		case EALAbility.MagicalDefenseRate:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case EALAbility.TotomiWarm:
+		case EALAbility.MagicalDefenseValueRate:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case EALAbility.TotomiPunk:
+		case EALAbility.MagicalDefensePierceValue:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case EALAbility.TotomiPop:
+		case EALAbility.MagicalDefensePierceRate:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case EALAbility.TotomiStrict:
+		case EALAbility.MagicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case EALAbility.TotomiChild:
+		case EALAbility.ConcentrateValue:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case EALAbility.TotomiNormal:
+		case EALAbility.ConcentrateValueRate:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case EALAbility.HayajiCool:
+		case EALAbility.ConcentrateRate:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case EALAbility.HayajiChill:
+		case EALAbility.HealTakenModifyRate:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case EALAbility.HayajiSmart:
+		case EALAbility.PersistPowerValue:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case EALAbility.HayajiNoble:
+		case EALAbility.PersistPowerRate:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case EALAbility.HayajiWarm:
+		case EALAbility.PersistPowerValueRate:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case EALAbility.HayajiPunk:
+		case EALAbility.PersistDefenseValue:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case EALAbility.HayajiPop:
+		case EALAbility.PersistDefenseRate:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case EALAbility.HayajiStrict:
+		case EALAbility.PersistDefenseValueRate:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case EALAbility.HayajiChild:
+		case EALAbility.AggroMultiplyRate:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case EALAbility.HayajiNormal:
+		case EALAbility.SPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case EALAbility.HaruhiCool:
+		case EALAbility.SPRegenForEnemy:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case EALAbility.HaruhiChill:
+		case EALAbility.SPRegenRate:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case EALAbility.HaruhiNoble:
+		case EALAbility.SPRegenValue:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case EALAbility.HaruhiHot:
+		case EALAbility.SPRegenValueRate:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case EALAbility.HaruhiSmart:
+		case EALAbility.AttackSPRegenBySkillUse:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case EALAbility.HaruhiWarm:
+		case EALAbility.AttackSPRegenByHit:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case EALAbility.HaruhiPunk:
+		case EALAbility.AttackSPRegenByCritical:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case EALAbility.HaruhiPop:
+		case EALAbility.AttackedSPRegenByHit:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case EALAbility.HaruhiStrict:
+		case EALAbility.AttackedSPRegenByParry:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case EALAbility.HaruhiChild:
+		case EALAbility.AttackedSPRegenByResist:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case EALAbility.HaruhiNormal:
+		case EALAbility.AttackedSPRegenByDodge:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case EALAbility.FutabaCool:
+		case EALAbility.PPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case EALAbility.FutabaChill:
+		case EALAbility.PPRegenForEnemy:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case EALAbility.FutabaSmart:
+		case EALAbility.PPRegenRateBySkillUse:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case EALAbility.FutabaHot:
+		case EALAbility.PPRegenRateByEnemyKill:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case EALAbility.FutabaWarm:
+		case EALAbility.waterattackrate:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case EALAbility.FutabaPunk:
+		case EALAbility.fireattackrate:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case EALAbility.FutabaPop:
+		case EALAbility.treeattackrate:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case EALAbility.FutabaStrict:
+		case EALAbility.lightattackrate:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case EALAbility.FutabaChild:
+		case EALAbility.darkattackrate:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case EALAbility.FutabaNormal:
+		case EALAbility.waterdefenserate:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case EALAbility.PACHICool:
+		case EALAbility.firedefenserate:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case EALAbility.PACHIChill:
+		case EALAbility.treedefenserate:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case EALAbility.PACHINoble:
+		case EALAbility.lightdefenserate:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case EALAbility.PACHIHot:
+		case EALAbility.darkdefenserate:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case EALAbility.PACHINormal:
+		case EALAbility.AP:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
@@ -2038,307 +2038,307 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// copies. Its field, 17, has a two-byte tag, 0x88 0x01.
 		switch (value17)
 		{
-		case EALAbility.Chill:
+		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EALAbility.Cool:
+		case EALAbility.Str:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EALAbility.Noble:
+		case EALAbility.Int:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EALAbility.Hot:
+		case EALAbility.Dex:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EALAbility.Pop:
+		case EALAbility.Will:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EALAbility.Punk:
+		case EALAbility.MaxHP:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EALAbility.Smart:
+		case EALAbility.HPRegen:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EALAbility.Strict:
+		case EALAbility.InitialSP:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EALAbility.Warm:
+		case EALAbility.AttackPowerValue:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case EALAbility.Child:
+		case EALAbility.AttackPowerValueRate:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case EALAbility.Normal:
+		case EALAbility.StunResistRate:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case EALAbility.EA_Chill:
+		case EALAbility.DownResistRate:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case EALAbility.EA_Cool:
+		case EALAbility.AirBorneReistRate:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case EALAbility.EA_Noble:
+		case EALAbility.MezResistRate:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case EALAbility.EA_Hot:
+		case EALAbility.StunResistPierceRate:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case EALAbility.EA_Pop:
+		case EALAbility.DownResistPierceRate:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case EALAbility.EA_Punk:
+		case EALAbility.AirBorneResistPierceRate:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case EALAbility.EA_Smart:
+		case EALAbility.MezResistPierceRate:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case EALAbility.EA_Strict:
+		case EALAbility.HealModifyRate:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case EALAbility.EA_Warm:
+		case EALAbility.DamageModifyRate:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case EALAbility.EA_Child:
+		case EALAbility.DamageTakenModifyRate:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case EALAbility.EA_Normal:
+		case EALAbility.CriticalValue:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case EALAbility.M_Chill:
+		case EALAbility.CriticalRate:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case EALAbility.M_Cool:
+		case EALAbility.CriticalScaleRate:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case EALAbility.M_Noble:
+		case EALAbility.DodgeValue:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case EALAbility.M_Hot:
+		case EALAbility.DodgeRate:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case EALAbility.M_Pop:
+		case EALAbility.ParryValue:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case EALAbility.M_Punk:
+		case EALAbility.ParryValueRate:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case EALAbility.M_Smart:
+		case EALAbility.ParryRate:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case EALAbility.M_Strict:
+		case EALAbility.ParryDamageReduceRate:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case EALAbility.M_Warm:
+		case EALAbility.ImmuneRate:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case EALAbility.M_Child:
+		case EALAbility.HitValue:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case EALAbility.M_Normal:
+		case EALAbility.HitValueRate:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case EALAbility.EavesCool:
+		case EALAbility.HitRate:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case EALAbility.EavesChill:
+		case EALAbility.AttackDrainRate:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case EALAbility.EavesSmart:
+		case EALAbility.AttackDrainValue:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case EALAbility.EavesNoble:
+		case EALAbility.SpellDrainRate:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case EALAbility.EavesHot:
+		case EALAbility.SmiteRate:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case EALAbility.EavesWarm:
+		case EALAbility.ResistValue:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case EALAbility.EavesPunk:
+		case EALAbility.ResistValueRate:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case EALAbility.EavesPop:
+		case EALAbility.ResistRate:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case EALAbility.EavesStrict:
+		case EALAbility.AccuracyValue:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case EALAbility.EavesChild:
+		case EALAbility.AccuracyValueRate:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case EALAbility.EavesNormal:
+		case EALAbility.AccuracyRate:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case EALAbility.DH_Chill:
+		case EALAbility.AntiCriticalValue:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case EALAbility.DH_Cool:
+		case EALAbility.AntiCriticalValueRate:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case EALAbility.DH_Noble:
+		case EALAbility.AntiCriticalRate:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case EALAbility.DH_Hot:
+		case EALAbility.AntiCriticalScaleRate:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case EALAbility.DH_Pop:
+		case EALAbility.MaxHPRate:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case EALAbility.DH_Punk:
+		case EALAbility.CriticalValueRate:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case EALAbility.DH_Smart:
+		case EALAbility.DodgeValueRate:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case EALAbility.DH_Strict:
+		case EALAbility.PhysicalDefenseValue:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case EALAbility.DH_Warm:
+		case EALAbility.PhysicalDefenseValueRate:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case EALAbility.DH_Child:
+		case EALAbility.PhysicalDefenseRate:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case EALAbility.DH_Normal:
+		case EALAbility.PhysicalDefensePierceValue:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case EALAbility.TotomiCool:
+		case EALAbility.PhysicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case EALAbility.TotomiChill:
+		case EALAbility.PhysicalDefensePierceRate:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case EALAbility.TotomiSmart:
+		case EALAbility.MagicalDefenseValue:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case EALAbility.TotomiHot:
+		case EALAbility.MagicalDefenseRate:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case EALAbility.TotomiWarm:
+		case EALAbility.MagicalDefenseValueRate:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case EALAbility.TotomiPunk:
+		case EALAbility.MagicalDefensePierceValue:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case EALAbility.TotomiPop:
+		case EALAbility.MagicalDefensePierceRate:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case EALAbility.TotomiStrict:
+		case EALAbility.MagicalDefensePierceValueRate:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case EALAbility.TotomiChild:
+		case EALAbility.ConcentrateValue:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case EALAbility.TotomiNormal:
+		case EALAbility.ConcentrateValueRate:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case EALAbility.HayajiCool:
+		case EALAbility.ConcentrateRate:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case EALAbility.HayajiChill:
+		case EALAbility.HealTakenModifyRate:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case EALAbility.HayajiSmart:
+		case EALAbility.PersistPowerValue:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case EALAbility.HayajiNoble:
+		case EALAbility.PersistPowerRate:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case EALAbility.HayajiWarm:
+		case EALAbility.PersistPowerValueRate:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case EALAbility.HayajiPunk:
+		case EALAbility.PersistDefenseValue:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case EALAbility.HayajiPop:
+		case EALAbility.PersistDefenseRate:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case EALAbility.HayajiStrict:
+		case EALAbility.PersistDefenseValueRate:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case EALAbility.HayajiChild:
+		case EALAbility.AggroMultiplyRate:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case EALAbility.HayajiNormal:
+		case EALAbility.SPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case EALAbility.HaruhiCool:
+		case EALAbility.SPRegenForEnemy:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case EALAbility.HaruhiChill:
+		case EALAbility.SPRegenRate:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case EALAbility.HaruhiNoble:
+		case EALAbility.SPRegenValue:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case EALAbility.HaruhiHot:
+		case EALAbility.SPRegenValueRate:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case EALAbility.HaruhiSmart:
+		case EALAbility.AttackSPRegenBySkillUse:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case EALAbility.HaruhiWarm:
+		case EALAbility.AttackSPRegenByHit:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case EALAbility.HaruhiPunk:
+		case EALAbility.AttackSPRegenByCritical:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case EALAbility.HaruhiPop:
+		case EALAbility.AttackedSPRegenByHit:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case EALAbility.HaruhiStrict:
+		case EALAbility.AttackedSPRegenByParry:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case EALAbility.HaruhiChild:
+		case EALAbility.AttackedSPRegenByResist:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case EALAbility.HaruhiNormal:
+		case EALAbility.AttackedSPRegenByDodge:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case EALAbility.FutabaCool:
+		case EALAbility.PPRegenByEnemyKill:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case EALAbility.FutabaChill:
+		case EALAbility.PPRegenForEnemy:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case EALAbility.FutabaSmart:
+		case EALAbility.PPRegenRateBySkillUse:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case EALAbility.FutabaHot:
+		case EALAbility.PPRegenRateByEnemyKill:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case EALAbility.FutabaWarm:
+		case EALAbility.waterattackrate:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case EALAbility.FutabaPunk:
+		case EALAbility.fireattackrate:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case EALAbility.FutabaPop:
+		case EALAbility.treeattackrate:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case EALAbility.FutabaStrict:
+		case EALAbility.lightattackrate:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case EALAbility.FutabaChild:
+		case EALAbility.darkattackrate:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case EALAbility.FutabaNormal:
+		case EALAbility.waterdefenserate:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case EALAbility.PACHICool:
+		case EALAbility.firedefenserate:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case EALAbility.PACHIChill:
+		case EALAbility.treedefenserate:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case EALAbility.PACHINoble:
+		case EALAbility.lightdefenserate:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case EALAbility.PACHIHot:
+		case EALAbility.darkdefenserate:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case EALAbility.PACHINormal:
+		case EALAbility.AP:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:

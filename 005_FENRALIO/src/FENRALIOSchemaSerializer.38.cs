@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed class FENRALIOSchemaSerializer : TypeModel
+public sealed partial class FENRALIOSchemaSerializer : TypeModel
 {
     /// <summary>
     /// Fills or creates a DInstageRewardData from the stream. Slot n (1 to 10) uses fields 3n-1 for
@@ -225,67 +225,67 @@ public sealed class FENRALIOSchemaSerializer : TypeModel
         EALItemType type = itemType;
         switch (type)
         {
-            case EALItemType.Item_Main:
+            case EALItemType.Gold:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
 
-            case EALItemType.Item_Weapon:
+            case EALItemType.Aether:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
 
-            case EALItemType.Item_Armor:
+            case EALItemType.Gem:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
 
-            case EALItemType.Item_Ring:
+            case EALItemType.SocialCoin:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
 
-            case EALItemType.Item_Amulet:
+            case EALItemType.HonorCoin:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
 
-            case EALItemType.Item_Boots:
+            case EALItemType.GuildCoin:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
 
-            case EALItemType.List_AONTolerance:
+            case EALItemType.Energy:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
 
-            case EALItemType.List_ChampionCoin:
+            case EALItemType.Valor:
                 ProtoWriter.WriteInt32(7, dest);
                 break;
 
-            case EALItemType.Match_PointCoin:
+            case EALItemType.LegionExp:
                 ProtoWriter.WriteInt32(8, dest);
                 break;
 
-            case EALItemType.Mimic:
+            case EALItemType.Equipment:
                 ProtoWriter.WriteInt32(9, dest);
                 break;
 
-            case EALItemType.List_WorldBossCoin:
+            case EALItemType.ShardOfAwaken:
                 ProtoWriter.WriteInt32(10, dest);
                 break;
 
-            case EALItemType.List_PotionGacha:
+            case EALItemType.AccountBuff:
                 ProtoWriter.WriteInt32(11, dest);
                 break;
 
-            case EALItemType.List_LaboratoryGem:
+            case EALItemType.MysteryBox:
                 ProtoWriter.WriteInt32(12, dest);
                 break;
 
-            case EALItemType.List_LegionCoin:
+            case EALItemType.Confinite:
                 ProtoWriter.WriteInt32(13, dest);
                 break;
 
-            case EALItemType.Item_Piece:
+            case EALItemType.Package:
                 ProtoWriter.WriteInt32(14, dest);
                 break;
 
-            case EALItemType.Box:
+            case EALItemType.VipExp:
                 ProtoWriter.WriteInt32(15, dest);
                 break;
 
@@ -302,31 +302,31 @@ public sealed class FENRALIOSchemaSerializer : TypeModel
         EALSlotType type2 = equipSlot;
         switch (type2)
         {
-            case EALSlotType.Slot_Weapon:
+            case EALSlotType.None:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
 
-            case EALSlotType.Slot_Armor:
+            case EALSlotType.Weapon:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
 
-            case EALSlotType.Slot_Ring:
+            case EALSlotType.Gloves:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
 
-            case EALSlotType.Slot_Amulet:
+            case EALSlotType.Body:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
 
-            case EALSlotType.Slot_Boots:
+            case EALSlotType.Shoes:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
 
-            case EALSlotType.Slot_Piece:
+            case EALSlotType.Necklaces:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
 
-            case EALSlotType.List_LaboratoryPen:
+            case EALSlotType.Rings:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
 

@@ -281,25 +281,25 @@ private static void Write(global::FENRALIO.DItemEnchantData value, global::Proto
 		// the enum members does not change stored data.
 		switch (__value)
 		{
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_Gold:
+			case global::FENRALIO.EALCurrencyType.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_Diamond:
+			case global::FENRALIO.EALCurrencyType.Gold:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_PVPCurrency:
+			case global::FENRALIO.EALCurrencyType.Gem:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_DiamondfromPC:
+			case global::FENRALIO.EALCurrencyType.Aether:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_FriendshipCoin:
+			case global::FENRALIO.EALCurrencyType.SocialCoin:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_LatentCoin:
+			case global::FENRALIO.EALCurrencyType.HonorCoin:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_DiamondFromApple:
+			case global::FENRALIO.EALCurrencyType.GuildCoin:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			default:
@@ -322,25 +322,25 @@ private static void Write(global::FENRALIO.DItemEnchantData value, global::Proto
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		switch (__value)
 		{
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_Gold:
+			case global::FENRALIO.EALCurrencyType.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_Diamond:
+			case global::FENRALIO.EALCurrencyType.Gold:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_PVPCurrency:
+			case global::FENRALIO.EALCurrencyType.Gem:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_DiamondfromPC:
+			case global::FENRALIO.EALCurrencyType.Aether:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_FriendshipCoin:
+			case global::FENRALIO.EALCurrencyType.SocialCoin:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_LatentCoin:
+			case global::FENRALIO.EALCurrencyType.HonorCoin:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::FENRALIO.EALCurrencyType.eALCurrencyType_DiamondFromApple:
+			case global::FENRALIO.EALCurrencyType.GuildCoin:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			default:

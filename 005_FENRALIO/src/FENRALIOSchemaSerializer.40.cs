@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class FENRALIOSchemaSerializer : TypeModel
+public sealed partial class FENRALIOSchemaSerializer : TypeModel
 {
     /// <summary>
     /// Merges fields into obj when one is passed, so fields absent from the stream keep their
@@ -21,16 +21,16 @@ public sealed class FENRALIOSchemaSerializer : TypeModel
                 // throws instead of being cast into an undefined enum value.
                 switch (readInt32) {
                     case 0:
-                        _fieldRarity = global::FENRALIO.EALRarityType.None;
+                        _fieldRarity = global::FENRALIO.EALRarityType.Common;
                         break;
                     case 1:
-                        _fieldRarity = global::FENRALIO.EALRarityType.Normal;
+                        _fieldRarity = global::FENRALIO.EALRarityType.Superior;
                         break;
                     case 2:
-                        _fieldRarity = global::FENRALIO.EALRarityType.Rare;
+                        _fieldRarity = global::FENRALIO.EALRarityType.Heroic;
                         break;
                     case 3:
-                        _fieldRarity = global::FENRALIO.EALRarityType.Legendary;
+                        _fieldRarity = global::FENRALIO.EALRarityType.Fabled;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::FENRALIO.EALRarityType), readInt32);

@@ -59,307 +59,307 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     switch (fieldValue)
                     {
                         case 0:
-                            stat = FENRALIO.EALAbility.EAL_UNDEFINED;
+                            stat = FENRALIO.EALAbility.None;
                             break;
                         case 1:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_PHYSIC;
+                            stat = FENRALIO.EALAbility.Str;
                             break;
                         case 2:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_MAGIC;
+                            stat = FENRALIO.EALAbility.Int;
                             break;
                         case 3:
-                            stat = FENRALIO.EALAbility.EAL_DEFENCE_PHYSIC;
+                            stat = FENRALIO.EALAbility.Dex;
                             break;
                         case 4:
-                            stat = FENRALIO.EALAbility.EAL_DEFENCE_MAGIC;
+                            stat = FENRALIO.EALAbility.Will;
                             break;
                         case 5:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK;
+                            stat = FENRALIO.EALAbility.MaxHP;
                             break;
                         case 6:
-                            stat = FENRALIO.EALAbility.EAL_DEFENCE;
+                            stat = FENRALIO.EALAbility.HPRegen;
                             break;
                         case 7:
-                            stat = FENRALIO.EALAbility.EAL_HEAL;
+                            stat = FENRALIO.EALAbility.InitialSP;
                             break;
                         case 8:
-                            stat = FENRALIO.EALAbility.EAL_SHIELD;
+                            stat = FENRALIO.EALAbility.AttackPowerValue;
                             break;
                         case 9:
-                            stat = FENRALIO.EALAbility.EAL_PIERCE_PHYSIC;
+                            stat = FENRALIO.EALAbility.AttackPowerValueRate;
                             break;
                         case 10:
-                            stat = FENRALIO.EALAbility.EAL_PIERCE_MAGIC;
+                            stat = FENRALIO.EALAbility.StunResistRate;
                             break;
                         case 11:
-                            stat = FENRALIO.EALAbility.EAL_PIERCE;
+                            stat = FENRALIO.EALAbility.DownResistRate;
                             break;
                         case 12:
-                            stat = FENRALIO.EALAbility.EAL_DODGE;
+                            stat = FENRALIO.EALAbility.AirBorneReistRate;
                             break;
                         case 13:
-                            stat = FENRALIO.EALAbility.EAL_MOVE_SPEED;
+                            stat = FENRALIO.EALAbility.MezResistRate;
                             break;
                         case 14:
-                            stat = FENRALIO.EALAbility.EAL_CRITICAL_RATIO;
+                            stat = FENRALIO.EALAbility.StunResistPierceRate;
                             break;
                         case 15:
-                            stat = FENRALIO.EALAbility.EAL_RESIST_CRITICAL_RATIO;
+                            stat = FENRALIO.EALAbility.DownResistPierceRate;
                             break;
                         case 16:
-                            stat = FENRALIO.EALAbility.EAL_CRITICAL_DAMAGE;
+                            stat = FENRALIO.EALAbility.AirBorneResistPierceRate;
                             break;
                         case 17:
-                            stat = FENRALIO.EALAbility.EAL_RESIST_CRITICAL_DAMAGE;
+                            stat = FENRALIO.EALAbility.MezResistPierceRate;
                             break;
                         case 18:
-                            stat = FENRALIO.EALAbility.EAL_ACQUIRE_RATIO_GOLD;
+                            stat = FENRALIO.EALAbility.HealModifyRate;
                             break;
                         case 19:
-                            stat = FENRALIO.EALAbility.EAL_ACQUIRE_RATIO_ITEM;
+                            stat = FENRALIO.EALAbility.DamageModifyRate;
                             break;
                         case 20:
-                            stat = FENRALIO.EALAbility.EAL_ACQUIRE_RATIO_MONGOLD;
+                            stat = FENRALIO.EALAbility.DamageTakenModifyRate;
                             break;
                         case 21:
-                            stat = FENRALIO.EALAbility.EAL_HIT_RATE_PHYSIC;
+                            stat = FENRALIO.EALAbility.CriticalValue;
                             break;
                         case 22:
-                            stat = FENRALIO.EALAbility.EAL_AVOID_RATE_PHYSIC;
+                            stat = FENRALIO.EALAbility.CriticalRate;
                             break;
                         case 23:
-                            stat = FENRALIO.EALAbility.EAL_HIT_RATE_MAGIC;
+                            stat = FENRALIO.EALAbility.CriticalScaleRate;
                             break;
                         case 24:
-                            stat = FENRALIO.EALAbility.EAL_AVOID_RATE_MAGIC;
+                            stat = FENRALIO.EALAbility.DodgeValue;
                             break;
                         case 25:
-                            stat = FENRALIO.EALAbility.EAL_WATER;
+                            stat = FENRALIO.EALAbility.DodgeRate;
                             break;
                         case 26:
-                            stat = FENRALIO.EALAbility.EAL_FIRE;
+                            stat = FENRALIO.EALAbility.ParryValue;
                             break;
                         case 27:
-                            stat = FENRALIO.EALAbility.EAL_EARTH;
+                            stat = FENRALIO.EALAbility.ParryValueRate;
                             break;
                         case 28:
-                            stat = FENRALIO.EALAbility.EAL_WIND;
+                            stat = FENRALIO.EALAbility.ParryRate;
                             break;
                         case 29:
-                            stat = FENRALIO.EALAbility.EAL_LIGHT;
+                            stat = FENRALIO.EALAbility.ParryDamageReduceRate;
                             break;
                         case 30:
-                            stat = FENRALIO.EALAbility.EAL_DARK;
+                            stat = FENRALIO.EALAbility.ImmuneRate;
                             break;
                         case 31:
-                            stat = FENRALIO.EALAbility.EAL_ICE;
+                            stat = FENRALIO.EALAbility.HitValue;
                             break;
                         case 32:
-                            stat = FENRALIO.EALAbility.EAL_POISON;
+                            stat = FENRALIO.EALAbility.HitValueRate;
                             break;
                         case 33:
-                            stat = FENRALIO.EALAbility.EAL_STR;
+                            stat = FENRALIO.EALAbility.HitRate;
                             break;
                         case 34:
-                            stat = FENRALIO.EALAbility.EAL_DEX;
+                            stat = FENRALIO.EALAbility.AttackDrainRate;
                             break;
                         case 35:
-                            stat = FENRALIO.EALAbility.EAL_INT;
+                            stat = FENRALIO.EALAbility.AttackDrainValue;
                             break;
                         case 36:
-                            stat = FENRALIO.EALAbility.EAL_CAPTURE;
+                            stat = FENRALIO.EALAbility.SpellDrainRate;
                             break;
                         case 37:
-                            stat = FENRALIO.EALAbility.EAL_TYPE_ATTACK;
+                            stat = FENRALIO.EALAbility.SmiteRate;
                             break;
                         case 38:
-                            stat = FENRALIO.EALAbility.EAL_TYPE_STR;
+                            stat = FENRALIO.EALAbility.ResistValue;
                             break;
                         case 39:
-                            stat = FENRALIO.EALAbility.EAL_TYPE_DEX;
+                            stat = FENRALIO.EALAbility.ResistValueRate;
                             break;
                         case 40:
-                            stat = FENRALIO.EALAbility.EAL_TYPE_INT;
+                            stat = FENRALIO.EALAbility.ResistRate;
                             break;
                         case 41:
-                            stat = FENRALIO.EALAbility.EAL_HEAL_BESTOWED;
+                            stat = FENRALIO.EALAbility.AccuracyValue;
                             break;
                         case 42:
-                            stat = FENRALIO.EALAbility.EAL_HEAL_RECEIVED;
+                            stat = FENRALIO.EALAbility.AccuracyValueRate;
                             break;
                         case 43:
-                            stat = FENRALIO.EALAbility.EAL_SHIELD_BESTOWED;
+                            stat = FENRALIO.EALAbility.AccuracyRate;
                             break;
                         case 44:
-                            stat = FENRALIO.EALAbility.EAL_SHIELD_RECEIVED;
+                            stat = FENRALIO.EALAbility.AntiCriticalValue;
                             break;
                         case 45:
-                            stat = FENRALIO.EALAbility.EAL_DAMAGE_BESTOWED;
+                            stat = FENRALIO.EALAbility.AntiCriticalValueRate;
                             break;
                         case 46:
-                            stat = FENRALIO.EALAbility.EAL_DAMAGE_RECEIVED;
+                            stat = FENRALIO.EALAbility.AntiCriticalRate;
                             break;
                         case 47:
-                            stat = FENRALIO.EALAbility.EAL_DAMAGE_RECEIVED_REFLECT;
+                            stat = FENRALIO.EALAbility.AntiCriticalScaleRate;
                             break;
                         case 48:
-                            stat = FENRALIO.EALAbility.EAL_DIMENSION_ATTACK;
+                            stat = FENRALIO.EALAbility.MaxHPRate;
                             break;
                         case 49:
-                            stat = FENRALIO.EALAbility.EAL_ALL_STAT;
+                            stat = FENRALIO.EALAbility.CriticalValueRate;
                             break;
                         case 50:
-                            stat = FENRALIO.EALAbility.EAL_SKILL_MANA_COST;
+                            stat = FENRALIO.EALAbility.DodgeValueRate;
                             break;
                         case 51:
-                            stat = FENRALIO.EALAbility.EAL_NORMAL_MANA_COST;
+                            stat = FENRALIO.EALAbility.PhysicalDefenseValue;
                             break;
                         case 52:
-                            stat = FENRALIO.EALAbility.EAL_MANA_REGEN;
+                            stat = FENRALIO.EALAbility.PhysicalDefenseValueRate;
                             break;
                         case 53:
-                            stat = FENRALIO.EALAbility.EAL_SKILL_DELAY;
+                            stat = FENRALIO.EALAbility.PhysicalDefenseRate;
                             break;
                         case 54:
-                            stat = FENRALIO.EALAbility.EAL_NORMAL_DELAY;
+                            stat = FENRALIO.EALAbility.PhysicalDefensePierceValue;
                             break;
                         case 55:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_SPEED;
+                            stat = FENRALIO.EALAbility.PhysicalDefensePierceValueRate;
                             break;
                         case 56:
-                            stat = FENRALIO.EALAbility.EAL_SEE_HIDDEN;
+                            stat = FENRALIO.EALAbility.PhysicalDefensePierceRate;
                             break;
                         case 57:
-                            stat = FENRALIO.EALAbility.EAL_TAKE_HARDPOINT;
+                            stat = FENRALIO.EALAbility.MagicalDefenseValue;
                             break;
                         case 58:
-                            stat = FENRALIO.EALAbility.EAL_DIRECT_MOVE;
+                            stat = FENRALIO.EALAbility.MagicalDefenseRate;
                             break;
                         case 59:
-                            stat = FENRALIO.EALAbility.EAL_DURATION;
+                            stat = FENRALIO.EALAbility.MagicalDefenseValueRate;
                             break;
                         case 60:
-                            stat = FENRALIO.EALAbility.EAL_DURATION_DAMAGE;
+                            stat = FENRALIO.EALAbility.MagicalDefensePierceValue;
                             break;
                         case 61:
-                            stat = FENRALIO.EALAbility.EAL_IGNORE_BUFF_DURATION;
+                            stat = FENRALIO.EALAbility.MagicalDefensePierceRate;
                             break;
                         case 62:
-                            stat = FENRALIO.EALAbility.EAL_SHOW_DETAIL_TUTORIAL;
+                            stat = FENRALIO.EALAbility.MagicalDefensePierceValueRate;
                             break;
                         case 63:
-                            stat = FENRALIO.EALAbility.EAL_RESTORE_HP_IN_COMBAT;
+                            stat = FENRALIO.EALAbility.ConcentrateValue;
                             break;
                         case 64:
-                            stat = FENRALIO.EALAbility.EAL_RESTORE_MP_IN_COMBAT;
+                            stat = FENRALIO.EALAbility.ConcentrateValueRate;
                             break;
                         case 65:
-                            stat = FENRALIO.EALAbility.EAL_RESTORE_HP_IN_NONCOMBAT;
+                            stat = FENRALIO.EALAbility.ConcentrateRate;
                             break;
                         case 66:
-                            stat = FENRALIO.EALAbility.EAL_RESTORE_MP_IN_NONCOMBAT;
+                            stat = FENRALIO.EALAbility.HealTakenModifyRate;
                             break;
                         case 67:
-                            stat = FENRALIO.EALAbility.EAL_SPECIAL_COOLTIME;
+                            stat = FENRALIO.EALAbility.PersistPowerValue;
                             break;
                         case 68:
-                            stat = FENRALIO.EALAbility.EAL_RESIST_SEALSKILL;
+                            stat = FENRALIO.EALAbility.PersistPowerRate;
                             break;
                         case 69:
-                            stat = FENRALIO.EALAbility.EAL_RANGE;
+                            stat = FENRALIO.EALAbility.PersistPowerValueRate;
                             break;
                         case 70:
-                            stat = FENRALIO.EALAbility.EAL_RESIST_SPECIAL_DEBUFF;
+                            stat = FENRALIO.EALAbility.PersistDefenseValue;
                             break;
                         case 71:
-                            stat = FENRALIO.EALAbility.EAL_NO_CRITICAL_DAMAGE;
+                            stat = FENRALIO.EALAbility.PersistDefenseRate;
                             break;
                         case 72:
-                            stat = FENRALIO.EALAbility.EAL_RESIST_STUN;
+                            stat = FENRALIO.EALAbility.PersistDefenseValueRate;
                             break;
                         case 73:
-                            stat = FENRALIO.EALAbility.EAL_RESIST_CURSE;
+                            stat = FENRALIO.EALAbility.AggroMultiplyRate;
                             break;
                         case 74:
-                            stat = FENRALIO.EALAbility.EAL_AVOID_RATE_DARK;
+                            stat = FENRALIO.EALAbility.SPRegenByEnemyKill;
                             break;
                         case 75:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_PHYSIC_MELEE;
+                            stat = FENRALIO.EALAbility.SPRegenForEnemy;
                             break;
                         case 76:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_MAGIC_MELEE;
+                            stat = FENRALIO.EALAbility.SPRegenRate;
                             break;
                         case 77:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_PHYSIC_RANGE;
+                            stat = FENRALIO.EALAbility.SPRegenValue;
                             break;
                         case 78:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_MAGIC_RANGE;
+                            stat = FENRALIO.EALAbility.SPRegenValueRate;
                             break;
                         case 79:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_MELEE;
+                            stat = FENRALIO.EALAbility.AttackSPRegenBySkillUse;
                             break;
                         case 80:
-                            stat = FENRALIO.EALAbility.EAL_ATTACK_RANGE;
+                            stat = FENRALIO.EALAbility.AttackSPRegenByHit;
                             break;
                         case 81:
-                            stat = FENRALIO.EALAbility.EAL_DEFENCE_MELEE;
+                            stat = FENRALIO.EALAbility.AttackSPRegenByCritical;
                             break;
                         case 82:
-                            stat = FENRALIO.EALAbility.EAL_DEFENCE_RANGE;
+                            stat = FENRALIO.EALAbility.AttackedSPRegenByHit;
                             break;
                         case 83:
-                            stat = FENRALIO.EALAbility.EAL_WEIGHT;
+                            stat = FENRALIO.EALAbility.AttackedSPRegenByParry;
                             break;
                         case 84:
-                            stat = FENRALIO.EALAbility.EAL_MAX_WEIGHT_LIMIT;
+                            stat = FENRALIO.EALAbility.AttackedSPRegenByResist;
                             break;
                         case 85:
-                            stat = FENRALIO.EALAbility.EAL_PROJECTILE_SPEED;
+                            stat = FENRALIO.EALAbility.AttackedSPRegenByDodge;
                             break;
                         case 86:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_SEAL_AMULET;
+                            stat = FENRALIO.EALAbility.PPRegenByEnemyKill;
                             break;
                         case 87:
-                            stat = FENRALIO.EALAbility.EAL_RESTORE_HP;
+                            stat = FENRALIO.EALAbility.PPRegenForEnemy;
                             break;
                         case 88:
-                            stat = FENRALIO.EALAbility.EAL_MANA;
+                            stat = FENRALIO.EALAbility.PPRegenRateBySkillUse;
                             break;
                         case 89:
-                            stat = FENRALIO.EALAbility.EAL_COOLTIME;
+                            stat = FENRALIO.EALAbility.PPRegenRateByEnemyKill;
                             break;
                         case 90:
-                            stat = FENRALIO.EALAbility.EAL_CRITICAL_DAMAGE_RATIO;
+                            stat = FENRALIO.EALAbility.waterattackrate;
                             break;
                         case 91:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_KILLONE;
+                            stat = FENRALIO.EALAbility.fireattackrate;
                             break;
                         case 92:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_KILLGROUP;
+                            stat = FENRALIO.EALAbility.treeattackrate;
                             break;
                         case 93:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_KILLALL;
+                            stat = FENRALIO.EALAbility.lightattackrate;
                             break;
                         case 94:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_HAVE_BUFF;
+                            stat = FENRALIO.EALAbility.darkattackrate;
                             break;
                         case 95:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_HAVE_NOT_BUFF;
+                            stat = FENRALIO.EALAbility.waterdefenserate;
                             break;
                         case 96:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_CURR_HP_PERCENTAGE;
+                            stat = FENRALIO.EALAbility.firedefenserate;
                             break;
                         case 97:
-                            stat = FENRALIO.EALAbility.EAL_RANDOM_ACTION;
+                            stat = FENRALIO.EALAbility.treedefenserate;
                             break;
                         case 98:
-                            stat = FENRALIO.EALAbility.EAL_CHECK_CAN_ITMEM_LEVEL_UP;
+                            stat = FENRALIO.EALAbility.lightdefenserate;
                             break;
                         case 99:
-                            stat = FENRALIO.EALAbility.EAL_INCREASE_ITMEM_ENHANCE;
+                            stat = FENRALIO.EALAbility.darkdefenserate;
                             break;
                         case 100:
-                            stat = FENRALIO.EALAbility.EAL_INCREASE_ITMEM_DURABILITY;
+                            stat = FENRALIO.EALAbility.AP;
                             break;
                         default:
                             // An out-of-range stat number stops the read with an enum error, so

@@ -114,21 +114,21 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Each header packs the field number and wire type as (field << 3) | type. For example,
         // field 1 as a varint gives 8, one byte. Field 16 would give 128, which needs two varint
         // bytes, so fields 16 and up cost one extra byte each.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, context);
         // Negative values written as Int32 varints take ten bytes on the wire, while small
         // non-negative values take one or two.
         ProtoBuf.ProtoWriter.WriteInt32(level, context);
         int requiredExp = obj.RequiredExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(requiredExp, context);
         int maxEnergy = obj.MaxEnergy;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(maxEnergy, context);
         int maxValor = obj.MaxValor;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(maxValor, context);
         int openSecretStoreId = obj.OpenSecretStoreId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(openSecretStoreId, context);
         string contentsNameTid0 = obj.ContentsNameTid0;
         if (contentsNameTid0 != null) {
@@ -610,58 +610,58 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Field 1 is taken from the lowercase level member and field 2 from grade. The reader
         // assigns the same members, so a round trip keeps them.
         int level = obj.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(level, context);
         int grade = obj.grade;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(grade, context);
         int accuracyModifier = obj.AccuracyModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(accuracyModifier, context);
         int dodgeValueModifier = obj.DodgeValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(dodgeValueModifier, context);
         int criticalValueModifier = obj.CriticalValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(criticalValueModifier, context);
         int defencePowerValueModifier = obj.DefencePowerValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(defencePowerValueModifier, context);
         int mezValueModifier = obj.MezValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(mezValueModifier, context);
         int parryValueModifier = obj.ParryValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(parryValueModifier, context);
         int resistValueModifier = obj.ResistValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(resistValueModifier, context);
         int physicalDefenseValueModifier = obj.PhysicalDefenseValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(physicalDefenseValueModifier, context);
         int magicalDefenseValueModifier = obj.MagicalDefenseValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(magicalDefenseValueModifier, context);
         int persistPowerValueModifier = obj.PersistPowerValueModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(persistPowerValueModifier, context);
         int attackedSPRegenModifier = obj.AttackedSPRegenModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(attackedSPRegenModifier, context);
         int attackSPRegenModifier = obj.AttackSPRegenModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(attackSPRegenModifier, context);
         int healSPRegenModifier = obj.HealSPRegenModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(healSPRegenModifier, context);
         int damageModifier = obj.DamageModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(damageModifier, context);
         int recoveryModifier = obj.RecoveryModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(recoveryModifier, context);
         int toughnessModifier = obj.ToughnessModifier;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(toughnessModifier, context);
     }
 
@@ -908,22 +908,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Field 1 reads the lowercase level member, so it must match the member that the penalty
         // reader assigns for field 1.
         int level = obj.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(level, context);
         int dodgeRate = obj.DodgeRate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(dodgeRate, context);
         int resistRate = obj.ResistRate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(resistRate, context);
         int physicalDefenseRate = obj.PhysicalDefenseRate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(physicalDefenseRate, context);
         int magicalDefenseRate = obj.MagicalDefenseRate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(magicalDefenseRate, context);
         int parryRate = obj.ParryRate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, context);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, context);
         ProtoBuf.ProtoWriter.WriteInt32(parryRate, context);
     }
 }

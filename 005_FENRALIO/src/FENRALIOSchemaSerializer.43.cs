@@ -128,10 +128,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     // always overwrites them.
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     switch (valueOfFadeOut) {
-      case FENRALIO.EALLoadingFadeType.nonfade: { ProtoWriter.WriteInt32((int) 0, dest); break; }
-      case FENRALIO.EALLoadingFadeType.@out: { ProtoWriter.WriteInt32((int) 1, dest); break; }
-      case FENRALIO.EALLoadingFadeType.@in: { ProtoWriter.WriteInt32((int) 2, dest); break; }
-      case FENRALIO.EALLoadingFadeType.inout: { ProtoWriter.WriteInt32((int) 3, dest); break; }
+      case FENRALIO.EALLoadingFadeType.NONE: { ProtoWriter.WriteInt32((int) 0, dest); break; }
+      case FENRALIO.EALLoadingFadeType.BLACK: { ProtoWriter.WriteInt32((int) 1, dest); break; }
+      case FENRALIO.EALLoadingFadeType.SWEEP: { ProtoWriter.WriteInt32((int) 2, dest); break; }
+      case FENRALIO.EALLoadingFadeType.WHITE: { ProtoWriter.WriteInt32((int) 3, dest); break; }
       default: { ProtoWriter.ThrowEnumException(dest, valueOfFadeOut); break; }
     }
     // Written as a plain varint via WriteInt32; a negative time therefore still round-trips, but
@@ -144,10 +144,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     FENRALIO.EALLoadingFadeType valueOfFadeIn = instance.@fadeIn;
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     switch (valueOfFadeIn) {
-      case FENRALIO.EALLoadingFadeType.nonfade: { ProtoWriter.WriteInt32((int) 0, dest); break; }
-      case FENRALIO.EALLoadingFadeType.@out: { ProtoWriter.WriteInt32((int) 1, dest); break; }
-      case FENRALIO.EALLoadingFadeType.@in: { ProtoWriter.WriteInt32((int) 2, dest); break; }
-      case FENRALIO.EALLoadingFadeType.inout: { ProtoWriter.WriteInt32((int) 3, dest); break; }
+      case FENRALIO.EALLoadingFadeType.NONE: { ProtoWriter.WriteInt32((int) 0, dest); break; }
+      case FENRALIO.EALLoadingFadeType.BLACK: { ProtoWriter.WriteInt32((int) 1, dest); break; }
+      case FENRALIO.EALLoadingFadeType.SWEEP: { ProtoWriter.WriteInt32((int) 2, dest); break; }
+      case FENRALIO.EALLoadingFadeType.WHITE: { ProtoWriter.WriteInt32((int) 3, dest); break; }
       default: { ProtoWriter.ThrowEnumException(dest, valueOfFadeIn); break; }
     }
     int valueOfFadeInTime = instance.@fadeInTime;
@@ -269,10 +269,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
           int num2 = source.ReadInt32();
           // Example: a stored 3 becomes inout, and a stored 4 throws.
           switch (num2) {
-            case 0: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.nonfade; break; }
-            case 1: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.@out; break; }
-            case 2: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.@in; break; }
-            case 3: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.inout; break; }
+            case 0: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.NONE; break; }
+            case 1: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.BLACK; break; }
+            case 2: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.SWEEP; break; }
+            case 3: { valueOfFadeOut = FENRALIO.EALLoadingFadeType.WHITE; break; }
             default: { source.ThrowEnumException(typeof(FENRALIO.EALLoadingFadeType), num2); break; }
           }
           instance.@fadeOut = valueOfFadeOut;
@@ -296,10 +296,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
           }
           int num2 = source.ReadInt32();
           switch (num2) {
-            case 0: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.nonfade; break; }
-            case 1: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.@out; break; }
-            case 2: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.@in; break; }
-            case 3: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.inout; break; }
+            case 0: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.NONE; break; }
+            case 1: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.BLACK; break; }
+            case 2: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.SWEEP; break; }
+            case 3: { valueOfFadeIn = FENRALIO.EALLoadingFadeType.WHITE; break; }
             default: { source.ThrowEnumException(typeof(FENRALIO.EALLoadingFadeType), num2); break; }
           }
           instance.@fadeIn = valueOfFadeIn;

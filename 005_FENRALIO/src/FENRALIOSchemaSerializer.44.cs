@@ -1,6 +1,5 @@
 using System;
 using FENRALIO;
-using FENRALIO.Collections;
 using ProtoBuf.Meta;
 public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// <summary>
@@ -15,57 +14,57 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Both sides are cast to int, so matching is by number. An integer cast to this enum that
         // equals no listed member reaches the ThrowEnumException branch instead of being written.
-        if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.MoveDistance) {
+        if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.None) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.TargetNoneChange) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersRequestFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.TargetTypeChange) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersResponseFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.TargetTypeChange2) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.CreateOrderRequestFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.Count) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.CreateOrderResponseFail) {
             // Count is serialized as an ordinary member with wire number 4. It is not treated as a
             // limit, and it round-trips like the others.
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.NeedItem) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.PurchaseRequestFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.NonCombatRelationTarget) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.PurchaseResponseFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.NonFriendTarget) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemRequestFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.InvalidFriend) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingNpWarehouseListFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.MoveDistance_Friend) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerAddPendingPaymentFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.Auto) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingPaymentListFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.TargetPZ) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerBuyStoreStaticGoodsFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.FriendPZ) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredPendingPaymentFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.SeamlessRelation) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredNpFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.MinHP_SelectedTarget) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemResponseFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.MinMP_SelectedTarget) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.FinishRequestFail) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.EqualHPValue_SelectedTarget) {
+        else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.FinishResponseFail) {
             // Every wire number in this chain is 0..16, so each value fits in one varint byte.
             // With the header, EqualHPValue_SelectedTarget goes out as the two bytes 0x08 0x10.
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
@@ -83,25 +82,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // above 16, lands in the default branch and throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALBillingFailTestType.MoveDistance;
-            case (int) 1: return global::FENRALIO.EALBillingFailTestType.TargetNoneChange;
-            case (int) 2: return global::FENRALIO.EALBillingFailTestType.TargetTypeChange;
-            case (int) 3: return global::FENRALIO.EALBillingFailTestType.TargetTypeChange2;
+            case (int) 0: return global::FENRALIO.EALBillingFailTestType.None;
+            case (int) 1: return global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersRequestFail;
+            case (int) 2: return global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersResponseFail;
+            case (int) 3: return global::FENRALIO.EALBillingFailTestType.CreateOrderRequestFail;
             // Wire number 4 maps back to Count, mirroring Write, so a table holding Count decodes
             // without error.
-            case (int) 4: return global::FENRALIO.EALBillingFailTestType.Count;
-            case (int) 5: return global::FENRALIO.EALBillingFailTestType.NeedItem;
-            case (int) 6: return global::FENRALIO.EALBillingFailTestType.NonCombatRelationTarget;
-            case (int) 7: return global::FENRALIO.EALBillingFailTestType.NonFriendTarget;
-            case (int) 8: return global::FENRALIO.EALBillingFailTestType.InvalidFriend;
-            case (int) 9: return global::FENRALIO.EALBillingFailTestType.MoveDistance_Friend;
-            case (int) 10: return global::FENRALIO.EALBillingFailTestType.Auto;
-            case (int) 11: return global::FENRALIO.EALBillingFailTestType.TargetPZ;
-            case (int) 12: return global::FENRALIO.EALBillingFailTestType.FriendPZ;
-            case (int) 13: return global::FENRALIO.EALBillingFailTestType.SeamlessRelation;
-            case (int) 14: return global::FENRALIO.EALBillingFailTestType.MinHP_SelectedTarget;
-            case (int) 15: return global::FENRALIO.EALBillingFailTestType.MinMP_SelectedTarget;
-            case (int) 16: return global::FENRALIO.EALBillingFailTestType.EqualHPValue_SelectedTarget;
+            case (int) 4: return global::FENRALIO.EALBillingFailTestType.CreateOrderResponseFail;
+            case (int) 5: return global::FENRALIO.EALBillingFailTestType.PurchaseRequestFail;
+            case (int) 6: return global::FENRALIO.EALBillingFailTestType.PurchaseResponseFail;
+            case (int) 7: return global::FENRALIO.EALBillingFailTestType.DeliveryItemRequestFail;
+            case (int) 8: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingNpWarehouseListFail;
+            case (int) 9: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerAddPendingPaymentFail;
+            case (int) 10: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingPaymentListFail;
+            case (int) 11: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerBuyStoreStaticGoodsFail;
+            case (int) 12: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredPendingPaymentFail;
+            case (int) 13: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredNpFail;
+            case (int) 14: return global::FENRALIO.EALBillingFailTestType.DeliveryItemResponseFail;
+            case (int) 15: return global::FENRALIO.EALBillingFailTestType.FinishRequestFail;
+            case (int) 16: return global::FENRALIO.EALBillingFailTestType.FinishResponseFail;
             // The return after ThrowEnumException is only there for the compiler, which can't see
             // that the call does not come back. Since protobuf-net throws there, no default value
             // reaches the caller.
@@ -118,61 +117,61 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         if((int) obj == (int) global::FENRALIO.EALBuildingType.None) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Adventure) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Dungeon) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_DESIGNATIONMONUMENT) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Tower) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_DESIGNATIONMONUMENT_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Arena) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_FEVERPOINT) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Raid) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_FEVERPOINT_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Command) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_EN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.GoldMine) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_EN_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.GemMine) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_EN_DESIGNATIONMONUMENT) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.AetherMine) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_EN_DESIGNATIONMONUMENT_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Training) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_EN_FEVERPOINT) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Summon) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.BASE_EN_FEVERPOINT_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.PowerUp) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.NOBASE) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Roulette) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.NOBASE_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Store) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.NOBASE_DESIGNATIONMONUMENT) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Guild) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.NOBASE_DESIGNATIONMONUMENT_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Offense) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.NOBASE_FEVERPOINT) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.WorldBoss) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.NOBASE_FEVERPOINT_ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Compound) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALBuildingType.Max) {
+        else if((int) obj == (int) global::FENRALIO.EALBuildingType.SecretStore) {
             // 19 still fits in a single varint byte, so this member encodes as 0x08 0x13.
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer);
         }
@@ -189,26 +188,26 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         int raw = reader.ReadInt32();
         switch(raw) {
             case (int) 0: return global::FENRALIO.EALBuildingType.None;
-            case (int) 1: return global::FENRALIO.EALBuildingType.BASE;
-            case (int) 2: return global::FENRALIO.EALBuildingType.BASE_ASSIGN;
-            case (int) 3: return global::FENRALIO.EALBuildingType.BASE_DESIGNATIONMONUMENT;
-            case (int) 4: return global::FENRALIO.EALBuildingType.BASE_DESIGNATIONMONUMENT_ASSIGN;
-            case (int) 5: return global::FENRALIO.EALBuildingType.BASE_FEVERPOINT;
-            case (int) 6: return global::FENRALIO.EALBuildingType.BASE_FEVERPOINT_ASSIGN;
-            case (int) 7: return global::FENRALIO.EALBuildingType.BASE_EN;
-            case (int) 8: return global::FENRALIO.EALBuildingType.BASE_EN_ASSIGN;
-            case (int) 9: return global::FENRALIO.EALBuildingType.BASE_EN_DESIGNATIONMONUMENT;
-            case (int) 10: return global::FENRALIO.EALBuildingType.BASE_EN_DESIGNATIONMONUMENT_ASSIGN;
-            case (int) 11: return global::FENRALIO.EALBuildingType.BASE_EN_FEVERPOINT;
-            case (int) 12: return global::FENRALIO.EALBuildingType.BASE_EN_FEVERPOINT_ASSIGN;
-            case (int) 13: return global::FENRALIO.EALBuildingType.NOBASE;
-            case (int) 14: return global::FENRALIO.EALBuildingType.NOBASE_ASSIGN;
-            case (int) 15: return global::FENRALIO.EALBuildingType.NOBASE_DESIGNATIONMONUMENT;
-            case (int) 16: return global::FENRALIO.EALBuildingType.NOBASE_DESIGNATIONMONUMENT_ASSIGN;
-            case (int) 17: return global::FENRALIO.EALBuildingType.NOBASE_FEVERPOINT;
-            case (int) 18: return global::FENRALIO.EALBuildingType.NOBASE_FEVERPOINT_ASSIGN;
+            case (int) 1: return global::FENRALIO.EALBuildingType.Adventure;
+            case (int) 2: return global::FENRALIO.EALBuildingType.Dungeon;
+            case (int) 3: return global::FENRALIO.EALBuildingType.Tower;
+            case (int) 4: return global::FENRALIO.EALBuildingType.Arena;
+            case (int) 5: return global::FENRALIO.EALBuildingType.Raid;
+            case (int) 6: return global::FENRALIO.EALBuildingType.Command;
+            case (int) 7: return global::FENRALIO.EALBuildingType.GoldMine;
+            case (int) 8: return global::FENRALIO.EALBuildingType.GemMine;
+            case (int) 9: return global::FENRALIO.EALBuildingType.AetherMine;
+            case (int) 10: return global::FENRALIO.EALBuildingType.Training;
+            case (int) 11: return global::FENRALIO.EALBuildingType.Summon;
+            case (int) 12: return global::FENRALIO.EALBuildingType.PowerUp;
+            case (int) 13: return global::FENRALIO.EALBuildingType.Roulette;
+            case (int) 14: return global::FENRALIO.EALBuildingType.Store;
+            case (int) 15: return global::FENRALIO.EALBuildingType.Guild;
+            case (int) 16: return global::FENRALIO.EALBuildingType.Offense;
+            case (int) 17: return global::FENRALIO.EALBuildingType.WorldBoss;
+            case (int) 18: return global::FENRALIO.EALBuildingType.Compound;
             // Wire number 19 maps back to Max, so a table holding Max decodes without error.
-            case (int) 19: return global::FENRALIO.EALBuildingType.Max;
+            case (int) 19: return global::FENRALIO.EALBuildingType.SecretStore;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALBuildingType), raw);return default(FENRALIO.EALBuildingType);
         }
     }
@@ -217,13 +216,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// </summary>
     private static void Write(global::FENRALIO.EALCastConditionCheckArea obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.None) {
+        if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.WholeMap) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.Self) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.AttackRange) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.Any) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.AutoTarget) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
         else
@@ -233,9 +232,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0, 1 and 2 are accepted; anything else throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCastConditionCheckArea.None;
-            case (int) 1: return global::FENRALIO.EALCastConditionCheckArea.Self;
-            case (int) 2: return global::FENRALIO.EALCastConditionCheckArea.Any;
+            case (int) 0: return global::FENRALIO.EALCastConditionCheckArea.WholeMap;
+            case (int) 1: return global::FENRALIO.EALCastConditionCheckArea.AttackRange;
+            case (int) 2: return global::FENRALIO.EALCastConditionCheckArea.AutoTarget;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCastConditionCheckArea), raw);return default(FENRALIO.EALCastConditionCheckArea);
         }
     }
@@ -245,25 +244,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// </summary>
     private static void Write(global::FENRALIO.EALCastConditionCheckTeamType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.TargetOfEnemy) {
+        if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.Enemy) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriend) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.Ally) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.TargetOfSelf) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.Both) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriendExceptSelf) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.AllyWithOutMe) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.TargetOfPZ) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.BothWithOutMe) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriendPZExceptSelf) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.AllyIncludeDead) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriendPZUnionSelf) {
+        else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.SelfDead) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
         }
         else
@@ -274,13 +273,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Write.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCastConditionCheckTeamType.TargetOfEnemy;
-            case (int) 1: return global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriend;
-            case (int) 2: return global::FENRALIO.EALCastConditionCheckTeamType.TargetOfSelf;
-            case (int) 3: return global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriendExceptSelf;
-            case (int) 4: return global::FENRALIO.EALCastConditionCheckTeamType.TargetOfPZ;
-            case (int) 5: return global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriendPZExceptSelf;
-            case (int) 6: return global::FENRALIO.EALCastConditionCheckTeamType.TargetOfFriendPZUnionSelf;
+            case (int) 0: return global::FENRALIO.EALCastConditionCheckTeamType.Enemy;
+            case (int) 1: return global::FENRALIO.EALCastConditionCheckTeamType.Ally;
+            case (int) 2: return global::FENRALIO.EALCastConditionCheckTeamType.Both;
+            case (int) 3: return global::FENRALIO.EALCastConditionCheckTeamType.AllyWithOutMe;
+            case (int) 4: return global::FENRALIO.EALCastConditionCheckTeamType.BothWithOutMe;
+            case (int) 5: return global::FENRALIO.EALCastConditionCheckTeamType.AllyIncludeDead;
+            case (int) 6: return global::FENRALIO.EALCastConditionCheckTeamType.SelfDead;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCastConditionCheckTeamType), raw);return default(FENRALIO.EALCastConditionCheckTeamType);
         }
     }
@@ -290,13 +289,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// </summary>
     private static void Write(global::FENRALIO.EALCasterInterruptTypeOnCasting obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.None) {
+        if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.Caster) {
+        else if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.PunchFriendz_Summoner) {
+        else if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
         else
@@ -306,9 +305,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..2 are accepted; anything else throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCasterInterruptTypeOnCasting.None;
-            case (int) 1: return global::FENRALIO.EALCasterInterruptTypeOnCasting.Caster;
-            case (int) 2: return global::FENRALIO.EALCasterInterruptTypeOnCasting.PunchFriendz_Summoner;
+            case (int) 0: return global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange;
+            case (int) 1: return global::FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow;
+            case (int) 2: return global::FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCasterInterruptTypeOnCasting), raw);return default(FENRALIO.EALCasterInterruptTypeOnCasting);
         }
     }
@@ -318,10 +317,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// </summary>
     private static void Write(global::FENRALIO.EALCasterType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALCasterType.Monster) {
+        if((int) obj == (int) global::FENRALIO.EALCasterType.Ally) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCasterType.Player) {
+        else if((int) obj == (int) global::FENRALIO.EALCasterType.Enemy) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
         else
@@ -331,8 +330,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // A 0 on the wire always decodes as Monster. Any number other than 0 or 1 throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCasterType.Monster;
-            case (int) 1: return global::FENRALIO.EALCasterType.Player;
+            case (int) 0: return global::FENRALIO.EALCasterType.Ally;
+            case (int) 1: return global::FENRALIO.EALCasterType.Enemy;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCasterType), raw);return default(FENRALIO.EALCasterType);
         }
     }
@@ -341,24 +340,24 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// </summary>
     private static void Write(global::FENRALIO.EALChallengeContentsType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.None) {
+        if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Battle) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Cost) {
+        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Construct) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Limit) {
+        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Hero) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Max) {
+        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Item) {
             // Max sits at 3 with AutoBattleMax and DropUp after it. Here it is an ordinary member,
             // not the last wire number and not a bound.
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.AutoBattleMax) {
+        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Social) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.DropUp) {
+        else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Story) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
         }
         else
@@ -368,12 +367,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..5 are accepted; a stored 5 reads back as DropUp.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALChallengeContentsType.None;
-            case (int) 1: return global::FENRALIO.EALChallengeContentsType.Cost;
-            case (int) 2: return global::FENRALIO.EALChallengeContentsType.Limit;
-            case (int) 3: return global::FENRALIO.EALChallengeContentsType.Max;
-            case (int) 4: return global::FENRALIO.EALChallengeContentsType.AutoBattleMax;
-            case (int) 5: return global::FENRALIO.EALChallengeContentsType.DropUp;
+            case (int) 0: return global::FENRALIO.EALChallengeContentsType.Battle;
+            case (int) 1: return global::FENRALIO.EALChallengeContentsType.Construct;
+            case (int) 2: return global::FENRALIO.EALChallengeContentsType.Hero;
+            case (int) 3: return global::FENRALIO.EALChallengeContentsType.Item;
+            case (int) 4: return global::FENRALIO.EALChallengeContentsType.Social;
+            case (int) 5: return global::FENRALIO.EALChallengeContentsType.Story;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALChallengeContentsType), raw);return default(FENRALIO.EALChallengeContentsType);
         }
     }
@@ -382,13 +381,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// </summary>
     private static void Write(global::FENRALIO.EALCharacterAppearanceSize obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.None) {
+        if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Small) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Self) {
+        else if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Medium) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Party) {
+        else if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Large) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
         else
@@ -398,9 +397,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..2 are accepted; anything else throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCharacterAppearanceSize.None;
-            case (int) 1: return global::FENRALIO.EALCharacterAppearanceSize.Self;
-            case (int) 2: return global::FENRALIO.EALCharacterAppearanceSize.Party;
+            case (int) 0: return global::FENRALIO.EALCharacterAppearanceSize.Small;
+            case (int) 1: return global::FENRALIO.EALCharacterAppearanceSize.Medium;
+            case (int) 2: return global::FENRALIO.EALCharacterAppearanceSize.Large;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCharacterAppearanceSize), raw);return default(FENRALIO.EALCharacterAppearanceSize);
         }
     }
@@ -410,19 +409,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     /// </summary>
     private static void Write(global::FENRALIO.EALCharacterType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALCharacterType.Public) {
+        if((int) obj == (int) global::FENRALIO.EALCharacterType.Hero) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCharacterType.Mercenary) {
+        else if((int) obj == (int) global::FENRALIO.EALCharacterType.Boss) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCharacterType.Normal) {
+        else if((int) obj == (int) global::FENRALIO.EALCharacterType.MiddleBoss) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCharacterType.Espert) {
+        else if((int) obj == (int) global::FENRALIO.EALCharacterType.Elite) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCharacterType.JustSign) {
+        else if((int) obj == (int) global::FENRALIO.EALCharacterType.RaidBoss) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         }
         else
@@ -432,11 +431,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..4 are accepted; a stored 3 reads back as Espert.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCharacterType.Public;
-            case (int) 1: return global::FENRALIO.EALCharacterType.Mercenary;
-            case (int) 2: return global::FENRALIO.EALCharacterType.Normal;
-            case (int) 3: return global::FENRALIO.EALCharacterType.Espert;
-            case (int) 4: return global::FENRALIO.EALCharacterType.JustSign;
+            case (int) 0: return global::FENRALIO.EALCharacterType.Hero;
+            case (int) 1: return global::FENRALIO.EALCharacterType.Boss;
+            case (int) 2: return global::FENRALIO.EALCharacterType.MiddleBoss;
+            case (int) 3: return global::FENRALIO.EALCharacterType.Elite;
+            case (int) 4: return global::FENRALIO.EALCharacterType.RaidBoss;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCharacterType), raw);return default(FENRALIO.EALCharacterType);
         }
     }
@@ -447,40 +446,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // The field header is the same 0x08 tag as every other enum here. Bard, for example,
         // encodes as 0x08 0x06.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALClass.All) {
+        if((int) obj == (int) global::FENRALIO.EALClass.None) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.Knight) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Templar) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.Magician) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Gladiator) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.Archer) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Assassin) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.Prist) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Ranger) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.Thief) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Sorcerer) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.Bard) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Spiritmaster) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.Dancer) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Chanter) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.KNMagician) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Cleric) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.MagicalArcher) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Rider) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.PristMagician) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.ShootingStar) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALClass.KNPrist) {
+        else if((int) obj == (int) global::FENRALIO.EALClass.Muse) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
         }
         else
@@ -491,18 +490,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // number, throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALClass.All;
-            case (int) 1: return global::FENRALIO.EALClass.Knight;
-            case (int) 2: return global::FENRALIO.EALClass.Magician;
-            case (int) 3: return global::FENRALIO.EALClass.Archer;
-            case (int) 4: return global::FENRALIO.EALClass.Prist;
-            case (int) 5: return global::FENRALIO.EALClass.Thief;
-            case (int) 6: return global::FENRALIO.EALClass.Bard;
-            case (int) 7: return global::FENRALIO.EALClass.Dancer;
-            case (int) 8: return global::FENRALIO.EALClass.KNMagician;
-            case (int) 9: return global::FENRALIO.EALClass.MagicalArcher;
-            case (int) 10: return global::FENRALIO.EALClass.PristMagician;
-            case (int) 11: return global::FENRALIO.EALClass.KNPrist;
+            case (int) 0: return global::FENRALIO.EALClass.None;
+            case (int) 1: return global::FENRALIO.EALClass.Templar;
+            case (int) 2: return global::FENRALIO.EALClass.Gladiator;
+            case (int) 3: return global::FENRALIO.EALClass.Assassin;
+            case (int) 4: return global::FENRALIO.EALClass.Ranger;
+            case (int) 5: return global::FENRALIO.EALClass.Sorcerer;
+            case (int) 6: return global::FENRALIO.EALClass.Spiritmaster;
+            case (int) 7: return global::FENRALIO.EALClass.Chanter;
+            case (int) 8: return global::FENRALIO.EALClass.Cleric;
+            case (int) 9: return global::FENRALIO.EALClass.Rider;
+            case (int) 10: return global::FENRALIO.EALClass.ShootingStar;
+            case (int) 11: return global::FENRALIO.EALClass.Muse;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALClass), raw);return default(FENRALIO.EALClass);
         }
     }
@@ -514,46 +513,46 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // The header is written first, as in the other Write methods. FEVER therefore encodes as
         // 0x08 0x0D.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.OFFENSE) {
+        if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.None) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.RECOVERY) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_STR) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.PROTECTION) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_WIL) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.MOVE_POSITION) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_INT) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.ASSIGN) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_DEX) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.CONTROL) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_PDefense) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.TAUNT) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_MDefense) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.OBSTRUCT) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_PPierce) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.INTERRUPT) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_MPierce) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.MODE_CHANGE) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_FireATK) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.TRANSMIGRATION) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_WaterATK) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.DIVIDE_ATTACK) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_TreeATK) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.OTHER) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_DarkATK) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
         }
-        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.FEVER) {
+        else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_LightATK) {
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
         }
         else

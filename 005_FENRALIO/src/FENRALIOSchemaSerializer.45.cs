@@ -16,49 +16,49 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALCommandSkillGroupType.Command;
+			value = EALCommandSkillGroupType.None;
 			break;
 		case 1:
-			value = EALCommandSkillGroupType.Passive;
+			value = EALCommandSkillGroupType.SkillGroup_STR;
 			break;
 		case 2:
-			value = EALCommandSkillGroupType.Skill;
+			value = EALCommandSkillGroupType.SkillGroup_WIL;
 			break;
 		case 3:
-			value = EALCommandSkillGroupType.Common;
+			value = EALCommandSkillGroupType.SkillGroup_INT;
 			break;
 		case 4:
 			// NONE_4 through NONE_13 are real members with their own wire values, 4 to 13. Data
 			// holding those numbers reads without error, and removing any of these cases would
 			// make such data throw.
-			value = EALCommandSkillGroupType.NONE_4;
+			value = EALCommandSkillGroupType.SkillGroup_DEX;
 			break;
 		case 5:
-			value = EALCommandSkillGroupType.NONE_5;
+			value = EALCommandSkillGroupType.SkillGroup_PDefense;
 			break;
 		case 6:
-			value = EALCommandSkillGroupType.NONE_6;
+			value = EALCommandSkillGroupType.SkillGroup_MDefense;
 			break;
 		case 7:
-			value = EALCommandSkillGroupType.NONE_7;
+			value = EALCommandSkillGroupType.SkillGroup_PPierce;
 			break;
 		case 8:
-			value = EALCommandSkillGroupType.NONE_8;
+			value = EALCommandSkillGroupType.SkillGroup_MPierce;
 			break;
 		case 9:
-			value = EALCommandSkillGroupType.NONE_9;
+			value = EALCommandSkillGroupType.SkillGroup_FireATK;
 			break;
 		case 10:
-			value = EALCommandSkillGroupType.NONE_10;
+			value = EALCommandSkillGroupType.SkillGroup_WaterATK;
 			break;
 		case 11:
-			value = EALCommandSkillGroupType.NONE_11;
+			value = EALCommandSkillGroupType.SkillGroup_TreeATK;
 			break;
 		case 12:
-			value = EALCommandSkillGroupType.NONE_12;
+			value = EALCommandSkillGroupType.SkillGroup_DarkATK;
 			break;
 		case 13:
-			value = EALCommandSkillGroupType.NONE_13;
+			value = EALCommandSkillGroupType.SkillGroup_LightATK;
 			break;
 		default:
 			// In protobuf-net, ThrowEnumException raises a ProtoException. An unknown number
@@ -91,67 +91,67 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 			// varint byte 0x15. Any value up to 127 costs one byte.
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_1:
+		case global::FENRALIO.EALCommandSkillType.IncreaseMaxEnergy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_2:
+		case global::FENRALIO.EALCommandSkillType.ReduceChargeEnergy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_3:
+		case global::FENRALIO.EALCommandSkillType.AdditionalStat:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_4:
+		case global::FENRALIO.EALCommandSkillType.IncreaseDailyRouletteCount:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_5:
+		case global::FENRALIO.EALCommandSkillType.IncreaseOpenSecretStoreProbability:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_6:
+		case global::FENRALIO.EALCommandSkillType.IncreaseMaxGoldMine:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_7:
+		case global::FENRALIO.EALCommandSkillType.IncreaseMaxGemMine:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_8:
+		case global::FENRALIO.EALCommandSkillType.IncreaseMaxAetherMine:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_9:
+		case global::FENRALIO.EALCommandSkillType.ReduceProductTimeGoldMineProbability:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_10:
+		case global::FENRALIO.EALCommandSkillType.ReduceProductTimeGemMineProbability:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_11:
+		case global::FENRALIO.EALCommandSkillType.ReduceProductTimeAetherMineProbability:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_12:
+		case global::FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSocial:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_13:
+		case global::FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusNormal:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_14:
+		case global::FENRALIO.EALCommandSkillType.IncreaseTenthGachaBonusSpecial:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_15:
+		case global::FENRALIO.EALCommandSkillType.OpenSecretStoreId:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_16:
+		case global::FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalProbability:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_17:
+		case global::FENRALIO.EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_18:
+		case global::FENRALIO.EALCommandSkillType.DailyQuestAdditionalResetCount:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_19:
+		case global::FENRALIO.EALCommandSkillType.ItemEnhanceAdditionalRate:
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_20:
+		case global::FENRALIO.EALCommandSkillType.Skill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 			break;
-		case global::FENRALIO.EALCommandSkillType.Command_21:
+		case global::FENRALIO.EALCommandSkillType.TalentValue:
 			global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
@@ -172,67 +172,67 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 			value = EALCommandSkillType.None;
 			break;
 		case 1:
-			value = EALCommandSkillType.Command_1;
+			value = EALCommandSkillType.IncreaseMaxEnergy;
 			break;
 		case 2:
-			value = EALCommandSkillType.Command_2;
+			value = EALCommandSkillType.ReduceChargeEnergy;
 			break;
 		case 3:
-			value = EALCommandSkillType.Command_3;
+			value = EALCommandSkillType.AdditionalStat;
 			break;
 		case 4:
-			value = EALCommandSkillType.Command_4;
+			value = EALCommandSkillType.IncreaseDailyRouletteCount;
 			break;
 		case 5:
-			value = EALCommandSkillType.Command_5;
+			value = EALCommandSkillType.IncreaseOpenSecretStoreProbability;
 			break;
 		case 6:
-			value = EALCommandSkillType.Command_6;
+			value = EALCommandSkillType.IncreaseMaxGoldMine;
 			break;
 		case 7:
-			value = EALCommandSkillType.Command_7;
+			value = EALCommandSkillType.IncreaseMaxGemMine;
 			break;
 		case 8:
-			value = EALCommandSkillType.Command_8;
+			value = EALCommandSkillType.IncreaseMaxAetherMine;
 			break;
 		case 9:
-			value = EALCommandSkillType.Command_9;
+			value = EALCommandSkillType.ReduceProductTimeGoldMineProbability;
 			break;
 		case 10:
-			value = EALCommandSkillType.Command_10;
+			value = EALCommandSkillType.ReduceProductTimeGemMineProbability;
 			break;
 		case 11:
-			value = EALCommandSkillType.Command_11;
+			value = EALCommandSkillType.ReduceProductTimeAetherMineProbability;
 			break;
 		case 12:
-			value = EALCommandSkillType.Command_12;
+			value = EALCommandSkillType.IncreaseTenthGachaBonusSocial;
 			break;
 		case 13:
-			value = EALCommandSkillType.Command_13;
+			value = EALCommandSkillType.IncreaseTenthGachaBonusNormal;
 			break;
 		case 14:
-			value = EALCommandSkillType.Command_14;
+			value = EALCommandSkillType.IncreaseTenthGachaBonusSpecial;
 			break;
 		case 15:
-			value = EALCommandSkillType.Command_15;
+			value = EALCommandSkillType.OpenSecretStoreId;
 			break;
 		case 16:
-			value = EALCommandSkillType.Command_16;
+			value = EALCommandSkillType.FuseHeroJackpotAdditionalProbability;
 			break;
 		case 17:
-			value = EALCommandSkillType.Command_17;
+			value = EALCommandSkillType.FuseHeroJackpotAdditionalExpPercent;
 			break;
 		case 18:
-			value = EALCommandSkillType.Command_18;
+			value = EALCommandSkillType.DailyQuestAdditionalResetCount;
 			break;
 		case 19:
-			value = EALCommandSkillType.Command_19;
+			value = EALCommandSkillType.ItemEnhanceAdditionalRate;
 			break;
 		case 20:
-			value = EALCommandSkillType.Command_20;
+			value = EALCommandSkillType.Skill;
 			break;
 		case 21:
-			value = EALCommandSkillType.Command_21;
+			value = EALCommandSkillType.TalentValue;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALCommandSkillType), num);
@@ -250,7 +250,7 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALCondition.NONE:
+		case global::FENRALIO.EALCondition.None:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
 		default:
@@ -268,7 +268,7 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALCondition.NONE;
+			value = EALCondition.None;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALCondition), num);
@@ -286,43 +286,43 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALConditionOption.NONE:
+		case global::FENRALIO.EALConditionOption.None:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.ENERGY_GAUGE:
+		case global::FENRALIO.EALConditionOption.Focused:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.SPECIAL_GAUGE:
+		case global::FENRALIO.EALConditionOption.FocusedNotWhole:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.HP_GAUGE:
+		case global::FENRALIO.EALConditionOption.LowHPRate:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.BURST_GAUGE:
+		case global::FENRALIO.EALConditionOption.HighHPRate:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.HIT_OBSTACLE:
+		case global::FENRALIO.EALConditionOption.AtLeastPartySP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.BALANCE_GAUGE:
+		case global::FENRALIO.EALConditionOption.AtLeastSP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.TARGET_HP:
+		case global::FENRALIO.EALConditionOption.StageStart:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.NEXT_ATTACK_ANIMATION:
+		case global::FENRALIO.EALConditionOption.BattleGroupStart:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.TARGET_ATTACK_TYPE:
+		case global::FENRALIO.EALConditionOption.AllyKill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.ARTIFACT_FORCE_GAUGE:
+		case global::FENRALIO.EALConditionOption.AllyDead:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.ARTIFACT_LIMIT_GAUGE:
+		case global::FENRALIO.EALConditionOption.EnemyKill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALConditionOption.HUNTINGPOINT_GAUGE:
+		case global::FENRALIO.EALConditionOption.EnemyDead:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
 		default:
@@ -340,43 +340,43 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALConditionOption.NONE;
+			value = EALConditionOption.None;
 			break;
 		case 1:
-			value = EALConditionOption.ENERGY_GAUGE;
+			value = EALConditionOption.Focused;
 			break;
 		case 2:
-			value = EALConditionOption.SPECIAL_GAUGE;
+			value = EALConditionOption.FocusedNotWhole;
 			break;
 		case 3:
-			value = EALConditionOption.HP_GAUGE;
+			value = EALConditionOption.LowHPRate;
 			break;
 		case 4:
-			value = EALConditionOption.BURST_GAUGE;
+			value = EALConditionOption.HighHPRate;
 			break;
 		case 5:
-			value = EALConditionOption.HIT_OBSTACLE;
+			value = EALConditionOption.AtLeastPartySP;
 			break;
 		case 6:
-			value = EALConditionOption.BALANCE_GAUGE;
+			value = EALConditionOption.AtLeastSP;
 			break;
 		case 7:
-			value = EALConditionOption.TARGET_HP;
+			value = EALConditionOption.StageStart;
 			break;
 		case 8:
-			value = EALConditionOption.NEXT_ATTACK_ANIMATION;
+			value = EALConditionOption.BattleGroupStart;
 			break;
 		case 9:
-			value = EALConditionOption.TARGET_ATTACK_TYPE;
+			value = EALConditionOption.AllyKill;
 			break;
 		case 10:
-			value = EALConditionOption.ARTIFACT_FORCE_GAUGE;
+			value = EALConditionOption.AllyDead;
 			break;
 		case 11:
-			value = EALConditionOption.ARTIFACT_LIMIT_GAUGE;
+			value = EALConditionOption.EnemyKill;
 			break;
 		case 12:
-			value = EALConditionOption.HUNTINGPOINT_GAUGE;
+			value = EALConditionOption.EnemyDead;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALConditionOption), num);
@@ -394,55 +394,55 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALConditionTargetType.NONE:
+		case global::FENRALIO.EALConditionTargetType.None:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.EQUAL:
+		case global::FENRALIO.EALConditionTargetType.Ally:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.GREATER:
+		case global::FENRALIO.EALConditionTargetType.AllyHero:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.SMALLER:
+		case global::FENRALIO.EALConditionTargetType.AllyHeroCustom:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.GREATER_EQ:
+		case global::FENRALIO.EALConditionTargetType.AllyNpc:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.SMALLER_EQ:
+		case global::FENRALIO.EALConditionTargetType.AllyNpcCustom:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.ANIMATION_NAME:
+		case global::FENRALIO.EALConditionTargetType.Enemy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.ANIMATION_TAG:
+		case global::FENRALIO.EALConditionTargetType.EnemyCustom:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.SECTION_NAME:
+		case global::FENRALIO.EALConditionTargetType.All:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.CTRL_NOT_PRESSED:
+		case global::FENRALIO.EALConditionTargetType.Param_Index1:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.CTRL_PRESSED:
+		case global::FENRALIO.EALConditionTargetType.Param_Index2:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.ATTACK_TYPE_PRESSED:
+		case global::FENRALIO.EALConditionTargetType.Param_Index3:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.ATTACK_TYPE_NOT_PRESSED:
+		case global::FENRALIO.EALConditionTargetType.Param_Index4:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.IN_AIRCOMBO_UP:
+		case global::FENRALIO.EALConditionTargetType.Param_Index5:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.IN_AIRCOMBO_ONLY:
+		case global::FENRALIO.EALConditionTargetType.SpawnPoint:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.IN_AIRCOMBO_MIDDLE:
+		case global::FENRALIO.EALConditionTargetType.AllyRole:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::FENRALIO.EALConditionTargetType.IN_AIRCOMBO_DOWN:
+		case global::FENRALIO.EALConditionTargetType.EnemyRole:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
 		default:
@@ -461,55 +461,55 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALConditionTargetType.NONE;
+			value = EALConditionTargetType.None;
 			break;
 		case 1:
-			value = EALConditionTargetType.EQUAL;
+			value = EALConditionTargetType.Ally;
 			break;
 		case 2:
-			value = EALConditionTargetType.GREATER;
+			value = EALConditionTargetType.AllyHero;
 			break;
 		case 3:
-			value = EALConditionTargetType.SMALLER;
+			value = EALConditionTargetType.AllyHeroCustom;
 			break;
 		case 4:
-			value = EALConditionTargetType.GREATER_EQ;
+			value = EALConditionTargetType.AllyNpc;
 			break;
 		case 5:
-			value = EALConditionTargetType.SMALLER_EQ;
+			value = EALConditionTargetType.AllyNpcCustom;
 			break;
 		case 6:
-			value = EALConditionTargetType.ANIMATION_NAME;
+			value = EALConditionTargetType.Enemy;
 			break;
 		case 7:
-			value = EALConditionTargetType.ANIMATION_TAG;
+			value = EALConditionTargetType.EnemyCustom;
 			break;
 		case 8:
-			value = EALConditionTargetType.SECTION_NAME;
+			value = EALConditionTargetType.All;
 			break;
 		case 9:
-			value = EALConditionTargetType.CTRL_NOT_PRESSED;
+			value = EALConditionTargetType.Param_Index1;
 			break;
 		case 10:
-			value = EALConditionTargetType.CTRL_PRESSED;
+			value = EALConditionTargetType.Param_Index2;
 			break;
 		case 11:
-			value = EALConditionTargetType.ATTACK_TYPE_PRESSED;
+			value = EALConditionTargetType.Param_Index3;
 			break;
 		case 12:
-			value = EALConditionTargetType.ATTACK_TYPE_NOT_PRESSED;
+			value = EALConditionTargetType.Param_Index4;
 			break;
 		case 13:
-			value = EALConditionTargetType.IN_AIRCOMBO_UP;
+			value = EALConditionTargetType.Param_Index5;
 			break;
 		case 14:
-			value = EALConditionTargetType.IN_AIRCOMBO_ONLY;
+			value = EALConditionTargetType.SpawnPoint;
 			break;
 		case 15:
-			value = EALConditionTargetType.IN_AIRCOMBO_MIDDLE;
+			value = EALConditionTargetType.AllyRole;
 			break;
 		case 16:
-			value = EALConditionTargetType.IN_AIRCOMBO_DOWN;
+			value = EALConditionTargetType.EnemyRole;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALConditionTargetType), num);
@@ -519,7 +519,7 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 	}
 
 	/// <summary>
-	/// None is 0 and All is 1. The kata entries follow from 2 to 14, so a skill's wire number is
+	/// All is 0 and AI is 1. The kata entries follow from 2 to 14, so a skill's wire number is
 	/// not its suffix: GunKata_1 is 4.
 	/// </summary>
 	private static void Write(global::FENRALIO.EALCoolTimeModifySkill value, global::ProtoBuf.ProtoWriter dest)
@@ -527,49 +527,49 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::FENRALIO.EALCoolTimeModifySkill.None:
+		case global::FENRALIO.EALCoolTimeModifySkill.All:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.All:
+		case global::FENRALIO.EALCoolTimeModifySkill.AI:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.CJJ_1:
+		case global::FENRALIO.EALCoolTimeModifySkill.Context:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.CJJ_2:
+		case global::FENRALIO.EALCoolTimeModifySkill.Combo:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.GunKata_1:
+		case global::FENRALIO.EALCoolTimeModifySkill.ChainCombo:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.GunKata_2:
+		case global::FENRALIO.EALCoolTimeModifySkill.ConditionCombo:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.GunKata_3:
+		case global::FENRALIO.EALCoolTimeModifySkill.Active:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.NormalKata_1:
+		case global::FENRALIO.EALCoolTimeModifySkill.SP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.NormalKata_2:
+		case global::FENRALIO.EALCoolTimeModifySkill.DP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.NormalKata_3:
+		case global::FENRALIO.EALCoolTimeModifySkill.Raid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.RoundShieldKata:
+		case global::FENRALIO.EALCoolTimeModifySkill.Passive:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.StraightShieldKata_1:
+		case global::FENRALIO.EALCoolTimeModifySkill.Leader:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.StraightShieldKata_2:
+		case global::FENRALIO.EALCoolTimeModifySkill.UseInDead:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.StraightShieldKata_3:
+		case global::FENRALIO.EALCoolTimeModifySkill.This:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::FENRALIO.EALCoolTimeModifySkill.EvasionAssistantKata:
+		case global::FENRALIO.EALCoolTimeModifySkill.ExceptThis:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
 		default:
@@ -587,49 +587,49 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALCoolTimeModifySkill.None;
-			break;
-		case 1:
 			value = EALCoolTimeModifySkill.All;
 			break;
+		case 1:
+			value = EALCoolTimeModifySkill.AI;
+			break;
 		case 2:
-			value = EALCoolTimeModifySkill.CJJ_1;
+			value = EALCoolTimeModifySkill.Context;
 			break;
 		case 3:
-			value = EALCoolTimeModifySkill.CJJ_2;
+			value = EALCoolTimeModifySkill.Combo;
 			break;
 		case 4:
-			value = EALCoolTimeModifySkill.GunKata_1;
+			value = EALCoolTimeModifySkill.ChainCombo;
 			break;
 		case 5:
-			value = EALCoolTimeModifySkill.GunKata_2;
+			value = EALCoolTimeModifySkill.ConditionCombo;
 			break;
 		case 6:
-			value = EALCoolTimeModifySkill.GunKata_3;
+			value = EALCoolTimeModifySkill.Active;
 			break;
 		case 7:
-			value = EALCoolTimeModifySkill.NormalKata_1;
+			value = EALCoolTimeModifySkill.SP;
 			break;
 		case 8:
-			value = EALCoolTimeModifySkill.NormalKata_2;
+			value = EALCoolTimeModifySkill.DP;
 			break;
 		case 9:
-			value = EALCoolTimeModifySkill.NormalKata_3;
+			value = EALCoolTimeModifySkill.Raid;
 			break;
 		case 10:
-			value = EALCoolTimeModifySkill.RoundShieldKata;
+			value = EALCoolTimeModifySkill.Passive;
 			break;
 		case 11:
-			value = EALCoolTimeModifySkill.StraightShieldKata_1;
+			value = EALCoolTimeModifySkill.Leader;
 			break;
 		case 12:
-			value = EALCoolTimeModifySkill.StraightShieldKata_2;
+			value = EALCoolTimeModifySkill.UseInDead;
 			break;
 		case 13:
-			value = EALCoolTimeModifySkill.StraightShieldKata_3;
+			value = EALCoolTimeModifySkill.This;
 			break;
 		case 14:
-			value = EALCoolTimeModifySkill.EvasionAssistantKata;
+			value = EALCoolTimeModifySkill.ExceptThis;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALCoolTimeModifySkill), num);
@@ -643,27 +643,26 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		// Wire value 0 is Gold, a real currency rather than an empty value. There is no member
-		// that means "no currency".
-		case global::FENRALIO.EALCurrencyType.Gold:
+		// Wire value 0 is None, the member that means "no currency".
+		case global::FENRALIO.EALCurrencyType.None:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.Energy:
+		case global::FENRALIO.EALCurrencyType.Gold:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.Dia:
+		case global::FENRALIO.EALCurrencyType.Gem:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.Rift:
+		case global::FENRALIO.EALCurrencyType.Aether:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.Coop:
+		case global::FENRALIO.EALCurrencyType.SocialCoin:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.fish:
+		case global::FENRALIO.EALCurrencyType.HonorCoin:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::FENRALIO.EALCurrencyType.fish_medal:
+		case global::FENRALIO.EALCurrencyType.GuildCoin:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
 		default:
@@ -673,7 +672,7 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 	}
 
 	/// <summary>
-	/// Accepts 0 to 6, where 0 always means Gold.
+	/// Accepts 0 to 6, where 0 always means None.
 	/// </summary>
 	private static global::FENRALIO.EALCurrencyType Read(global::FENRALIO.EALCurrencyType value, global::ProtoBuf.ProtoReader source)
 	{
@@ -681,25 +680,25 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALCurrencyType.Gold;
+			value = EALCurrencyType.None;
 			break;
 		case 1:
-			value = EALCurrencyType.Energy;
+			value = EALCurrencyType.Gold;
 			break;
 		case 2:
-			value = EALCurrencyType.Dia;
+			value = EALCurrencyType.Gem;
 			break;
 		case 3:
-			value = EALCurrencyType.Rift;
+			value = EALCurrencyType.Aether;
 			break;
 		case 4:
-			value = EALCurrencyType.Coop;
+			value = EALCurrencyType.SocialCoin;
 			break;
 		case 5:
-			value = EALCurrencyType.fish;
+			value = EALCurrencyType.HonorCoin;
 			break;
 		case 6:
-			value = EALCurrencyType.fish_medal;
+			value = EALCurrencyType.GuildCoin;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALCurrencyType), num);
@@ -715,10 +714,10 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		{
 		// Critical is 0 and Normal is 1. Swapping these numbers would change every stored damage
 		// kind without any error.
-		case global::FENRALIO.EALDamageType.Critical:
+		case global::FENRALIO.EALDamageType.Physical:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALDamageType.Normal:
+		case global::FENRALIO.EALDamageType.Magic:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
 		default:
@@ -736,10 +735,10 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALDamageType.Critical;
+			value = EALDamageType.Physical;
 			break;
 		case 1:
-			value = EALDamageType.Normal;
+			value = EALDamageType.Magic;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALDamageType), num);
@@ -755,16 +754,16 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		{
 		// Camera is 0, and there is no "none" member. Every accepted number from 0 to 3 selects a
 		// direction.
-		case global::FENRALIO.EALDashDirectionType.Camera:
+		case global::FENRALIO.EALDashDirectionType.Fixed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALDashDirectionType.Face:
+		case global::FENRALIO.EALDashDirectionType.DecideEach:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALDashDirectionType.Input:
+		case global::FENRALIO.EALDashDirectionType.Random:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALDashDirectionType.TargetLooking:
+		case global::FENRALIO.EALDashDirectionType.RandomExceptCurrent:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -782,16 +781,16 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALDashDirectionType.Camera;
+			value = EALDashDirectionType.Fixed;
 			break;
 		case 1:
-			value = EALDashDirectionType.Face;
+			value = EALDashDirectionType.DecideEach;
 			break;
 		case 2:
-			value = EALDashDirectionType.Input;
+			value = EALDashDirectionType.Random;
 			break;
 		case 3:
-			value = EALDashDirectionType.TargetLooking;
+			value = EALDashDirectionType.RandomExceptCurrent;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALDashDirectionType), num);
@@ -807,13 +806,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		{
 		// Phases are numbered from 0 on the wire, one less than the name: Phase_1 is 0 and Phase_3
 		// is 2.
-		case global::FENRALIO.EALDashingPhase.Phase_1:
+		case global::FENRALIO.EALDashingPhase.Swing:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALDashingPhase.Phase_2:
+		case global::FENRALIO.EALDashingPhase.Exec:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALDashingPhase.Phase_3:
+		case global::FENRALIO.EALDashingPhase.Swing_Exec:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -831,13 +830,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		switch (num)
 		{
 		case 0:
-			value = EALDashingPhase.Phase_1;
+			value = EALDashingPhase.Swing;
 			break;
 		case 1:
-			value = EALDashingPhase.Phase_2;
+			value = EALDashingPhase.Exec;
 			break;
 		case 2:
-			value = EALDashingPhase.Phase_3;
+			value = EALDashingPhase.Swing_Exec;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::FENRALIO.EALDashingPhase), num);
@@ -853,19 +852,19 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 		{
 		// NONE is 0, Once to Triple are 1 to 3, and InfinityToViewpoint is 4. Any other member
 		// throws.
-		case global::FENRALIO.EALDashType.NONE:
+		case global::FENRALIO.EALDashType.Front:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::FENRALIO.EALDashType.Once:
+		case global::FENRALIO.EALDashType.Left:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::FENRALIO.EALDashType.Double:
+		case global::FENRALIO.EALDashType.Right:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::FENRALIO.EALDashType.Triple:
+		case global::FENRALIO.EALDashType.Back:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::FENRALIO.EALDashType.InfinityToViewpoint:
+		case global::FENRALIO.EALDashType.Center:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:

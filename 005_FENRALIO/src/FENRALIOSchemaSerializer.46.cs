@@ -19,39 +19,39 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     // For example, E_SET_TYPE_VELOCITY_RADIAL becomes code 7. With the field 1 varint header byte
     // 0x08 ((1 << 3) | 0), the whole field is the two bytes 0x08 0x07. Every code here is below
     // 128, so each value takes a single varint byte.
-    if (value == EALEventType.E_SET_TYPE_CONST_COLOR)
+    if (value == EALEventType.FocusBtn)
       ProtoWriter.WriteInt32(0, writer);
-    else if (value == EALEventType.E_SET_TYPE_RANDOM_COLOR)
+    else if (value == EALEventType.ResumeAll)
       ProtoWriter.WriteInt32(1, writer);
-    else if (value == EALEventType.E_SET_TYPE_DEFAULT_SCALE_WITH_RANGE)
+    else if (value == EALEventType.StopAll)
       ProtoWriter.WriteInt32(2, writer);
-    else if (value == EALEventType.E_SET_TYPE_SPAWN_AREA)
+    else if (value == EALEventType.PauseAndBlockSkill)
       ProtoWriter.WriteInt32(3, writer);
-    else if (value == EALEventType.E_SET_TYPE_OFFSET_AREA)
+    else if (value == EALEventType.PortraitBaloon)
       ProtoWriter.WriteInt32(4, writer);
-    else if (value == EALEventType.E_SET_TYPE_ROTATION)
+    else if (value == EALEventType.UiAction)
       ProtoWriter.WriteInt32(5, writer);
-    else if (value == EALEventType.E_SET_TYPE_VELOCITY_3D)
+    else if (value == EALEventType.UiActionTarget)
       ProtoWriter.WriteInt32(6, writer);
-    else if (value == EALEventType.E_SET_TYPE_VELOCITY_RADIAL)
+    else if (value == EALEventType.ShowPlay)
       ProtoWriter.WriteInt32(7, writer);
-    else if (value == EALEventType.E_SET_TYPE_VELOCITY_WAVE)
+    else if (value == EALEventType.TutorialUpdate)
       ProtoWriter.WriteInt32(8, writer);
-    else if (value == EALEventType.E_SET_TYPE_LIFETIME)
+    else if (value == EALEventType.TutorialComplete)
       ProtoWriter.WriteInt32(9, writer);
-    else if (value == EALEventType.E_SET_TYPE_DRAG)
+    else if (value == EALEventType.TutorialComplete2)
       ProtoWriter.WriteInt32(10, writer);
-    else if (value == EALEventType.E_SET_TYPE_ROTATION_SPEED)
+    else if (value == EALEventType.Ui2DTalk)
       ProtoWriter.WriteInt32(11, writer);
-    else if (value == EALEventType.E_SET_TYPE_QUAD_MOVING)
+    else if (value == EALEventType.TutorialSeqEvent)
       ProtoWriter.WriteInt32(12, writer);
-    else if (value == EALEventType.E_SET_TYPE_DIRECTIONAL_FORCE)
+    else if (value == EALEventType.TutorialSeqEventnLocalSave)
       ProtoWriter.WriteInt32(13, writer);
-    else if (value == EALEventType.E_SET_TYPE_RADIAL_FORCE)
+    else if (value == EALEventType.PhaseEndEvent)
       ProtoWriter.WriteInt32(14, writer);
-    else if (value == EALEventType.E_SET_TYPE_WAVE_FORCE)
+    else if (value == EALEventType.PlayAttachCamera)
       ProtoWriter.WriteInt32(15, writer);
-    else if (value == EALEventType.E_SET_TYPE_EXACT_BEAT_WAVE_FORCE)
+    else if (value == EALEventType.GlobalPlay)
       ProtoWriter.WriteInt32(16, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) value);
@@ -70,39 +70,39 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     // Branch order does not matter for correctness because each code appears once. Each code must
     // pair with the same member as in Write(EALEventType).
     if (num == 0)
-      value = EALEventType.E_SET_TYPE_CONST_COLOR;
+      value = EALEventType.FocusBtn;
     else if (num == 1)
-      value = EALEventType.E_SET_TYPE_RANDOM_COLOR;
+      value = EALEventType.ResumeAll;
     else if (num == 2)
-      value = EALEventType.E_SET_TYPE_DEFAULT_SCALE_WITH_RANGE;
+      value = EALEventType.StopAll;
     else if (num == 3)
-      value = EALEventType.E_SET_TYPE_SPAWN_AREA;
+      value = EALEventType.PauseAndBlockSkill;
     else if (num == 4)
-      value = EALEventType.E_SET_TYPE_OFFSET_AREA;
+      value = EALEventType.PortraitBaloon;
     else if (num == 5)
-      value = EALEventType.E_SET_TYPE_ROTATION;
+      value = EALEventType.UiAction;
     else if (num == 6)
-      value = EALEventType.E_SET_TYPE_VELOCITY_3D;
+      value = EALEventType.UiActionTarget;
     else if (num == 7)
-      value = EALEventType.E_SET_TYPE_VELOCITY_RADIAL;
+      value = EALEventType.ShowPlay;
     else if (num == 8)
-      value = EALEventType.E_SET_TYPE_VELOCITY_WAVE;
+      value = EALEventType.TutorialUpdate;
     else if (num == 9)
-      value = EALEventType.E_SET_TYPE_LIFETIME;
+      value = EALEventType.TutorialComplete;
     else if (num == 10)
-      value = EALEventType.E_SET_TYPE_DRAG;
+      value = EALEventType.TutorialComplete2;
     else if (num == 11)
-      value = EALEventType.E_SET_TYPE_ROTATION_SPEED;
+      value = EALEventType.Ui2DTalk;
     else if (num == 12)
-      value = EALEventType.E_SET_TYPE_QUAD_MOVING;
+      value = EALEventType.TutorialSeqEvent;
     else if (num == 13)
-      value = EALEventType.E_SET_TYPE_DIRECTIONAL_FORCE;
+      value = EALEventType.TutorialSeqEventnLocalSave;
     else if (num == 14)
-      value = EALEventType.E_SET_TYPE_RADIAL_FORCE;
+      value = EALEventType.PhaseEndEvent;
     else if (num == 15)
-      value = EALEventType.E_SET_TYPE_WAVE_FORCE;
+      value = EALEventType.PlayAttachCamera;
     else if (num == 16)
-      value = EALEventType.E_SET_TYPE_EXACT_BEAT_WAVE_FORCE;
+      value = EALEventType.GlobalPlay;
     else
       reader.ThrowEnumException(typeof (EALEventType), num);
     // Reached only after one of the known codes has assigned value.
@@ -117,13 +117,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   {
     // Field number 1 and the varint wire type must match what the Read for this type expects.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (value == EALFadeTransitType.TRANSIT_NONE)
+    if (value == EALFadeTransitType.None)
       ProtoWriter.WriteInt32(0, writer);
-    else if (value == EALFadeTransitType.TRANSIT_CONST)
+    else if (value == EALFadeTransitType.InOut)
       ProtoWriter.WriteInt32(1, writer);
-    else if (value == EALFadeTransitType.TRANSIT_LINEAR)
+    else if (value == EALFadeTransitType.InOnly)
       ProtoWriter.WriteInt32(2, writer);
-    else if (value == EALFadeTransitType.TRANSIT_NON_LINEAR)
+    else if (value == EALFadeTransitType.OutOnly)
       ProtoWriter.WriteInt32(3, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) value);
@@ -137,13 +137,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     int num = reader.ReadInt32();
     // Each code here must name the same member that Write(EALFadeTransitType) emits for it.
     if (num == 0)
-      value = EALFadeTransitType.TRANSIT_NONE;
+      value = EALFadeTransitType.None;
     else if (num == 1)
-      value = EALFadeTransitType.TRANSIT_CONST;
+      value = EALFadeTransitType.InOut;
     else if (num == 2)
-      value = EALFadeTransitType.TRANSIT_LINEAR;
+      value = EALFadeTransitType.InOnly;
     else if (num == 3)
-      value = EALFadeTransitType.TRANSIT_NON_LINEAR;
+      value = EALFadeTransitType.OutOnly;
     else
       reader.ThrowEnumException(typeof (EALFadeTransitType), num);
     return value;
@@ -156,9 +156,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALFilterAbility value, ProtoWriter writer)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (value == EALFilterAbility.E_FILTER_ABILITY_ONLY)
+    if (value == EALFilterAbility.None)
       ProtoWriter.WriteInt32(0, writer);
-    else if (value == EALFilterAbility.E_FILTER_ABILITY_SUPPORT_LOOP)
+    else if (value == EALFilterAbility.CurrentHP)
       ProtoWriter.WriteInt32(1, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) value);
@@ -171,9 +171,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   {
     int num = reader.ReadInt32();
     if (num == 0)
-      value = EALFilterAbility.E_FILTER_ABILITY_ONLY;
+      value = EALFilterAbility.None;
     else if (num == 1)
-      value = EALFilterAbility.E_FILTER_ABILITY_SUPPORT_LOOP;
+      value = EALFilterAbility.CurrentHP;
     else
       reader.ThrowEnumException(typeof (EALFilterAbility), num);
     return value;
@@ -186,17 +186,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALFilterOP value, ProtoWriter writer)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (value == EALFilterOP.E_FILTER_OP_ADD)
+    if (value == EALFilterOP.Eq)
       ProtoWriter.WriteInt32(0, writer);
-    else if (value == EALFilterOP.E_FILTER_OP_MULTIPLY)
+    else if (value == EALFilterOP.Neq)
       ProtoWriter.WriteInt32(1, writer);
-    else if (value == EALFilterOP.E_FILTER_OP_SQUARE)
+    else if (value == EALFilterOP.Gt)
       ProtoWriter.WriteInt32(2, writer);
-    else if (value == EALFilterOP.E_FILTER_OP_SQRT)
+    else if (value == EALFilterOP.Ge)
       ProtoWriter.WriteInt32(3, writer);
-    else if (value == EALFilterOP.E_FILTER_OP_DIVIDE)
+    else if (value == EALFilterOP.Lt)
       ProtoWriter.WriteInt32(4, writer);
-    else if (value == EALFilterOP.E_FILTER_OP_CUBE)
+    else if (value == EALFilterOP.Le)
       ProtoWriter.WriteInt32(5, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) value);
@@ -210,17 +210,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     int num = reader.ReadInt32();
     // Each code here must name the same member that Write(EALFilterOP) emits for it.
     if (num == 0)
-      value = EALFilterOP.E_FILTER_OP_ADD;
+      value = EALFilterOP.Eq;
     else if (num == 1)
-      value = EALFilterOP.E_FILTER_OP_MULTIPLY;
+      value = EALFilterOP.Neq;
     else if (num == 2)
-      value = EALFilterOP.E_FILTER_OP_SQUARE;
+      value = EALFilterOP.Gt;
     else if (num == 3)
-      value = EALFilterOP.E_FILTER_OP_SQRT;
+      value = EALFilterOP.Ge;
     else if (num == 4)
-      value = EALFilterOP.E_FILTER_OP_DIVIDE;
+      value = EALFilterOP.Lt;
     else if (num == 5)
-      value = EALFilterOP.E_FILTER_OP_CUBE;
+      value = EALFilterOP.Le;
     else
       reader.ThrowEnumException(typeof (EALFilterOP), num);
     return value;
@@ -233,21 +233,21 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALFilterType value, ProtoWriter writer)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (value == EALFilterType.E_FILTER_TYPE_CONST)
+    if (value == EALFilterType.Flag)
       ProtoWriter.WriteInt32(0, writer);
-    else if (value == EALFilterType.E_FILTER_TYPE_LINEAR)
+    else if (value == EALFilterType.FlagCategory)
       ProtoWriter.WriteInt32(1, writer);
-    else if (value == EALFilterType.E_FILTER_TYPE_QUAD)
+    else if (value == EALFilterType.Property)
       ProtoWriter.WriteInt32(2, writer);
-    else if (value == EALFilterType.E_FILTER_TYPE_CUBIC)
+    else if (value == EALFilterType.Attribute)
       ProtoWriter.WriteInt32(3, writer);
-    else if (value == EALFilterType.E_FILTER_TYPE_TRANSIT)
+    else if (value == EALFilterType.Class)
       ProtoWriter.WriteInt32(4, writer);
-    else if (value == EALFilterType.E_FILTER_TYPE_SIN)
+    else if (value == EALFilterType.Role)
       ProtoWriter.WriteInt32(5, writer);
-    else if (value == EALFilterType.E_FILTER_TYPE_COS)
+    else if (value == EALFilterType.StackCount)
       ProtoWriter.WriteInt32(6, writer);
-    else if (value == EALFilterType.E_FILTER_TYPE_MAX)
+    else if (value == EALFilterType.CountTeam)
       ProtoWriter.WriteInt32(7, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) value);
@@ -261,21 +261,21 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     int num = reader.ReadInt32();
     // Each code here must name the same member that Write(EALFilterType) emits for it.
     if (num == 0)
-      value = EALFilterType.E_FILTER_TYPE_CONST;
+      value = EALFilterType.Flag;
     else if (num == 1)
-      value = EALFilterType.E_FILTER_TYPE_LINEAR;
+      value = EALFilterType.FlagCategory;
     else if (num == 2)
-      value = EALFilterType.E_FILTER_TYPE_QUAD;
+      value = EALFilterType.Property;
     else if (num == 3)
-      value = EALFilterType.E_FILTER_TYPE_CUBIC;
+      value = EALFilterType.Attribute;
     else if (num == 4)
-      value = EALFilterType.E_FILTER_TYPE_TRANSIT;
+      value = EALFilterType.Class;
     else if (num == 5)
-      value = EALFilterType.E_FILTER_TYPE_SIN;
+      value = EALFilterType.Role;
     else if (num == 6)
-      value = EALFilterType.E_FILTER_TYPE_COS;
+      value = EALFilterType.StackCount;
     else if (num == 7)
-      value = EALFilterType.E_FILTER_TYPE_MAX;
+      value = EALFilterType.CountTeam;
     else
       reader.ThrowEnumException(typeof (EALFilterType), num);
     return value;
@@ -288,11 +288,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALFinishNextStageType value, ProtoWriter writer)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (value == EALFinishNextStageType.NEXT_FALG_STAGE_NONE)
+    if (value == EALFinishNextStageType.None)
       ProtoWriter.WriteInt32(0, writer);
-    else if (value == EALFinishNextStageType.NEXT_FLAG_STAGE_NEVER)
+    else if (value == EALFinishNextStageType.Fortress)
       ProtoWriter.WriteInt32(1, writer);
-    else if (value == EALFinishNextStageType.NEXT_FLAG_STAGE_SINGLE_PASS)
+    else if (value == EALFinishNextStageType.AdventureWorld)
       ProtoWriter.WriteInt32(2, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) value);
@@ -307,11 +307,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     int num = reader.ReadInt32();
     // Each code here must name the same member that Write(EALFinishNextStageType) emits for it.
     if (num == 0)
-      value = EALFinishNextStageType.NEXT_FALG_STAGE_NONE;
+      value = EALFinishNextStageType.None;
     else if (num == 1)
-      value = EALFinishNextStageType.NEXT_FLAG_STAGE_NEVER;
+      value = EALFinishNextStageType.Fortress;
     else if (num == 2)
-      value = EALFinishNextStageType.NEXT_FLAG_STAGE_SINGLE_PASS;
+      value = EALFinishNextStageType.AdventureWorld;
     else
       reader.ThrowEnumException(typeof (EALFinishNextStageType), num);
     return value;
@@ -329,225 +329,225 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     // For example, E_FLAG_SPRITE_WRAP_TYPE becomes code 109, written as 0x08 0x6D. All codes stay
     // below 128 and fit in one varint byte. A code of 128 or more would take two bytes (128 is
     // 0x80 0x01).
-    if (value == EALFlag.E_FLAG_POSITION)
+    if (value == EALFlag.None)
       ProtoWriter.WriteInt32(0, writer);
-    else if (value == EALFlag.E_FLAG_VELOCITY)
+    else if (value == EALFlag.Buff)
       ProtoWriter.WriteInt32(1, writer);
-    else if (value == EALFlag.E_FLAG_LIFETIME)
+    else if (value == EALFlag.Debuff)
       ProtoWriter.WriteInt32(2, writer);
-    else if (value == EALFlag.E_FLAG_INIT_FADE_TYPE)
+    else if (value == EALFlag.Casting)
       ProtoWriter.WriteInt32(3, writer);
-    else if (value == EALFlag.E_FLAG_COLOR)
+    else if (value == EALFlag.Channeling)
       ProtoWriter.WriteInt32(4, writer);
-    else if (value == EALFlag.E_FLAG_INIT_FADE_PARAMS)
+    else if (value == EALFlag.Knockback)
       ProtoWriter.WriteInt32(5, writer);
-    else if (value == EALFlag.E_FLAG_ROT_FACE)
+    else if (value == EALFlag.Stun)
       ProtoWriter.WriteInt32(6, writer);
-    else if (value == EALFlag.E_FLAG_ROT_SPEED)
+    else if (value == EALFlag.Down)
       ProtoWriter.WriteInt32(7, writer);
-    else if (value == EALFlag.E_FLAG_DRAG)
+    else if (value == EALFlag.Swoon)
       ProtoWriter.WriteInt32(8, writer);
-    else if (value == EALFlag.E_FLAG_QUAD_MOVING)
+    else if (value == EALFlag.Confuse)
       ProtoWriter.WriteInt32(9, writer);
-    else if (value == EALFlag.E_FLAG_ROT_FACE_X)
+    else if (value == EALFlag.Kneel)
       ProtoWriter.WriteInt32(10, writer);
-    else if (value == EALFlag.E_FLAG_ROT_FACE_Y)
+    else if (value == EALFlag.Air)
       ProtoWriter.WriteInt32(11, writer);
-    else if (value == EALFlag.E_FLAG_DELAY)
+    else if (value == EALFlag.Air2)
       ProtoWriter.WriteInt32(12, writer);
-    else if (value == EALFlag.E_FLAG_SOUND_PARAT)
+    else if (value == EALFlag.AirBind)
       ProtoWriter.WriteInt32(13, writer);
-    else if (value == EALFlag.E_FLAG_PAIR_PARENT)
+    else if (value == EALFlag.Silence)
       ProtoWriter.WriteInt32(14, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_TIME)
+    else if (value == EALFlag.Sleep)
       ProtoWriter.WriteInt32(15, writer);
-    else if (value == EALFlag.E_FLAG_KILL_TAG)
+    else if (value == EALFlag.Snare)
       ProtoWriter.WriteInt32(16, writer);
-    else if (value == EALFlag.E_FLAG_MAX_SPAWN_COUNT)
+    else if (value == EALFlag.Bleeding)
       ProtoWriter.WriteInt32(17, writer);
-    else if (value == EALFlag.E_FLAG_FADE_OUT_CHECK_NEXT)
+    else if (value == EALFlag.Frozen)
       ProtoWriter.WriteInt32(18, writer);
-    else if (value == EALFlag.E_FLAG_IMPULSE)
+    else if (value == EALFlag.Berserk)
       ProtoWriter.WriteInt32(19, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_INTERVAL)
+    else if (value == EALFlag.Defend)
       ProtoWriter.WriteInt32(20, writer);
-    else if (value == EALFlag.E_FLAG_SHADER_UPDATE)
+    else if (value == EALFlag.Fire)
       ProtoWriter.WriteInt32(21, writer);
-    else if (value == EALFlag.E_FLAG_COLOR_FADE_BETWEEN_PARAMS)
+    else if (value == EALFlag.Ice)
       ProtoWriter.WriteInt32(22, writer);
-    else if (value == EALFlag.E_FLAG_COLOR_FADE_PARAMS)
+    else if (value == EALFlag.Wind)
       ProtoWriter.WriteInt32(23, writer);
-    else if (value == EALFlag.E_FLAG_SURFACE_OBJ_SORT)
+    else if (value == EALFlag.Earth)
       ProtoWriter.WriteInt32(24, writer);
-    else if (value == EALFlag.E_FLAG_OFFSET_AREA)
+    else if (value == EALFlag.Caster1)
       ProtoWriter.WriteInt32(25, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_OFFSET_AREA)
+    else if (value == EALFlag.Caster2)
       ProtoWriter.WriteInt32(26, writer);
-    else if (value == EALFlag.E_FLAG_RADIATE_LEN)
+    else if (value == EALFlag.Caster3)
       ProtoWriter.WriteInt32(27, writer);
-    else if (value == EALFlag.E_FLAG_RADIATE_RADIAN)
+    else if (value == EALFlag.Caster4)
       ProtoWriter.WriteInt32(28, writer);
-    else if (value == EALFlag.E_FLAG_FILTER)
+    else if (value == EALFlag.Caster5)
       ProtoWriter.WriteInt32(29, writer);
-    else if (value == EALFlag.E_FLAG_VELOCITY_FILTER)
+    else if (value == EALFlag.Caster6)
       ProtoWriter.WriteInt32(30, writer);
-    else if (value == EALFlag.E_FLAG_FORCE_FILTER)
+    else if (value == EALFlag.Dungeon_MinionUnitType1)
       ProtoWriter.WriteInt32(31, writer);
-    else if (value == EALFlag.E_FLAG_WORLD_DRAG)
+    else if (value == EALFlag.Dungeon_MinionUnitType2)
       ProtoWriter.WriteInt32(32, writer);
-    else if (value == EALFlag.E_FLAG_INST_PARTICLE_MOVE)
+    else if (value == EALFlag.Dungeon_MinionUnitType3)
       ProtoWriter.WriteInt32(33, writer);
-    else if (value == EALFlag.E_FLAG_QUAD_PARAM)
+    else if (value == EALFlag.Dungeon_MinionUnitType4)
       ProtoWriter.WriteInt32(34, writer);
-    else if (value == EALFlag.E_FLAG_QUAD_PARENT)
+    else if (value == EALFlag.Dungeon_MinionUnitType5)
       ProtoWriter.WriteInt32(35, writer);
-    else if (value == EALFlag.E_FLAG_DIRECTIONAL_FORCE)
+    else if (value == EALFlag.Raid_TriggerFlag1)
       ProtoWriter.WriteInt32(36, writer);
-    else if (value == EALFlag.E_FLAG_SOFTBODY)
+    else if (value == EALFlag.Raid_TriggerFlag2)
       ProtoWriter.WriteInt32(37, writer);
-    else if (value == EALFlag.E_FLAG_PAIR_PARENT_DRAG)
+    else if (value == EALFlag.Raid_TriggerFlag3)
       ProtoWriter.WriteInt32(38, writer);
-    else if (value == EALFlag.E_FLAG_WIND)
+    else if (value == EALFlag.Raid_TriggerFlag4)
       ProtoWriter.WriteInt32(39, writer);
-    else if (value == EALFlag.E_FLAG_GRAVITY)
+    else if (value == EALFlag.Raid_TriggerFlag5)
       ProtoWriter.WriteInt32(40, writer);
-    else if (value == EALFlag.E_FLAG_MEMBRANE)
+    else if (value == EALFlag.Raid_TriggerFlag6)
       ProtoWriter.WriteInt32(41, writer);
-    else if (value == EALFlag.E_FLAG_AIR_RESISTANCE)
+    else if (value == EALFlag.Raid_TriggerFlag7)
       ProtoWriter.WriteInt32(42, writer);
-    else if (value == EALFlag.E_FLAG_ATTACH)
+    else if (value == EALFlag.Raid_TriggerFlag8)
       ProtoWriter.WriteInt32(43, writer);
-    else if (value == EALFlag.E_FLAG_TAG)
+    else if (value == EALFlag.Raid_TriggerFlag9)
       ProtoWriter.WriteInt32(44, writer);
-    else if (value == EALFlag.E_FLAG_INTERSECT_CANCEL)
+    else if (value == EALFlag.Raid_TriggerFlag10)
       ProtoWriter.WriteInt32(45, writer);
-    else if (value == EALFlag.E_FLAG_BOUNDING_BOX_SIZE)
+    else if (value == EALFlag.Raid_TriggerFlag11)
       ProtoWriter.WriteInt32(46, writer);
-    else if (value == EALFlag.E_FLAG_SHAPE_WIND)
+    else if (value == EALFlag.Raid_TriggerFlag12)
       ProtoWriter.WriteInt32(47, writer);
-    else if (value == EALFlag.E_FLAG_SHADER_3D)
+    else if (value == EALFlag.Raid_TriggerFlag13)
       ProtoWriter.WriteInt32(48, writer);
-    else if (value == EALFlag.E_FLAG_MAX_3D)
+    else if (value == EALFlag.Raid_TriggerFlag14)
       ProtoWriter.WriteInt32(49, writer);
-    else if (value == EALFlag.E_FLAG_ROLLBACK)
+    else if (value == EALFlag.Raid_TriggerFlag15)
       ProtoWriter.WriteInt32(50, writer);
-    else if (value == EALFlag.E_FLAG_BBOX_TYPE)
+    else if (value == EALFlag.Raid_SubUITrigger_Child1)
       ProtoWriter.WriteInt32(51, writer);
-    else if (value == EALFlag.E_FLAG_CENTER_SPAWN)
+    else if (value == EALFlag.Raid_SubUITrigger_Child2)
       ProtoWriter.WriteInt32(52, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_SCALE)
+    else if (value == EALFlag.Raid_SubUITrigger_Child3)
       ProtoWriter.WriteInt32(53, writer);
-    else if (value == EALFlag.E_FLAG_SET_ANIME_ID)
+    else if (value == EALFlag.Raid_SubUITrigger_Child4)
       ProtoWriter.WriteInt32(54, writer);
-    else if (value == EALFlag.E_FLAG_RAND_SPAWN_ANIME)
+    else if (value == EALFlag.Linker)
       ProtoWriter.WriteInt32(55, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_ANIME)
+    else if (value == EALFlag.Linked)
       ProtoWriter.WriteInt32(56, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_ANIME_RANDOM_ANCHOR_POINT)
+    else if (value == EALFlag.BlockUseSkill)
       ProtoWriter.WriteInt32(57, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_ANIME_RANDOM_EXTENTS)
+    else if (value == EALFlag.Unlink)
       ProtoWriter.WriteInt32(58, writer);
-    else if (value == EALFlag.E_FLAG_MOVEMENT_MODE)
+    else if (value == EALFlag.System_BlockMove)
       ProtoWriter.WriteInt32(59, writer);
-    else if (value == EALFlag.E_FLAG_MAX_BOUNCE)
+    else if (value == EALFlag.TutorialFlag1)
       ProtoWriter.WriteInt32(60, writer);
-    else if (value == EALFlag.E_FLAG_CONTINUOUS)
+    else if (value == EALFlag.TriggerFlag1)
       ProtoWriter.WriteInt32(61, writer);
-    else if (value == EALFlag.E_FLAG_GRAVITY_LEVEL)
+    else if (value == EALFlag.Mod_Defense_Flag1)
       ProtoWriter.WriteInt32(62, writer);
-    else if (value == EALFlag.E_FLAG_MAX_PAY_TICK)
+    else if (value == EALFlag.Explosion1)
       ProtoWriter.WriteInt32(63, writer);
-    else if (value == EALFlag.E_FLAG_LOOP_START_TICK)
+    else if (value == EALFlag.Explosion2)
       ProtoWriter.WriteInt32(64, writer);
-    else if (value == EALFlag.E_FLAG_LOOP_END_TICK)
+    else if (value == EALFlag.Explosion3)
       ProtoWriter.WriteInt32(65, writer);
-    else if (value == EALFlag.E_FLAG_NEXT_BURST_TICK)
+    else if (value == EALFlag.Cloak)
       ProtoWriter.WriteInt32(66, writer);
-    else if (value == EALFlag.E_FLAG_BURST_TIMEOUT)
+    else if (value == EALFlag.CloakDetected)
       ProtoWriter.WriteInt32(67, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_RATE)
+    else if (value == EALFlag.Combo)
       ProtoWriter.WriteInt32(68, writer);
-    else if (value == EALFlag.E_FLAG_MIN_SPAWN_PER_TICK)
+    else if (value == EALFlag.Text_TriggerFlag1)
       ProtoWriter.WriteInt32(69, writer);
-    else if (value == EALFlag.E_FLAG_MAX_SPAWN_PER_TICK)
+    else if (value == EALFlag.Text_TriggerFlag2)
       ProtoWriter.WriteInt32(70, writer);
-    else if (value == EALFlag.E_FLAG_QUAD_UPDATE_POINT)
+    else if (value == EALFlag.Text_TriggerFlag3)
       ProtoWriter.WriteInt32(71, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_BURST)
+    else if (value == EALFlag.Text_TriggerFlag4)
       ProtoWriter.WriteInt32(72, writer);
-    else if (value == EALFlag.E_FLAG_CONST_SPAWN_RATE_TAG)
+    else if (value == EALFlag.Text_TriggerFlag5)
       ProtoWriter.WriteInt32(73, writer);
-    else if (value == EALFlag.E_FLAG_RESET_TICK)
+    else if (value == EALFlag.Epic_Trigger1)
       ProtoWriter.WriteInt32(74, writer);
-    else if (value == EALFlag.E_FLAG_OVERLAP_RATIO)
+    else if (value == EALFlag.Epic_Trigger2)
       ProtoWriter.WriteInt32(75, writer);
-    else if (value == EALFlag.E_FLAG_CREATE_RADIATE_POINT)
+    else if (value == EALFlag.Epic_Trigger3)
       ProtoWriter.WriteInt32(76, writer);
-    else if (value == EALFlag.E_FLAG_RADIATE_POINT)
+    else if (value == EALFlag.Epic_Trigger4)
       ProtoWriter.WriteInt32(77, writer);
-    else if (value == EALFlag.E_FLAG_EVERY_SECOND)
+    else if (value == EALFlag.Epic_Trigger5)
       ProtoWriter.WriteInt32(78, writer);
-    else if (value == EALFlag.E_FLAG_REVOLVING_DOOR)
+    else if (value == EALFlag.Mode_Trigger1)
       ProtoWriter.WriteInt32(79, writer);
-    else if (value == EALFlag.E_FLAG_INIT_ROT_BY_THETA)
+    else if (value == EALFlag.Mode_Trigger2)
       ProtoWriter.WriteInt32(80, writer);
-    else if (value == EALFlag.E_FLAG_SPRITE_TILE_INDEX)
+    else if (value == EALFlag.Mode_Trigger3)
       ProtoWriter.WriteInt32(81, writer);
-    else if (value == EALFlag.E_FLAG_SPRITE_TILE_INDEX_ARRAY)
+    else if (value == EALFlag.Mode_Trigger4)
       ProtoWriter.WriteInt32(82, writer);
-    else if (value == EALFlag.E_FLAG_MAX_VX)
+    else if (value == EALFlag.Mode_Trigger5)
       ProtoWriter.WriteInt32(83, writer);
-    else if (value == EALFlag.E_FLAG_MAX_VY)
+    else if (value == EALFlag.Bomb)
       ProtoWriter.WriteInt32(84, writer);
-    else if (value == EALFlag.E_FLAG_SPLIT_COUNT)
+    else if (value == EALFlag.Barrier)
       ProtoWriter.WriteInt32(85, writer);
-    else if (value == EALFlag.E_FLAG_SPLIT_POWER)
+    else if (value == EALFlag.Barrier2)
       ProtoWriter.WriteInt32(86, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_MIN_MAX_SCALE_RANGE)
+    else if (value == EALFlag.Barrier3)
       ProtoWriter.WriteInt32(87, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_MIN_MAX_OBJ_NUM)
+    else if (value == EALFlag.Patience)
       ProtoWriter.WriteInt32(88, writer);
-    else if (value == EALFlag.E_FLAG_EXCLUSIVE_ROT_TYPE)
+    else if (value == EALFlag.Reflect)
       ProtoWriter.WriteInt32(89, writer);
-    else if (value == EALFlag.E_FLAG_EXPLOSION)
+    else if (value == EALFlag.Stigma)
       ProtoWriter.WriteInt32(90, writer);
-    else if (value == EALFlag.E_FLAG_EXPLOSION_FORCE)
+    else if (value == EALFlag.Mark)
       ProtoWriter.WriteInt32(91, writer);
-    else if (value == EALFlag.E_FLAG_EXPLOSION_INNER_BBOX_RADIUS)
+    else if (value == EALFlag.Injury)
       ProtoWriter.WriteInt32(92, writer);
-    else if (value == EALFlag.E_FLAG_COMPLEX_CHECKER)
+    else if (value == EALFlag.Spell)
       ProtoWriter.WriteInt32(93, writer);
-    else if (value == EALFlag.E_FLAG_SHADER_SEGMENT_UPDATE)
+    else if (value == EALFlag.Curse)
       ProtoWriter.WriteInt32(94, writer);
-    else if (value == EALFlag.E_FLAG_PROMPTLY_MODE)
+    else if (value == EALFlag.Pain)
       ProtoWriter.WriteInt32(95, writer);
-    else if (value == EALFlag.E_FLAG_PHYSICS_PREVIEW_ICON_MODE)
+    else if (value == EALFlag.AfterGlow)
       ProtoWriter.WriteInt32(96, writer);
-    else if (value == EALFlag.E_FLAG_ELASTIC_ATTACH_OBJECT)
+    else if (value == EALFlag.Variation)
       ProtoWriter.WriteInt32(97, writer);
-    else if (value == EALFlag.E_FLAG_EXCEED_ATTACH_DRAG)
+    else if (value == EALFlag.InRaidStage)
       ProtoWriter.WriteInt32(98, writer);
-    else if (value == EALFlag.E_FLAG_ATTACH_PLAYER_MASS)
+    else if (value == EALFlag.Taunt)
       ProtoWriter.WriteInt32(99, writer);
-    else if (value == EALFlag.E_FLAG_REDUCTION_RATIO_GRAVITY)
+    else if (value == EALFlag.DOT)
       ProtoWriter.WriteInt32(100, writer);
-    else if (value == EALFlag.E_FLAG_RANDOM_PHYSICS_EVENTS)
+    else if (value == EALFlag.Stone)
       ProtoWriter.WriteInt32(101, writer);
-    else if (value == EALFlag.E_FLAG_SPAWN_GRAVITY_TYPE)
+    else if (value == EALFlag.RaidBoss)
       ProtoWriter.WriteInt32(102, writer);
-    else if (value == EALFlag.E_FLAG_PARTICLE_RESIDENT_PART_ID)
+    else if (value == EALFlag.Raid_PartBreakUI_Popup)
       ProtoWriter.WriteInt32(103, writer);
-    else if (value == EALFlag.E_FLAG_WEIGHT)
+    else if (value == EALFlag.Provoked)
       ProtoWriter.WriteInt32(104, writer);
-    else if (value == EALFlag.E_FLAG_UPDATE_MOVE_SCALE)
+    else if (value == EALFlag.CalltoArms)
       ProtoWriter.WriteInt32(105, writer);
-    else if (value == EALFlag.E_FLAG_GRID_STEP)
+    else if (value == EALFlag.Spawn)
       ProtoWriter.WriteInt32(106, writer);
-    else if (value == EALFlag.E_FLAG_MAX_NODE_NUM)
+    else if (value == EALFlag.LimitRevived)
       ProtoWriter.WriteInt32(107, writer);
-    else if (value == EALFlag.E_FLAG_DEFAULT_SCALE)
+    else if (value == EALFlag.Region)
       ProtoWriter.WriteInt32(108, writer);
-    else if (value == EALFlag.E_FLAG_SPRITE_WRAP_TYPE)
+    else if (value == EALFlag.Sidekick)
       ProtoWriter.WriteInt32(109, writer);
     else
       ProtoWriter.ThrowEnumException(writer, (object) value);

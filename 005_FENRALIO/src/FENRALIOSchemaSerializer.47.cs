@@ -25,10 +25,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALHudSkillChangeType.HudSkillChange_Up;
+				result = global::FENRALIO.EALHudSkillChangeType.None;
 				break;
 			case 1:
-				result = global::FENRALIO.EALHudSkillChangeType.HudSkillChange_Down;
+				result = global::FENRALIO.EALHudSkillChangeType.FullPP;
 				break;
 			// Only 0 and 1 are accepted. A payload such as 2 is rejected rather than cast straight
 			// to the enum.
@@ -47,7 +47,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// The header is written before the value is checked. A rejected value therefore leaves a
 		// field header with no value in dest.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_MyHp)
+		if (instance == global::FENRALIO.EALHudTopAllyType.None)
 		{
 			// Wire numbers are literals, not read from the enum, and must equal the ProtoEnum
 			// Values in the schema. Changing a member's C# number alone does not change what is
@@ -55,17 +55,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_MaxHp)
+		else if (instance == global::FENRALIO.EALHudTopAllyType.ProtectingTarget)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_Shield)
+		else if (instance == global::FENRALIO.EALHudTopAllyType.MainTanker)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_Level)
+		else if (instance == global::FENRALIO.EALHudTopAllyType.AssignPhase)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
@@ -84,16 +84,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_MyHp;
+				result = global::FENRALIO.EALHudTopAllyType.None;
 				break;
 			case 1:
-				result = global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_MaxHp;
+				result = global::FENRALIO.EALHudTopAllyType.ProtectingTarget;
 				break;
 			case 2:
-				result = global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_Shield;
+				result = global::FENRALIO.EALHudTopAllyType.MainTanker;
 				break;
 			case 3:
-				result = global::FENRALIO.EALHudTopAllyType.ToHudTopAlly_Level;
+				result = global::FENRALIO.EALHudTopAllyType.AssignPhase;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALHudTopAllyType), payload);
@@ -107,22 +107,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALHudTopEnemyType instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_MyHp)
+		if (instance == global::FENRALIO.EALHudTopEnemyType.None)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_MaxHp)
+		else if (instance == global::FENRALIO.EALHudTopEnemyType.NotHero)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_Shield)
+		else if (instance == global::FENRALIO.EALHudTopEnemyType.PriorityBattleGroup)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_Level)
+		else if (instance == global::FENRALIO.EALHudTopEnemyType.PriorityStage)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
@@ -139,16 +139,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_MyHp;
+				result = global::FENRALIO.EALHudTopEnemyType.None;
 				break;
 			case 1:
-				result = global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_MaxHp;
+				result = global::FENRALIO.EALHudTopEnemyType.NotHero;
 				break;
 			case 2:
-				result = global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_Shield;
+				result = global::FENRALIO.EALHudTopEnemyType.PriorityBattleGroup;
 				break;
 			case 3:
-				result = global::FENRALIO.EALHudTopEnemyType.ToHudTopEnemy_Level;
+				result = global::FENRALIO.EALHudTopEnemyType.PriorityStage;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALHudTopEnemyType), payload);
@@ -163,58 +163,58 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALInstageRewardSeq instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R1_All)
+		if (instance == global::FENRALIO.EALInstageRewardSeq.None)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R1_Front)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_1)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R1_Mid)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_2)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R1_Rear)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_3)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R2_All)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_4)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R2_Front)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_5)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R2_Mid)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_6)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R2_Rear)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_7)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R3_All)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_8)
 		{
 			// The third round starts here at 8, with no Front member between All and Mid.
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R3_Mid)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_9)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALInstageRewardSeq.Flow_R3_Rear)
+		else if (instance == global::FENRALIO.EALInstageRewardSeq.InstageReward_10)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			return;
@@ -231,37 +231,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R1_All;
+				result = global::FENRALIO.EALInstageRewardSeq.None;
 				break;
 			case 1:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R1_Front;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_1;
 				break;
 			case 2:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R1_Mid;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_2;
 				break;
 			case 3:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R1_Rear;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_3;
 				break;
 			case 4:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R2_All;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_4;
 				break;
 			case 5:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R2_Front;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_5;
 				break;
 			case 6:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R2_Mid;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_6;
 				break;
 			case 7:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R2_Rear;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_7;
 				break;
 			case 8:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R3_All;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_8;
 				break;
 			case 9:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R3_Mid;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_9;
 				break;
 			case 10:
-				result = global::FENRALIO.EALInstageRewardSeq.Flow_R3_Rear;
+				result = global::FENRALIO.EALInstageRewardSeq.InstageReward_10;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALInstageRewardSeq), payload);
@@ -276,82 +276,82 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALItemType instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALItemType.ItemType_One)
+		if (instance == global::FENRALIO.EALItemType.Gold)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Thr)
+		else if (instance == global::FENRALIO.EALItemType.Aether)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_All)
+		else if (instance == global::FENRALIO.EALItemType.Gem)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Ten)
+		else if (instance == global::FENRALIO.EALItemType.SocialCoin)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Con)
+		else if (instance == global::FENRALIO.EALItemType.HonorCoin)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Gem)
+		else if (instance == global::FENRALIO.EALItemType.GuildCoin)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Mit)
+		else if (instance == global::FENRALIO.EALItemType.Energy)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Mix)
+		else if (instance == global::FENRALIO.EALItemType.Valor)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Gol)
+		else if (instance == global::FENRALIO.EALItemType.LegionExp)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Wea)
+		else if (instance == global::FENRALIO.EALItemType.Equipment)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Arm)
+		else if (instance == global::FENRALIO.EALItemType.ShardOfAwaken)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Acc)
+		else if (instance == global::FENRALIO.EALItemType.AccountBuff)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Mou)
+		else if (instance == global::FENRALIO.EALItemType.MysteryBox)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Dec)
+		else if (instance == global::FENRALIO.EALItemType.Confinite)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Avt)
+		else if (instance == global::FENRALIO.EALItemType.Package)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALItemType.ItemType_Frm)
+		else if (instance == global::FENRALIO.EALItemType.VipExp)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			return;
@@ -368,52 +368,52 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALItemType.ItemType_One;
+				result = global::FENRALIO.EALItemType.Gold;
 				break;
 			case 1:
-				result = global::FENRALIO.EALItemType.ItemType_Thr;
+				result = global::FENRALIO.EALItemType.Aether;
 				break;
 			case 2:
-				result = global::FENRALIO.EALItemType.ItemType_All;
+				result = global::FENRALIO.EALItemType.Gem;
 				break;
 			case 3:
-				result = global::FENRALIO.EALItemType.ItemType_Ten;
+				result = global::FENRALIO.EALItemType.SocialCoin;
 				break;
 			case 4:
-				result = global::FENRALIO.EALItemType.ItemType_Con;
+				result = global::FENRALIO.EALItemType.HonorCoin;
 				break;
 			case 5:
-				result = global::FENRALIO.EALItemType.ItemType_Gem;
+				result = global::FENRALIO.EALItemType.GuildCoin;
 				break;
 			case 6:
-				result = global::FENRALIO.EALItemType.ItemType_Mit;
+				result = global::FENRALIO.EALItemType.Energy;
 				break;
 			case 7:
-				result = global::FENRALIO.EALItemType.ItemType_Mix;
+				result = global::FENRALIO.EALItemType.Valor;
 				break;
 			case 8:
-				result = global::FENRALIO.EALItemType.ItemType_Gol;
+				result = global::FENRALIO.EALItemType.LegionExp;
 				break;
 			case 9:
-				result = global::FENRALIO.EALItemType.ItemType_Wea;
+				result = global::FENRALIO.EALItemType.Equipment;
 				break;
 			case 10:
-				result = global::FENRALIO.EALItemType.ItemType_Arm;
+				result = global::FENRALIO.EALItemType.ShardOfAwaken;
 				break;
 			case 11:
-				result = global::FENRALIO.EALItemType.ItemType_Acc;
+				result = global::FENRALIO.EALItemType.AccountBuff;
 				break;
 			case 12:
-				result = global::FENRALIO.EALItemType.ItemType_Mou;
+				result = global::FENRALIO.EALItemType.MysteryBox;
 				break;
 			case 13:
-				result = global::FENRALIO.EALItemType.ItemType_Dec;
+				result = global::FENRALIO.EALItemType.Confinite;
 				break;
 			case 14:
-				result = global::FENRALIO.EALItemType.ItemType_Avt;
+				result = global::FENRALIO.EALItemType.Package;
 				break;
 			case 15:
-				result = global::FENRALIO.EALItemType.ItemType_Frm;
+				result = global::FENRALIO.EALItemType.VipExp;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), payload);
@@ -427,12 +427,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALKnockbackDir instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALKnockbackDir.KnockBackDirApart)
+		if (instance == global::FENRALIO.EALKnockbackDir.Push)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALKnockbackDir.KnockBackDirClose)
+		else if (instance == global::FENRALIO.EALKnockbackDir.Pull)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
@@ -449,10 +449,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALKnockbackDir.KnockBackDirApart;
+				result = global::FENRALIO.EALKnockbackDir.Push;
 				break;
 			case 1:
-				result = global::FENRALIO.EALKnockbackDir.KnockBackDirClose;
+				result = global::FENRALIO.EALKnockbackDir.Pull;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALKnockbackDir), payload);
@@ -466,12 +466,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALLinkAttachStep instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALLinkAttachStep.Init_Attach)
+		if (instance == global::FENRALIO.EALLinkAttachStep.Swing1)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkAttachStep.Extinct)
+		else if (instance == global::FENRALIO.EALLinkAttachStep.Swing2)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
@@ -488,10 +488,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALLinkAttachStep.Init_Attach;
+				result = global::FENRALIO.EALLinkAttachStep.Swing1;
 				break;
 			case 1:
-				result = global::FENRALIO.EALLinkAttachStep.Extinct;
+				result = global::FENRALIO.EALLinkAttachStep.Swing2;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALLinkAttachStep), payload);
@@ -505,22 +505,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALLinkAttachType instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALLinkAttachType.Attached_invoker)
+		if (instance == global::FENRALIO.EALLinkAttachType.ToTarget_TargetOrient)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkAttachType.Attached_linked)
+		else if (instance == global::FENRALIO.EALLinkAttachType.ToTarget_CasterOrient)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkAttachType.Attached_linker)
+		else if (instance == global::FENRALIO.EALLinkAttachType.ToCaster_TargetOrient)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkAttachType.Attached_combined)
+		else if (instance == global::FENRALIO.EALLinkAttachType.ToCaster_CasterOrient)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
@@ -537,16 +537,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALLinkAttachType.Attached_invoker;
+				result = global::FENRALIO.EALLinkAttachType.ToTarget_TargetOrient;
 				break;
 			case 1:
-				result = global::FENRALIO.EALLinkAttachType.Attached_linked;
+				result = global::FENRALIO.EALLinkAttachType.ToTarget_CasterOrient;
 				break;
 			case 2:
-				result = global::FENRALIO.EALLinkAttachType.Attached_linker;
+				result = global::FENRALIO.EALLinkAttachType.ToCaster_TargetOrient;
 				break;
 			case 3:
-				result = global::FENRALIO.EALLinkAttachType.Attached_combined;
+				result = global::FENRALIO.EALLinkAttachType.ToCaster_CasterOrient;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALLinkAttachType), payload);
@@ -560,17 +560,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALLinkedAttachBone instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALLinkedAttachBone.Linked_R_Hand)
+		if (instance == global::FENRALIO.EALLinkedAttachBone.Neck)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkedAttachBone.Linked_L_Hand)
+		else if (instance == global::FENRALIO.EALLinkedAttachBone.Spine)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkedAttachBone.Linked_Root)
+		else if (instance == global::FENRALIO.EALLinkedAttachBone.Head)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
@@ -587,13 +587,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALLinkedAttachBone.Linked_R_Hand;
+				result = global::FENRALIO.EALLinkedAttachBone.Neck;
 				break;
 			case 1:
-				result = global::FENRALIO.EALLinkedAttachBone.Linked_L_Hand;
+				result = global::FENRALIO.EALLinkedAttachBone.Spine;
 				break;
 			case 2:
-				result = global::FENRALIO.EALLinkedAttachBone.Linked_Root;
+				result = global::FENRALIO.EALLinkedAttachBone.Head;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALLinkedAttachBone), payload);
@@ -607,22 +607,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALLinkerAttachBone instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALLinkerAttachBone.Linker_R_Hand)
+		if (instance == global::FENRALIO.EALLinkerAttachBone.Spine)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkerAttachBone.Linker_L_Hand)
+		else if (instance == global::FENRALIO.EALLinkerAttachBone.RHand)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkerAttachBone.Linker_Root)
+		else if (instance == global::FENRALIO.EALLinkerAttachBone.LHand)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLinkerAttachBone.Linker_Root_Offset)
+		else if (instance == global::FENRALIO.EALLinkerAttachBone.ZeroPoint)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
@@ -639,16 +639,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALLinkerAttachBone.Linker_R_Hand;
+				result = global::FENRALIO.EALLinkerAttachBone.Spine;
 				break;
 			case 1:
-				result = global::FENRALIO.EALLinkerAttachBone.Linker_L_Hand;
+				result = global::FENRALIO.EALLinkerAttachBone.RHand;
 				break;
 			case 2:
-				result = global::FENRALIO.EALLinkerAttachBone.Linker_Root;
+				result = global::FENRALIO.EALLinkerAttachBone.LHand;
 				break;
 			case 3:
-				result = global::FENRALIO.EALLinkerAttachBone.Linker_Root_Offset;
+				result = global::FENRALIO.EALLinkerAttachBone.ZeroPoint;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALLinkerAttachBone), payload);
@@ -662,22 +662,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALLoadingFadeType instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeStart)
+		if (instance == global::FENRALIO.EALLoadingFadeType.NONE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeEnd)
+		else if (instance == global::FENRALIO.EALLoadingFadeType.BLACK)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeInOut)
+		else if (instance == global::FENRALIO.EALLoadingFadeType.SWEEP)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeOut)
+		else if (instance == global::FENRALIO.EALLoadingFadeType.WHITE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
@@ -694,16 +694,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeStart;
+				result = global::FENRALIO.EALLoadingFadeType.NONE;
 				break;
 			case 1:
-				result = global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeEnd;
+				result = global::FENRALIO.EALLoadingFadeType.BLACK;
 				break;
 			case 2:
-				result = global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeInOut;
+				result = global::FENRALIO.EALLoadingFadeType.SWEEP;
 				break;
 			case 3:
-				result = global::FENRALIO.EALLoadingFadeType.LoadingFadeTypeOut;
+				result = global::FENRALIO.EALLoadingFadeType.WHITE;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALLoadingFadeType), payload);
@@ -717,22 +717,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALMainStat instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALMainStat.ALAbilityType_Power)
+		if (instance == global::FENRALIO.EALMainStat.Str)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALMainStat.ALAbilityType_Ignite)
+		else if (instance == global::FENRALIO.EALMainStat.Int)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALMainStat.ALAbilityType_Frozen)
+		else if (instance == global::FENRALIO.EALMainStat.Dex)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALMainStat.ALAbilityType_Charge)
+		else if (instance == global::FENRALIO.EALMainStat.Will)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
@@ -749,16 +749,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALMainStat.ALAbilityType_Power;
+				result = global::FENRALIO.EALMainStat.Str;
 				break;
 			case 1:
-				result = global::FENRALIO.EALMainStat.ALAbilityType_Ignite;
+				result = global::FENRALIO.EALMainStat.Int;
 				break;
 			case 2:
-				result = global::FENRALIO.EALMainStat.ALAbilityType_Frozen;
+				result = global::FENRALIO.EALMainStat.Dex;
 				break;
 			case 3:
-				result = global::FENRALIO.EALMainStat.ALAbilityType_Charge;
+				result = global::FENRALIO.EALMainStat.Will;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALMainStat), payload);
@@ -772,47 +772,47 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALNpcBalanceType instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_NPC)
+		if (instance == global::FENRALIO.EALNpcBalanceType.None)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_Midboss)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.Weakest)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_Boss)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.Weak)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_MegaBoss)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.Regular)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_Archangel)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.Strong)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_Raid)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.Elite)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_World)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.Boss)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_Neta)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.EnemyHero)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcBalanceType.NPCType_Inter)
+		else if (instance == global::FENRALIO.EALNpcBalanceType.TrialHero)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			return;
@@ -829,31 +829,31 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_NPC;
+				result = global::FENRALIO.EALNpcBalanceType.None;
 				break;
 			case 1:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_Midboss;
+				result = global::FENRALIO.EALNpcBalanceType.Weakest;
 				break;
 			case 2:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_Boss;
+				result = global::FENRALIO.EALNpcBalanceType.Weak;
 				break;
 			case 3:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_MegaBoss;
+				result = global::FENRALIO.EALNpcBalanceType.Regular;
 				break;
 			case 4:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_Archangel;
+				result = global::FENRALIO.EALNpcBalanceType.Strong;
 				break;
 			case 5:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_Raid;
+				result = global::FENRALIO.EALNpcBalanceType.Elite;
 				break;
 			case 6:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_World;
+				result = global::FENRALIO.EALNpcBalanceType.Boss;
 				break;
 			case 7:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_Neta;
+				result = global::FENRALIO.EALNpcBalanceType.EnemyHero;
 				break;
 			case 8:
-				result = global::FENRALIO.EALNpcBalanceType.NPCType_Inter;
+				result = global::FENRALIO.EALNpcBalanceType.TrialHero;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALNpcBalanceType), payload);
@@ -867,82 +867,82 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	static void Write(global::FENRALIO.EALNpcGroupSeq instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_None)
+		if (instance == global::FENRALIO.EALNpcGroupSeq.None)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Front)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_1)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Mid)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_2)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Rear)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_3)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Atk)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_4)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Grd)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_5)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Heal)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_6)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_HealGolem)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_7)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_TurretRush)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_8)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Small)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_9)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Altar)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Npc_10)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarTank)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_1)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarFighter)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_2)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarEle)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_3)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarAtk)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_4)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			return;
 		}
-		else if (instance == global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarSupp)
+		else if (instance == global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_5)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			return;
@@ -959,52 +959,52 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		switch (payload)
 		{
 			case 0:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_None;
+				result = global::FENRALIO.EALNpcGroupSeq.None;
 				break;
 			case 1:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Front;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_1;
 				break;
 			case 2:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Mid;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_2;
 				break;
 			case 3:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Rear;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_3;
 				break;
 			case 4:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Atk;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_4;
 				break;
 			case 5:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Grd;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_5;
 				break;
 			case 6:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Heal;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_6;
 				break;
 			case 7:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_HealGolem;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_7;
 				break;
 			case 8:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_TurretRush;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_8;
 				break;
 			case 9:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Small;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_9;
 				break;
 			case 10:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_Altar;
+				result = global::FENRALIO.EALNpcGroupSeq.Npc_10;
 				break;
 			case 11:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarTank;
+				result = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_1;
 				break;
 			case 12:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarFighter;
+				result = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_2;
 				break;
 			case 13:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarEle;
+				result = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_3;
 				break;
 			case 14:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarAtk;
+				result = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_4;
 				break;
 			case 15:
-				result = global::FENRALIO.EALNpcGroupSeq.NPCGroupSeq_AltarSupp;
+				result = global::FENRALIO.EALNpcGroupSeq.Enemy_Hero_5;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::FENRALIO.EALNpcGroupSeq), payload);

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Serialization model built on protobuf-net's TypeModel. The writer below is private static, so
 /// only code inside this class can call it.
 /// </summary>
-public sealed class FENRALIOSchemaSerializer : TypeModel
+public sealed partial class FENRALIOSchemaSerializer : TypeModel
 {
     /// <summary>
     /// Writes one EALQuestConditionType as field 1 of the current message. The number sent for each
@@ -29,682 +29,682 @@ public sealed class FENRALIOSchemaSerializer : TypeModel
             
         // None is written out as 0 rather than skipped, because the header is already in dest and
         // must be followed by its value.
-        case EALQuestConditionType.None:
+        case EALQuestConditionType.AchievementPoint:
         {
         ProtoWriter.WriteInt32((int)0, dest);
             break;
         }
-        case EALQuestConditionType.PlayerRole:
+        case EALQuestConditionType.FinishStage_StageAlias:
         {
         ProtoWriter.WriteInt32((int)1, dest);
             break;
         }
-        case EALQuestConditionType.Level:
+        case EALQuestConditionType.FinishStage_StageEnterType:
         {
         // Level goes out as the two bytes 08 02: the tag, then the one-byte varint 2.
         ProtoWriter.WriteInt32((int)2, dest);
             break;
         }
-        case EALQuestConditionType.Quest:
+        case EALQuestConditionType.FinishStage_StageMod:
         {
         ProtoWriter.WriteInt32((int)3, dest);
             break;
         }
-        case EALQuestConditionType.Time:
+        case EALQuestConditionType.FinishStage_StageAlias_ClearLevel:
         {
         ProtoWriter.WriteInt32((int)4, dest);
             break;
         }
-        case EALQuestConditionType.ALEvent:
+        case EALQuestConditionType.FinishStage_StageEnterType_ClearLevel:
         {
         ProtoWriter.WriteInt32((int)5, dest);
             break;
         }
-        case EALQuestConditionType.Offset:
+        case EALQuestConditionType.FinishStage_StageMod_ClearLevel:
         {
         ProtoWriter.WriteInt32((int)6, dest);
             break;
         }
-        case EALQuestConditionType.ALInstanceEvent:
+        case EALQuestConditionType.LevelUpHero:
         {
         ProtoWriter.WriteInt32((int)7, dest);
             break;
         }
-        case EALQuestConditionType.TeamPlayerRole:
+        case EALQuestConditionType.LevelUpHero_Level:
         {
         ProtoWriter.WriteInt32((int)8, dest);
             break;
         }
-        case EALQuestConditionType.Location:
+        case EALQuestConditionType.LevelUpHero_PrevLevel_CurLevel:
         {
         ProtoWriter.WriteInt32((int)9, dest);
             break;
         }
-        case EALQuestConditionType.NonPvPArea:
+        case EALQuestConditionType.LevelUpHeroMaxLevel:
         {
         ProtoWriter.WriteInt32((int)10, dest);
             break;
         }
-        case EALQuestConditionType.WeekDay:
+        case EALQuestConditionType.LevelUpHero_HeroAlias_Level:
         {
         ProtoWriter.WriteInt32((int)11, dest);
             break;
         }
-        case EALQuestConditionType.QuestNotBeenDeleted:
+        case EALQuestConditionType.LevelUpHeroMaxLevel_HeroAlias:
         {
         ProtoWriter.WriteInt32((int)12, dest);
             break;
         }
-        case EALQuestConditionType.PrevQuestIsDone:
+        case EALQuestConditionType.LevelUpHeroMaxLevel_HeroGroup:
         {
         ProtoWriter.WriteInt32((int)13, dest);
             break;
         }
-        case EALQuestConditionType.TeamCount:
+        case EALQuestConditionType.LevelUpHeroPotential_Level:
         {
         ProtoWriter.WriteInt32((int)14, dest);
             break;
         }
-        case EALQuestConditionType.TeamNotEmpty:
+        case EALQuestConditionType.LevelUpHeroPotentialMaxLevel:
         {
         ProtoWriter.WriteInt32((int)15, dest);
             break;
         }
-        case EALQuestConditionType.PlayerGold:
+        case EALQuestConditionType.LevelUpHeroPotential_HeroAlias_Level:
         {
         ProtoWriter.WriteInt32((int)16, dest);
             break;
         }
-        case EALQuestConditionType.PlayerSilver:
+        case EALQuestConditionType.LevelUpHeroPotentialMaxLevel_HeroAlias:
         {
         ProtoWriter.WriteInt32((int)17, dest);
             break;
         }
-        case EALQuestConditionType.NonPvPZone:
+        case EALQuestConditionType.GradeUpHero:
         {
         ProtoWriter.WriteInt32((int)18, dest);
             break;
         }
-        case EALQuestConditionType.TodayQuestCount:
+        case EALQuestConditionType.GradeUpHero_Grade:
         {
         ProtoWriter.WriteInt32((int)19, dest);
             break;
         }
-        case EALQuestConditionType.TestvarCount:
+        case EALQuestConditionType.GradeUpHero_HeroAlias:
         {
         ProtoWriter.WriteInt32((int)20, dest);
             break;
         }
-        case EALQuestConditionType.PlayerServerID:
+        case EALQuestConditionType.GradeUpHero_BaseGrade:
         {
         ProtoWriter.WriteInt32((int)21, dest);
             break;
         }
-        case EALQuestConditionType.Gold:
+        case EALQuestConditionType.GradeUpHero_Attribute:
         {
         ProtoWriter.WriteInt32((int)22, dest);
             break;
         }
-        case EALQuestConditionType.Silver:
+        case EALQuestConditionType.GradeUpHero_Role:
         {
         ProtoWriter.WriteInt32((int)23, dest);
             break;
         }
-        case EALQuestConditionType.MapLevelCountMax:
+        case EALQuestConditionType.GradeUpHero_Class:
         {
         ProtoWriter.WriteInt32((int)24, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyBoolTodayTest:
+        case EALQuestConditionType.GradeUpHero_HeroAlias_Grade:
         {
         ProtoWriter.WriteInt32((int)25, dest);
             break;
         }
-        case EALQuestConditionType.VIP:
+        case EALQuestConditionType.GradeUpHero_Attribute_Grade:
         {
         ProtoWriter.WriteInt32((int)26, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsFirstTake:
+        case EALQuestConditionType.GradeUpHero_Role_Grade:
         {
         ProtoWriter.WriteInt32((int)27, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyUnitesReach:
+        case EALQuestConditionType.GradeUpHero_Class_Grade:
         {
         ProtoWriter.WriteInt32((int)28, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsMailAcceptable:
+        case EALQuestConditionType.AwakenHero:
         {
         ProtoWriter.WriteInt32((int)29, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsPlayerQuestAcceptable:
+        case EALQuestConditionType.AwakenHero_HeroAlias:
         {
         ProtoWriter.WriteInt32((int)30, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyTodayPlayerQuestDone:
+        case EALQuestConditionType.AwakenHero_Attribute:
         {
         ProtoWriter.WriteInt32((int)31, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyQuestDone:
+        case EALQuestConditionType.AwakenHero_Role:
         {
         ProtoWriter.WriteInt32((int)32, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyTodayLength:
+        case EALQuestConditionType.AwakenHero_Class:
         {
         ProtoWriter.WriteInt32((int)33, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyMacthTestVar:
+        case EALQuestConditionType.CompoundHero:
         {
         ProtoWriter.WriteInt32((int)34, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyPhoneQQIsBounded:
+        case EALQuestConditionType.CompoundHero_HeroAlias:
         {
         ProtoWriter.WriteInt32((int)35, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyWifiIsOn:
+        case EALQuestConditionType.AcquireCommandSkill:
         {
         ProtoWriter.WriteInt32((int)36, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyMacthItemCount:
+        case EALQuestConditionType.AcquireCommandSkill_CommondSkillAlias:
         {
         ProtoWriter.WriteInt32((int)37, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyHasMatchItem:
+        case EALQuestConditionType.LevelUpSkill:
         {
         ProtoWriter.WriteInt32((int)38, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsMatchCostComplited:
+        case EALQuestConditionType.LevelUpSkill_Level:
         {
         ProtoWriter.WriteInt32((int)39, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyHadReceivedFriendGift:
+        case EALQuestConditionType.AcquireSkill_SkillAlias:
         {
         ProtoWriter.WriteInt32((int)40, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsPlayerCampaignAccepted:
+        case EALQuestConditionType.LevelUpCommandSkill:
         {
         ProtoWriter.WriteInt32((int)41, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyBoolTodayTestMult:
+        case EALQuestConditionType.LevelUpCommandSkill_Level:
         {
         ProtoWriter.WriteInt32((int)42, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyMacthTestVarMult:
+        case EALQuestConditionType.AcquireHero:
         {
         ProtoWriter.WriteInt32((int)43, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsPlayerCampaignStarted:
+        case EALQuestConditionType.AcquireHero_HeroAlias:
         {
         ProtoWriter.WriteInt32((int)44, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsPlayerAdsRead:
+        case EALQuestConditionType.AcquireHero_BaseGrade:
         {
         ProtoWriter.WriteInt32((int)45, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsServerAdsRead:
+        case EALQuestConditionType.AcquireHero_Attribute:
         {
         ProtoWriter.WriteInt32((int)46, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyServerBoolTodayTest:
+        case EALQuestConditionType.AcquireHero_Class:
         {
         ProtoWriter.WriteInt32((int)47, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyBoundedQQIsFriend:
+        case EALQuestConditionType.AcquireHero_Role:
         {
         ProtoWriter.WriteInt32((int)48, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyCanShowSurvey:
+        case EALQuestConditionType.AcquireHero_Attribute_HeroAlias:
         {
         ProtoWriter.WriteInt32((int)49, dest);
             break;
         }
-        case EALQuestConditionType.QuestSkyIsPlayerSurveyFilled:
+        case EALQuestConditionType.OpenGacha_Grade:
         {
         ProtoWriter.WriteInt32((int)50, dest);
             break;
         }
-        case EALQuestConditionType.CordCntInRange:
+        case EALQuestConditionType.AcquireItem_ItemType:
         {
         ProtoWriter.WriteInt32((int)51, dest);
             break;
         }
-        case EALQuestConditionType.ServerALQuest:
+        case EALQuestConditionType.AcquireItem_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)52, dest);
             break;
         }
-        case EALQuestConditionType.ServerALInstanceQuest:
+        case EALQuestConditionType.AcquireEquipment:
         {
         ProtoWriter.WriteInt32((int)53, dest);
             break;
         }
-        case EALQuestConditionType.ServerALEvent:
+        case EALQuestConditionType.AcquireEquipment_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)54, dest);
             break;
         }
-        case EALQuestConditionType.ServerALInstanceEvent:
+        case EALQuestConditionType.AcquireEquipment_Grade:
         {
         ProtoWriter.WriteInt32((int)55, dest);
             break;
         }
-        case EALQuestConditionType.ServerTriggerAction:
+        case EALQuestConditionType.AcquireEquipment_Rarity:
         {
         ProtoWriter.WriteInt32((int)56, dest);
             break;
         }
-        case EALQuestConditionType.ServerTriggerActionInRange:
+        case EALQuestConditionType.AcquireSetEquipment:
         {
         ProtoWriter.WriteInt32((int)57, dest);
             break;
         }
-        case EALQuestConditionType.FirstInTeam:
+        case EALQuestConditionType.AcquireSetEquipment_ItemSetAlias:
         {
         ProtoWriter.WriteInt32((int)58, dest);
             break;
         }
-        case EALQuestConditionType.LastInTeam:
+        case EALQuestConditionType.AcquireSetEquipment_Grade:
         {
         ProtoWriter.WriteInt32((int)59, dest);
             break;
         }
-        case EALQuestConditionType.TriggerCreateCount:
+        case EALQuestConditionType.AcquireSetEquipment_Rarity:
         {
         ProtoWriter.WriteInt32((int)60, dest);
             break;
         }
-        case EALQuestConditionType.PlayerMax:
+        case EALQuestConditionType.LevelUpEquipment:
         {
         ProtoWriter.WriteInt32((int)61, dest);
             break;
         }
-        case EALQuestConditionType.OperationLimit:
+        case EALQuestConditionType.LevelUpEquipment_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)62, dest);
             break;
         }
-        case EALQuestConditionType.OperationLimitAvailable:
+        case EALQuestConditionType.LevelUpEquipment_ItemAlias_Level:
         {
         ProtoWriter.WriteInt32((int)63, dest);
             break;
         }
-        case EALQuestConditionType.ItemCount:
+        case EALQuestConditionType.LevelUpEquipment_Rarity:
         {
         ProtoWriter.WriteInt32((int)64, dest);
             break;
         }
-        case EALQuestConditionType.CoolDown:
+        case EALQuestConditionType.LevelUpEquipment_Rarity_Level:
         {
         ProtoWriter.WriteInt32((int)65, dest);
             break;
         }
-        case EALQuestConditionType.NoExpiredItem:
+        case EALQuestConditionType.LevelUpEquipment_Grade:
         {
         ProtoWriter.WriteInt32((int)66, dest);
             break;
         }
-        case EALQuestConditionType.MatchPosition:
+        case EALQuestConditionType.LevelUpEquipment_Grade_Level:
         {
         ProtoWriter.WriteInt32((int)67, dest);
             break;
         }
-        case EALQuestConditionType.TestVarCheckCount:
+        case EALQuestConditionType.EnchantEquipment:
         {
         ProtoWriter.WriteInt32((int)68, dest);
             break;
         }
-        case EALQuestConditionType.VipLevelCheckCount:
+        case EALQuestConditionType.EnchantEquipment_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)69, dest);
             break;
         }
-        case EALQuestConditionType.SpecialEquipmentZeroCheck:
+        case EALQuestConditionType.EnchantEquipment_Rarity:
         {
         ProtoWriter.WriteInt32((int)70, dest);
             break;
         }
-        case EALQuestConditionType.Variable:
+        case EALQuestConditionType.EnchantEquipment_Grade:
         {
         ProtoWriter.WriteInt32((int)71, dest);
             break;
         }
-        case EALQuestConditionType.AchievementDone:
+        case EALQuestConditionType.AcquireResource_CurrencyType:
         {
         ProtoWriter.WriteInt32((int)72, dest);
             break;
         }
-        case EALQuestConditionType.FriendCountMax:
+        case EALQuestConditionType.ConsumeResource_CurrencyType:
         {
         ProtoWriter.WriteInt32((int)73, dest);
             break;
         }
-        case EALQuestConditionType.ClubMemberCountMax:
+        case EALQuestConditionType.ConstructBuilding:
         {
         ProtoWriter.WriteInt32((int)74, dest);
             break;
         }
-        case EALQuestConditionType.ClubMemberRoleCountMax:
+        case EALQuestConditionType.ConstructBuilding_BuildingAlias:
         {
         ProtoWriter.WriteInt32((int)75, dest);
             break;
         }
-        case EALQuestConditionType.ClubLevelCountMin:
+        case EALQuestConditionType.LevelUpLegionLevel_LegionLevel:
         {
         ProtoWriter.WriteInt32((int)76, dest);
             break;
         }
-        case EALQuestConditionType.ZoneCount:
+        case EALQuestConditionType.LevelUpVipLevel_VipLevel:
         {
         ProtoWriter.WriteInt32((int)77, dest);
             break;
         }
-        case EALQuestConditionType.ZoneCountMax:
+        case EALQuestConditionType.FinishStage_StageContentsType:
         {
         ProtoWriter.WriteInt32((int)78, dest);
             break;
         }
-        case EALQuestConditionType.ClubIsOperator:
+        case EALQuestConditionType.FinishDungeon_DungeonType:
         {
         ProtoWriter.WriteInt32((int)79, dest);
             break;
         }
-        case EALQuestConditionType.ClubWarConcerned:
+        case EALQuestConditionType.FinishDungeon_DungeonType_ClearLevel:
         {
         ProtoWriter.WriteInt32((int)80, dest);
             break;
         }
-        case EALQuestConditionType.ClubWarIsFighting:
+        case EALQuestConditionType.FinishWeekDungeon_WeekStr:
         {
         ProtoWriter.WriteInt32((int)81, dest);
             break;
         }
-        case EALQuestConditionType.ClubWarMarkCount:
+        case EALQuestConditionType.InGame_AcquireItem_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)82, dest);
             break;
         }
-        case EALQuestConditionType.Greater:
+        case EALQuestConditionType.InGame_AcquireItem_StageAlias_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)83, dest);
             break;
         }
-        case EALQuestConditionType.ServerCordCntInRange:
+        case EALQuestConditionType.InGame_AcquireItem_StageType_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)84, dest);
             break;
         }
-        case EALQuestConditionType.instantBBConditionCheck:
+        case EALQuestConditionType.InGame_AcquireItem_StageContentsType_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)85, dest);
             break;
         }
-        case EALQuestConditionType.ScenarioBBConditionCheck:
+        case EALQuestConditionType.InGame_AcquireItem_DungeonType_ItemAlias:
         {
         ProtoWriter.WriteInt32((int)86, dest);
             break;
         }
-        case EALQuestConditionType.BattleBBConditionCheck:
+        case EALQuestConditionType.InGame_KillNpc_NpcAlias:
         {
         ProtoWriter.WriteInt32((int)87, dest);
             break;
         }
-        case EALQuestConditionType.BBContentConditionCheckType:
+        case EALQuestConditionType.InGame_KillNpc_StageAlias_NpcAlias:
         {
         ProtoWriter.WriteInt32((int)88, dest);
             break;
         }
-        case EALQuestConditionType.SkyConditionServerTodayQuestDone:
+        case EALQuestConditionType.InGame_KillNpc_StageType_NpcAlias:
         {
         ProtoWriter.WriteInt32((int)89, dest);
             break;
         }
-        case EALQuestConditionType.SkyConditionCheckVipLevelTestVarInOrTestVarInGroup:
+        case EALQuestConditionType.InGame_KillNpc_StageContentsType_NpcAlias:
         {
         ProtoWriter.WriteInt32((int)90, dest);
             break;
         }
-        case EALQuestConditionType.PlayerDeviceType:
+        case EALQuestConditionType.InGame_KillNpc_DungeonType_NpcAlias:
         {
         ProtoWriter.WriteInt32((int)91, dest);
             break;
         }
-        case EALQuestConditionType.PlayerPublisherNOTINGroup:
+        case EALQuestConditionType.InGame_AcquireEquipment_Rarity:
         {
         ProtoWriter.WriteInt32((int)92, dest);
             break;
         }
-        case EALQuestConditionType.ServerTerritoryGainCount:
+        case EALQuestConditionType.InGame_AcquireEquipment_StageAlias_Rarity:
         {
         ProtoWriter.WriteInt32((int)93, dest);
             break;
         }
-        case EALQuestConditionType.ServerTerritoryOccupyCount:
+        case EALQuestConditionType.InGame_AcquireEquipment_StageType_Rarity:
         {
         ProtoWriter.WriteInt32((int)94, dest);
             break;
         }
-        case EALQuestConditionType.ServerClubTerritoryLevelCount:
+        case EALQuestConditionType.InGame_AcquireEquipment_StageContentsType_Rarity:
         {
         ProtoWriter.WriteInt32((int)95, dest);
             break;
         }
-        case EALQuestConditionType.PlayerMasteryExisted:
+        case EALQuestConditionType.InGame_AcquireEquipment_DungeonType_Rarity:
         {
         ProtoWriter.WriteInt32((int)96, dest);
             break;
         }
-        case EALQuestConditionType.PlayerMasteryLevel:
+        case EALQuestConditionType.OpenGacha:
         {
         ProtoWriter.WriteInt32((int)97, dest);
             break;
         }
-        case EALQuestConditionType.IteamGetChecker:
+        case EALQuestConditionType.OpenTenthGacha:
         {
         ProtoWriter.WriteInt32((int)98, dest);
             break;
         }
-        case EALQuestConditionType.BBLocationGetChecker:
+        case EALQuestConditionType.AchievementArenaLeague_ArenaLeague:
         {
         ProtoWriter.WriteInt32((int)99, dest);
             break;
         }
-        case EALQuestConditionType.SkyConditionServerDoingShoutIdCheck:
+        case EALQuestConditionType.FuseHero:
         {
         ProtoWriter.WriteInt32((int)100, dest);
             break;
         }
-        case EALQuestConditionType.SkyConditioHasEquipedBeastFashion:
+        case EALQuestConditionType.BuyItemByStore:
         {
         ProtoWriter.WriteInt32((int)101, dest);
             break;
         }
-        case EALQuestConditionType.PlayerWirelessVersionLow:
+        case EALQuestConditionType.FinishStage_StageAlias_MemberCount:
         {
         ProtoWriter.WriteInt32((int)102, dest);
             break;
         }
-        case EALQuestConditionType.PlayerSkillHasLearned:
+        case EALQuestConditionType.FinishStage_StageEnterType_MemberCount:
         {
         ProtoWriter.WriteInt32((int)103, dest);
             break;
         }
-        case EALQuestConditionType.PlayerSkillLevel:
+        case EALQuestConditionType.FinishStage_StageContentsType_MemberCount:
         {
         ProtoWriter.WriteInt32((int)104, dest);
             break;
         }
-        case EALQuestConditionType.PlayerTitleGetChecker:
+        case EALQuestConditionType.FinishDungeon_DungeonType_MemberCount:
         {
         ProtoWriter.WriteInt32((int)105, dest);
             break;
         }
-        case EALQuestConditionType.ServerHasTitle:
+        case EALQuestConditionType.FinishStage_StageAlias_Class:
         {
         ProtoWriter.WriteInt32((int)106, dest);
             break;
         }
-        case EALQuestConditionType.ServerHasTeam:
+        case EALQuestConditionType.FinishStage_StageEnterType_Class:
         {
         ProtoWriter.WriteInt32((int)107, dest);
             break;
         }
-        case EALQuestConditionType.ServerTestvarCount:
+        case EALQuestConditionType.FinishStage_StageContentsType_Class:
         {
         ProtoWriter.WriteInt32((int)108, dest);
             break;
         }
-        case EALQuestConditionType.ServerVar:
+        case EALQuestConditionType.FinishDungeon_DungeonType_Class:
         {
         ProtoWriter.WriteInt32((int)109, dest);
             break;
         }
-        case EALQuestConditionType.PlayerNameWithKeyWord:
+        case EALQuestConditionType.FinishStage_StageAlias_Attribute:
         {
         ProtoWriter.WriteInt32((int)110, dest);
             break;
         }
-        case EALQuestConditionType.ServerHasQuestType:
+        case EALQuestConditionType.FinishStage_StageEnterType_Attribute:
         {
         ProtoWriter.WriteInt32((int)111, dest);
             break;
         }
-        case EALQuestConditionType.PlayerPetHasLearned:
+        case EALQuestConditionType.FinishStage_StageContentsType_Attribute:
         {
         ProtoWriter.WriteInt32((int)112, dest);
             break;
         }
-        case EALQuestConditionType.PlayerPetSkillLevel:
+        case EALQuestConditionType.FinishDungeon_DungeonType_Attribute:
         {
         ProtoWriter.WriteInt32((int)113, dest);
             break;
         }
-        case EALQuestConditionType.CheckPlayerPetSkillLevel:
+        case EALQuestConditionType.FinishStage_StageAlias_ClearDurationMsec:
         {
         ProtoWriter.WriteInt32((int)114, dest);
             break;
         }
-        case EALQuestConditionType.HotPromotionInfo:
+        case EALQuestConditionType.FinishStage_StageEnterType_ClearDurationMsec:
         {
         ProtoWriter.WriteInt32((int)115, dest);
             break;
         }
-        case EALQuestConditionType.IsInArena:
+        case EALQuestConditionType.FinishStage_StageContentsType_ClearDurationMsec:
         {
         ProtoWriter.WriteInt32((int)116, dest);
             break;
         }
-        case EALQuestConditionType.IsInRgvrArena:
+        case EALQuestConditionType.FinishDungeon_DungeonType_ClearDurationMsec:
         {
         ProtoWriter.WriteInt32((int)117, dest);
             break;
         }
-        case EALQuestConditionType.ServerDoneShoutCnt:
+        case EALQuestConditionType.BuyItemByStore_ItemType:
         {
         ProtoWriter.WriteInt32((int)118, dest);
             break;
         }
-        case EALQuestConditionType.PlayerWorldLevel:
+        case EALQuestConditionType.ProductMine_CurrencyType:
         {
         ProtoWriter.WriteInt32((int)119, dest);
             break;
         }
-        case EALQuestConditionType.IsWenQuanPlayer:
+        case EALQuestConditionType.ExtendHeroSlot_Slot:
         {
         ProtoWriter.WriteInt32((int)120, dest);
             break;
         }
-        case EALQuestConditionType.GetWxSnsShareConditionPlayerLevel:
+        case EALQuestConditionType.ArenaBerserkLevel_BerserkLevel:
         {
         ProtoWriter.WriteInt32((int)121, dest);
             break;
         }
-        case EALQuestConditionType.FestivalRankLimit:
+        case EALQuestConditionType.ArenaWinCombo_WinCombo:
         {
         ProtoWriter.WriteInt32((int)122, dest);
             break;
         }
-        case EALQuestConditionType.Userlevel:
+        case EALQuestConditionType.LevelUpBuilding_BuildingAlias:
         {
         ProtoWriter.WriteInt32((int)123, dest);
             break;
         }
-        case EALQuestConditionType.EnterGameDaysLimit:
+        case EALQuestConditionType.TakeDailyRoulette:
         {
         ProtoWriter.WriteInt32((int)124, dest);
             break;
         }
-        case EALQuestConditionType.InvestmentStatusLimit:
+        case EALQuestConditionType.SendFriendSocialCoin:
         {
         ProtoWriter.WriteInt32((int)125, dest);
             break;
         }
-        case EALQuestConditionType.PlayerIsVIPLevel:
+        case EALQuestConditionType.ConsumeResource_EnterResourceType:
         {
         ProtoWriter.WriteInt32((int)126, dest);
             break;
         }
-        case EALQuestConditionType.PlayerIsSpeedVIPLevel:
+        case EALQuestConditionType.EnterStageWithFriend:
         {
         ProtoWriter.WriteInt32((int)127, dest);
             break;
         }
         // From this case on, every code is 128 or more, so its varint takes two bytes instead of
         // one. For example, 128 becomes 80 01, and the whole field is 08 80 01.
-        case EALQuestConditionType.FriendPositon:
+        case EALQuestConditionType.FinishDungeon_DungeonAlias:
         {
         ProtoWriter.WriteInt32((int)128, dest);
             break;
         }
-        case EALQuestConditionType.FriendShengShiCard:
+        case EALQuestConditionType.FinishStage_HeroAttribute:
         {
         ProtoWriter.WriteInt32((int)129, dest);
             break;
         }
-        case EALQuestConditionType.CheckShenMoInvadeReward:
+        case EALQuestConditionType.OpenSocialDungeon_HeroAttribute:
         {
         ProtoWriter.WriteInt32((int)130, dest);
             break;
         }
-        case EALQuestConditionType.PlayerMinLevel30Days:
+        case EALQuestConditionType.EnterFriendDungeon:
         {
         ProtoWriter.WriteInt32((int)131, dest);
             break;
         }
-        case EALQuestConditionType.QFingerPrintActivityOngoing:
+        case EALQuestConditionType.AcquireHero_HeroGroup:
         {
         ProtoWriter.WriteInt32((int)132, dest);
             break;
         }
-        case EALQuestConditionType.HasEquippedMysticCard:
+        case EALQuestConditionType.LevelUpHero_HeroGroup_Level:
         {
         ProtoWriter.WriteInt32((int)133, dest);
             break;
         }
         // 134 is the highest code. As a varint it is 86 01: the low seven bits (6) with the
         // continuation bit set, then 1.
-        case EALQuestConditionType.AfterMysticFarmReconstruct:
+        case EALQuestConditionType.AchievementTowerLeague_TowerLeagueType_League:
         {
         ProtoWriter.WriteInt32((int)134, dest);
             break;

@@ -31,7 +31,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     // The field header goes out before the member is checked, so an unmapped member fails after
     // its header is already written.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRace.NONE)
+    if (x == EALRace.Human)
       ProtoWriter.WriteInt32(0, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -44,7 +44,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     if (num != 0)
       source.ThrowEnumException(typeof (EALRace), num);
     else
-      obj = EALRace.NONE;
+      obj = EALRace.Human;
     return obj;
   }
 
@@ -56,11 +56,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALRaidEffectTargetType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRaidEffectTargetType.NONE)
+    if (x == EALRaidEffectTargetType.Ally)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRaidEffectTargetType.PARTY)
+    else if (x == EALRaidEffectTargetType.Enemy)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRaidEffectTargetType.RAID)
+    else if (x == EALRaidEffectTargetType.TargetSpawnId)
       ProtoWriter.WriteInt32(2, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -79,11 +79,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         if (num != 2)
           source.ThrowEnumException(typeof (EALRaidEffectTargetType), num);
         else
-          obj = EALRaidEffectTargetType.RAID;
+          obj = EALRaidEffectTargetType.TargetSpawnId;
       else
-        obj = EALRaidEffectTargetType.PARTY;
+        obj = EALRaidEffectTargetType.Enemy;
     else
-      obj = EALRaidEffectTargetType.NONE;
+      obj = EALRaidEffectTargetType.Ally;
     return obj;
   }
 
@@ -94,17 +94,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALRaidFlagType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRaidFlagType.NONE)
+    if (x == EALRaidFlagType.None)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRaidFlagType.A)
+    else if (x == EALRaidFlagType.Normal)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRaidFlagType.B)
+    else if (x == EALRaidFlagType.AllHeal)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALRaidFlagType.C)
+    else if (x == EALRaidFlagType.Removal)
       ProtoWriter.WriteInt32(3, dest);
-    else if (x == EALRaidFlagType.D)
+    else if (x == EALRaidFlagType.Block)
       ProtoWriter.WriteInt32(4, dest);
-    else if (x == EALRaidFlagType.E)
+    else if (x == EALRaidFlagType.Taunt)
       ProtoWriter.WriteInt32(5, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -125,17 +125,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
               if (num != 5)
                 source.ThrowEnumException(typeof (EALRaidFlagType), num);
               else
-                obj = EALRaidFlagType.E;
+                obj = EALRaidFlagType.Taunt;
             else
-              obj = EALRaidFlagType.D;
+              obj = EALRaidFlagType.Block;
           else
-            obj = EALRaidFlagType.C;
+            obj = EALRaidFlagType.Removal;
         else
-          obj = EALRaidFlagType.B;
+          obj = EALRaidFlagType.AllHeal;
       else
-        obj = EALRaidFlagType.A;
+        obj = EALRaidFlagType.Normal;
     else
-      obj = EALRaidFlagType.NONE;
+      obj = EALRaidFlagType.None;
     return obj;
   }
 
@@ -146,13 +146,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALRarityType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRarityType.NONE)
+    if (x == EALRarityType.Common)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRarityType.NORMAL)
+    else if (x == EALRarityType.Superior)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRarityType.RAIDNORMAL)
+    else if (x == EALRarityType.Heroic)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALRarityType.RAIDHARD)
+    else if (x == EALRarityType.Fabled)
       ProtoWriter.WriteInt32(3, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -168,13 +168,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (num != 3)
             source.ThrowEnumException(typeof (EALRarityType), num);
           else
-            obj = EALRarityType.RAIDHARD;
+            obj = EALRarityType.Fabled;
         else
-          obj = EALRarityType.RAIDNORMAL;
+          obj = EALRarityType.Heroic;
       else
-        obj = EALRarityType.NORMAL;
+        obj = EALRarityType.Superior;
     else
-      obj = EALRarityType.NONE;
+      obj = EALRarityType.Common;
     return obj;
   }
 
@@ -185,17 +185,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALReferenceAbility x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALReferenceAbility.NONE)
+    if (x == EALReferenceAbility.AttackPower)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALReferenceAbility.RAID)
+    else if (x == EALReferenceAbility.DefencePower)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALReferenceAbility.DEPARTMENT)
+    else if (x == EALReferenceAbility.MagicalDefencePower)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALReferenceAbility.ROLE)
+    else if (x == EALReferenceAbility.MaxHP)
       ProtoWriter.WriteInt32(3, dest);
-    else if (x == EALReferenceAbility.RACE)
+    else if (x == EALReferenceAbility.MaxHPFixedDamage)
       ProtoWriter.WriteInt32(4, dest);
-    else if (x == EALReferenceAbility.PARTY)
+    else if (x == EALReferenceAbility.MissingHP)
       ProtoWriter.WriteInt32(5, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -216,17 +216,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
               if (num != 5)
                 source.ThrowEnumException(typeof (EALReferenceAbility), num);
               else
-                obj = EALReferenceAbility.PARTY;
+                obj = EALReferenceAbility.MissingHP;
             else
-              obj = EALReferenceAbility.RACE;
+              obj = EALReferenceAbility.MaxHPFixedDamage;
           else
-            obj = EALReferenceAbility.ROLE;
+            obj = EALReferenceAbility.MaxHP;
         else
-          obj = EALReferenceAbility.DEPARTMENT;
+          obj = EALReferenceAbility.MagicalDefencePower;
       else
-        obj = EALReferenceAbility.RAID;
+        obj = EALReferenceAbility.DefencePower;
     else
-      obj = EALReferenceAbility.NONE;
+      obj = EALReferenceAbility.AttackPower;
     return obj;
   }
 
@@ -236,9 +236,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALRepetitionType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRepetitionType.NONE)
+    if (x == EALRepetitionType.AllowRepeat)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRepetitionType.DAILY)
+    else if (x == EALRepetitionType.AllNew)
       ProtoWriter.WriteInt32(1, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -255,18 +255,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
       if (num != 1)
         source.ThrowEnumException(typeof (EALRepetitionType), num);
       else
-        obj = EALRepetitionType.DAILY;
+        obj = EALRepetitionType.AllNew;
     else
-      obj = EALRepetitionType.NONE;
+      obj = EALRepetitionType.AllowRepeat;
     return obj;
   }
 
   private static void Write(EALRewardGroupType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRewardGroupType.NONE)
+    if (x == EALRewardGroupType.Prob)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRewardGroupType.JOURNEY)
+    else if (x == EALRewardGroupType.Weight)
       ProtoWriter.WriteInt32(1, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -280,20 +280,20 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
       if (num != 1)
         source.ThrowEnumException(typeof (EALRewardGroupType), num);
       else
-        obj = EALRewardGroupType.JOURNEY;
+        obj = EALRewardGroupType.Weight;
     else
-      obj = EALRewardGroupType.NONE;
+      obj = EALRewardGroupType.Prob;
     return obj;
   }
 
   private static void Write(EALRewardMemberType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRewardMemberType.NONE)
+    if (x == EALRewardMemberType.Item)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRewardMemberType.ALL)
+    else if (x == EALRewardMemberType.RewardEquipment)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRewardMemberType.LEADER)
+    else if (x == EALRewardMemberType.Hero)
       ProtoWriter.WriteInt32(2, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -308,22 +308,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         if (num != 2)
           source.ThrowEnumException(typeof (EALRewardMemberType), num);
         else
-          obj = EALRewardMemberType.LEADER;
+          obj = EALRewardMemberType.Hero;
       else
-        obj = EALRewardMemberType.ALL;
+        obj = EALRewardMemberType.RewardEquipment;
     else
-      obj = EALRewardMemberType.NONE;
+      obj = EALRewardMemberType.Item;
     return obj;
   }
 
   private static void Write(EALRewardPopupType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRewardPopupType.NONE)
+    if (x == EALRewardPopupType.Default)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRewardPopupType.BATTLE)
+    else if (x == EALRewardPopupType.Equipment)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRewardPopupType.HALL)
+    else if (x == EALRewardPopupType.Hero)
       ProtoWriter.WriteInt32(2, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -338,11 +338,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         if (num != 2)
           source.ThrowEnumException(typeof (EALRewardPopupType), num);
         else
-          obj = EALRewardPopupType.HALL;
+          obj = EALRewardPopupType.Hero;
       else
-        obj = EALRewardPopupType.BATTLE;
+        obj = EALRewardPopupType.Equipment;
     else
-      obj = EALRewardPopupType.NONE;
+      obj = EALRewardPopupType.Default;
     return obj;
   }
 
@@ -353,15 +353,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALRole x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRole.NONE)
+    if (x == EALRole.None)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRole.ATTACKER)
+    else if (x == EALRole.Tanker)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRole.DEFENDER)
+    else if (x == EALRole.MeleeDPS)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALRole.HEALER)
+    else if (x == EALRole.RangeDPS)
       ProtoWriter.WriteInt32(3, dest);
-    else if (x == EALRole.TRICKSTER)
+    else if (x == EALRole.Supporter)
       ProtoWriter.WriteInt32(4, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -381,15 +381,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             if (num != 4)
               source.ThrowEnumException(typeof (EALRole), num);
             else
-              obj = EALRole.TRICKSTER;
+              obj = EALRole.Supporter;
           else
-            obj = EALRole.HEALER;
+            obj = EALRole.RangeDPS;
         else
-          obj = EALRole.DEFENDER;
+          obj = EALRole.MeleeDPS;
       else
-        obj = EALRole.ATTACKER;
+        obj = EALRole.Tanker;
     else
-      obj = EALRole.NONE;
+      obj = EALRole.None;
     return obj;
   }
 
@@ -399,7 +399,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   private static void Write(EALSalePeriodType x, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALSalePeriodType.NONE)
+    if (x == EALSalePeriodType.None)
       ProtoWriter.WriteInt32(0, dest);
     else
       ProtoWriter.ThrowEnumException(dest, (object) x);
@@ -415,7 +415,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     if (num != 0)
       source.ThrowEnumException(typeof (EALSalePeriodType), num);
     else
-      obj = EALSalePeriodType.NONE;
+      obj = EALSalePeriodType.None;
     return obj;
   }
 }

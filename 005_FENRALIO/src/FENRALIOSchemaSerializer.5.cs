@@ -36,13 +36,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (val1)
         {
-            case FENRALIO.EALAdminEventType.EALAET_LOGIN:
+            case FENRALIO.EALAdminEventType.Buff:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdminEventType.EALAET_LOGOUT:
+            case FENRALIO.EALAdminEventType.Open:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAdminEventType.EALAET_USED:
+            case FENRALIO.EALAdminEventType.Item:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             // An undefined value, such as one produced by casting an arbitrary int, throws at this
@@ -59,31 +59,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         switch (val2)
         {
-            case FENRALIO.EALAdminContentType.EALACT_PET:
+            case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+            case FENRALIO.EALAdminContentType.Adventure:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+            case FENRALIO.EALAdminContentType.Arena:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+            case FENRALIO.EALAdminContentType.Dungeon:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_EXP:
+            case FENRALIO.EALAdminContentType.Raid:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+            case FENRALIO.EALAdminContentType.Epic:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+            case FENRALIO.EALAdminContentType.EternityTower:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+            case FENRALIO.EALAdminContentType.Rival:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+            case FENRALIO.EALAdminContentType.All:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
@@ -138,31 +138,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         switch (val10)
         {
-            case FENRALIO.EALAdminContentType.EALACT_PET:
+            case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+            case FENRALIO.EALAdminContentType.Adventure:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+            case FENRALIO.EALAdminContentType.Arena:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+            case FENRALIO.EALAdminContentType.Dungeon:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_EXP:
+            case FENRALIO.EALAdminContentType.Raid:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+            case FENRALIO.EALAdminContentType.Epic:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+            case FENRALIO.EALAdminContentType.EternityTower:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+            case FENRALIO.EALAdminContentType.Rival:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+            case FENRALIO.EALAdminContentType.All:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
@@ -173,31 +173,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         switch (val11)
         {
-            case FENRALIO.EALAdminContentType.EALACT_PET:
+            case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+            case FENRALIO.EALAdminContentType.Adventure:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+            case FENRALIO.EALAdminContentType.Arena:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+            case FENRALIO.EALAdminContentType.Dungeon:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_EXP:
+            case FENRALIO.EALAdminContentType.Raid:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+            case FENRALIO.EALAdminContentType.Epic:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+            case FENRALIO.EALAdminContentType.EternityTower:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+            case FENRALIO.EALAdminContentType.Rival:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+            case FENRALIO.EALAdminContentType.All:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
@@ -208,31 +208,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         switch (val12)
         {
-            case FENRALIO.EALAdminContentType.EALACT_PET:
+            case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_VEHICLE:
+            case FENRALIO.EALAdminContentType.Adventure:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_USEITEM:
+            case FENRALIO.EALAdminContentType.Arena:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_SHOP:
+            case FENRALIO.EALAdminContentType.Dungeon:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_EXP:
+            case FENRALIO.EALAdminContentType.Raid:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABNORMAL:
+            case FENRALIO.EALAdminContentType.Epic:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_ABILITY:
+            case FENRALIO.EALAdminContentType.EternityTower:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_MODELVARIATION:
+            case FENRALIO.EALAdminContentType.Rival:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALAdminContentType.EALACT_BEASTSKILL:
+            case FENRALIO.EALAdminContentType.All:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
@@ -246,58 +246,58 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         switch (val13)
         {
-            case FENRALIO.EALAdminOperationType.EALAOT_GUILD_ANNOUNCE:
+            case FENRALIO.EALAdminOperationType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_SET_GM_NICKNAME:
+            case FENRALIO.EALAdminOperationType.FinishStage_Additional_Gold_Percent:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_PAY_ITEM_PRICE:
+            case FENRALIO.EALAdminOperationType.FinishStage_Additional_LegionExp_Percent:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_PAY_CBUS_ITEM_PRICE:
+            case FENRALIO.EALAdminOperationType.FinishStage_Additional_HeroExp_Percent:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_APPLY_REWARD_ITEM:
+            case FENRALIO.EALAdminOperationType.EnterStage_Consume_Additional_Energy_Percent:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_VEHICLE_MINRAP_CHECK:
+            case FENRALIO.EALAdminOperationType.EnterStage_Consume_Additional_Valor_Percent:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_DECLINEEVENT:
+            case FENRALIO.EALAdminOperationType.FinishStage_Additional_Reward:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_DIMINISHEDRETURNS:
+            case FENRALIO.EALAdminOperationType.FinishStage_Apply_RewardModify:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_SERVER_ANNOUNCE_PANDEMIC:
+            case FENRALIO.EALAdminOperationType.Change_Partition_Store:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_NEXTSERVER_ANNOUNCE_PANDEMIC:
+            case FENRALIO.EALAdminOperationType.Open_Static_Store:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_LET_ANNOUNCE_PANDEMIC_PRE:
+            case FENRALIO.EALAdminOperationType.Equipment_Unequip_Additional_Gold_Percent:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_LET_GOTO_PANDEMIC_SERVER:
+            case FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Gold_Percent:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_JUST_START_PANDEMIC:
+            case FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Aether_Percent:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_SET_BACKUP_BOSS_STATE:
+            case FENRALIO.EALAdminOperationType.Equipment_LevelUp_Additional_Success_Percent:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_FORCED_OVERLAP_START:
+            case FENRALIO.EALAdminOperationType.Hero_Fuse_Additional_HeroExp_Percent:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_FORCED_OVERLAP_END:
+            case FENRALIO.EALAdminOperationType.Hero_Fuse_Additional_Gold_Percent:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_HEAL_MONSTER_FOR_LASTNODE:
+            case FENRALIO.EALAdminOperationType.Hero_GradeUp_Additional_Gold_Percent:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case FENRALIO.EALAdminOperationType.EALAOT_UNIT_ANNOUNCE_GROBAL_WARFAREKICKOFF_MESSAGE:
+            case FENRALIO.EALAdminOperationType.Hero_AdditionalStat:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
             default:
@@ -312,22 +312,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         switch (val14)
         {
-            case FENRALIO.EALAdminOpenType.EALAOT_CLOSE:
+            case FENRALIO.EALAdminOpenType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdminOpenType.EALAOT_OPEN:
+            case FENRALIO.EALAdminOpenType.Dungeon:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALAdminOpenType.EALAOT_RESET:
+            case FENRALIO.EALAdminOpenType.SecretStore:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALAdminOpenType.EALAOT_SHOW:
+            case FENRALIO.EALAdminOpenType.StoreData:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALAdminOpenType.EALAOT_INFO:
+            case FENRALIO.EALAdminOpenType.Roulette:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALAdminOpenType.EALAOT_ADD:
+            case FENRALIO.EALAdminOpenType.Gacha:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:

@@ -15,59 +15,59 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// Field 1 as a varint has the header byte (1 << 3) | 0 = 0x08. ForbidUsePortion therefore
 		// goes out as 0x08 0x0A, and Success as 0x08 0x00.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillResult.Success)
+		if (a == FENRALIO.EALSkillResult.None)
 		{
 			// Zero is written out, not omitted, so the first member still puts a field on the
 			// wire.
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.NotEnoughResource)
+		if (a == FENRALIO.EALSkillResult.Hit)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.NotEnoughResource_Normal)
+		if (a == FENRALIO.EALSkillResult.CriticalHit)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.NotEnoughResource_Ether)
+		if (a == FENRALIO.EALSkillResult.Dodge)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.NotEnoughResource_PhysycalStamina)
+		if (a == FENRALIO.EALSkillResult.Parry)
 		{
 			ProtoWriter.WriteInt32(4, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.NotEnoughResource_Money)
+		if (a == FENRALIO.EALSkillResult.Glance)
 		{
 			ProtoWriter.WriteInt32(5, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.LowerThanRequiredLevel)
+		if (a == FENRALIO.EALSkillResult.Resist)
 		{
 			ProtoWriter.WriteInt32(6, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.CanNotFindCrystal)
+		if (a == FENRALIO.EALSkillResult.Smite)
 		{
 			ProtoWriter.WriteInt32(7, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.NotEnoughResourceExtraMoneyWhenUsePortion)
+		if (a == FENRALIO.EALSkillResult.Hit_CriticalHit)
 		{
 			ProtoWriter.WriteInt32(8, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.NotEnoughResourceExtraWhenUsePortion)
+		if (a == FENRALIO.EALSkillResult.Hit_CriticalHit_Parry)
 		{
 			ProtoWriter.WriteInt32(9, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.ForbidUsePortion)
+		if (a == FENRALIO.EALSkillResult.All)
 		{
 			ProtoWriter.WriteInt32(10, b);
 			return;
@@ -89,67 +89,67 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillResult.Success;
+			result = EALSkillResult.None;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillResult.NotEnoughResource;
+				result = EALSkillResult.Hit;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSkillResult.NotEnoughResource_Normal;
+					result = EALSkillResult.CriticalHit;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSkillResult.NotEnoughResource_Ether;
+						result = EALSkillResult.Dodge;
 					}
 					else
 					{
 						if (num == 4)
 						{
-							result = EALSkillResult.NotEnoughResource_PhysycalStamina;
+							result = EALSkillResult.Parry;
 						}
 						else
 						{
 							if (num == 5)
 							{
-								result = EALSkillResult.NotEnoughResource_Money;
+								result = EALSkillResult.Glance;
 							}
 							else
 							{
 								if (num == 6)
 								{
-									result = EALSkillResult.LowerThanRequiredLevel;
+									result = EALSkillResult.Resist;
 								}
 								else
 								{
 									if (num == 7)
 									{
-										result = EALSkillResult.CanNotFindCrystal;
+										result = EALSkillResult.Smite;
 									}
 									else
 									{
 										if (num == 8)
 										{
-											result = EALSkillResult.NotEnoughResourceExtraMoneyWhenUsePortion;
+											result = EALSkillResult.Hit_CriticalHit;
 										}
 										else
 										{
 											if (num == 9)
 											{
-												result = EALSkillResult.NotEnoughResourceExtraWhenUsePortion;
+												result = EALSkillResult.Hit_CriticalHit_Parry;
 											}
 											else
 											{
 												if (num == 10)
 												{
-													result = EALSkillResult.ForbidUsePortion;
+													result = EALSkillResult.All;
 												}
 												else
 												{
@@ -177,12 +177,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillResultRule a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillResultRule.NotUsingCrystal)
+		if (a == FENRALIO.EALSkillResultRule.ShareAllExec)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResultRule.CannotFindNearResource)
+		if (a == FENRALIO.EALSkillResultRule.DecideEach)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -199,13 +199,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillResultRule.NotUsingCrystal;
+			result = EALSkillResultRule.ShareAllExec;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillResultRule.CannotFindNearResource;
+				result = EALSkillResultRule.DecideEach;
 			}
 			else
 			{
@@ -221,12 +221,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillSeqFunction a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillSeqFunction.Ragdoll)
+		if (a == FENRALIO.EALSkillSeqFunction.None)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillSeqFunction.MoveFirstTargetEffector)
+		if (a == FENRALIO.EALSkillSeqFunction.ResetSequence)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -239,13 +239,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillSeqFunction.Ragdoll;
+			result = EALSkillSeqFunction.None;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillSeqFunction.MoveFirstTargetEffector;
+				result = EALSkillSeqFunction.ResetSequence;
 			}
 			else
 			{
@@ -260,32 +260,32 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillTag a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTag.Melee)
+		if (a == FENRALIO.EALSkillTag.None)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.Ranged)
+		if (a == FENRALIO.EALSkillTag.AbnormalAir)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.Physical)
+		if (a == FENRALIO.EALSkillTag.AbnormalStun)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.Spell)
+		if (a == FENRALIO.EALSkillTag.AbnormalDown)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.Buff)
+		if (a == FENRALIO.EALSkillTag.Provoke)
 		{
 			ProtoWriter.WriteInt32(4, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.Debuff)
+		if (a == FENRALIO.EALSkillTag.Openning)
 		{
 			ProtoWriter.WriteInt32(5, b);
 			return;
@@ -298,37 +298,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillTag.Melee;
+			result = EALSkillTag.None;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillTag.Ranged;
+				result = EALSkillTag.AbnormalAir;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSkillTag.Physical;
+					result = EALSkillTag.AbnormalStun;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSkillTag.Spell;
+						result = EALSkillTag.AbnormalDown;
 					}
 					else
 					{
 						if (num == 4)
 						{
-							result = EALSkillTag.Buff;
+							result = EALSkillTag.Provoke;
 						}
 						else
 						{
 							if (num == 5)
 							{
-								result = EALSkillTag.Debuff;
+								result = EALSkillTag.Openning;
 							}
 							else
 							{
@@ -348,12 +348,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillTarget a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTarget.Enemy)
+		if (a == FENRALIO.EALSkillTarget.Caster)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTarget.Ally)
+		if (a == FENRALIO.EALSkillTarget.Target)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -366,13 +366,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillTarget.Enemy;
+			result = EALSkillTarget.Caster;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillTarget.Ally;
+				result = EALSkillTarget.Target;
 			}
 			else
 			{
@@ -387,12 +387,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillTargetCenter a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTargetCenter.Self)
+		if (a == FENRALIO.EALSkillTargetCenter.Actor)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenter.LastSelectedTarget)
+		if (a == FENRALIO.EALSkillTargetCenter.Ground)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -405,13 +405,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillTargetCenter.Self;
+			result = EALSkillTargetCenter.Actor;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillTargetCenter.LastSelectedTarget;
+				result = EALSkillTargetCenter.Ground;
 			}
 			else
 			{
@@ -426,22 +426,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillTargetCenterPhase a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTargetCenterPhase.Start)
+		if (a == FENRALIO.EALSkillTargetCenterPhase.CastStep)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenterPhase.Impact)
+		if (a == FENRALIO.EALSkillTargetCenterPhase.BeforeStep)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenterPhase.ImpactEnd)
+		if (a == FENRALIO.EALSkillTargetCenterPhase.CurrentStep)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenterPhase.MovementEnd)
+		if (a == FENRALIO.EALSkillTargetCenterPhase.FirstStepOnly)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
@@ -454,25 +454,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillTargetCenterPhase.Start;
+			result = EALSkillTargetCenterPhase.CastStep;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillTargetCenterPhase.Impact;
+				result = EALSkillTargetCenterPhase.BeforeStep;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSkillTargetCenterPhase.ImpactEnd;
+					result = EALSkillTargetCenterPhase.CurrentStep;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSkillTargetCenterPhase.MovementEnd;
+						result = EALSkillTargetCenterPhase.FirstStepOnly;
 					}
 					else
 					{
@@ -489,22 +489,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillTextCategory a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTextCategory.Normal)
+		if (a == FENRALIO.EALSkillTextCategory.Main)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextCategory.Practice)
+		if (a == FENRALIO.EALSkillTextCategory.Sub)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextCategory.Advance)
+		if (a == FENRALIO.EALSkillTextCategory.Cast)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextCategory.Mastery)
+		if (a == FENRALIO.EALSkillTextCategory.LevelUp)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
@@ -517,25 +517,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillTextCategory.Normal;
+			result = EALSkillTextCategory.Main;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillTextCategory.Practice;
+				result = EALSkillTextCategory.Sub;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSkillTextCategory.Advance;
+					result = EALSkillTextCategory.Cast;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSkillTextCategory.Mastery;
+						result = EALSkillTextCategory.LevelUp;
 					}
 					else
 					{
@@ -553,32 +553,32 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillTextIcon a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTextIcon.PhysicalAttack)
+		if (a == FENRALIO.EALSkillTextIcon.None)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.Magic)
+		if (a == FENRALIO.EALSkillTextIcon.Caster)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.Key)
+		if (a == FENRALIO.EALSkillTextIcon.AllyCount)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.Buff)
+		if (a == FENRALIO.EALSkillTextIcon.AllyAll)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.StatUp)
+		if (a == FENRALIO.EALSkillTextIcon.EnemyCount)
 		{
 			ProtoWriter.WriteInt32(4, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.StatRecovery)
+		if (a == FENRALIO.EALSkillTextIcon.EnemyAll)
 		{
 			ProtoWriter.WriteInt32(5, b);
 			return;
@@ -591,37 +591,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillTextIcon.PhysicalAttack;
+			result = EALSkillTextIcon.None;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillTextIcon.Magic;
+				result = EALSkillTextIcon.Caster;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSkillTextIcon.Key;
+					result = EALSkillTextIcon.AllyCount;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSkillTextIcon.Buff;
+						result = EALSkillTextIcon.AllyAll;
 					}
 					else
 					{
 						if (num == 4)
 						{
-							result = EALSkillTextIcon.StatUp;
+							result = EALSkillTextIcon.EnemyCount;
 						}
 						else
 						{
 							if (num == 5)
 							{
-								result = EALSkillTextIcon.StatRecovery;
+								result = EALSkillTextIcon.EnemyAll;
 							}
 							else
 							{
@@ -640,27 +640,27 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillType a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillType.Normal)
+		if (a == FENRALIO.EALSkillType.Typical)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.Common)
+		if (a == FENRALIO.EALSkillType.Multi)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.Passive)
+		if (a == FENRALIO.EALSkillType.MultiTarget)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.Melee)
+		if (a == FENRALIO.EALSkillType.Chain)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.Not)
+		if (a == FENRALIO.EALSkillType.Link)
 		{
 			ProtoWriter.WriteInt32(4, b);
 			return;
@@ -673,31 +673,31 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillType.Normal;
+			result = EALSkillType.Typical;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillType.Common;
+				result = EALSkillType.Multi;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSkillType.Passive;
+					result = EALSkillType.MultiTarget;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSkillType.Melee;
+						result = EALSkillType.Chain;
 					}
 					else
 					{
 						if (num == 4)
 						{
-							result = EALSkillType.Not;
+							result = EALSkillType.Link;
 						}
 						else
 						{
@@ -715,32 +715,32 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSkillUsingResource a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillUsingResource.Normal)
+		if (a == FENRALIO.EALSkillUsingResource.None)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.Etwer)
+		if (a == FENRALIO.EALSkillUsingResource.SP)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.PhysicalStamina)
+		if (a == FENRALIO.EALSkillUsingResource.CurrentHP)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.Gold)
+		if (a == FENRALIO.EALSkillUsingResource.PP)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.Dalant)
+		if (a == FENRALIO.EALSkillUsingResource.MaxHP)
 		{
 			ProtoWriter.WriteInt32(4, b);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.ETW)
+		if (a == FENRALIO.EALSkillUsingResource.RP)
 		{
 			ProtoWriter.WriteInt32(5, b);
 			return;
@@ -753,37 +753,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSkillUsingResource.Normal;
+			result = EALSkillUsingResource.None;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSkillUsingResource.Etwer;
+				result = EALSkillUsingResource.SP;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSkillUsingResource.PhysicalStamina;
+					result = EALSkillUsingResource.CurrentHP;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSkillUsingResource.Gold;
+						result = EALSkillUsingResource.PP;
 					}
 					else
 					{
 						if (num == 4)
 						{
-							result = EALSkillUsingResource.Dalant;
+							result = EALSkillUsingResource.MaxHP;
 						}
 						else
 						{
 							if (num == 5)
 							{
-								result = EALSkillUsingResource.ETW;
+								result = EALSkillUsingResource.RP;
 							}
 							else
 							{
@@ -802,37 +802,37 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSlotType a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSlotType.Normal)
+		if (a == FENRALIO.EALSlotType.None)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Head)
+		if (a == FENRALIO.EALSlotType.Weapon)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Chest)
+		if (a == FENRALIO.EALSlotType.Gloves)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Liseblix)
+		if (a == FENRALIO.EALSlotType.Body)
 		{
 			ProtoWriter.WriteInt32(3, b);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Leg)
+		if (a == FENRALIO.EALSlotType.Shoes)
 		{
 			ProtoWriter.WriteInt32(4, b);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Foot)
+		if (a == FENRALIO.EALSlotType.Necklaces)
 		{
 			ProtoWriter.WriteInt32(5, b);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Continue)
+		if (a == FENRALIO.EALSlotType.Rings)
 		{
 			ProtoWriter.WriteInt32(6, b);
 			return;
@@ -845,43 +845,43 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSlotType.Normal;
+			result = EALSlotType.None;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSlotType.Head;
+				result = EALSlotType.Weapon;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSlotType.Chest;
+					result = EALSlotType.Gloves;
 				}
 				else
 				{
 					if (num == 3)
 					{
-						result = EALSlotType.Liseblix;
+						result = EALSlotType.Body;
 					}
 					else
 					{
 						if (num == 4)
 						{
-							result = EALSlotType.Leg;
+							result = EALSlotType.Shoes;
 						}
 						else
 						{
 							if (num == 5)
 							{
-								result = EALSlotType.Foot;
+								result = EALSlotType.Necklaces;
 							}
 							else
 							{
 								if (num == 6)
 								{
-									result = EALSlotType.Continue;
+									result = EALSlotType.Rings;
 								}
 								else
 								{
@@ -901,12 +901,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSocialDungeonType a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSocialDungeonType.PVP)
+		if (a == FENRALIO.EALSocialDungeonType.SocialDungeon)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSocialDungeonType.UA)
+		if (a == FENRALIO.EALSocialDungeonType.Raid)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -919,13 +919,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSocialDungeonType.PVP;
+			result = EALSocialDungeonType.SocialDungeon;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSocialDungeonType.UA;
+				result = EALSocialDungeonType.Raid;
 			}
 			else
 			{
@@ -940,17 +940,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSocialPublishType a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSocialPublishType.Info)
+		if (a == FENRALIO.EALSocialPublishType.None)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSocialPublishType.Normal)
+		if (a == FENRALIO.EALSocialPublishType.HeroAlias)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSocialPublishType.Warn)
+		if (a == FENRALIO.EALSocialPublishType.NpcAlias)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
@@ -963,19 +963,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSocialPublishType.Info;
+			result = EALSocialPublishType.None;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSocialPublishType.Normal;
+				result = EALSocialPublishType.HeroAlias;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSocialPublishType.Warn;
+					result = EALSocialPublishType.NpcAlias;
 				}
 				else
 				{
@@ -991,7 +991,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSpawnCondition a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSpawnCondition.LivingEnemies)
+		if (a == FENRALIO.EALSpawnCondition.DelayTime)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
@@ -1004,7 +1004,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSpawnCondition.LivingEnemies;
+			result = EALSpawnCondition.DelayTime;
 		}
 		else
 		{
@@ -1016,12 +1016,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSpawnFriendlyType a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSpawnFriendlyType.Enemy)
+		if (a == FENRALIO.EALSpawnFriendlyType.CastingHero)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSpawnFriendlyType.Ally)
+		if (a == FENRALIO.EALSpawnFriendlyType.CastingNpc)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
@@ -1034,13 +1034,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSpawnFriendlyType.Enemy;
+			result = EALSpawnFriendlyType.CastingHero;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSpawnFriendlyType.Ally;
+				result = EALSpawnFriendlyType.CastingNpc;
 			}
 			else
 			{
@@ -1055,17 +1055,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALSpawnHostileType a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSpawnHostileType.Passive)
+		if (a == FENRALIO.EALSpawnHostileType.Enemy)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALSpawnHostileType.Neutral)
+		if (a == FENRALIO.EALSpawnHostileType.Friend)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALSpawnHostileType.Aggressive)
+		if (a == FENRALIO.EALSpawnHostileType.ProtectingTarget)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
@@ -1078,19 +1078,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALSpawnHostileType.Passive;
+			result = EALSpawnHostileType.Enemy;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALSpawnHostileType.Neutral;
+				result = EALSpawnHostileType.Friend;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALSpawnHostileType.Aggressive;
+					result = EALSpawnHostileType.ProtectingTarget;
 				}
 				else
 				{
@@ -1107,17 +1107,17 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	private static void Write(FENRALIO.EALStageClearRuleType a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALStageClearRuleType.Normal)
+		if (a == FENRALIO.EALStageClearRuleType.RemainHeroPercent)
 		{
 			ProtoWriter.WriteInt32(0, b);
 			return;
 		}
-		if (a == FENRALIO.EALStageClearRuleType.KillCount)
+		if (a == FENRALIO.EALStageClearRuleType.TimeAttackSeconds)
 		{
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a == FENRALIO.EALStageClearRuleType.Point)
+		if (a == FENRALIO.EALStageClearRuleType.TargetHpRemainPercent)
 		{
 			ProtoWriter.WriteInt32(2, b);
 			return;
@@ -1130,19 +1130,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		int num = b.ReadInt32();
 		if (num == 0)
 		{
-			result = EALStageClearRuleType.Normal;
+			result = EALStageClearRuleType.RemainHeroPercent;
 		}
 		else
 		{
 			if (num == 1)
 			{
-				result = EALStageClearRuleType.KillCount;
+				result = EALStageClearRuleType.TimeAttackSeconds;
 			}
 			else
 			{
 				if (num == 2)
 				{
-					result = EALStageClearRuleType.Point;
+					result = EALStageClearRuleType.TargetHpRemainPercent;
 				}
 				else
 				{

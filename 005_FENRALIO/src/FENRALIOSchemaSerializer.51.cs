@@ -12,15 +12,15 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 8. A member whose
         // underlying number is 3 therefore goes out as the two bytes 0x08 0x03. Numbers from 0 to
         // 127 fit in one varint byte.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The zero member is not skipped. Every accepted value is written with its header, so a
         // reader always finds field 1 present.
         switch (obj)
         {
-            case global::FENRALIO.EALStoreTagType.Ability: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.Ability), writer); break;
-            case global::FENRALIO.EALStoreTagType.Consumable: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.Consumable), writer); break;
-            case global::FENRALIO.EALStoreTagType.CurrencySale: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.CurrencySale), writer); break;
-            case global::FENRALIO.EALStoreTagType.Equipment: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.Equipment), writer); break;
+            case global::FENRALIO.EALStoreTagType.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.None), writer); break;
+            case global::FENRALIO.EALStoreTagType.Refresh: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.Refresh), writer); break;
+            case global::FENRALIO.EALStoreTagType.Event: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.Event), writer); break;
+            case global::FENRALIO.EALStoreTagType.New: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreTagType.New), writer); break;
             // Any value that is not one of the listed members ends here and is reported as an enum
             // error instead of being written. A plain number cast into the enum is one example.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
@@ -45,10 +45,10 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
             // The numbers 0 to 3 follow the members in name order. If a member is added or
             // renamed, the numbers here and the enum's own values have to be brought back into
             // line.
-            case 0: return global::FENRALIO.EALStoreTagType.Ability;
-            case 1: return global::FENRALIO.EALStoreTagType.Consumable;
-            case 2: return global::FENRALIO.EALStoreTagType.CurrencySale;
-            case 3: return global::FENRALIO.EALStoreTagType.Equipment;
+            case 0: return global::FENRALIO.EALStoreTagType.None;
+            case 1: return global::FENRALIO.EALStoreTagType.Refresh;
+            case 2: return global::FENRALIO.EALStoreTagType.Event;
+            case 3: return global::FENRALIO.EALStoreTagType.New;
             // ThrowEnumException rejects an unknown number. The return after it only gives this
             // branch a value.
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALStoreTagType), i32); return value;
@@ -60,12 +60,12 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALStoreType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALStoreType.Edge: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreType.Edge), writer); break;
-            case global::FENRALIO.EALStoreType.Epic: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreType.Epic), writer); break;
-            case global::FENRALIO.EALStoreType.Standard: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreType.Standard), writer); break;
+            case global::FENRALIO.EALStoreType.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreType.None), writer); break;
+            case global::FENRALIO.EALStoreType.Normal: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreType.Normal), writer); break;
+            case global::FENRALIO.EALStoreType.Random: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALStoreType.Random), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -80,9 +80,9 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         switch (i32)
         {
             // A zero in the stream reads back as Edge.
-            case 0: return global::FENRALIO.EALStoreType.Edge;
-            case 1: return global::FENRALIO.EALStoreType.Epic;
-            case 2: return global::FENRALIO.EALStoreType.Standard;
+            case 0: return global::FENRALIO.EALStoreType.None;
+            case 1: return global::FENRALIO.EALStoreType.Normal;
+            case 2: return global::FENRALIO.EALStoreType.Random;
             // A 3 or higher is rejected, since only three store types are known here.
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALStoreType), i32); return value;
         }
@@ -94,13 +94,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALTacticType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALTacticType.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.None), writer); break;
-            case global::FENRALIO.EALTacticType.Quick: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.Quick), writer); break;
-            case global::FENRALIO.EALTacticType.Stealth: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.Stealth), writer); break;
-            case global::FENRALIO.EALTacticType.Vanguard: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.Vanguard), writer); break;
+            case global::FENRALIO.EALTacticType.T: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.T), writer); break;
+            case global::FENRALIO.EALTacticType.A: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.A), writer); break;
+            case global::FENRALIO.EALTacticType.Cross: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.Cross), writer); break;
+            case global::FENRALIO.EALTacticType.Pentagon: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTacticType.Pentagon), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -111,10 +111,10 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         switch (i32)
         {
             // Here 0 maps to None, so a zero in the stream reads back as None.
-            case 0: return global::FENRALIO.EALTacticType.None;
-            case 1: return global::FENRALIO.EALTacticType.Quick;
-            case 2: return global::FENRALIO.EALTacticType.Stealth;
-            case 3: return global::FENRALIO.EALTacticType.Vanguard;
+            case 0: return global::FENRALIO.EALTacticType.T;
+            case 1: return global::FENRALIO.EALTacticType.A;
+            case 2: return global::FENRALIO.EALTacticType.Cross;
+            case 3: return global::FENRALIO.EALTacticType.Pentagon;
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALTacticType), i32); return value;
         }
     }
@@ -124,13 +124,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALTargetTeamType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             case global::FENRALIO.EALTargetTeamType.Enemy: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTargetTeamType.Enemy), writer); break;
-            case global::FENRALIO.EALTargetTeamType.Friendly: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTargetTeamType.Friendly), writer); break;
-            case global::FENRALIO.EALTargetTeamType.Neutral: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTargetTeamType.Neutral), writer); break;
-            case global::FENRALIO.EALTargetTeamType.Self: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTargetTeamType.Self), writer); break;
+            case global::FENRALIO.EALTargetTeamType.Ally: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTargetTeamType.Ally), writer); break;
+            case global::FENRALIO.EALTargetTeamType.Both: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTargetTeamType.Both), writer); break;
+            case global::FENRALIO.EALTargetTeamType.AllyIncludeDead: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTargetTeamType.AllyIncludeDead), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -142,9 +142,9 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         {
             // A zero in the stream reads back as Enemy, not as Neutral or Self.
             case 0: return global::FENRALIO.EALTargetTeamType.Enemy;
-            case 1: return global::FENRALIO.EALTargetTeamType.Friendly;
-            case 2: return global::FENRALIO.EALTargetTeamType.Neutral;
-            case 3: return global::FENRALIO.EALTargetTeamType.Self;
+            case 1: return global::FENRALIO.EALTargetTeamType.Ally;
+            case 2: return global::FENRALIO.EALTargetTeamType.Both;
+            case 3: return global::FENRALIO.EALTargetTeamType.AllyIncludeDead;
             // A 4 or higher, or any negative number, is rejected.
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALTargetTeamType), i32); return value;
         }
@@ -155,13 +155,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALThrowType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALThrowType.AtCommander: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.AtCommander), writer); break;
-            case global::FENRALIO.EALThrowType.AtLocation: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.AtLocation), writer); break;
-            case global::FENRALIO.EALThrowType.ByAlly: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.ByAlly), writer); break;
-            case global::FENRALIO.EALThrowType.ByCommander: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.ByCommander), writer); break;
+            case global::FENRALIO.EALThrowType.Throw: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.Throw), writer); break;
+            case global::FENRALIO.EALThrowType.Roll: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.Roll), writer); break;
+            case global::FENRALIO.EALThrowType.Warp: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.Warp), writer); break;
+            case global::FENRALIO.EALThrowType.DelayedWarp: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALThrowType.DelayedWarp), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -173,10 +173,10 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         {
             // A zero reads back as AtCommander. The At and By pairs are told apart only by these
             // numbers.
-            case 0: return global::FENRALIO.EALThrowType.AtCommander;
-            case 1: return global::FENRALIO.EALThrowType.AtLocation;
-            case 2: return global::FENRALIO.EALThrowType.ByAlly;
-            case 3: return global::FENRALIO.EALThrowType.ByCommander;
+            case 0: return global::FENRALIO.EALThrowType.Throw;
+            case 1: return global::FENRALIO.EALThrowType.Roll;
+            case 2: return global::FENRALIO.EALThrowType.Warp;
+            case 3: return global::FENRALIO.EALThrowType.DelayedWarp;
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALThrowType), i32); return value;
         }
     }
@@ -186,12 +186,12 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALTowerDifficulty obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALTowerDifficulty.Easy: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerDifficulty.Easy), writer); break;
+            case global::FENRALIO.EALTowerDifficulty.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerDifficulty.None), writer); break;
             case global::FENRALIO.EALTowerDifficulty.Normal: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerDifficulty.Normal), writer); break;
-            case global::FENRALIO.EALTowerDifficulty.Veteran: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerDifficulty.Veteran), writer); break;
+            case global::FENRALIO.EALTowerDifficulty.Hard: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerDifficulty.Hard), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -203,25 +203,25 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         {
             // Easy is 0 and Veteran is 2. A 3 from a newer stream is rejected, not clamped to the
             // top difficulty.
-            case 0: return global::FENRALIO.EALTowerDifficulty.Easy;
+            case 0: return global::FENRALIO.EALTowerDifficulty.None;
             case 1: return global::FENRALIO.EALTowerDifficulty.Normal;
-            case 2: return global::FENRALIO.EALTowerDifficulty.Veteran;
+            case 2: return global::FENRALIO.EALTowerDifficulty.Hard;
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALTowerDifficulty), i32); return value;
         }
     }
 
     /// <summary>
-    /// The league type has a None member, but None is not the zero value here.
+    /// The league type's None member is the zero value; DeadHeroCount travels as 1.
     /// </summary>
     private static void Write(global::FENRALIO.EALTowerLeagueType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALTowerLeagueType.Kovat: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerLeagueType.Kovat), writer); break;
             case global::FENRALIO.EALTowerLeagueType.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerLeagueType.None), writer); break;
-            case global::FENRALIO.EALTowerLeagueType.Salvo: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerLeagueType.Salvo), writer); break;
-            case global::FENRALIO.EALTowerLeagueType.Sweep: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerLeagueType.Sweep), writer); break;
+            case global::FENRALIO.EALTowerLeagueType.DeadHeroCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerLeagueType.DeadHeroCount), writer); break;
+            case global::FENRALIO.EALTowerLeagueType.ClearDuration: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerLeagueType.ClearDuration), writer); break;
+            case global::FENRALIO.EALTowerLeagueType.FinishTime: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerLeagueType.FinishTime), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -231,12 +231,11 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         value = (global::FENRALIO.EALTowerLeagueType)i32;
         switch (i32)
         {
-            // A zero in the stream reads back as Kovat. None travels as 1. Data that defaults a
-            // number to zero therefore lands on Kovat, not None.
-            case 0: return global::FENRALIO.EALTowerLeagueType.Kovat;
-            case 1: return global::FENRALIO.EALTowerLeagueType.None;
-            case 2: return global::FENRALIO.EALTowerLeagueType.Salvo;
-            case 3: return global::FENRALIO.EALTowerLeagueType.Sweep;
+            // A zero in the stream reads back as None; DeadHeroCount travels as 1.
+            case 0: return global::FENRALIO.EALTowerLeagueType.None;
+            case 1: return global::FENRALIO.EALTowerLeagueType.DeadHeroCount;
+            case 2: return global::FENRALIO.EALTowerLeagueType.ClearDuration;
+            case 3: return global::FENRALIO.EALTowerLeagueType.FinishTime;
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALTowerLeagueType), i32); return value;
         }
     }
@@ -246,14 +245,14 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALTowerMeshType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALTowerMeshType.Default: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Default), writer); break;
-            case global::FENRALIO.EALTowerMeshType.Interior1: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Interior1), writer); break;
-            case global::FENRALIO.EALTowerMeshType.Interior2: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Interior2), writer); break;
-            case global::FENRALIO.EALTowerMeshType.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.None), writer); break;
-            case global::FENRALIO.EALTowerMeshType.Stealth: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Stealth), writer); break;
+            case global::FENRALIO.EALTowerMeshType.Normal: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Normal), writer); break;
+            case global::FENRALIO.EALTowerMeshType.MiddleBoss: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.MiddleBoss), writer); break;
+            case global::FENRALIO.EALTowerMeshType.Boss: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Boss), writer); break;
+            case global::FENRALIO.EALTowerMeshType.Top: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Top), writer); break;
+            case global::FENRALIO.EALTowerMeshType.Bottom: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTowerMeshType.Bottom), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -264,11 +263,11 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         switch (i32)
         {
             // A zero reads back as Default. None is 3.
-            case 0: return global::FENRALIO.EALTowerMeshType.Default;
-            case 1: return global::FENRALIO.EALTowerMeshType.Interior1;
-            case 2: return global::FENRALIO.EALTowerMeshType.Interior2;
-            case 3: return global::FENRALIO.EALTowerMeshType.None;
-            case 4: return global::FENRALIO.EALTowerMeshType.Stealth;
+            case 0: return global::FENRALIO.EALTowerMeshType.Normal;
+            case 1: return global::FENRALIO.EALTowerMeshType.MiddleBoss;
+            case 2: return global::FENRALIO.EALTowerMeshType.Boss;
+            case 3: return global::FENRALIO.EALTowerMeshType.Top;
+            case 4: return global::FENRALIO.EALTowerMeshType.Bottom;
             // A 5 or higher is rejected.
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALTowerMeshType), i32); return value;
         }
@@ -279,15 +278,15 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALTransitMoveType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALTransitMoveType.Clockwise: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Clockwise), writer); break;
-            case global::FENRALIO.EALTransitMoveType.Linear: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Linear), writer); break;
-            case global::FENRALIO.EALTransitMoveType.Linear2: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Linear2), writer); break;
             case global::FENRALIO.EALTransitMoveType.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.None), writer); break;
-            case global::FENRALIO.EALTransitMoveType.Right: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Right), writer); break;
-            case global::FENRALIO.EALTransitMoveType.Up: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Up), writer); break;
+            case global::FENRALIO.EALTransitMoveType.Run: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Run), writer); break;
+            case global::FENRALIO.EALTransitMoveType.Warp: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Warp), writer); break;
+            case global::FENRALIO.EALTransitMoveType.AttackableRun: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.AttackableRun), writer); break;
+            case global::FENRALIO.EALTransitMoveType.Fly: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.Fly), writer); break;
+            case global::FENRALIO.EALTransitMoveType.WayRun: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTransitMoveType.WayRun), writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -297,13 +296,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
         value = (global::FENRALIO.EALTransitMoveType)i32;
         switch (i32)
         {
-            // A zero reads back as Clockwise. None is 3, so a zero does not mean no movement.
-            case 0: return global::FENRALIO.EALTransitMoveType.Clockwise;
-            case 1: return global::FENRALIO.EALTransitMoveType.Linear;
-            case 2: return global::FENRALIO.EALTransitMoveType.Linear2;
-            case 3: return global::FENRALIO.EALTransitMoveType.None;
-            case 4: return global::FENRALIO.EALTransitMoveType.Right;
-            case 5: return global::FENRALIO.EALTransitMoveType.Up;
+            // A zero reads back as None; AttackableRun is 3.
+            case 0: return global::FENRALIO.EALTransitMoveType.None;
+            case 1: return global::FENRALIO.EALTransitMoveType.Run;
+            case 2: return global::FENRALIO.EALTransitMoveType.Warp;
+            case 3: return global::FENRALIO.EALTransitMoveType.AttackableRun;
+            case 4: return global::FENRALIO.EALTransitMoveType.Fly;
+            case 5: return global::FENRALIO.EALTransitMoveType.WayRun;
             // Only 0 to 5 are known. A 6 or higher, or any negative number, is rejected.
             default: source.ThrowEnumException(typeof(global::FENRALIO.EALTransitMoveType), i32); return value;
         }
@@ -315,77 +314,77 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static void Write(global::FENRALIO.EALTriggerType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::FENRALIO.EALTriggerType.Active: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Active), writer); break;
-            case global::FENRALIO.EALTriggerType.Aggression: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Aggression), writer); break;
-            case global::FENRALIO.EALTriggerType.Ancestral: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Ancestral), writer); break;
+            case global::FENRALIO.EALTriggerType.SkillReady: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SkillReady), writer); break;
+            case global::FENRALIO.EALTriggerType.SkillHit: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SkillHit), writer); break;
+            case global::FENRALIO.EALTriggerType.SkillUse: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SkillUse), writer); break;
             // And and Or are accepted here like any other member. This switch treats every member
             // as a single number and writes nothing else.
-            case global::FENRALIO.EALTriggerType.And: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.And), writer); break;
-            case global::FENRALIO.EALTriggerType.ArmorAbsorption: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.ArmorAbsorption), writer); break;
-            case global::FENRALIO.EALTriggerType.ArmorResistance: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.ArmorResistance), writer); break;
-            case global::FENRALIO.EALTriggerType.AttackCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AttackCount), writer); break;
-            case global::FENRALIO.EALTriggerType.Attribute: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Attribute), writer); break;
-            case global::FENRALIO.EALTriggerType.BonusCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.BonusCount), writer); break;
-            case global::FENRALIO.EALTriggerType.BonusThreshold: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.BonusThreshold), writer); break;
-            case global::FENRALIO.EALTriggerType.CrownClaimed: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.CrownClaimed), writer); break;
-            case global::FENRALIO.EALTriggerType.Damaged: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Damaged), writer); break;
-            case global::FENRALIO.EALTriggerType.DamageType: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.DamageType), writer); break;
-            case global::FENRALIO.EALTriggerType.DistanceUnit: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.DistanceUnit), writer); break;
-            case global::FENRALIO.EALTriggerType.DuplicateCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.DuplicateCount), writer); break;
-            case global::FENRALIO.EALTriggerType.DynamicCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.DynamicCount), writer); break;
-            case global::FENRALIO.EALTriggerType.EffectOver: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.EffectOver), writer); break;
-            case global::FENRALIO.EALTriggerType.EffectSucceed: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.EffectSucceed), writer); break;
-            case global::FENRALIO.EALTriggerType.EffectTick: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.EffectTick), writer); break;
-            case global::FENRALIO.EALTriggerType.EnergyCost: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.EnergyCost), writer); break;
-            case global::FENRALIO.EALTriggerType.EnergyCostPer: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.EnergyCostPer), writer); break;
-            case global::FENRALIO.EALTriggerType.FactionType: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.FactionType), writer); break;
-            case global::FENRALIO.EALTriggerType.FearMask: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.FearMask), writer); break;
-            case global::FENRALIO.EALTriggerType.GameTime: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.GameTime), writer); break;
-            case global::FENRALIO.EALTriggerType.GroupCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.GroupCount), writer); break;
-            case global::FENRALIO.EALTriggerType.HasAttribute: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.HasAttribute), writer); break;
-            case global::FENRALIO.EALTriggerType.HasLife: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.HasLife), writer); break;
-            case global::FENRALIO.EALTriggerType.HomeBase: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.HomeBase), writer); break;
-            case global::FENRALIO.EALTriggerType.HotspotSkin: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.HotspotSkin), writer); break;
-            case global::FENRALIO.EALTriggerType.InCombat: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.InCombat), writer); break;
-            case global::FENRALIO.EALTriggerType.IsAlive: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsAlive), writer); break;
-            case global::FENRALIO.EALTriggerType.IsBehindCover: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsBehindCover), writer); break;
-            case global::FENRALIO.EALTriggerType.IsCamo: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsCamo), writer); break;
-            case global::FENRALIO.EALTriggerType.IsCritical: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsCritical), writer); break;
-            case global::FENRALIO.EALTriggerType.IsDetected: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsDetected), writer); break;
-            case global::FENRALIO.EALTriggerType.IsDualWielding: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsDualWielding), writer); break;
-            case global::FENRALIO.EALTriggerType.IsEquipped: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsEquipped), writer); break;
-            case global::FENRALIO.EALTriggerType.IsInSentry: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsInSentry), writer); break;
-            case global::FENRALIO.EALTriggerType.IsRequired: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsRequired), writer); break;
-            case global::FENRALIO.EALTriggerType.IsStunned: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsStunned), writer); break;
-            case global::FENRALIO.EALTriggerType.IsUnseen: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsUnseen), writer); break;
-            case global::FENRALIO.EALTriggerType.IsValid: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsValid), writer); break;
-            case global::FENRALIO.EALTriggerType.IsWeaponToggled: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.IsWeaponToggled), writer); break;
-            case global::FENRALIO.EALTriggerType.Level: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Level), writer); break;
-            case global::FENRALIO.EALTriggerType.LifeStolen: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.LifeStolen), writer); break;
-            case global::FENRALIO.EALTriggerType.MaxEnergyCost: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.MaxEnergyCost), writer); break;
-            case global::FENRALIO.EALTriggerType.MaxRange: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.MaxRange), writer); break;
-            case global::FENRALIO.EALTriggerType.MinEnergyCost: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.MinEnergyCost), writer); break;
-            case global::FENRALIO.EALTriggerType.MinRange: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.MinRange), writer); break;
-            case global::FENRALIO.EALTriggerType.MissCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.MissCount), writer); break;
-            case global::FENRALIO.EALTriggerType.NamedUniqueType: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.NamedUniqueType), writer); break;
-            case global::FENRALIO.EALTriggerType.NearPOI: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.NearPOI), writer); break;
-            case global::FENRALIO.EALTriggerType.NonContact: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.NonContact), writer); break;
-            case global::FENRALIO.EALTriggerType.Or: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Or), writer); break;
-            case global::FENRALIO.EALTriggerType.PercentChance: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.PercentChance), writer); break;
-            case global::FENRALIO.EALTriggerType.PersonaType: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.PersonaType), writer); break;
-            case global::FENRALIO.EALTriggerType.Pillaged: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Pillaged), writer); break;
-            case global::FENRALIO.EALTriggerType.Points: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Points), writer); break;
-            case global::FENRALIO.EALTriggerType.Rail: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Rail), writer); break;
-            case global::FENRALIO.EALTriggerType.ScalingCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.ScalingCount), writer); break;
-            case global::FENRALIO.EALTriggerType.SecondaryAttribute: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SecondaryAttribute), writer); break;
-            case global::FENRALIO.EALTriggerType.SkinType: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SkinType), writer); break;
-            case global::FENRALIO.EALTriggerType.StatusEffect: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.StatusEffect), writer); break;
-            case global::FENRALIO.EALTriggerType.Tactic: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tactic), writer); break;
-            case global::FENRALIO.EALTriggerType.TagCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.TagCount), writer); break;
-            case global::FENRALIO.EALTriggerType.TargetAlliance: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.TargetAlliance), writer); break;
+            case global::FENRALIO.EALTriggerType.SkillFinish: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SkillFinish), writer); break;
+            case global::FENRALIO.EALTriggerType.SkillHit_WithSkillCategory: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SkillHit_WithSkillCategory), writer); break;
+            case global::FENRALIO.EALTriggerType.SkillUse_WithSkillCategory: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.SkillUse_WithSkillCategory), writer); break;
+            case global::FENRALIO.EALTriggerType.PhaseEnd: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.PhaseEnd), writer); break;
+            case global::FENRALIO.EALTriggerType.PhaseStart: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.PhaseStart), writer); break;
+            case global::FENRALIO.EALTriggerType.AttachEffect_Flag: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AttachEffect_Flag), writer); break;
+            case global::FENRALIO.EALTriggerType.AttachEffect_FlagCategory: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AttachEffect_FlagCategory), writer); break;
+            case global::FENRALIO.EALTriggerType.AttachEffect_Alias: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AttachEffect_Alias), writer); break;
+            case global::FENRALIO.EALTriggerType.InputActiveSkill: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.InputActiveSkill), writer); break;
+            case global::FENRALIO.EALTriggerType.UI_ActivateSkill_EndShow: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.UI_ActivateSkill_EndShow), writer); break;
+            case global::FENRALIO.EALTriggerType.UI_ActivateSkill: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.UI_ActivateSkill), writer); break;
+            case global::FENRALIO.EALTriggerType.ChangeEvent_LegionLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.ChangeEvent_LegionLevel), writer); break;
+            case global::FENRALIO.EALTriggerType.StageClear: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.StageClear), writer); break;
+            case global::FENRALIO.EALTriggerType.Success_Gacha: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Success_Gacha), writer); break;
+            case global::FENRALIO.EALTriggerType.Success_Gacha_Result: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Success_Gacha_Result), writer); break;
+            case global::FENRALIO.EALTriggerType.Success_LegionName: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Success_LegionName), writer); break;
+            case global::FENRALIO.EALTriggerType.Enter_Lobby: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Enter_Lobby), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_ChangePage: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_ChangePage), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_StageClear: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_StageClear), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_Complete: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_Complete), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_Gacha: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_Gacha), writer); break;
+            case global::FENRALIO.EALTriggerType.ChangeNickNameSuccess: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.ChangeNickNameSuccess), writer); break;
+            case global::FENRALIO.EALTriggerType.StageFinish_Region: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.StageFinish_Region), writer); break;
+            case global::FENRALIO.EALTriggerType.Adventure_Page: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Adventure_Page), writer); break;
+            case global::FENRALIO.EALTriggerType.AdventurePattern_Popup: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AdventurePattern_Popup), writer); break;
+            case global::FENRALIO.EALTriggerType.AdventurePattern_Popup_ClearLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AdventurePattern_Popup_ClearLevel), writer); break;
+            case global::FENRALIO.EALTriggerType.AdventureStageOpenShowComplete: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AdventureStageOpenShowComplete), writer); break;
+            case global::FENRALIO.EALTriggerType.EpicStage_popup: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.EpicStage_popup), writer); break;
+            case global::FENRALIO.EALTriggerType.Request_Equip_Item: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Request_Equip_Item), writer); break;
+            case global::FENRALIO.EALTriggerType.Request_Hero_Fuse: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Request_Hero_Fuse), writer); break;
+            case global::FENRALIO.EALTriggerType.Request_Hero_GradeUp: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Request_Hero_GradeUp), writer); break;
+            case global::FENRALIO.EALTriggerType.HpLow: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.HpLow), writer); break;
+            case global::FENRALIO.EALTriggerType.Dead: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Dead), writer); break;
+            case global::FENRALIO.EALTriggerType.Timer: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Timer), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_OpenPopup: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_OpenPopup), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_ClosePopup: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_ClosePopup), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_OverlayLoadingComlete: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_OverlayLoadingComlete), writer); break;
+            case global::FENRALIO.EALTriggerType.Friend_ResponseRecommend: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Friend_ResponseRecommend), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_LegionLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_LegionLevel), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_HaveHero: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_HaveHero), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_HaveItem: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_HaveItem), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_EnterCharacterSelection: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_EnterCharacterSelection), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_EnterAdventure: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_EnterAdventure), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_CompleteTutorial: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_CompleteTutorial), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_UnCompleteTutorial: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_UnCompleteTutorial), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_EpicQuest: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_EpicQuest), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_InventoryItem: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_InventoryItem), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_SkillCategory: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_SkillCategory), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_IsMaxHeroDeck: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_IsMaxHeroDeck), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_IsClearStage: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_IsClearStage), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_IsEmptyFortressPopup: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_IsEmptyFortressPopup), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_IsGuestUser: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_IsGuestUser), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_HasFriend: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_HasFriend), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_HasRecommendFriend: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_HasRecommendFriend), writer); break;
+            case global::FENRALIO.EALTriggerType.Condition_NotExistRecommendFriend: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Condition_NotExistRecommendFriend), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_OverlayOpen: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_OverlayOpen), writer); break;
+            case global::FENRALIO.EALTriggerType.AttachTrigger_DetachEffectCatWithNoneHit: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.AttachTrigger_DetachEffectCatWithNoneHit), writer); break;
+            case global::FENRALIO.EALTriggerType.Fortress_SelectedBuilding: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Fortress_SelectedBuilding), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_Equip: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_Equip), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_OverlayClose: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_OverlayClose), writer); break;
+            case global::FENRALIO.EALTriggerType.RetryExplore_EnableInZonePattern: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.RetryExplore_EnableInZonePattern), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_OverlayOpenStart: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_OverlayOpenStart), writer); break;
+            case global::FENRALIO.EALTriggerType.Tutorial_OverlayOpenFinish: global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::FENRALIO.EALTriggerType.Tutorial_OverlayOpenFinish), writer); break;
             // A trigger value outside the 66 listed members is reported here and does not reach
             // the stream.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;

@@ -23,187 +23,187 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALTriggerType.Interact;
+                c = EALTriggerType.SkillReady;
                 break;
             case 1:
-                c = EALTriggerType.Sight;
+                c = EALTriggerType.SkillHit;
                 break;
             case 2:
-                c = EALTriggerType.GridEvent;
+                c = EALTriggerType.SkillUse;
                 break;
             case 3:
-                c = EALTriggerType.SightNoWall;
+                c = EALTriggerType.SkillFinish;
                 break;
             case 4:
-                c = EALTriggerType.HitWall;
+                c = EALTriggerType.SkillHit_WithSkillCategory;
                 break;
             case 5:
-                c = EALTriggerType.WayPointMoveEvent;
+                c = EALTriggerType.SkillUse_WithSkillCategory;
                 break;
             case 6:
-                c = EALTriggerType.HJSightEvent;
+                c = EALTriggerType.PhaseEnd;
                 break;
             case 7:
-                c = EALTriggerType.HJSightLeaveEvent;
+                c = EALTriggerType.PhaseStart;
                 break;
             case 8:
-                c = EALTriggerType.PlayerAutoMove;
+                c = EALTriggerType.AttachEffect_Flag;
                 break;
             case 9:
-                c = EALTriggerType.PlayerAutoEnd;
+                c = EALTriggerType.AttachEffect_FlagCategory;
                 break;
             case 10:
-                c = EALTriggerType.HZSightEvent;
+                c = EALTriggerType.AttachEffect_Alias;
                 break;
             case 11:
-                c = EALTriggerType.HZSightLeaveEvent;
+                c = EALTriggerType.InputActiveSkill;
                 break;
             case 12:
-                c = EALTriggerType.HZCounterAttack;
+                c = EALTriggerType.UI_ActivateSkill_EndShow;
                 break;
             case 13:
-                c = EALTriggerType.OpeningEnd;
+                c = EALTriggerType.UI_ActivateSkill;
                 break;
             case 14:
-                c = EALTriggerType.DefeatUnit;
+                c = EALTriggerType.ChangeEvent_LegionLevel;
                 break;
             case 15:
-                c = EALTriggerType.DefeatTeam;
+                c = EALTriggerType.StageClear;
                 break;
             case 16:
-                c = EALTriggerType.AcceptQuest;
+                c = EALTriggerType.Success_Gacha;
                 break;
             case 17:
-                c = EALTriggerType.FinishQuest;
+                c = EALTriggerType.Success_Gacha_Result;
                 break;
             case 18:
-                c = EALTriggerType.BGMScore;
+                c = EALTriggerType.Success_LegionName;
                 break;
             case 19:
-                c = EALTriggerType.EnterBarrage;
+                c = EALTriggerType.Enter_Lobby;
                 break;
             case 20:
-                c = EALTriggerType.IsInBarrage;
+                c = EALTriggerType.Tutorial_ChangePage;
                 break;
             case 21:
-                c = EALTriggerType.IsInWindow;
+                c = EALTriggerType.Tutorial_StageClear;
                 break;
             case 22:
-                c = EALTriggerType.AllMonstersDead;
+                c = EALTriggerType.Tutorial_Complete;
                 break;
             case 23:
-                c = EALTriggerType.TouchTeamHero;
+                c = EALTriggerType.Tutorial_Gacha;
                 break;
             case 24:
-                c = EALTriggerType.UnitHit;
+                c = EALTriggerType.ChangeNickNameSuccess;
                 break;
             case 25:
-                c = EALTriggerType.UnitTurn;
+                c = EALTriggerType.StageFinish_Region;
                 break;
             case 26:
-                c = EALTriggerType.UnitSight;
+                c = EALTriggerType.Adventure_Page;
                 break;
             case 27:
-                c = EALTriggerType.UnitGridEvent;
+                c = EALTriggerType.AdventurePattern_Popup;
                 break;
             case 28:
-                c = EALTriggerType.UnitCollision;
+                c = EALTriggerType.AdventurePattern_Popup_ClearLevel;
                 break;
             case 29:
-                c = EALTriggerType.UnitAllAct;
+                c = EALTriggerType.AdventureStageOpenShowComplete;
                 break;
             case 30:
-                c = EALTriggerType.UnitDeath;
+                c = EALTriggerType.EpicStage_popup;
                 break;
             case 31:
-                c = EALTriggerType.TVEvent;
+                c = EALTriggerType.Request_Equip_Item;
                 break;
             case 32:
-                c = EALTriggerType.MaxHP;
+                c = EALTriggerType.Request_Hero_Fuse;
                 break;
             case 33:
-                c = EALTriggerType.MaxMP;
+                c = EALTriggerType.Request_Hero_GradeUp;
                 break;
             case 34:
-                c = EALTriggerType.HP;
+                c = EALTriggerType.HpLow;
                 break;
             case 35:
-                c = EALTriggerType.MP;
+                c = EALTriggerType.Dead;
                 break;
             case 36:
-                c = EALTriggerType.UnitLookingAtTarget;
+                c = EALTriggerType.Timer;
                 break;
             case 37:
-                c = EALTriggerType.UnitInBarrage;
+                c = EALTriggerType.Tutorial_OpenPopup;
                 break;
             case 38:
-                c = EALTriggerType.UnitInWindow;
+                c = EALTriggerType.Tutorial_ClosePopup;
                 break;
             case 39:
-                c = EALTriggerType.EventOnEndPlayerTurn;
+                c = EALTriggerType.Tutorial_OverlayLoadingComlete;
                 break;
             case 40:
-                c = EALTriggerType.EventOnEndEnemyTurn;
+                c = EALTriggerType.Friend_ResponseRecommend;
                 break;
             case 41:
-                c = EALTriggerType.EventOnEndOtherTurn;
+                c = EALTriggerType.Condition_LegionLevel;
                 break;
             case 42:
-                c = EALTriggerType.ModPara;
+                c = EALTriggerType.Condition_HaveHero;
                 break;
             case 43:
-                c = EALTriggerType.BuffLayer;
+                c = EALTriggerType.Condition_HaveItem;
                 break;
             case 44:
-                c = EALTriggerType.KillUnitNum;
+                c = EALTriggerType.Condition_EnterCharacterSelection;
                 break;
             case 45:
-                c = EALTriggerType.UnitMove2Grid;
+                c = EALTriggerType.Condition_EnterAdventure;
                 break;
             case 46:
-                c = EALTriggerType.Move2Grid;
+                c = EALTriggerType.Condition_CompleteTutorial;
                 break;
             case 47:
-                c = EALTriggerType.UnitInWindowBySkill;
+                c = EALTriggerType.Condition_UnCompleteTutorial;
                 break;
             case 48:
-                c = EALTriggerType.IsInWindowBySkill;
+                c = EALTriggerType.Condition_EpicQuest;
                 break;
             case 49:
-                c = EALTriggerType.UnitInTimeLine;
+                c = EALTriggerType.Condition_InventoryItem;
                 break;
             case 50:
-                c = EALTriggerType.TouchPlayer;
+                c = EALTriggerType.Condition_SkillCategory;
                 break;
             case 51:
-                c = EALTriggerType.TouchRealPlayer;
+                c = EALTriggerType.Condition_IsMaxHeroDeck;
                 break;
             case 52:
-                c = EALTriggerType.AllEnermyInFog;
+                c = EALTriggerType.Condition_IsClearStage;
                 break;
             case 53:
-                c = EALTriggerType.EnterWindow;
+                c = EALTriggerType.Condition_IsEmptyFortressPopup;
                 break;
             case 54:
-                c = EALTriggerType.CounterHurter;
+                c = EALTriggerType.Condition_IsGuestUser;
                 break;
             case 55:
-                c = EALTriggerType.UIStartLogic;
+                c = EALTriggerType.Condition_HasFriend;
                 break;
             case 56:
-                c = EALTriggerType.UnitInPos;
+                c = EALTriggerType.Condition_HasRecommendFriend;
                 break;
             case 57:
-                c = EALTriggerType.Sliding;
+                c = EALTriggerType.Condition_NotExistRecommendFriend;
                 break;
             case 58:
-                c = EALTriggerType.UnitPassBy;
+                c = EALTriggerType.Tutorial_OverlayOpen;
                 break;
             case 59:
-                c = EALTriggerType.EnterPlayerCutting;
+                c = EALTriggerType.AttachTrigger_DetachEffectCatWithNoneHit;
                 break;
             case 60:
-                c = EALTriggerType.BornComplete;
+                c = EALTriggerType.Fortress_SelectedBuilding;
                 break;
             // Numbers 61 through 65 are cast straight to the enum rather than matched by name. For
             // this range the wire number must equal the member's underlying value, so renumbering
@@ -236,10 +236,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALTutorialLobbyPageType.Mail:
+            case EALTutorialLobbyPageType.LobbyAdventureWorld:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALTutorialLobbyPageType.Chapter:
+            case EALTutorialLobbyPageType.LobbyFortress:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             // A value outside the named members, such as an integer cast to this enum, is rejected
@@ -261,10 +261,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALTutorialLobbyPageType.Mail;
+                c = EALTutorialLobbyPageType.LobbyAdventureWorld;
                 break;
             case 1:
-                c = EALTutorialLobbyPageType.Chapter;
+                c = EALTutorialLobbyPageType.LobbyFortress;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALTutorialLobbyPageType), d);
@@ -282,10 +282,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALTutorialStageType.ST_BATTLE:
+            case EALTutorialStageType.Lobby:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALTutorialStageType.ST_STORY:
+            case EALTutorialStageType.EpicStage:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             default:
@@ -301,10 +301,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALTutorialStageType.ST_BATTLE;
+                c = EALTutorialStageType.Lobby;
                 break;
             case 1:
-                c = EALTutorialStageType.ST_STORY;
+                c = EALTutorialStageType.EpicStage;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALTutorialStageType), d);
@@ -321,10 +321,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALTutorialUIType.Police:
+            case EALTutorialUIType.Popup:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALTutorialUIType.Interrogation:
+            case EALTutorialUIType.Layout:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             default:
@@ -340,10 +340,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALTutorialUIType.Police;
+                c = EALTutorialUIType.Popup;
                 break;
             case 1:
-                c = EALTutorialUIType.Interrogation;
+                c = EALTutorialUIType.Layout;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALTutorialUIType), d);
@@ -361,13 +361,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALUIHeroBookType.NONE:
+            case EALUIHeroBookType.LevelMax:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALUIHeroBookType.OPEN:
+            case EALUIHeroBookType.StoryTeam:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case EALUIHeroBookType.LOSED:
+            case EALUIHeroBookType.Attribute:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
             default:
@@ -383,13 +383,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALUIHeroBookType.NONE;
+                c = EALUIHeroBookType.LevelMax;
                 break;
             case 1:
-                c = EALUIHeroBookType.OPEN;
+                c = EALUIHeroBookType.StoryTeam;
                 break;
             case 2:
-                c = EALUIHeroBookType.LOSED;
+                c = EALUIHeroBookType.Attribute;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALUIHeroBookType), d);
@@ -406,13 +406,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALUIStartLogic.None:
+            case EALUIStartLogic.Auth:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALUIStartLogic.Start:
+            case EALUIStartLogic.Lobby:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case EALUIStartLogic.Exit:
+            case EALUIStartLogic.BattleStage:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
             default:
@@ -428,13 +428,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALUIStartLogic.None;
+                c = EALUIStartLogic.Auth;
                 break;
             case 1:
-                c = EALUIStartLogic.Start;
+                c = EALUIStartLogic.Lobby;
                 break;
             case 2:
-                c = EALUIStartLogic.Exit;
+                c = EALUIStartLogic.BattleStage;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALUIStartLogic), d);
@@ -452,25 +452,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALUIStartLogicType.Common:
+            case EALUIStartLogicType.Auth:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALUIStartLogicType.Mail:
+            case EALUIStartLogicType.Lobby:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case EALUIStartLogicType.Task:
+            case EALUIStartLogicType.BattleStage:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case EALUIStartLogicType.BattlePrepare:
+            case EALUIStartLogicType.Prologue:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case EALUIStartLogicType.BattleHalfWinOvered:
+            case EALUIStartLogicType.BattleStagePortrait:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case EALUIStartLogicType.BattleReplayStart:
+            case EALUIStartLogicType.PreviewStage:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case EALUIStartLogicType.BattleInWin:
+            case EALUIStartLogicType.MaxCount:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
             default:
@@ -489,25 +489,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALUIStartLogicType.Common;
+                c = EALUIStartLogicType.Auth;
                 break;
             case 1:
-                c = EALUIStartLogicType.Mail;
+                c = EALUIStartLogicType.Lobby;
                 break;
             case 2:
-                c = EALUIStartLogicType.Task;
+                c = EALUIStartLogicType.BattleStage;
                 break;
             case 3:
-                c = EALUIStartLogicType.BattlePrepare;
+                c = EALUIStartLogicType.Prologue;
                 break;
             case 4:
-                c = EALUIStartLogicType.BattleHalfWinOvered;
+                c = EALUIStartLogicType.BattleStagePortrait;
                 break;
             case 5:
-                c = EALUIStartLogicType.BattleReplayStart;
+                c = EALUIStartLogicType.PreviewStage;
                 break;
             case 6:
-                c = EALUIStartLogicType.BattleInWin;
+                c = EALUIStartLogicType.MaxCount;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALUIStartLogicType), d);
@@ -524,10 +524,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALWayPointMoveEventType.Before:
+            case EALWayPointMoveEventType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALWayPointMoveEventType.After:
+            case EALWayPointMoveEventType.RegionText:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             default:
@@ -543,10 +543,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALWayPointMoveEventType.Before;
+                c = EALWayPointMoveEventType.None;
                 break;
             case 1:
-                c = EALWayPointMoveEventType.After;
+                c = EALWayPointMoveEventType.RegionText;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALWayPointMoveEventType), d);
@@ -563,10 +563,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case EALWildCardType.Default:
+            case EALWildCardType.FriendOrTrialHero:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case EALWildCardType.Query:
+            case EALWildCardType.MyHero:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             default:
@@ -582,10 +582,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         switch (d)
         {
             case 0:
-                c = EALWildCardType.Default;
+                c = EALWildCardType.FriendOrTrialHero;
                 break;
             case 1:
-                c = EALWildCardType.Query;
+                c = EALWildCardType.MyHero;
                 break;
             default:
                 b.ThrowEnumException(typeof(EALWildCardType), d);

@@ -8,7 +8,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel{
     /// positional, so inserting a type in the middle renumbers every later case. The same number
     /// must denote the same type wherever keys are issued, or a stream is read as the wrong type.
     /// </summary>
-    protected internal override object Deserialize(int modelKey, object value, ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int modelKey, object value, ProtoBuf.ProtoReader source) {
         switch (modelKey)
         {
             // The record cases cast without the null check the enum cases use. That only works

@@ -12,10 +12,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // These four locals start at the wire value 0 of each enum. A recognised value overwrites
         // them before they are assigned to data, so the start values are never stored on their
         // own.
-        FENRALIO.EALAdminEventType ealadmineventType = FENRALIO.EALAdminEventType.ALL;
-        FENRALIO.EALAdminContentType ealadmincontentType = FENRALIO.EALAdminContentType.CONTENT_PLAN;
-        FENRALIO.EALAdminOperationType ealadminoperationType = FENRALIO.EALAdminOperationType.CHECK_GAME_PARAM;
-        FENRALIO.EALAdminOpenType ealadminopenType = FENRALIO.EALAdminOpenType.DAY_AFTER_JOIN;
+        FENRALIO.EALAdminEventType ealadmineventType = FENRALIO.EALAdminEventType.Buff;
+        FENRALIO.EALAdminContentType ealadmincontentType = FENRALIO.EALAdminContentType.None;
+        FENRALIO.EALAdminOperationType ealadminoperationType = FENRALIO.EALAdminOperationType.None;
+        FENRALIO.EALAdminOpenType ealadminopenType = FENRALIO.EALAdminOpenType.None;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-message, and
         // that ends the loop. Fields may arrive in any order, and a field that repeats simply
         // overwrites the earlier value.
@@ -62,13 +62,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     // makes ThrowEnumException throw, and the assignment below it never runs.
                     switch (__info_eventType) {
                         case 0:
-                            ealadmineventType = EALAdminEventType.ALL;
+                            ealadmineventType = EALAdminEventType.Buff;
                             break;
                         case 1:
-                            ealadmineventType = EALAdminEventType.USER_PRESET;
+                            ealadmineventType = EALAdminEventType.Open;
                             break;
                         case 2:
-                            ealadmineventType = EALAdminEventType.NON_USER;
+                            ealadmineventType = EALAdminEventType.Item;
                             break;
                         default:
                             // ThrowEnumException is expected to throw, so the break after it is
@@ -93,31 +93,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     // 13 and 14, or they will decode the same number differently.
                     switch (__info_contentType_1) {
                         case 0:
-                            ealadmincontentType = EALAdminContentType.CONTENT_PLAN;
+                            ealadmincontentType = EALAdminContentType.None;
                             break;
                         case 1:
-                            ealadmincontentType = EALAdminContentType.REWARD_GROUP;
+                            ealadmincontentType = EALAdminContentType.Adventure;
                             break;
                         case 2:
-                            ealadmincontentType = EALAdminContentType.STAGE;
+                            ealadmincontentType = EALAdminContentType.Arena;
                             break;
                         case 3:
-                            ealadmincontentType = EALAdminContentType.QUEST;
+                            ealadmincontentType = EALAdminContentType.Dungeon;
                             break;
                         case 4:
-                            ealadmincontentType = EALAdminContentType.TOWER;
+                            ealadmincontentType = EALAdminContentType.Raid;
                             break;
                         case 5:
-                            ealadmincontentType = EALAdminContentType.COLOSSUS;
+                            ealadmincontentType = EALAdminContentType.Epic;
                             break;
                         case 6:
-                            ealadmincontentType = EALAdminContentType.MATERIAL_TRAINING;
+                            ealadmincontentType = EALAdminContentType.EternityTower;
                             break;
                         case 7:
-                            ealadmincontentType = EALAdminContentType.BUFF_EFFECT;
+                            ealadmincontentType = EALAdminContentType.Rival;
                             break;
                         case 8:
-                            ealadmincontentType = EALAdminContentType.BUNDLE_ITEM;
+                            ealadmincontentType = EALAdminContentType.All;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (FENRALIO.EALAdminContentType), __info_contentType_1);
@@ -224,31 +224,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     int __info_contentType_2 = reader.ReadInt32();
                     switch (__info_contentType_2) {
                         case 0:
-                            ealadmincontentType = EALAdminContentType.CONTENT_PLAN;
+                            ealadmincontentType = EALAdminContentType.None;
                             break;
                         case 1:
-                            ealadmincontentType = EALAdminContentType.REWARD_GROUP;
+                            ealadmincontentType = EALAdminContentType.Adventure;
                             break;
                         case 2:
-                            ealadmincontentType = EALAdminContentType.STAGE;
+                            ealadmincontentType = EALAdminContentType.Arena;
                             break;
                         case 3:
-                            ealadmincontentType = EALAdminContentType.QUEST;
+                            ealadmincontentType = EALAdminContentType.Dungeon;
                             break;
                         case 4:
-                            ealadmincontentType = EALAdminContentType.TOWER;
+                            ealadmincontentType = EALAdminContentType.Raid;
                             break;
                         case 5:
-                            ealadmincontentType = EALAdminContentType.COLOSSUS;
+                            ealadmincontentType = EALAdminContentType.Epic;
                             break;
                         case 6:
-                            ealadmincontentType = EALAdminContentType.MATERIAL_TRAINING;
+                            ealadmincontentType = EALAdminContentType.EternityTower;
                             break;
                         case 7:
-                            ealadmincontentType = EALAdminContentType.BUFF_EFFECT;
+                            ealadmincontentType = EALAdminContentType.Rival;
                             break;
                         case 8:
-                            ealadmincontentType = EALAdminContentType.BUNDLE_ITEM;
+                            ealadmincontentType = EALAdminContentType.All;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (FENRALIO.EALAdminContentType), __info_contentType_2);
@@ -268,31 +268,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     int __info_contentType_3 = reader.ReadInt32();
                     switch (__info_contentType_3) {
                         case 0:
-                            ealadmincontentType = EALAdminContentType.CONTENT_PLAN;
+                            ealadmincontentType = EALAdminContentType.None;
                             break;
                         case 1:
-                            ealadmincontentType = EALAdminContentType.REWARD_GROUP;
+                            ealadmincontentType = EALAdminContentType.Adventure;
                             break;
                         case 2:
-                            ealadmincontentType = EALAdminContentType.STAGE;
+                            ealadmincontentType = EALAdminContentType.Arena;
                             break;
                         case 3:
-                            ealadmincontentType = EALAdminContentType.QUEST;
+                            ealadmincontentType = EALAdminContentType.Dungeon;
                             break;
                         case 4:
-                            ealadmincontentType = EALAdminContentType.TOWER;
+                            ealadmincontentType = EALAdminContentType.Raid;
                             break;
                         case 5:
-                            ealadmincontentType = EALAdminContentType.COLOSSUS;
+                            ealadmincontentType = EALAdminContentType.Epic;
                             break;
                         case 6:
-                            ealadmincontentType = EALAdminContentType.MATERIAL_TRAINING;
+                            ealadmincontentType = EALAdminContentType.EternityTower;
                             break;
                         case 7:
-                            ealadmincontentType = EALAdminContentType.BUFF_EFFECT;
+                            ealadmincontentType = EALAdminContentType.Rival;
                             break;
                         case 8:
-                            ealadmincontentType = EALAdminContentType.BUNDLE_ITEM;
+                            ealadmincontentType = EALAdminContentType.All;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (FENRALIO.EALAdminContentType), __info_contentType_3);
@@ -312,31 +312,31 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     int __info_contentType_4 = reader.ReadInt32();
                     switch (__info_contentType_4) {
                         case 0:
-                            ealadmincontentType = EALAdminContentType.CONTENT_PLAN;
+                            ealadmincontentType = EALAdminContentType.None;
                             break;
                         case 1:
-                            ealadmincontentType = EALAdminContentType.REWARD_GROUP;
+                            ealadmincontentType = EALAdminContentType.Adventure;
                             break;
                         case 2:
-                            ealadmincontentType = EALAdminContentType.STAGE;
+                            ealadmincontentType = EALAdminContentType.Arena;
                             break;
                         case 3:
-                            ealadmincontentType = EALAdminContentType.QUEST;
+                            ealadmincontentType = EALAdminContentType.Dungeon;
                             break;
                         case 4:
-                            ealadmincontentType = EALAdminContentType.TOWER;
+                            ealadmincontentType = EALAdminContentType.Raid;
                             break;
                         case 5:
-                            ealadmincontentType = EALAdminContentType.COLOSSUS;
+                            ealadmincontentType = EALAdminContentType.Epic;
                             break;
                         case 6:
-                            ealadmincontentType = EALAdminContentType.MATERIAL_TRAINING;
+                            ealadmincontentType = EALAdminContentType.EternityTower;
                             break;
                         case 7:
-                            ealadmincontentType = EALAdminContentType.BUFF_EFFECT;
+                            ealadmincontentType = EALAdminContentType.Rival;
                             break;
                         case 8:
-                            ealadmincontentType = EALAdminContentType.BUNDLE_ITEM;
+                            ealadmincontentType = EALAdminContentType.All;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (FENRALIO.EALAdminContentType), __info_contentType_4);
@@ -358,58 +358,58 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     // it cannot round-trip.
                     switch (__info_operationType) {
                         case 0:
-                            ealadminoperationType = EALAdminOperationType.CHECK_GAME_PARAM;
+                            ealadminoperationType = EALAdminOperationType.None;
                             break;
                         case 1:
-                            ealadminoperationType = EALAdminOperationType.ADD_CASH;
+                            ealadminoperationType = EALAdminOperationType.FinishStage_Additional_Gold_Percent;
                             break;
                         case 2:
-                            ealadminoperationType = EALAdminOperationType.CHANGE_BUFF_EFFECT;
+                            ealadminoperationType = EALAdminOperationType.FinishStage_Additional_LegionExp_Percent;
                             break;
                         case 3:
-                            ealadminoperationType = EALAdminOperationType.ANIMATION;
+                            ealadminoperationType = EALAdminOperationType.FinishStage_Additional_HeroExp_Percent;
                             break;
                         case 4:
-                            ealadminoperationType = EALAdminOperationType.SUCCESS_RATE;
+                            ealadminoperationType = EALAdminOperationType.EnterStage_Consume_Additional_Energy_Percent;
                             break;
                         case 5:
-                            ealadminoperationType = EALAdminOperationType.REQUIRE_USER_COUNT;
+                            ealadminoperationType = EALAdminOperationType.EnterStage_Consume_Additional_Valor_Percent;
                             break;
                         case 6:
-                            ealadminoperationType = EALAdminOperationType.GIVE_NAME_TO_CHARACTER;
+                            ealadminoperationType = EALAdminOperationType.FinishStage_Additional_Reward;
                             break;
                         case 7:
-                            ealadminoperationType = EALAdminOperationType.RANDOM_BUTTON_COUNT;
+                            ealadminoperationType = EALAdminOperationType.FinishStage_Apply_RewardModify;
                             break;
                         case 8:
-                            ealadminoperationType = EALAdminOperationType.LIMIT_USE_COUNT;
+                            ealadminoperationType = EALAdminOperationType.Change_Partition_Store;
                             break;
                         case 9:
-                            ealadminoperationType = EALAdminOperationType.STRENGTHEN_CWS_PLACE;
+                            ealadminoperationType = EALAdminOperationType.Open_Static_Store;
                             break;
                         case 10:
-                            ealadminoperationType = EALAdminOperationType.HIRE_DISCOUNTED_CWS;
+                            ealadminoperationType = EALAdminOperationType.Equipment_Unequip_Additional_Gold_Percent;
                             break;
                         case 11:
-                            ealadminoperationType = EALAdminOperationType.GET_BATTLE_POINT;
+                            ealadminoperationType = EALAdminOperationType.Equipment_LevelUp_Additional_Gold_Percent;
                             break;
                         case 12:
-                            ealadminoperationType = EALAdminOperationType.REWARD_POINT;
+                            ealadminoperationType = EALAdminOperationType.Equipment_LevelUp_Additional_Aether_Percent;
                             break;
                         case 13:
-                            ealadminoperationType = EALAdminOperationType.SKIP_INTRO;
+                            ealadminoperationType = EALAdminOperationType.Equipment_LevelUp_Additional_Success_Percent;
                             break;
                         case 14:
-                            ealadminoperationType = EALAdminOperationType.EXPECTED_SURRENDER;
+                            ealadminoperationType = EALAdminOperationType.Hero_Fuse_Additional_HeroExp_Percent;
                             break;
                         case 15:
-                            ealadminoperationType = EALAdminOperationType.TOWER_BUFF;
+                            ealadminoperationType = EALAdminOperationType.Hero_Fuse_Additional_Gold_Percent;
                             break;
                         case 16:
-                            ealadminoperationType = EALAdminOperationType.CHANGE_ATTACK_DAMAGE;
+                            ealadminoperationType = EALAdminOperationType.Hero_GradeUp_Additional_Gold_Percent;
                             break;
                         case 17:
-                            ealadminoperationType = EALAdminOperationType.ADVENTURE_COUNT;
+                            ealadminoperationType = EALAdminOperationType.Hero_AdditionalStat;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (FENRALIO.EALAdminOperationType), __info_operationType);
@@ -430,22 +430,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     // falling back to DAY_AFTER_JOIN.
                     switch (__info_openType) {
                         case 0:
-                            ealadminopenType = EALAdminOpenType.DAY_AFTER_JOIN;
+                            ealadminopenType = EALAdminOpenType.None;
                             break;
                         case 1:
-                            ealadminopenType = EALAdminOpenType.MONTH_AFTER_JOIN;
+                            ealadminopenType = EALAdminOpenType.Dungeon;
                             break;
                         case 2:
-                            ealadminopenType = EALAdminOpenType.YEAR_AFTER_JOIN;
+                            ealadminopenType = EALAdminOpenType.SecretStore;
                             break;
                         case 3:
-                            ealadminopenType = EALAdminOpenType.FROM_SPECIFIC_DATE;
+                            ealadminopenType = EALAdminOpenType.StoreData;
                             break;
                         case 4:
-                            ealadminopenType = EALAdminOpenType.PERIOD_OPEN;
+                            ealadminopenType = EALAdminOpenType.Roulette;
                             break;
                         case 5:
-                            ealadminopenType = EALAdminOpenType.DAYCONTINUE;
+                            ealadminopenType = EALAdminOpenType.Gacha;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (FENRALIO.EALAdminOpenType), __info_openType);
@@ -584,34 +584,34 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FENRALIO.DAdventureAdditionalExploreCostData), data.GetType());
         }
         int __value_0 = data.OverCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_0, writer);
         EALCurrencyType ealcurrencyType = data.FeeType;
         // The header goes out before the switch. An unmapped currency makes ThrowEnumException
         // throw after the header is already written, so a failed write leaves the output partial.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // This must stay the exact inverse of the table in the matching Read: GOLD is 0 up to
         // GUILD_RAID_POINT at 6.
         switch (ealcurrencyType) {
-            case EALCurrencyType.GOLD:
+            case EALCurrencyType.None:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case EALCurrencyType.CASH:
+            case EALCurrencyType.Gold:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case EALCurrencyType.HERO_POINT:
+            case EALCurrencyType.Gem:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case EALCurrencyType.PVP_POINT:
+            case EALCurrencyType.Aether:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case EALCurrencyType.COLOSSUS_POINT:
+            case EALCurrencyType.SocialCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case EALCurrencyType.GUILD_POINT:
+            case EALCurrencyType.HonorCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case EALCurrencyType.GUILD_RAID_POINT:
+            case EALCurrencyType.GuildCoin:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -619,7 +619,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
         }
         int __value_2 = data.FeeCost;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_2, writer);
     }
     
@@ -631,7 +631,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         int num;
         // The start value GOLD is wire value 0. It is stored only through the switch below, which
         // assigns it again on every accepted value.
-        FENRALIO.EALCurrencyType ealcurrencyType = FENRALIO.EALCurrencyType.GOLD;
+        FENRALIO.EALCurrencyType ealcurrencyType = FENRALIO.EALCurrencyType.None;
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
@@ -656,25 +656,25 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                     // other value throws.
                     switch (__info_feeType) {
                         case 0:
-                            ealcurrencyType = EALCurrencyType.GOLD;
+                            ealcurrencyType = EALCurrencyType.None;
                             break;
                         case 1:
-                            ealcurrencyType = EALCurrencyType.CASH;
+                            ealcurrencyType = EALCurrencyType.Gold;
                             break;
                         case 2:
-                            ealcurrencyType = EALCurrencyType.HERO_POINT;
+                            ealcurrencyType = EALCurrencyType.Gem;
                             break;
                         case 3:
-                            ealcurrencyType = EALCurrencyType.PVP_POINT;
+                            ealcurrencyType = EALCurrencyType.Aether;
                             break;
                         case 4:
-                            ealcurrencyType = EALCurrencyType.COLOSSUS_POINT;
+                            ealcurrencyType = EALCurrencyType.SocialCoin;
                             break;
                         case 5:
-                            ealcurrencyType = EALCurrencyType.GUILD_POINT;
+                            ealcurrencyType = EALCurrencyType.HonorCoin;
                             break;
                         case 6:
-                            ealcurrencyType = EALCurrencyType.GUILD_RAID_POINT;
+                            ealcurrencyType = EALCurrencyType.GuildCoin;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (FENRALIO.EALCurrencyType), __info_feeType);
@@ -724,13 +724,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FENRALIO.DAdventureEncounterMatchingData), data.GetType());
         }
         int __value_0 = data.LegionLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_0, writer);
         int __value_1 = data.UserMatchWeight;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_1, writer);
         int __value_2 = data.DummyUserMatchWeight;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_2, writer);
     }
     
@@ -809,7 +809,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // EALAdventureContentType maps only STAGE, to wire value 0. Every other value throws after
         // field header 2 has already been written.
         EALAdventureContentType ealadventurecontentType = data.ContentType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (ealadventurecontentType) {
             case EALAdventureContentType.STAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -824,7 +824,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(@stage, writer);
         }
         int __value_3 = data.Weight;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_3, writer);
     }
     
@@ -931,7 +931,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // rewardInfoGroup n on 3n+1. For example, group 2 uses fields 5, 6 and 7. Field numbers
         // must not be reused.
         int __value_1 = data.star1;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_1, writer);
         string reward_2 = data.reward1;
         if (reward_2 != null) {
@@ -944,7 +944,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(rewardInfoGroup_3, writer);
         }
         int __value_4 = data.star2;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_4, writer);
         string reward_5 = data.reward2;
         if (reward_5 != null) {
@@ -957,7 +957,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(rewardInfoGroup_6, writer);
         }
         int __value_7 = data.star3;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__value_7, writer);
         string reward_8 = data.reward3;
         if (reward_8 != null) {

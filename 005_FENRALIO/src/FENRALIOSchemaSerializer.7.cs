@@ -526,7 +526,7 @@ private static void Write(FENRALIO.DAdventureZonePatternData obj, ProtoBuf.Proto
 	case default(FENRALIO.EALAdventureZonePattern):
 		ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		break;
-	case FENRALIO.EALAdventureZonePattern.Exploration:
+	case FENRALIO.EALAdventureZonePattern.SELECT:
 		ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		break;
 	default:
@@ -624,7 +624,7 @@ private static FENRALIO.DAdventureZonePatternData Read(FENRALIO.DAdventureZonePa
 				val5 = default(FENRALIO.EALAdventureZonePattern);
 				break;
 			case 1:
-				val5 = FENRALIO.EALAdventureZonePattern.Exploration;
+				val5 = FENRALIO.EALAdventureZonePattern.SELECT;
 				break;
 			default:
 				source.ThrowEnumException(typeof(FENRALIO.EALAdventureZonePattern), tmp6);

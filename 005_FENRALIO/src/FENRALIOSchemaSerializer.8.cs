@@ -45,25 +45,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// case here. Until then, that member reaches the default branch and throws.
 		switch (adventureTier)
 		{
-		case FENRALIO.EALAdventureTier.EAL_AT_ONE:
+		case FENRALIO.EALAdventureTier.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALAdventureTier.EAL_AT_TWO:
+		case FENRALIO.EALAdventureTier.Easy:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALAdventureTier.EAL_AT_THREE:
+		case FENRALIO.EALAdventureTier.Normal:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALAdventureTier.EAL_AT_FOUR:
+		case FENRALIO.EALAdventureTier.Hard:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALAdventureTier.EAL_AT_FIVE:
+		case FENRALIO.EALAdventureTier.Expert:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALAdventureTier.EAL_AT_SIX:
+		case FENRALIO.EALAdventureTier.Hell:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALAdventureTier.EAL_AT_SEVEN:
+		case FENRALIO.EALAdventureTier.Max:
 			ProtoWriter.WriteInt32(6, b);
 			break;
 		default:
@@ -117,55 +117,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// to all nine switches, or a record using it in any slot will throw.
 		switch (contentsType)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -200,55 +200,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
 		switch (contentsType2)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -280,55 +280,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
 		switch (contentsType3)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -358,55 +358,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(28, WireType.Variant, b);
 		switch (contentsType4)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -436,55 +436,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(34, WireType.Variant, b);
 		switch (contentsType5)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -514,55 +514,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(40, WireType.Variant, b);
 		switch (contentsType6)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -592,55 +592,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(46, WireType.Variant, b);
 		switch (contentsType7)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -670,55 +670,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(52, WireType.Variant, b);
 		switch (contentsType8)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:
@@ -749,55 +749,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(58, WireType.Variant, b);
 		switch (contentsType9)
 		{
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ADVENTURE:
+		case FENRALIO.EALStageContentsType.None:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_ARENA:
+		case FENRALIO.EALStageContentsType.Raid:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_TOWER:
+		case FENRALIO.EALStageContentsType.Hunt:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_OPERATION:
+		case FENRALIO.EALStageContentsType.Annihilation:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD:
+		case FENRALIO.EALStageContentsType.Annihilation_hard:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_QUEST:
+		case FENRALIO.EALStageContentsType.Encounter:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_COLOSSEUM:
+		case FENRALIO.EALStageContentsType.Melee:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR_MELEE:
+		case FENRALIO.EALStageContentsType.Range:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_AUTO_MODE:
+		case FENRALIO.EALStageContentsType.Defense:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.Suppot:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_SPECIAL_ADVENTURE:
+		case FENRALIO.EALStageContentsType.Boss:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_PVP:
+		case FENRALIO.EALStageContentsType.Dungeon:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_CUBE_TOWER:
+		case FENRALIO.EALStageContentsType.SocialDungeon:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_BOSS_RAID:
+		case FENRALIO.EALStageContentsType.Episode:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_UNION_BATTLE:
+		case FENRALIO.EALStageContentsType.ArenaDefense:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_GUILD_WAR:
+		case FENRALIO.EALStageContentsType.ArenaAttack:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case FENRALIO.EALStageContentsType.EAL_CONTENTS_EVTSTAGE_MASU:
+		case FENRALIO.EALStageContentsType.Tower:
 			ProtoWriter.WriteInt32(16, b);
 			break;
 		default:

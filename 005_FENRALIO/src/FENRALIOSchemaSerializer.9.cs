@@ -51,10 +51,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             default:
                 ProtoWriter.ThrowEnumException(writer, stageType);
                 break;
-            case FENRALIO.EALAdventureStageType.NORMAL:
+            case FENRALIO.EALAdventureStageType.STATIC:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALAdventureStageType.SLIME:
+            case FENRALIO.EALAdventureStageType.RANDOM:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
         }
@@ -167,10 +167,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
                     System.Int32 rawType = reader.ReadInt32();
                     switch (rawType) {
                         case 0:
-                            stageType = FENRALIO.EALAdventureStageType.NORMAL;
+                            stageType = FENRALIO.EALAdventureStageType.STATIC;
                             break;
                         case 1:
-                            stageType = FENRALIO.EALAdventureStageType.SLIME;
+                            stageType = FENRALIO.EALAdventureStageType.RANDOM;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(FENRALIO.EALAdventureStageType), rawType);
@@ -437,78 +437,78 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             default:
                 ProtoWriter.ThrowEnumException(writer, league);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_1:
+            case FENRALIO.EALArenaLeague.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_2:
+            case FENRALIO.EALArenaLeague.BronzeTier1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_3:
+            case FENRALIO.EALArenaLeague.BronzeTier2:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_4:
+            case FENRALIO.EALArenaLeague.BronzeTier3:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_5:
+            case FENRALIO.EALArenaLeague.SilverTier1:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_1:
+            case FENRALIO.EALArenaLeague.SilverTier2:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_2:
+            case FENRALIO.EALArenaLeague.SilverTier3:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_3:
+            case FENRALIO.EALArenaLeague.GoldTier1:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_4:
+            case FENRALIO.EALArenaLeague.GoldTier2:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_5:
+            case FENRALIO.EALArenaLeague.GoldTier3:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_1:
+            case FENRALIO.EALArenaLeague.PlatinumTier1:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_2:
+            case FENRALIO.EALArenaLeague.PlatinumTier2:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_3:
+            case FENRALIO.EALArenaLeague.PlatinumTier3:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_4:
+            case FENRALIO.EALArenaLeague.DiamondTier1:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_5:
+            case FENRALIO.EALArenaLeague.DiamondTier2:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case FENRALIO.EALArenaLeague.PLATINUM:
+            case FENRALIO.EALArenaLeague.DiamondTier3:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case FENRALIO.EALArenaLeague.ACE:
+            case FENRALIO.EALArenaLeague.ChallengerTier1:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case FENRALIO.EALArenaLeague.ACE2:
+            case FENRALIO.EALArenaLeague.ChallengerTier2:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING:
+            case FENRALIO.EALArenaLeague.ChallengerTier3:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING2:
+            case FENRALIO.EALArenaLeague.ChampionTier1:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING3:
+            case FENRALIO.EALArenaLeague.ChampionTier2:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING4:
+            case FENRALIO.EALArenaLeague.ChampionTier3:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING5:
+            case FENRALIO.EALArenaLeague.Legend:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
             // LEAGUE_MAX is mapped like a normal member, so a record holding it serializes rather
             // than throwing.
-            case FENRALIO.EALArenaLeague.LEAGUE_MAX:
+            case FENRALIO.EALArenaLeague.Master:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
         }
@@ -571,76 +571,76 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             default:
                 ProtoWriter.ThrowEnumException(writer, initSeasonLeague);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_1:
+            case FENRALIO.EALArenaLeague.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_2:
+            case FENRALIO.EALArenaLeague.BronzeTier1:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_3:
+            case FENRALIO.EALArenaLeague.BronzeTier2:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_4:
+            case FENRALIO.EALArenaLeague.BronzeTier3:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case FENRALIO.EALArenaLeague.BRONZE_5:
+            case FENRALIO.EALArenaLeague.SilverTier1:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_1:
+            case FENRALIO.EALArenaLeague.SilverTier2:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_2:
+            case FENRALIO.EALArenaLeague.SilverTier3:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_3:
+            case FENRALIO.EALArenaLeague.GoldTier1:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_4:
+            case FENRALIO.EALArenaLeague.GoldTier2:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case FENRALIO.EALArenaLeague.SILVER_5:
+            case FENRALIO.EALArenaLeague.GoldTier3:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_1:
+            case FENRALIO.EALArenaLeague.PlatinumTier1:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_2:
+            case FENRALIO.EALArenaLeague.PlatinumTier2:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_3:
+            case FENRALIO.EALArenaLeague.PlatinumTier3:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_4:
+            case FENRALIO.EALArenaLeague.DiamondTier1:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case FENRALIO.EALArenaLeague.GOLD_5:
+            case FENRALIO.EALArenaLeague.DiamondTier2:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case FENRALIO.EALArenaLeague.PLATINUM:
+            case FENRALIO.EALArenaLeague.DiamondTier3:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case FENRALIO.EALArenaLeague.ACE:
+            case FENRALIO.EALArenaLeague.ChallengerTier1:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case FENRALIO.EALArenaLeague.ACE2:
+            case FENRALIO.EALArenaLeague.ChallengerTier2:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING:
+            case FENRALIO.EALArenaLeague.ChallengerTier3:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING2:
+            case FENRALIO.EALArenaLeague.ChampionTier1:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING3:
+            case FENRALIO.EALArenaLeague.ChampionTier2:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING4:
+            case FENRALIO.EALArenaLeague.ChampionTier3:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case FENRALIO.EALArenaLeague.KING5:
+            case FENRALIO.EALArenaLeague.Legend:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
-            case FENRALIO.EALArenaLeague.LEAGUE_MAX:
+            case FENRALIO.EALArenaLeague.Master:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
         }

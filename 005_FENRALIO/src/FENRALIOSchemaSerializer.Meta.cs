@@ -77,25 +77,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALAdventureTier = EALAdventureTier.MainCoin;
+					eALAdventureTier = EALAdventureTier.None;
 					break;
 				case 1:
-					eALAdventureTier = EALAdventureTier.MainGold;
+					eALAdventureTier = EALAdventureTier.Easy;
 					break;
 				case 2:
-					eALAdventureTier = EALAdventureTier.MainSoul;
+					eALAdventureTier = EALAdventureTier.Normal;
 					break;
 				case 3:
-					eALAdventureTier = EALAdventureTier.MainScroll;
+					eALAdventureTier = EALAdventureTier.Hard;
 					break;
 				case 4:
-					eALAdventureTier = EALAdventureTier.MainHpotion;
+					eALAdventureTier = EALAdventureTier.Expert;
 					break;
 				case 5:
-					eALAdventureTier = EALAdventureTier.MainSpotion;
+					eALAdventureTier = EALAdventureTier.Hell;
 					break;
 				case 6:
-					eALAdventureTier = EALAdventureTier.MainMeat;
+					eALAdventureTier = EALAdventureTier.Max;
 					break;
 				// Any other number, including a negative one, goes to ThrowEnumException, which
 				// throws. AdventureTier is then not assigned, and the read ends with the
@@ -200,55 +200,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				// An unknown stage contents number throws rather than falling back to a member.
 				// One bad slot therefore ends the whole read, and no record is returned.
@@ -328,55 +328,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);
@@ -448,55 +448,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);
@@ -568,55 +568,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);
@@ -688,55 +688,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);
@@ -808,55 +808,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);
@@ -928,55 +928,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);
@@ -1048,55 +1048,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);
@@ -1168,55 +1168,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eALStageContentsType = EALStageContentsType.Cleared;
+					eALStageContentsType = EALStageContentsType.None;
 					break;
 				case 1:
-					eALStageContentsType = EALStageContentsType.FirstClearReward;
+					eALStageContentsType = EALStageContentsType.Raid;
 					break;
 				case 2:
-					eALStageContentsType = EALStageContentsType.TreasureBox;
+					eALStageContentsType = EALStageContentsType.Hunt;
 					break;
 				case 3:
-					eALStageContentsType = EALStageContentsType.Hidden;
+					eALStageContentsType = EALStageContentsType.Annihilation;
 					break;
 				case 4:
-					eALStageContentsType = EALStageContentsType.SOS;
+					eALStageContentsType = EALStageContentsType.Annihilation_hard;
 					break;
 				case 5:
-					eALStageContentsType = EALStageContentsType.Relay;
+					eALStageContentsType = EALStageContentsType.Encounter;
 					break;
 				case 6:
-					eALStageContentsType = EALStageContentsType.WorldNPC;
+					eALStageContentsType = EALStageContentsType.Melee;
 					break;
 				case 7:
-					eALStageContentsType = EALStageContentsType.RandomBox;
+					eALStageContentsType = EALStageContentsType.Range;
 					break;
 				case 8:
-					eALStageContentsType = EALStageContentsType.StrongWorldNPC;
+					eALStageContentsType = EALStageContentsType.Defense;
 					break;
 				case 9:
-					eALStageContentsType = EALStageContentsType.PatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Suppot;
 					break;
 				case 10:
-					eALStageContentsType = EALStageContentsType.StrongPatrolWorldNPC;
+					eALStageContentsType = EALStageContentsType.Boss;
 					break;
 				case 11:
-					eALStageContentsType = EALStageContentsType.ShopFree;
+					eALStageContentsType = EALStageContentsType.Dungeon;
 					break;
 				case 12:
-					eALStageContentsType = EALStageContentsType.EventBox;
+					eALStageContentsType = EALStageContentsType.SocialDungeon;
 					break;
 				case 13:
-					eALStageContentsType = EALStageContentsType.SecretShopFree;
+					eALStageContentsType = EALStageContentsType.Episode;
 					break;
 				case 14:
-					eALStageContentsType = EALStageContentsType.InfestNPC;
+					eALStageContentsType = EALStageContentsType.ArenaDefense;
 					break;
 				case 15:
-					eALStageContentsType = EALStageContentsType.GoldenGoblin;
+					eALStageContentsType = EALStageContentsType.ArenaAttack;
 					break;
 				case 16:
-					eALStageContentsType = EALStageContentsType.ShareStageEnergy;
+					eALStageContentsType = EALStageContentsType.Tower;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(EALStageContentsType), rawValue);

@@ -14,11 +14,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         if (obj.Alias != default(string))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(value: obj.Alias, dest: writer);
+            ProtoWriter.WriteString(value: obj.Alias, writer: writer);
         }
         // member Id
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.Id, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.Id, writer: writer);
         // member Type
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // Type is always written, because the switch covers every accepted member. A record can
@@ -28,123 +28,123 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             // The wire numbers are set explicitly by this table, not taken from the enum's
             // underlying values. Reordering the enum leaves stored data intact, but changing any
             // number here breaks existing data. The Read tables must stay the exact inverse.
-            case global::FENRALIO.EALAchievementType.eAchv_Checkin: ProtoWriter.WriteInt32(0, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_LevelUp: ProtoWriter.WriteInt32(1, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_ClearMainQuest: ProtoWriter.WriteInt32(2, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_ClearSubQuest: ProtoWriter.WriteInt32(3, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_ClearTutorial: ProtoWriter.WriteInt32(4, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_RewindSummon: ProtoWriter.WriteInt32(5, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_GetItem: ProtoWriter.WriteInt32(6, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_GetHero: ProtoWriter.WriteInt32(7, writer); break;
-            case global::FENRALIO.EALAchievementType.eAchv_StrValue: ProtoWriter.WriteInt32(8, writer); break;
+            case global::FENRALIO.EALAchievementType.Achievement: ProtoWriter.WriteInt32(0, writer); break;
+            case global::FENRALIO.EALAchievementType.AchievementPoint: ProtoWriter.WriteInt32(1, writer); break;
+            case global::FENRALIO.EALAchievementType.HeroBook: ProtoWriter.WriteInt32(2, writer); break;
+            case global::FENRALIO.EALAchievementType.HeroBookPoint: ProtoWriter.WriteInt32(3, writer); break;
+            case global::FENRALIO.EALAchievementType.Hidden: ProtoWriter.WriteInt32(4, writer); break;
+            case global::FENRALIO.EALAchievementType.HeroMaxLevel: ProtoWriter.WriteInt32(5, writer); break;
+            case global::FENRALIO.EALAchievementType.VipLevel: ProtoWriter.WriteInt32(6, writer); break;
+            case global::FENRALIO.EALAchievementType.InGameAchievement: ProtoWriter.WriteInt32(7, writer); break;
+            case global::FENRALIO.EALAchievementType.HeroTeam: ProtoWriter.WriteInt32(8, writer); break;
             // A value outside the listed members, such as an integer cast to the enum, aborts the
             // write with an exception. Nothing is written in its place.
             default: ProtoWriter.ThrowEnumException(writer, obj.Type); break;
         }
         // member QuestCondition
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.QuestCondition, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.QuestCondition, writer: writer);
         // member StrValue1
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.StrValue1, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.StrValue1, writer: writer);
         // member StrValue2
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.StrValue2, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.StrValue2, writer: writer);
         // member Value1
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.Value1, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.Value1, writer: writer);
         // member ValueOp1
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         // ValueOp1 and ValueOp2 share one value table. Field 8 and field 10 must use the same
         // mapping in both Write and Read, or the two operators would decode differently.
         switch (obj.ValueOp1)
         {
-            case global::FENRALIO.EALFilterOP.eFltOP_Equal: ProtoWriter.WriteInt32(0, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_LessThan: ProtoWriter.WriteInt32(1, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_LessThanEqual: ProtoWriter.WriteInt32(2, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_GreatThan: ProtoWriter.WriteInt32(3, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_GreatThanEqual: ProtoWriter.WriteInt32(4, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_NotEqual: ProtoWriter.WriteInt32(5, writer); break;
+            case global::FENRALIO.EALFilterOP.Eq: ProtoWriter.WriteInt32(0, writer); break;
+            case global::FENRALIO.EALFilterOP.Neq: ProtoWriter.WriteInt32(1, writer); break;
+            case global::FENRALIO.EALFilterOP.Gt: ProtoWriter.WriteInt32(2, writer); break;
+            case global::FENRALIO.EALFilterOP.Ge: ProtoWriter.WriteInt32(3, writer); break;
+            case global::FENRALIO.EALFilterOP.Lt: ProtoWriter.WriteInt32(4, writer); break;
+            case global::FENRALIO.EALFilterOP.Le: ProtoWriter.WriteInt32(5, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj.ValueOp1); break;
         }
         // member Value2
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.Value2, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.Value2, writer: writer);
         // member ValueOp2
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         switch (obj.ValueOp2)
         {
-            case global::FENRALIO.EALFilterOP.eFltOP_Equal: ProtoWriter.WriteInt32(0, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_LessThan: ProtoWriter.WriteInt32(1, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_LessThanEqual: ProtoWriter.WriteInt32(2, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_GreatThan: ProtoWriter.WriteInt32(3, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_GreatThanEqual: ProtoWriter.WriteInt32(4, writer); break;
-            case global::FENRALIO.EALFilterOP.eFltOP_NotEqual: ProtoWriter.WriteInt32(5, writer); break;
+            case global::FENRALIO.EALFilterOP.Eq: ProtoWriter.WriteInt32(0, writer); break;
+            case global::FENRALIO.EALFilterOP.Neq: ProtoWriter.WriteInt32(1, writer); break;
+            case global::FENRALIO.EALFilterOP.Gt: ProtoWriter.WriteInt32(2, writer); break;
+            case global::FENRALIO.EALFilterOP.Ge: ProtoWriter.WriteInt32(3, writer); break;
+            case global::FENRALIO.EALFilterOP.Lt: ProtoWriter.WriteInt32(4, writer); break;
+            case global::FENRALIO.EALFilterOP.Le: ProtoWriter.WriteInt32(5, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj.ValueOp2); break;
         }
         // member CompleteValue
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.CompleteValue, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.CompleteValue, writer: writer);
         // member CompleteReward
         if (obj.CompleteReward != default(string))
         {
             // CompleteReward and CompleteRewardInfoAlias follow the Alias rule: they are written
             // only when non-null and left untouched on read when absent.
             ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-            ProtoWriter.WriteString(value: obj.CompleteReward, dest: writer);
+            ProtoWriter.WriteString(value: obj.CompleteReward, writer: writer);
         }
         // member CompleteRewardInfoAlias
         if (obj.CompleteRewardInfoAlias != default(string))
         {
             ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-            ProtoWriter.WriteString(value: obj.CompleteRewardInfoAlias, dest: writer);
+            ProtoWriter.WriteString(value: obj.CompleteRewardInfoAlias, writer: writer);
         }
         // member AttendanceReward
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.AttendanceReward, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.AttendanceReward, writer: writer);
         // member HeroTeamLevelUpReward
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.HeroTeamLevelUpReward, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.HeroTeamLevelUpReward, writer: writer);
         // member AchievementPoint
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.AchievementPoint, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.AchievementPoint, writer: writer);
         // member AchievementPoint2
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.AchievementPoint2, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.AchievementPoint2, writer: writer);
         // member AchievementPoint3
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.AchievementPoint3, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.AchievementPoint3, writer: writer);
         // member AchievementPoint4
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.AchievementPoint4, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.AchievementPoint4, writer: writer);
         // member CompleteAchievementPoint
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.CompleteAchievementPoint, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.CompleteAchievementPoint, writer: writer);
         // member Title
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.Title, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.Title, writer: writer);
         // member Info
         ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.Info, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.Info, writer: writer);
         // member ContentsType
         ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
         // This table is separate from the other two enums and starts its own numbering at zero.
         // Its wire values overlap the others' numbers but are only interpreted under field 23.
         switch (obj.ContentsType)
         {
-            case global::FENRALIO.EALChallengeContentsType.eChChType_GuildSupportBag: ProtoWriter.WriteInt32(0, writer); break;
-            case global::FENRALIO.EALChallengeContentsType.eChChType_DailyGift: ProtoWriter.WriteInt32(1, writer); break;
-            case global::FENRALIO.EALChallengeContentsType.eChChType_WeeklyGift: ProtoWriter.WriteInt32(2, writer); break;
-            case global::FENRALIO.EALChallengeContentsType.eChChType_AwakeShop: ProtoWriter.WriteInt32(3, writer); break;
-            case global::FENRALIO.EALChallengeContentsType.eChChType_PowershardSummon: ProtoWriter.WriteInt32(4, writer); break;
-            case global::FENRALIO.EALChallengeContentsType.eChChType_DailyGift_Resource: ProtoWriter.WriteInt32(5, writer); break;
+            case global::FENRALIO.EALChallengeContentsType.Battle: ProtoWriter.WriteInt32(0, writer); break;
+            case global::FENRALIO.EALChallengeContentsType.Construct: ProtoWriter.WriteInt32(1, writer); break;
+            case global::FENRALIO.EALChallengeContentsType.Hero: ProtoWriter.WriteInt32(2, writer); break;
+            case global::FENRALIO.EALChallengeContentsType.Item: ProtoWriter.WriteInt32(3, writer); break;
+            case global::FENRALIO.EALChallengeContentsType.Social: ProtoWriter.WriteInt32(4, writer); break;
+            case global::FENRALIO.EALChallengeContentsType.Story: ProtoWriter.WriteInt32(5, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj.ContentsType); break;
         }
         // member PriorityPoint
         ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
         // The fields are written in ascending order of field number. Read accepts them in any
         // order, but keeping this order keeps output stable for byte-level comparison.
-        ProtoWriter.WriteInt32(value: obj.PriorityPoint, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.PriorityPoint, writer: writer);
     }
     /// <summary>
     /// This reads into the passed instance when one is given, so fields absent from the stream keep
@@ -196,15 +196,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     // exactly one member.
                     switch (regVar3)
                     {
-                        case 0: obj.Type = global::FENRALIO.EALAchievementType.eAchv_Checkin; break;
-                        case 1: obj.Type = global::FENRALIO.EALAchievementType.eAchv_LevelUp; break;
-                        case 2: obj.Type = global::FENRALIO.EALAchievementType.eAchv_ClearMainQuest; break;
-                        case 3: obj.Type = global::FENRALIO.EALAchievementType.eAchv_ClearSubQuest; break;
-                        case 4: obj.Type = global::FENRALIO.EALAchievementType.eAchv_ClearTutorial; break;
-                        case 5: obj.Type = global::FENRALIO.EALAchievementType.eAchv_RewindSummon; break;
-                        case 6: obj.Type = global::FENRALIO.EALAchievementType.eAchv_GetItem; break;
-                        case 7: obj.Type = global::FENRALIO.EALAchievementType.eAchv_GetHero; break;
-                        case 8: obj.Type = global::FENRALIO.EALAchievementType.eAchv_StrValue; break;
+                        case 0: obj.Type = global::FENRALIO.EALAchievementType.Achievement; break;
+                        case 1: obj.Type = global::FENRALIO.EALAchievementType.AchievementPoint; break;
+                        case 2: obj.Type = global::FENRALIO.EALAchievementType.HeroBook; break;
+                        case 3: obj.Type = global::FENRALIO.EALAchievementType.HeroBookPoint; break;
+                        case 4: obj.Type = global::FENRALIO.EALAchievementType.Hidden; break;
+                        case 5: obj.Type = global::FENRALIO.EALAchievementType.HeroMaxLevel; break;
+                        case 6: obj.Type = global::FENRALIO.EALAchievementType.VipLevel; break;
+                        case 7: obj.Type = global::FENRALIO.EALAchievementType.InGameAchievement; break;
+                        case 8: obj.Type = global::FENRALIO.EALAchievementType.HeroTeam; break;
                         // An unmapped wire value throws rather than being skipped or stored raw. A
                         // stream written with a newer enum member will therefore fail the whole
                         // read here. New members need this table and the writer's table updated
@@ -259,12 +259,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     // field 10.
                     switch (regVar8)
                     {
-                        case 0: obj.ValueOp1 = global::FENRALIO.EALFilterOP.eFltOP_Equal; break;
-                        case 1: obj.ValueOp1 = global::FENRALIO.EALFilterOP.eFltOP_LessThan; break;
-                        case 2: obj.ValueOp1 = global::FENRALIO.EALFilterOP.eFltOP_LessThanEqual; break;
-                        case 3: obj.ValueOp1 = global::FENRALIO.EALFilterOP.eFltOP_GreatThan; break;
-                        case 4: obj.ValueOp1 = global::FENRALIO.EALFilterOP.eFltOP_GreatThanEqual; break;
-                        case 5: obj.ValueOp1 = global::FENRALIO.EALFilterOP.eFltOP_NotEqual; break;
+                        case 0: obj.ValueOp1 = global::FENRALIO.EALFilterOP.Eq; break;
+                        case 1: obj.ValueOp1 = global::FENRALIO.EALFilterOP.Neq; break;
+                        case 2: obj.ValueOp1 = global::FENRALIO.EALFilterOP.Gt; break;
+                        case 3: obj.ValueOp1 = global::FENRALIO.EALFilterOP.Ge; break;
+                        case 4: obj.ValueOp1 = global::FENRALIO.EALFilterOP.Lt; break;
+                        case 5: obj.ValueOp1 = global::FENRALIO.EALFilterOP.Le; break;
                         default: reader.ThrowEnumException(typeof(global::FENRALIO.EALFilterOP), regVar8); break;
                     }
                     break;
@@ -286,12 +286,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     var regVar10 = reader.ReadInt32();
                     switch (regVar10)
                     {
-                        case 0: obj.ValueOp2 = global::FENRALIO.EALFilterOP.eFltOP_Equal; break;
-                        case 1: obj.ValueOp2 = global::FENRALIO.EALFilterOP.eFltOP_LessThan; break;
-                        case 2: obj.ValueOp2 = global::FENRALIO.EALFilterOP.eFltOP_LessThanEqual; break;
-                        case 3: obj.ValueOp2 = global::FENRALIO.EALFilterOP.eFltOP_GreatThan; break;
-                        case 4: obj.ValueOp2 = global::FENRALIO.EALFilterOP.eFltOP_GreatThanEqual; break;
-                        case 5: obj.ValueOp2 = global::FENRALIO.EALFilterOP.eFltOP_NotEqual; break;
+                        case 0: obj.ValueOp2 = global::FENRALIO.EALFilterOP.Eq; break;
+                        case 1: obj.ValueOp2 = global::FENRALIO.EALFilterOP.Neq; break;
+                        case 2: obj.ValueOp2 = global::FENRALIO.EALFilterOP.Gt; break;
+                        case 3: obj.ValueOp2 = global::FENRALIO.EALFilterOP.Ge; break;
+                        case 4: obj.ValueOp2 = global::FENRALIO.EALFilterOP.Lt; break;
+                        case 5: obj.ValueOp2 = global::FENRALIO.EALFilterOP.Le; break;
                         default: reader.ThrowEnumException(typeof(global::FENRALIO.EALFilterOP), regVar10); break;
                     }
                     break;
@@ -413,12 +413,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     // The inverse of the Write table for field 23.
                     switch (regVar23)
                     {
-                        case 0: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.eChChType_GuildSupportBag; break;
-                        case 1: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.eChChType_DailyGift; break;
-                        case 2: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.eChChType_WeeklyGift; break;
-                        case 3: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.eChChType_AwakeShop; break;
-                        case 4: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.eChChType_PowershardSummon; break;
-                        case 5: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.eChChType_DailyGift_Resource; break;
+                        case 0: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.Battle; break;
+                        case 1: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.Construct; break;
+                        case 2: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.Hero; break;
+                        case 3: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.Item; break;
+                        case 4: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.Social; break;
+                        case 5: obj.ContentsType = global::FENRALIO.EALChallengeContentsType.Story; break;
                         default: reader.ThrowEnumException(typeof(global::FENRALIO.EALChallengeContentsType), regVar23); break;
                     }
                     break;
@@ -465,12 +465,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         if (obj.GetType() != typeof(global::FENRALIO.DAchievementPointData)) ThrowUnexpectedSubtype(typeof(global::FENRALIO.DAchievementPointData), obj.GetType());
         // member Id
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(value: obj.Id, dest: writer);
+        ProtoWriter.WriteInt32(value: obj.Id, writer: writer);
         // member Alias
         if (obj.Alias != default(string))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(value: obj.Alias, dest: writer);
+            ProtoWriter.WriteString(value: obj.Alias, writer: writer);
         }
     }
     /// <summary>

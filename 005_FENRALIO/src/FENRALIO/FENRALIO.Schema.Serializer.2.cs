@@ -1,4 +1,4 @@
-namespace FENRALIO {
+using FENRALIO;
 
 	public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
 		/// <summary>
@@ -16,334 +16,334 @@ namespace FENRALIO {
 			switch (num)
 			{
 				case 0:
-					value = EALFlag.UnitArmored;
+					value = EALFlag.None;
 					break;
 				case 1:
-					value = EALFlag.UnitUndead;
+					value = EALFlag.Buff;
 					break;
 				case 2:
-					value = EALFlag.UnitMechanical;
+					value = EALFlag.Debuff;
 					break;
 				case 3:
-					value = EALFlag.UnitMaxIsPercentage;
+					value = EALFlag.Casting;
 					break;
 				case 4:
-					value = EALFlag.UnitHero;
+					value = EALFlag.Channeling;
 					break;
 				case 5:
-					value = EALFlag.UnitUseRange;
+					value = EALFlag.Knockback;
 					break;
 				case 6:
-					value = EALFlag.UnitRanged;
+					value = EALFlag.Stun;
 					break;
 				case 7:
-					value = EALFlag.UnitSpell;
+					value = EALFlag.Down;
 					break;
 				case 8:
-					value = EALFlag.UnitAttribute;
+					value = EALFlag.Swoon;
 					break;
 				case 9:
-					value = EALFlag.UnitAdaptive;
+					value = EALFlag.Confuse;
 					break;
 				case 10:
-					value = EALFlag.UnitNoLimit;
+					value = EALFlag.Kneel;
 					break;
 				case 11:
-					value = EALFlag.UnitHalfAbility;
+					value = EALFlag.Air;
 					break;
 				case 12:
-					value = EALFlag.UnitCannotSelect;
+					value = EALFlag.Air2;
 					break;
 				case 13:
-					value = EALFlag.UnitPotion;
+					value = EALFlag.AirBind;
 					break;
 				case 14:
-					value = EALFlag.UnitScroll;
+					value = EALFlag.Silence;
 					break;
 				case 15:
-					value = EALFlag.UnitZombie;
+					value = EALFlag.Sleep;
 					break;
 				case 16:
-					value = EALFlag.UnitIllusion;
+					value = EALFlag.Snare;
 					break;
 				case 17:
-					value = EALFlag.UnitFake;
+					value = EALFlag.Bleeding;
 					break;
 				case 18:
-					value = EALFlag.UnitMonster;
+					value = EALFlag.Frozen;
 					break;
 				case 19:
-					value = EALFlag.FlagSkinnable;
+					value = EALFlag.Berserk;
 					break;
 				case 20:
-					value = EALFlag.FlagMelee;
+					value = EALFlag.Defend;
 					break;
 				case 21:
-					value = EALFlag.FlagMeleeRanged;
+					value = EALFlag.Fire;
 					break;
 				case 22:
-					value = EALFlag.FlagDirect;
+					value = EALFlag.Ice;
 					break;
 				case 23:
-					value = EALFlag.FlagAddition;
+					value = EALFlag.Wind;
 					break;
 				case 24:
-					value = EALFlag.FlagForceManual;
+					value = EALFlag.Earth;
 					break;
 				case 25:
-					value = EALFlag.FlagFormula;
+					value = EALFlag.Caster1;
 					break;
 				case 26:
-					value = EALFlag.FlagModOnRight;
+					value = EALFlag.Caster2;
 					break;
 				case 27:
-					value = EALFlag.FlagThousand;
+					value = EALFlag.Caster3;
 					break;
 				case 28:
-					value = EALFlag.FlagAccuracy;
+					value = EALFlag.Caster4;
 					break;
 				case 29:
-					value = EALFlag.FlagNeedCalc;
+					value = EALFlag.Caster5;
 					break;
 				case 30:
-					value = EALFlag.FlagBoss;
+					value = EALFlag.Caster6;
 					break;
 				case 31:
-					value = EALFlag.FlagDetail;
+					value = EALFlag.Dungeon_MinionUnitType1;
 					break;
 				case 32:
-					value = EALFlag.FlagSelfFormula;
+					value = EALFlag.Dungeon_MinionUnitType2;
 					break;
 				case 33:
-					value = EALFlag.FlagImportant;
+					value = EALFlag.Dungeon_MinionUnitType3;
 					break;
 				case 34:
-					value = EALFlag.FlagAutoReplace;
+					value = EALFlag.Dungeon_MinionUnitType4;
 					break;
 				case 35:
-					value = EALFlag.PropAGI;
+					value = EALFlag.Dungeon_MinionUnitType5;
 					break;
 				case 36:
-					value = EALFlag.PropSTR;
+					value = EALFlag.Raid_TriggerFlag1;
 					break;
 				case 37:
-					value = EALFlag.PropINT;
+					value = EALFlag.Raid_TriggerFlag2;
 					break;
 				case 38:
-					value = EALFlag.PropMaxHP;
+					value = EALFlag.Raid_TriggerFlag3;
 					break;
 				case 39:
-					value = EALFlag.PropSTRHPPer;
+					value = EALFlag.Raid_TriggerFlag4;
 					break;
 				case 40:
-					value = EALFlag.PropAGIHPPer;
+					value = EALFlag.Raid_TriggerFlag5;
 					break;
 				case 41:
-					value = EALFlag.PropINTHPPer;
+					value = EALFlag.Raid_TriggerFlag6;
 					break;
 				case 42:
-					value = EALFlag.PropSTRHPReg;
+					value = EALFlag.Raid_TriggerFlag7;
 					break;
 				case 43:
-					value = EALFlag.PropAGIHPReg;
+					value = EALFlag.Raid_TriggerFlag8;
 					break;
 				case 44:
-					value = EALFlag.PropINTHPReg;
+					value = EALFlag.Raid_TriggerFlag9;
 					break;
 				case 45:
-					value = EALFlag.PropHBR;
+					value = EALFlag.Raid_TriggerFlag10;
 					break;
 				case 46:
-					value = EALFlag.PropBloodSucker;
+					value = EALFlag.Raid_TriggerFlag11;
 					break;
 				case 47:
-					value = EALFlag.PropHealPotionOnlyToAlly;
+					value = EALFlag.Raid_TriggerFlag12;
 					break;
 				case 48:
-					value = EALFlag.PropMaxMP;
+					value = EALFlag.Raid_TriggerFlag13;
 					break;
 				case 49:
-					value = EALFlag.PropMPReg;
+					value = EALFlag.Raid_TriggerFlag14;
 					break;
 				case 50:
-					value = EALFlag.PropMPCost;
+					value = EALFlag.Raid_TriggerFlag15;
 					break;
 				case 51:
-					value = EALFlag.PropMPDamage;
+					value = EALFlag.Raid_SubUITrigger_Child1;
 					break;
 				case 52:
-					value = EALFlag.PropDamageType;
+					value = EALFlag.Raid_SubUITrigger_Child2;
 					break;
 				case 53:
-					value = EALFlag.PropTargetType;
+					value = EALFlag.Raid_SubUITrigger_Child3;
 					break;
 				case 54:
-					value = EALFlag.PropAreaType;
+					value = EALFlag.Raid_SubUITrigger_Child4;
 					break;
 				case 55:
-					value = EALFlag.PropProductionType;
+					value = EALFlag.Linker;
 					break;
 				case 56:
-					value = EALFlag.PropAbilityType;
+					value = EALFlag.Linked;
 					break;
 				case 57:
-					value = EALFlag.PropMaxDamage;
+					value = EALFlag.BlockUseSkill;
 					break;
 				case 58:
-					value = EALFlag.PropMinDamage;
+					value = EALFlag.Unlink;
 					break;
 				case 59:
-					value = EALFlag.PropMeleeDamage;
+					value = EALFlag.System_BlockMove;
 					break;
 				case 60:
-					value = EALFlag.PropRangedDamage;
+					value = EALFlag.TutorialFlag1;
 					break;
 				case 61:
-					value = EALFlag.PropMagicalDamage;
+					value = EALFlag.TriggerFlag1;
 					break;
 				case 62:
-					value = EALFlag.PropMeleeAttPer;
+					value = EALFlag.Mod_Defense_Flag1;
 					break;
 				case 63:
-					value = EALFlag.PropRangedAttPer;
+					value = EALFlag.Explosion1;
 					break;
 				case 64:
-					value = EALFlag.PropMagicAttPer;
+					value = EALFlag.Explosion2;
 					break;
 				case 65:
-					value = EALFlag.PropMeleeAtt;
+					value = EALFlag.Explosion3;
 					break;
 				case 66:
-					value = EALFlag.PropRangedAtt;
+					value = EALFlag.Cloak;
 					break;
 				case 67:
-					value = EALFlag.PropMagicAtt;
+					value = EALFlag.CloakDetected;
 					break;
 				case 68:
-					value = EALFlag.PropPureTotal;
+					value = EALFlag.Combo;
 					break;
 				case 69:
-					value = EALFlag.PropPureTotalPer;
+					value = EALFlag.Text_TriggerFlag1;
 					break;
 				case 70:
-					value = EALFlag.PropAttSpeed;
+					value = EALFlag.Text_TriggerFlag2;
 					break;
 				case 71:
-					value = EALFlag.PropAttRange;
+					value = EALFlag.Text_TriggerFlag3;
 					break;
 				case 72:
-					value = EALFlag.PropAttRangePer;
+					value = EALFlag.Text_TriggerFlag4;
 					break;
 				case 73:
-					value = EALFlag.PropOneTime;
+					value = EALFlag.Text_TriggerFlag5;
 					break;
 				case 74:
-					value = EALFlag.PropMultiAtt;
+					value = EALFlag.Epic_Trigger1;
 					break;
 				case 75:
-					value = EALFlag.PropNonMultiAtt;
+					value = EALFlag.Epic_Trigger2;
 					break;
 				case 76:
-					value = EALFlag.PropFixedCycle;
+					value = EALFlag.Epic_Trigger3;
 					break;
 				case 77:
-					value = EALFlag.PropProbRandom;
+					value = EALFlag.Epic_Trigger4;
 					break;
 				case 78:
-					value = EALFlag.PropSpecialForDamageMul;
+					value = EALFlag.Epic_Trigger5;
 					break;
 				case 79:
-					value = EALFlag.PropEvasion;
+					value = EALFlag.Mode_Trigger1;
 					break;
 				case 80:
-					value = EALFlag.PropHit;
+					value = EALFlag.Mode_Trigger2;
 					break;
 				case 81:
-					value = EALFlag.PropMission;
+					value = EALFlag.Mode_Trigger3;
 					break;
 				case 82:
-					value = EALFlag.PropArmor;
+					value = EALFlag.Mode_Trigger4;
 					break;
 				case 83:
-					value = EALFlag.PropArmorType;
+					value = EALFlag.Mode_Trigger5;
 					break;
 				case 84:
-					value = EALFlag.PropMoveSpeed;
+					value = EALFlag.Bomb;
 					break;
 				case 85:
-					value = EALFlag.PropInvisible;
+					value = EALFlag.Barrier;
 					break;
 				case 86:
-					value = EALFlag.PropInvisibleAmount;
+					value = EALFlag.Barrier2;
 					break;
 				case 87:
-					value = EALFlag.PropVisibility;
+					value = EALFlag.Barrier3;
 					break;
 				case 88:
-					value = EALFlag.PropResCreate;
+					value = EALFlag.Patience;
 					break;
 				case 89:
-					value = EALFlag.PropMP2HP;
+					value = EALFlag.Reflect;
 					break;
 				case 90:
-					value = EALFlag.PropHP2MP;
+					value = EALFlag.Stigma;
 					break;
 				case 91:
-					value = EALFlag.PropTotalHP;
+					value = EALFlag.Mark;
 					break;
 				case 92:
-					value = EALFlag.PropTotalMP;
+					value = EALFlag.Injury;
 					break;
 				case 93:
-					value = EALFlag.PropMeleeCrit;
+					value = EALFlag.Spell;
 					break;
 				case 94:
-					value = EALFlag.PropRangedCrit;
+					value = EALFlag.Curse;
 					break;
 				case 95:
-					value = EALFlag.PropMagicCrit;
+					value = EALFlag.Pain;
 					break;
 				case 96:
-					value = EALFlag.PropCritMul;
+					value = EALFlag.AfterGlow;
 					break;
 				case 97:
-					value = EALFlag.PropBaseDamage;
+					value = EALFlag.Variation;
 					break;
 				case 98:
-					value = EALFlag.PropCritProb;
+					value = EALFlag.InRaidStage;
 					break;
 				case 99:
-					value = EALFlag.PropManaShield;
+					value = EALFlag.Taunt;
 					break;
 				case 100:
-					value = EALFlag.PropLifeSteal;
+					value = EALFlag.DOT;
 					break;
 				case 101:
-					value = EALFlag.PropLifeStealSkill;
+					value = EALFlag.Stone;
 					break;
 				case 102:
-					value = EALFlag.PropMagicResist;
+					value = EALFlag.RaidBoss;
 					break;
 				case 103:
-					value = EALFlag.PropDamageReduce;
+					value = EALFlag.Raid_PartBreakUI_Popup;
 					break;
 				case 104:
-					value = EALFlag.PropDamageReduceFinal;
+					value = EALFlag.Provoked;
 					break;
 				case 105:
-					value = EALFlag.PropMeleeReduce;
+					value = EALFlag.CalltoArms;
 					break;
 				case 106:
-					value = EALFlag.PropRangedReduce;
+					value = EALFlag.Spawn;
 					break;
 				case 107:
-					value = EALFlag.PropMagicReduce;
+					value = EALFlag.LimitRevived;
 					break;
 				case 108:
-					value = EALFlag.PropCooldown;
+					value = EALFlag.Region;
 					break;
 				case 109:
-					value = EALFlag.PropCooldownTime;
+					value = EALFlag.Sidekick;
 					break;
 				default:
                     // An unknown number, such as 110 or any negative, raises an error naming
@@ -372,214 +372,214 @@ namespace FENRALIO {
 			// any integer forced into the enum type.
 			switch (value)
 			{
-				case global::FENRALIO.EALFlagCategory.Attribute:
+				case global::FENRALIO.EALFlagCategory.None:
                     // The zero member is written explicitly, not left out as a default. Attribute
                     // always costs two bytes, 0x08 0x00, which Read then maps back from 0.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Attribute, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.None, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.HP:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.HP, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_CancelSkill:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_CancelSkill, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.MP:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.MP, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Down:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Down, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Vamp:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Vamp, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Stun:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Stun, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Invisible:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Invisible, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Kneel:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Kneel, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Attack:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Attack, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_KnockBack:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_KnockBack, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Defense:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Defense, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Tumbling:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Tumbling, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Magic:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Magic, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_BlockMove:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_BlockMove, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Unpenetrable:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Unpenetrable, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_BlockSkill:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_BlockSkill, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.ManaShield:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.ManaShield, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_BlockAll1:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_BlockAll1, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.IgnoreAttack:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.IgnoreAttack, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_BlockAll2:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_BlockAll2, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Pierce:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Pierce, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Air:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Air, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantCrit:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantCrit, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Buff:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Buff, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantAttack:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantAttack, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Debuff:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Debuff, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantMove:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantMove, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Heal:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Heal, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantUseSkill:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantUseSkill, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_DoT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_DoT, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.BaseOverThousand:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.BaseOverThousand, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Fire:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Fire, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CritOverThousand:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CritOverThousand, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Ice:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Ice, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Cooldown:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Cooldown, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Wind:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Wind, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.HardCC:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.HardCC, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Earth:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Earth, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Resurrection:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Resurrection, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Abnormal:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Abnormal, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.AttackType:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.AttackType, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Link:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Link, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Physical:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Physical, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_System_BlockMove:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_System_BlockMove, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.ManaLoss:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.ManaLoss, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Epic:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Epic, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.FixedCycle:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FixedCycle, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_EpicSystem:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_EpicSystem, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.MultiAttack:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.MultiAttack, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_HeroSkill:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_HeroSkill, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.NonMultiAttack:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.NonMultiAttack, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_ActionCancel:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_ActionCancel, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Armor:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Armor, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Taunt:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Taunt, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.DebuffImmunity:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.DebuffImmunity, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_RaidCancel:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_RaidCancel, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Heal:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Heal, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_RaidTaunt:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_RaidTaunt, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.ABPBonus:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.ABPBonus, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Templar:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Templar, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.StatusBar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.StatusBar, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Assassin:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Assassin, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.HealAmply:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.HealAmply, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Ranger:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Ranger, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.AbilityList:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.AbilityList, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Sorcerer:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Sorcerer, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Attribute_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Attribute_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Spiritmaster:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Spiritmaster, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.HP_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.HP_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Cleric:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Cleric, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.MP_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.MP_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_ShootingStar:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_ShootingStar, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Vamp_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Vamp_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Muse:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Muse, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Invisible_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Invisible_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_DOT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_DOT, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Attack_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Attack_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Rider:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Rider, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Defense_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Defense_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Boss1:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Boss1, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Magic_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Magic_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Boss2:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Boss2, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Unpenetrable_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Unpenetrable_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Boss3:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Boss3, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.ManaShield_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.ManaShield_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Boss4:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Boss4, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.IgnoreAttack_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.IgnoreAttack_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Boss5:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Boss5, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Pierce_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Pierce_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCatergory_PatienceA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCatergory_PatienceA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantCrit_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantCrit_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCatergory_ReflectA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCatergory_ReflectA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantAttack_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantAttack_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_StigmaA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_StigmaA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantMove_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantMove_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_MarkA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_MarkA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CantUseSkill_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CantUseSkill_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_SpellA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_SpellA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.BaseOverThousand_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.BaseOverThousand_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_CurseA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_CurseA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.CritOverThousand_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.CritOverThousand_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_PainA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_PainA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Cooldown_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Cooldown_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_InjuryA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_InjuryA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.HardCC_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.HardCC_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_BleedingA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_BleedingA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Resurrection_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Resurrection_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_AfterGlowA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_AfterGlowA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.AttackType_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.AttackType_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_VariationA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_VariationA, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Physical_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Physical_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_SpellExplosion:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_SpellExplosion, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.ManaLoss_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.ManaLoss_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_DDPhysical:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_DDPhysical, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.FixedCycle_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FixedCycle_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_DDMagic:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_DDMagic, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.MultiAttack_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.MultiAttack_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Sleep:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Sleep, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.NonMultiAttack_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.NonMultiAttack_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Stone:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Stone, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Armor_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Armor_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Shock:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Shock, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.DebuffImmunity_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.DebuffImmunity_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_RaidBoss:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_RaidBoss, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Heal_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Heal_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Provoked:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Provoked, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.ABPBonus_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.ABPBonus_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Reflect:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Reflect, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.StatusBar_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.StatusBar_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Shield:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Shield, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.HealAmply_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.HealAmply_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_DontRevive:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_DontRevive, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.AbilityList_Ex:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.AbilityList_Ex, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_LimitRevived:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_LimitRevived, dest);
 					break;
-				case global::FENRALIO.EALFlagCategory.Revive:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.Revive, dest);
+				case global::FENRALIO.EALFlagCategory.FlagCategory_Mez:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagCategory.FlagCategory_Mez, dest);
 					break;
 				
 				default:
@@ -606,211 +606,211 @@ namespace FENRALIO {
 				// with Attribute_Ex 34, HP 1 with HP_Ex 35, and AbilityList 33 with AbilityList_Ex
 				// 67. Revive follows the whole block at 68.
 				case 0:
-					value = EALFlagCategory.Attribute;
+					value = EALFlagCategory.None;
 					break;
 				case 1:
-					value = EALFlagCategory.HP;
+					value = EALFlagCategory.FlagCategory_CancelSkill;
 					break;
 				case 2:
-					value = EALFlagCategory.MP;
+					value = EALFlagCategory.FlagCategory_Down;
 					break;
 				case 3:
-					value = EALFlagCategory.Vamp;
+					value = EALFlagCategory.FlagCategory_Stun;
 					break;
 				case 4:
-					value = EALFlagCategory.Invisible;
+					value = EALFlagCategory.FlagCategory_Kneel;
 					break;
 				case 5:
-					value = EALFlagCategory.Attack;
+					value = EALFlagCategory.FlagCategory_KnockBack;
 					break;
 				case 6:
-					value = EALFlagCategory.Defense;
+					value = EALFlagCategory.FlagCategory_Tumbling;
 					break;
 				case 7:
-					value = EALFlagCategory.Magic;
+					value = EALFlagCategory.FlagCategory_BlockMove;
 					break;
 				case 8:
-					value = EALFlagCategory.Unpenetrable;
+					value = EALFlagCategory.FlagCategory_BlockSkill;
 					break;
 				case 9:
-					value = EALFlagCategory.ManaShield;
+					value = EALFlagCategory.FlagCategory_BlockAll1;
 					break;
 				case 10:
-					value = EALFlagCategory.IgnoreAttack;
+					value = EALFlagCategory.FlagCategory_BlockAll2;
 					break;
 				case 11:
-					value = EALFlagCategory.Pierce;
+					value = EALFlagCategory.FlagCategory_Air;
 					break;
 				case 12:
-					value = EALFlagCategory.CantCrit;
+					value = EALFlagCategory.FlagCategory_Buff;
 					break;
 				case 13:
-					value = EALFlagCategory.CantAttack;
+					value = EALFlagCategory.FlagCategory_Debuff;
 					break;
 				case 14:
-					value = EALFlagCategory.CantMove;
+					value = EALFlagCategory.FlagCategory_Heal;
 					break;
 				case 15:
-					value = EALFlagCategory.CantUseSkill;
+					value = EALFlagCategory.FlagCategory_DoT;
 					break;
 				case 16:
-					value = EALFlagCategory.BaseOverThousand;
+					value = EALFlagCategory.FlagCategory_Fire;
 					break;
 				case 17:
-					value = EALFlagCategory.CritOverThousand;
+					value = EALFlagCategory.FlagCategory_Ice;
 					break;
 				case 18:
-					value = EALFlagCategory.Cooldown;
+					value = EALFlagCategory.FlagCategory_Wind;
 					break;
 				case 19:
-					value = EALFlagCategory.HardCC;
+					value = EALFlagCategory.FlagCategory_Earth;
 					break;
 				case 20:
-					value = EALFlagCategory.Resurrection;
+					value = EALFlagCategory.FlagCategory_Abnormal;
 					break;
 				case 21:
-					value = EALFlagCategory.AttackType;
+					value = EALFlagCategory.FlagCategory_Link;
 					break;
 				case 22:
-					value = EALFlagCategory.Physical;
+					value = EALFlagCategory.FlagCategory_System_BlockMove;
 					break;
 				case 23:
-					value = EALFlagCategory.ManaLoss;
+					value = EALFlagCategory.FlagCategory_Epic;
 					break;
 				case 24:
-					value = EALFlagCategory.FixedCycle;
+					value = EALFlagCategory.FlagCategory_EpicSystem;
 					break;
 				case 25:
-					value = EALFlagCategory.MultiAttack;
+					value = EALFlagCategory.FlagCategory_HeroSkill;
 					break;
 				case 26:
-					value = EALFlagCategory.NonMultiAttack;
+					value = EALFlagCategory.FlagCategory_ActionCancel;
 					break;
 				case 27:
-					value = EALFlagCategory.Armor;
+					value = EALFlagCategory.FlagCategory_Taunt;
 					break;
 				case 28:
-					value = EALFlagCategory.DebuffImmunity;
+					value = EALFlagCategory.FlagCategory_RaidCancel;
 					break;
 				case 29:
-					value = EALFlagCategory.Heal;
+					value = EALFlagCategory.FlagCategory_RaidTaunt;
 					break;
 				case 30:
-					value = EALFlagCategory.ABPBonus;
+					value = EALFlagCategory.FlagCategory_Templar;
 					break;
 				case 31:
-					value = EALFlagCategory.StatusBar;
+					value = EALFlagCategory.FlagCategory_Assassin;
 					break;
 				case 32:
-					value = EALFlagCategory.HealAmply;
+					value = EALFlagCategory.FlagCategory_Ranger;
 					break;
 				case 33:
-					value = EALFlagCategory.AbilityList;
+					value = EALFlagCategory.FlagCategory_Sorcerer;
 					break;
 				case 34:
-					value = EALFlagCategory.Attribute_Ex;
+					value = EALFlagCategory.FlagCategory_Spiritmaster;
 					break;
 				case 35:
-					value = EALFlagCategory.HP_Ex;
+					value = EALFlagCategory.FlagCategory_Cleric;
 					break;
 				case 36:
-					value = EALFlagCategory.MP_Ex;
+					value = EALFlagCategory.FlagCategory_ShootingStar;
 					break;
 				case 37:
-					value = EALFlagCategory.Vamp_Ex;
+					value = EALFlagCategory.FlagCategory_Muse;
 					break;
 				case 38:
-					value = EALFlagCategory.Invisible_Ex;
+					value = EALFlagCategory.FlagCategory_DOT;
 					break;
 				case 39:
-					value = EALFlagCategory.Attack_Ex;
+					value = EALFlagCategory.FlagCategory_Rider;
 					break;
 				case 40:
-					value = EALFlagCategory.Defense_Ex;
+					value = EALFlagCategory.FlagCategory_Boss1;
 					break;
 				case 41:
-					value = EALFlagCategory.Magic_Ex;
+					value = EALFlagCategory.FlagCategory_Boss2;
 					break;
 				case 42:
-					value = EALFlagCategory.Unpenetrable_Ex;
+					value = EALFlagCategory.FlagCategory_Boss3;
 					break;
 				case 43:
-					value = EALFlagCategory.ManaShield_Ex;
+					value = EALFlagCategory.FlagCategory_Boss4;
 					break;
 				case 44:
-					value = EALFlagCategory.IgnoreAttack_Ex;
+					value = EALFlagCategory.FlagCategory_Boss5;
 					break;
 				case 45:
-					value = EALFlagCategory.Pierce_Ex;
+					value = EALFlagCategory.FlagCatergory_PatienceA;
 					break;
 				case 46:
-					value = EALFlagCategory.CantCrit_Ex;
+					value = EALFlagCategory.FlagCatergory_ReflectA;
 					break;
 				case 47:
-					value = EALFlagCategory.CantAttack_Ex;
+					value = EALFlagCategory.FlagCategory_StigmaA;
 					break;
 				case 48:
-					value = EALFlagCategory.CantMove_Ex;
+					value = EALFlagCategory.FlagCategory_MarkA;
 					break;
 				case 49:
-					value = EALFlagCategory.CantUseSkill_Ex;
+					value = EALFlagCategory.FlagCategory_SpellA;
 					break;
 				case 50:
-					value = EALFlagCategory.BaseOverThousand_Ex;
+					value = EALFlagCategory.FlagCategory_CurseA;
 					break;
 				case 51:
-					value = EALFlagCategory.CritOverThousand_Ex;
+					value = EALFlagCategory.FlagCategory_PainA;
 					break;
 				case 52:
-					value = EALFlagCategory.Cooldown_Ex;
+					value = EALFlagCategory.FlagCategory_InjuryA;
 					break;
 				case 53:
-					value = EALFlagCategory.HardCC_Ex;
+					value = EALFlagCategory.FlagCategory_BleedingA;
 					break;
 				case 54:
-					value = EALFlagCategory.Resurrection_Ex;
+					value = EALFlagCategory.FlagCategory_AfterGlowA;
 					break;
 				case 55:
-					value = EALFlagCategory.AttackType_Ex;
+					value = EALFlagCategory.FlagCategory_VariationA;
 					break;
 				case 56:
-					value = EALFlagCategory.Physical_Ex;
+					value = EALFlagCategory.FlagCategory_SpellExplosion;
 					break;
 				case 57:
-					value = EALFlagCategory.ManaLoss_Ex;
+					value = EALFlagCategory.FlagCategory_DDPhysical;
 					break;
 				case 58:
-					value = EALFlagCategory.FixedCycle_Ex;
+					value = EALFlagCategory.FlagCategory_DDMagic;
 					break;
 				case 59:
-					value = EALFlagCategory.MultiAttack_Ex;
+					value = EALFlagCategory.FlagCategory_Sleep;
 					break;
 				case 60:
-					value = EALFlagCategory.NonMultiAttack_Ex;
+					value = EALFlagCategory.FlagCategory_Stone;
 					break;
 				case 61:
-					value = EALFlagCategory.Armor_Ex;
+					value = EALFlagCategory.FlagCategory_Shock;
 					break;
 				case 62:
-					value = EALFlagCategory.DebuffImmunity_Ex;
+					value = EALFlagCategory.FlagCategory_RaidBoss;
 					break;
 				case 63:
-					value = EALFlagCategory.Heal_Ex;
+					value = EALFlagCategory.FlagCategory_Provoked;
 					break;
 				case 64:
-					value = EALFlagCategory.ABPBonus_Ex;
+					value = EALFlagCategory.FlagCategory_Reflect;
 					break;
 				case 65:
-					value = EALFlagCategory.StatusBar_Ex;
+					value = EALFlagCategory.FlagCategory_Shield;
 					break;
 				case 66:
-					value = EALFlagCategory.HealAmply_Ex;
+					value = EALFlagCategory.FlagCategory_DontRevive;
 					break;
 				case 67:
-					value = EALFlagCategory.AbilityList_Ex;
+					value = EALFlagCategory.FlagCategory_LimitRevived;
 					break;
 				case 68:
-					value = EALFlagCategory.Revive;
+					value = EALFlagCategory.FlagCategory_Mez;
 					break;
 				
 				default:
@@ -834,11 +834,11 @@ namespace FENRALIO {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-				case global::FENRALIO.EALFlagOP.Add:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagOP.Add, dest);
+				case global::FENRALIO.EALFlagOP.Or:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagOP.Or, dest);
 					break;
-				case global::FENRALIO.EALFlagOP.Mul:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagOP.Mul, dest);
+				case global::FENRALIO.EALFlagOP.And:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EALFlagOP.And, dest);
 					break;
 				
 				default:
@@ -858,10 +858,10 @@ namespace FENRALIO {
 			switch (num)
 			{
 				case 0:
-					value = EALFlagOP.Add;
+					value = EALFlagOP.Or;
 					break;
 				case 1:
-					value = EALFlagOP.Mul;
+					value = EALFlagOP.And;
 					break;
 				
 				default:
@@ -873,4 +873,3 @@ namespace FENRALIO {
 			return value;
 		}
 	}
-}

@@ -1,5 +1,4 @@
-namespace FENRALIO
-{
+using FENRALIO;
 	using global::System;
 	using global::System.Text;
 	using global::ProtoBuf;
@@ -71,37 +70,37 @@ namespace FENRALIO
 			// EALSlotType. Adding a member needs a new case here, or that member throws.
 			switch ((int)slot1)
 			{
-				case (int)global::FENRALIO.EALSlotType.UNKNOWN:
+				case (int)global::FENRALIO.EALSlotType.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HEAD:
+				case (int)global::FENRALIO.EALSlotType.Weapon:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.CHEST:
+				case (int)global::FENRALIO.EALSlotType.Gloves:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HANDS:
+				case (int)global::FENRALIO.EALSlotType.Body:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.LEGS:
+				case (int)global::FENRALIO.EALSlotType.Shoes:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.FEET:
+				case (int)global::FENRALIO.EALSlotType.Necklaces:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.AMULET:
+				case (int)global::FENRALIO.EALSlotType.Rings:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
@@ -119,37 +118,37 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)slot2)
 			{
-				case (int)global::FENRALIO.EALSlotType.UNKNOWN:
+				case (int)global::FENRALIO.EALSlotType.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HEAD:
+				case (int)global::FENRALIO.EALSlotType.Weapon:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.CHEST:
+				case (int)global::FENRALIO.EALSlotType.Gloves:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HANDS:
+				case (int)global::FENRALIO.EALSlotType.Body:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.LEGS:
+				case (int)global::FENRALIO.EALSlotType.Shoes:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.FEET:
+				case (int)global::FENRALIO.EALSlotType.Necklaces:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.AMULET:
+				case (int)global::FENRALIO.EALSlotType.Rings:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
@@ -164,37 +163,37 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)slot3)
 			{
-				case (int)global::FENRALIO.EALSlotType.UNKNOWN:
+				case (int)global::FENRALIO.EALSlotType.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HEAD:
+				case (int)global::FENRALIO.EALSlotType.Weapon:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.CHEST:
+				case (int)global::FENRALIO.EALSlotType.Gloves:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HANDS:
+				case (int)global::FENRALIO.EALSlotType.Body:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.LEGS:
+				case (int)global::FENRALIO.EALSlotType.Shoes:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.FEET:
+				case (int)global::FENRALIO.EALSlotType.Necklaces:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.AMULET:
+				case (int)global::FENRALIO.EALSlotType.Rings:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
@@ -209,37 +208,37 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)slot4)
 			{
-				case (int)global::FENRALIO.EALSlotType.UNKNOWN:
+				case (int)global::FENRALIO.EALSlotType.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HEAD:
+				case (int)global::FENRALIO.EALSlotType.Weapon:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.CHEST:
+				case (int)global::FENRALIO.EALSlotType.Gloves:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.HANDS:
+				case (int)global::FENRALIO.EALSlotType.Body:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.LEGS:
+				case (int)global::FENRALIO.EALSlotType.Shoes:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.FEET:
+				case (int)global::FENRALIO.EALSlotType.Necklaces:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALSlotType.AMULET:
+				case (int)global::FENRALIO.EALSlotType.Rings:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
@@ -347,62 +346,62 @@ namespace FENRALIO
 			// to 49, so a new class needs a case in every one of them.
 			switch ((int)classFilter1)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -420,62 +419,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter2)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -490,62 +489,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter3)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -560,62 +559,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter4)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -630,62 +629,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter5)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -700,62 +699,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter6)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -770,62 +769,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter7)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -840,62 +839,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter8)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -910,62 +909,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter9)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -980,62 +979,62 @@ namespace FENRALIO
 			ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Variant, writer);
 			switch ((int)classFilter10)
 			{
-				case (int)global::FENRALIO.EALClass.NONE:
+				case (int)global::FENRALIO.EALClass.None:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.GENERAL:
+				case (int)global::FENRALIO.EALClass.Templar:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.WARRIOR:
+				case (int)global::FENRALIO.EALClass.Gladiator:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.MAGE:
+				case (int)global::FENRALIO.EALClass.Assassin:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.CLERIC:
+				case (int)global::FENRALIO.EALClass.Ranger:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ARCHER:
+				case (int)global::FENRALIO.EALClass.Sorcerer:
 				{
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.ROGUE:
+				case (int)global::FENRALIO.EALClass.Spiritmaster:
 				{
 					ProtoWriter.WriteInt32(6, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.PRIESTESS:
+				case (int)global::FENRALIO.EALClass.Chanter:
 				{
 					ProtoWriter.WriteInt32(7, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_WARRIOR:
+				case (int)global::FENRALIO.EALClass.Cleric:
 				{
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_MAGE:
+				case (int)global::FENRALIO.EALClass.Rider:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_CLERIC:
+				case (int)global::FENRALIO.EALClass.ShootingStar:
 				{
 					ProtoWriter.WriteInt32(10, writer);
 					break;
 				}
-				case (int)global::FENRALIO.EALClass.DWARVEN_ARCHER:
+				case (int)global::FENRALIO.EALClass.Muse:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
@@ -1048,4 +1047,3 @@ namespace FENRALIO
 			} // switch
 		}
 	}
-}

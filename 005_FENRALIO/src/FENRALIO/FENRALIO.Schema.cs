@@ -1,4 +1,4 @@
-namespace FENRALIO {
+using FENRALIO;
     using System;
     using System.Collections.Generic;
     using ProtoBuf;
@@ -6,11 +6,6 @@ namespace FENRALIO {
     
     public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
 
-        /// <summary>
-        /// Maps each type this model handles to an integer key. It is static and read-only, so it
-        /// is shared by every instance of the serializer.
-        /// </summary>
-        private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
 
         /// <summary>
         /// Writes one DAccountBuffData as fields 1 to 6 in tag order. The tag numbers and wire
@@ -132,13 +127,13 @@ namespace FENRALIO {
                         global::FENRALIO.EALAccountBuffType value4 = default(global::FENRALIO.EALAccountBuffType);
                         switch (value3) {
                             case 0:
-                                value4 = global::FENRALIO.EALAccountBuffType.Cooldown;
+                                value4 = global::FENRALIO.EALAccountBuffType.AdditionalGoldPercent;
                                 break;
                             case 1:
-                                value4 = global::FENRALIO.EALAccountBuffType.Content;
+                                value4 = global::FENRALIO.EALAccountBuffType.AdditionalHeroExpPercent;
                                 break;
                             case 2:
-                                value4 = global::FENRALIO.EALAccountBuffType.Increase;
+                                value4 = global::FENRALIO.EALAccountBuffType.AdditionalLegionExpPercent;
                                 break;
                             default:
                                 // This rejects unknown buff numbers instead of keeping them. Data
@@ -768,4 +763,3 @@ namespace FENRALIO {
             return item;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace FENRALIO
-{
+using FENRALIO;
 	public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -14,17 +13,17 @@ namespace FENRALIO
 			// The wire number comes from this chain, not from the enum's own numeric value.
 			// Reordering or renumbering enum members leaves the stream unchanged. Editing a number
 			// here breaks data already written and must be mirrored in the matching Read case.
-			if (val == EALScreenOffType.EST_None)
+			if (val == EALScreenOffType.None)
 			{
 				// Zero is written explicitly rather than skipped, so EST_None still costs two
 				// bytes on the wire: header 0x08, then 0x00.
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALScreenOffType.EST_Static)
+			else if (val == EALScreenOffType.White)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALScreenOffType.EST_Dynamic)
+			else if (val == EALScreenOffType.Black)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
@@ -50,13 +49,13 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALScreenOffType.EST_None;
+					result = EALScreenOffType.None;
 					return result;
 				case 1:
-					result = EALScreenOffType.EST_Static;
+					result = EALScreenOffType.White;
 					return result;
 				case 2:
-					result = EALScreenOffType.EST_Dynamic;
+					result = EALScreenOffType.Black;
 					return result;
 			}
 			// Any number without a case throws, including negative numbers and numbers added by a
@@ -75,11 +74,11 @@ namespace FENRALIO
 		private static void Write(EALScreenOrientation val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALScreenOrientation.SO_Portrait)
+			if (val == EALScreenOrientation.Portrait)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALScreenOrientation.SO_Landscape)
+			else if (val == EALScreenOrientation.LandScape)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
@@ -100,10 +99,10 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALScreenOrientation.SO_Portrait;
+					result = EALScreenOrientation.Portrait;
 					return result;
 				case 1:
-					result = EALScreenOrientation.SO_Landscape;
+					result = EALScreenOrientation.LandScape;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALScreenOrientation), value);
@@ -117,11 +116,11 @@ namespace FENRALIO
 		private static void Write(EALSequenceType val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSequenceType.SE_Normal)
+			if (val == EALSequenceType.Sequence)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSequenceType.SE_Reverse)
+			else if (val == EALSequenceType.Special)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
@@ -138,10 +137,10 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSequenceType.SE_Normal;
+					result = EALSequenceType.Sequence;
 					return result;
 				case 1:
-					result = EALSequenceType.SE_Reverse;
+					result = EALSequenceType.Special;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSequenceType), value);
@@ -155,27 +154,27 @@ namespace FENRALIO
 		private static void Write(EALShortCutType val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALShortCutType.SCT_NONE)
+			if (val == EALShortCutType.None)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALShortCutType.SCT_NON_COMBAT)
+			else if (val == EALShortCutType.LobbyMain)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALShortCutType.SCT_LIFE)
+			else if (val == EALShortCutType.LobbyWorldMap)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALShortCutType.SCT_PLAY)
+			else if (val == EALShortCutType.LobbyGacha)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (val == EALShortCutType.SCT_FINISH)
+			else if (val == EALShortCutType.LobbyAdventureWorld)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (val == EALShortCutType.SCT_AI)
+			else if (val == EALShortCutType.LobbyFortress)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
@@ -192,22 +191,22 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALShortCutType.SCT_NONE;
+					result = EALShortCutType.None;
 					return result;
 				case 1:
-					result = EALShortCutType.SCT_NON_COMBAT;
+					result = EALShortCutType.LobbyMain;
 					return result;
 				case 2:
-					result = EALShortCutType.SCT_LIFE;
+					result = EALShortCutType.LobbyWorldMap;
 					return result;
 				case 3:
-					result = EALShortCutType.SCT_PLAY;
+					result = EALShortCutType.LobbyGacha;
 					return result;
 				case 4:
-					result = EALShortCutType.SCT_FINISH;
+					result = EALShortCutType.LobbyAdventureWorld;
 					return result;
 				case 5:
-					result = EALShortCutType.SCT_AI;
+					result = EALShortCutType.LobbyFortress;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALShortCutType), value);
@@ -221,81 +220,81 @@ namespace FENRALIO
 		private static void Write(EALSkillAITarget val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillAITarget.SAIT_ENEMY_LAST_ATTACKED_ME)
+			if (val == EALSkillAITarget.Self)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_LAST_I_ATTACK)
+			else if (val == EALSkillAITarget.AutoTarget)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_HOSTILE_HALF)
+			else if (val == EALSkillAITarget.ConditionTarget)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_HATE_FIRST)
+			else if (val == EALSkillAITarget.ConditionNearest)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_HATE_2ND)
+			else if (val == EALSkillAITarget.Nearest)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_HATE_3RD)
+			else if (val == EALSkillAITarget.ConditionFurthermost)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_HEAL_FIRST)
+			else if (val == EALSkillAITarget.Furthermost)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_HEAL_2ND)
+			else if (val == EALSkillAITarget.LowestHP)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_LAST_INVADE_ME)
+			else if (val == EALSkillAITarget.HighestHP)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_LAST_ME_INVADE)
+			else if (val == EALSkillAITarget.LowestHPRate)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_MYSELF)
+			else if (val == EALSkillAITarget.HighestHPRate)
 			{
 				// Worked example: SAIT_MYSELF goes out as 0x08, which is (1 << 3) | 0 for field 1
 				// with varint type, followed by 0x0A for 10.
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_TEAMMATE_HP_HALF)
+			else if (val == EALSkillAITarget.HighAttackPower)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_TEAMMATE_HP_2NDHALF)
+			else if (val == EALSkillAITarget.LowAttackPower)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_TEAMMATE_HATE_FIRST_3)
+			else if (val == EALSkillAITarget.HighMagicPower)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_TEAMMATE_LAST_INVADE_ME)
+			else if (val == EALSkillAITarget.LowMagicPower)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_TEAMMATE_LAST_ME_INVADE)
+			else if (val == EALSkillAITarget.HighRevivePriority)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_AUTO_TARGET)
+			else if (val == EALSkillAITarget.RandomTarget)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_PARTYINVITE)
+			else if (val == EALSkillAITarget.RandomTargetWithOutMe)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			}
-			else if (val == EALSkillAITarget.SAIT_ENEMY_HP_HALF)
+			else if (val == EALSkillAITarget.TargetOfTarget)
 			{
 				// SAIT_ENEMY_HP_HALF comes last, after the teammate and party entries. Wire
 				// numbers are therefore not grouped by meaning, and none may be shifted to regroup
@@ -319,61 +318,61 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillAITarget.SAIT_ENEMY_LAST_ATTACKED_ME;
+					result = EALSkillAITarget.Self;
 					return result;
 				case 1:
-					result = EALSkillAITarget.SAIT_ENEMY_LAST_I_ATTACK;
+					result = EALSkillAITarget.AutoTarget;
 					return result;
 				case 2:
-					result = EALSkillAITarget.SAIT_ENEMY_HOSTILE_HALF;
+					result = EALSkillAITarget.ConditionTarget;
 					return result;
 				case 3:
-					result = EALSkillAITarget.SAIT_ENEMY_HATE_FIRST;
+					result = EALSkillAITarget.ConditionNearest;
 					return result;
 				case 4:
-					result = EALSkillAITarget.SAIT_ENEMY_HATE_2ND;
+					result = EALSkillAITarget.Nearest;
 					return result;
 				case 5:
-					result = EALSkillAITarget.SAIT_ENEMY_HATE_3RD;
+					result = EALSkillAITarget.ConditionFurthermost;
 					return result;
 				case 6:
-					result = EALSkillAITarget.SAIT_ENEMY_HEAL_FIRST;
+					result = EALSkillAITarget.Furthermost;
 					return result;
 				case 7:
-					result = EALSkillAITarget.SAIT_ENEMY_HEAL_2ND;
+					result = EALSkillAITarget.LowestHP;
 					return result;
 				case 8:
-					result = EALSkillAITarget.SAIT_ENEMY_LAST_INVADE_ME;
+					result = EALSkillAITarget.HighestHP;
 					return result;
 				case 9:
-					result = EALSkillAITarget.SAIT_ENEMY_LAST_ME_INVADE;
+					result = EALSkillAITarget.LowestHPRate;
 					return result;
 				case 10:
-					result = EALSkillAITarget.SAIT_MYSELF;
+					result = EALSkillAITarget.HighestHPRate;
 					return result;
 				case 11:
-					result = EALSkillAITarget.SAIT_TEAMMATE_HP_HALF;
+					result = EALSkillAITarget.HighAttackPower;
 					return result;
 				case 12:
-					result = EALSkillAITarget.SAIT_TEAMMATE_HP_2NDHALF;
+					result = EALSkillAITarget.LowAttackPower;
 					return result;
 				case 13:
-					result = EALSkillAITarget.SAIT_TEAMMATE_HATE_FIRST_3;
+					result = EALSkillAITarget.HighMagicPower;
 					return result;
 				case 14:
-					result = EALSkillAITarget.SAIT_TEAMMATE_LAST_INVADE_ME;
+					result = EALSkillAITarget.LowMagicPower;
 					return result;
 				case 15:
-					result = EALSkillAITarget.SAIT_TEAMMATE_LAST_ME_INVADE;
+					result = EALSkillAITarget.HighRevivePriority;
 					return result;
 				case 16:
-					result = EALSkillAITarget.SAIT_AUTO_TARGET;
+					result = EALSkillAITarget.RandomTarget;
 					return result;
 				case 17:
-					result = EALSkillAITarget.SAIT_PARTYINVITE;
+					result = EALSkillAITarget.RandomTargetWithOutMe;
 					return result;
 				case 18:
-					result = EALSkillAITarget.SAIT_ENEMY_HP_HALF;
+					result = EALSkillAITarget.TargetOfTarget;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillAITarget), value);
@@ -387,15 +386,15 @@ namespace FENRALIO
 		private static void Write(EALSkillBaseType val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillBaseType.ESK_Active)
+			if (val == EALSkillBaseType.Active)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillBaseType.ESK_Passive)
+			else if (val == EALSkillBaseType.Passive)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillBaseType.ESK_Trusteeship)
+			else if (val == EALSkillBaseType.BossPassive)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
@@ -412,13 +411,13 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillBaseType.ESK_Active;
+					result = EALSkillBaseType.Active;
 					return result;
 				case 1:
-					result = EALSkillBaseType.ESK_Passive;
+					result = EALSkillBaseType.Passive;
 					return result;
 				case 2:
-					result = EALSkillBaseType.ESK_Trusteeship;
+					result = EALSkillBaseType.BossPassive;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillBaseType), value);
@@ -432,51 +431,51 @@ namespace FENRALIO
 		private static void Write(EALSkillBindingStep val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillBindingStep.SBS_None)
+			if (val == EALSkillBindingStep.Cast)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_Damage)
+			else if (val == EALSkillBindingStep.Swing1)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_Effect)
+			else if (val == EALSkillBindingStep.Swing2)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_Sumpion_Present)
+			else if (val == EALSkillBindingStep.Swing3)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_Heal)
+			else if (val == EALSkillBindingStep.Swing4)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_UseItem)
+			else if (val == EALSkillBindingStep.Swing5)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_Packet)
+			else if (val == EALSkillBindingStep.Exec1)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_CollisionCheckOn)
+			else if (val == EALSkillBindingStep.Exec2)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_CollisionCheckOff)
+			else if (val == EALSkillBindingStep.Exec3)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_SlidingUp)
+			else if (val == EALSkillBindingStep.Exec4)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_SlidingDown)
+			else if (val == EALSkillBindingStep.Exec5)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
-			else if (val == EALSkillBindingStep.SBS_FaceToTarget)
+			else if (val == EALSkillBindingStep.Finish)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
@@ -496,40 +495,40 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillBindingStep.SBS_None;
+					result = EALSkillBindingStep.Cast;
 					return result;
 				case 1:
-					result = EALSkillBindingStep.SBS_Damage;
+					result = EALSkillBindingStep.Swing1;
 					return result;
 				case 2:
-					result = EALSkillBindingStep.SBS_Effect;
+					result = EALSkillBindingStep.Swing2;
 					return result;
 				case 3:
-					result = EALSkillBindingStep.SBS_Sumpion_Present;
+					result = EALSkillBindingStep.Swing3;
 					return result;
 				case 4:
-					result = EALSkillBindingStep.SBS_Heal;
+					result = EALSkillBindingStep.Swing4;
 					return result;
 				case 5:
-					result = EALSkillBindingStep.SBS_UseItem;
+					result = EALSkillBindingStep.Swing5;
 					return result;
 				case 6:
-					result = EALSkillBindingStep.SBS_Packet;
+					result = EALSkillBindingStep.Exec1;
 					return result;
 				case 7:
-					result = EALSkillBindingStep.SBS_CollisionCheckOn;
+					result = EALSkillBindingStep.Exec2;
 					return result;
 				case 8:
-					result = EALSkillBindingStep.SBS_CollisionCheckOff;
+					result = EALSkillBindingStep.Exec3;
 					return result;
 				case 9:
-					result = EALSkillBindingStep.SBS_SlidingUp;
+					result = EALSkillBindingStep.Exec4;
 					return result;
 				case 10:
-					result = EALSkillBindingStep.SBS_SlidingDown;
+					result = EALSkillBindingStep.Exec5;
 					return result;
 				case 11:
-					result = EALSkillBindingStep.SBS_FaceToTarget;
+					result = EALSkillBindingStep.Finish;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillBindingStep), value);
@@ -542,19 +541,19 @@ namespace FENRALIO
 		private static void Write(EALSkillCameraType val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillCameraType.CF_No_Camera)
+			if (val == EALSkillCameraType.None)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillCameraType.CF_Attacker)
+			else if (val == EALSkillCameraType.SkillLogicCameraDefault)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillCameraType.CF_Hitter)
+			else if (val == EALSkillCameraType.SkillLogicCameraCheckCooltime)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALSkillCameraType.CF_Shake)
+			else if (val == EALSkillCameraType.SkillShowCamera)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
@@ -571,16 +570,16 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillCameraType.CF_No_Camera;
+					result = EALSkillCameraType.None;
 					return result;
 				case 1:
-					result = EALSkillCameraType.CF_Attacker;
+					result = EALSkillCameraType.SkillLogicCameraDefault;
 					return result;
 				case 2:
-					result = EALSkillCameraType.CF_Hitter;
+					result = EALSkillCameraType.SkillLogicCameraCheckCooltime;
 					return result;
 				case 3:
-					result = EALSkillCameraType.CF_Shake;
+					result = EALSkillCameraType.SkillShowCamera;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillCameraType), value);
@@ -594,55 +593,55 @@ namespace FENRALIO
 		private static void Write(EALSkillCategory val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillCategory.SC_NONE)
+			if (val == EALSkillCategory.None)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillCategory.SC_DAMAGE)
+			else if (val == EALSkillCategory.AI)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillCategory.SC_ADD_STATUS)
+			else if (val == EALSkillCategory.Context)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALSkillCategory.SC_REMOVE_STATUS)
+			else if (val == EALSkillCategory.Combo)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (val == EALSkillCategory.SC_HEAL)
+			else if (val == EALSkillCategory.ChainCombo)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (val == EALSkillCategory.SC_PASSIVE)
+			else if (val == EALSkillCategory.ConditionCombo)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
-			else if (val == EALSkillCategory.SC_SET_STATUS)
+			else if (val == EALSkillCategory.Active)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
-			else if (val == EALSkillCategory.SC_RESTORE_RESOURCE)
+			else if (val == EALSkillCategory.SP)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
-			else if (val == EALSkillCategory.SC_REMOVE_RESOURCE)
+			else if (val == EALSkillCategory.DP)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
-			else if (val == EALSkillCategory.SC_CONVERT_RESOURCE)
+			else if (val == EALSkillCategory.Raid)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
-			else if (val == EALSkillCategory.SC_OBELISK)
+			else if (val == EALSkillCategory.Passive)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
-			else if (val == EALSkillCategory.SC_TRUSTEESHIP)
+			else if (val == EALSkillCategory.Leader)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
-			else if (val == EALSkillCategory.SC_TARGET_DETECTION)
+			else if (val == EALSkillCategory.UseInDead)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			}
@@ -659,43 +658,43 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillCategory.SC_NONE;
+					result = EALSkillCategory.None;
 					return result;
 				case 1:
-					result = EALSkillCategory.SC_DAMAGE;
+					result = EALSkillCategory.AI;
 					return result;
 				case 2:
-					result = EALSkillCategory.SC_ADD_STATUS;
+					result = EALSkillCategory.Context;
 					return result;
 				case 3:
-					result = EALSkillCategory.SC_REMOVE_STATUS;
+					result = EALSkillCategory.Combo;
 					return result;
 				case 4:
-					result = EALSkillCategory.SC_HEAL;
+					result = EALSkillCategory.ChainCombo;
 					return result;
 				case 5:
-					result = EALSkillCategory.SC_PASSIVE;
+					result = EALSkillCategory.ConditionCombo;
 					return result;
 				case 6:
-					result = EALSkillCategory.SC_SET_STATUS;
+					result = EALSkillCategory.Active;
 					return result;
 				case 7:
-					result = EALSkillCategory.SC_RESTORE_RESOURCE;
+					result = EALSkillCategory.SP;
 					return result;
 				case 8:
-					result = EALSkillCategory.SC_REMOVE_RESOURCE;
+					result = EALSkillCategory.DP;
 					return result;
 				case 9:
-					result = EALSkillCategory.SC_CONVERT_RESOURCE;
+					result = EALSkillCategory.Raid;
 					return result;
 				case 10:
-					result = EALSkillCategory.SC_OBELISK;
+					result = EALSkillCategory.Passive;
 					return result;
 				case 11:
-					result = EALSkillCategory.SC_TRUSTEESHIP;
+					result = EALSkillCategory.Leader;
 					return result;
 				case 12:
-					result = EALSkillCategory.SC_TARGET_DETECTION;
+					result = EALSkillCategory.UseInDead;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillCategory), value);
@@ -708,11 +707,11 @@ namespace FENRALIO
 		private static void Write(EALSkillFlowType val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillFlowType.SFT_Sequence)
+			if (val == EALSkillFlowType.KeepMainslot)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillFlowType.SFT_Condition)
+			else if (val == EALSkillFlowType.LeaveCaster)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
@@ -729,10 +728,10 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillFlowType.SFT_Sequence;
+					result = EALSkillFlowType.KeepMainslot;
 					return result;
 				case 1:
-					result = EALSkillFlowType.SFT_Condition;
+					result = EALSkillFlowType.LeaveCaster;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillFlowType), value);
@@ -746,19 +745,19 @@ namespace FENRALIO
 		private static void Write(EALSkillGatheringType val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillGatheringType.SGT_None)
+			if (val == EALSkillGatheringType.Target)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillGatheringType.SGT_MineHammer)
+			else if (val == EALSkillGatheringType.RangeDegree)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillGatheringType.SGT_HerbSickle)
+			else if (val == EALSkillGatheringType.RangeQuad)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALSkillGatheringType.SGT_GatherKnife)
+			else if (val == EALSkillGatheringType.RangeWholemap)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
@@ -775,16 +774,16 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillGatheringType.SGT_None;
+					result = EALSkillGatheringType.Target;
 					return result;
 				case 1:
-					result = EALSkillGatheringType.SGT_MineHammer;
+					result = EALSkillGatheringType.RangeDegree;
 					return result;
 				case 2:
-					result = EALSkillGatheringType.SGT_HerbSickle;
+					result = EALSkillGatheringType.RangeQuad;
 					return result;
 				case 3:
-					result = EALSkillGatheringType.SGT_GatherKnife;
+					result = EALSkillGatheringType.RangeWholemap;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillGatheringType), value);
@@ -798,23 +797,23 @@ namespace FENRALIO
 		private static void Write(EALSkillIconMark val, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillIconMark.TIM_NONE)
+			if (val == EALSkillIconMark.None)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillIconMark.TIM_PET_AUTO)
+			else if (val == EALSkillIconMark.Attack)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillIconMark.TIM_ECONOMIC)
+			else if (val == EALSkillIconMark.Defence)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALSkillIconMark.TIM_WAR)
+			else if (val == EALSkillIconMark.Buff)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (val == EALSkillIconMark.TIM_ALL)
+			else if (val == EALSkillIconMark.Debuff)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
@@ -834,19 +833,19 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillIconMark.TIM_NONE;
+					result = EALSkillIconMark.None;
 					return result;
 				case 1:
-					result = EALSkillIconMark.TIM_PET_AUTO;
+					result = EALSkillIconMark.Attack;
 					return result;
 				case 2:
-					result = EALSkillIconMark.TIM_ECONOMIC;
+					result = EALSkillIconMark.Defence;
 					return result;
 				case 3:
-					result = EALSkillIconMark.TIM_WAR;
+					result = EALSkillIconMark.Buff;
 					return result;
 				case 4:
-					result = EALSkillIconMark.TIM_ALL;
+					result = EALSkillIconMark.Debuff;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillIconMark), value);
@@ -858,19 +857,19 @@ namespace FENRALIO
 			// This uses the same 0 through 3 layout as EALSkillCameraType, but the two mappings
 			// are independent; changing numbers in one does not change the other.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (val == EALSkillLogicCameraType.SLC_None)
+			if (val == EALSkillLogicCameraType.CasterRange)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (val == EALSkillLogicCameraType.SLC_Attacker)
+			else if (val == EALSkillLogicCameraType.Caster)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (val == EALSkillLogicCameraType.SLC_Target)
+			else if (val == EALSkillLogicCameraType.CasterTargetCenter)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (val == EALSkillLogicCameraType.SLC_AttackerToTargetLine)
+			else if (val == EALSkillLogicCameraType.WholeTarget)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
@@ -887,20 +886,19 @@ namespace FENRALIO
 			switch (value)
 			{
 				case 0:
-					result = EALSkillLogicCameraType.SLC_None;
+					result = EALSkillLogicCameraType.CasterRange;
 					return result;
 				case 1:
-					result = EALSkillLogicCameraType.SLC_Attacker;
+					result = EALSkillLogicCameraType.Caster;
 					return result;
 				case 2:
-					result = EALSkillLogicCameraType.SLC_Target;
+					result = EALSkillLogicCameraType.CasterTargetCenter;
 					return result;
 				case 3:
-					result = EALSkillLogicCameraType.SLC_AttackerToTargetLine;
+					result = EALSkillLogicCameraType.WholeTarget;
 					return result;
 			}
 			source.ThrowEnumException(typeof(EALSkillLogicCameraType), value);
 			return result;
 		}
 	}
-}

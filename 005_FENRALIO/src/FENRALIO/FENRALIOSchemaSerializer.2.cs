@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -2453,5 +2452,4 @@ namespace FENRALIO
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -2,8 +2,6 @@ using System;
 using FENRALIO;
 using ProtoBuf;
 
-namespace FENRALIO
-{
 	public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -410,40 +408,40 @@ namespace FENRALIO
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.EquipClass1);
 					break;
-				case global::FENRALIO.EALClass.none:
+				case global::FENRALIO.EALClass.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::FENRALIO.EALClass.archer:
+				case global::FENRALIO.EALClass.Templar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::FENRALIO.EALClass.fighter:
+				case global::FENRALIO.EALClass.Gladiator:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::FENRALIO.EALClass.knight:
+				case global::FENRALIO.EALClass.Assassin:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::FENRALIO.EALClass.mage:
+				case global::FENRALIO.EALClass.Ranger:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::FENRALIO.EALClass.priest:
+				case global::FENRALIO.EALClass.Sorcerer:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::FENRALIO.EALClass.thief:
+				case global::FENRALIO.EALClass.Spiritmaster:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case global::FENRALIO.EALClass.heavy:
+				case global::FENRALIO.EALClass.Chanter:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case global::FENRALIO.EALClass.light:
+				case global::FENRALIO.EALClass.Cleric:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case global::FENRALIO.EALClass.magic:
+				case global::FENRALIO.EALClass.Rider:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case global::FENRALIO.EALClass.advanced:
+				case global::FENRALIO.EALClass.ShootingStar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case global::FENRALIO.EALClass.common:
+				case global::FENRALIO.EALClass.Muse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
 			}
@@ -455,40 +453,40 @@ namespace FENRALIO
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.EquipClass2);
 					break;
-				case global::FENRALIO.EALClass.none:
+				case global::FENRALIO.EALClass.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::FENRALIO.EALClass.archer:
+				case global::FENRALIO.EALClass.Templar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::FENRALIO.EALClass.fighter:
+				case global::FENRALIO.EALClass.Gladiator:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::FENRALIO.EALClass.knight:
+				case global::FENRALIO.EALClass.Assassin:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::FENRALIO.EALClass.mage:
+				case global::FENRALIO.EALClass.Ranger:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::FENRALIO.EALClass.priest:
+				case global::FENRALIO.EALClass.Sorcerer:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::FENRALIO.EALClass.thief:
+				case global::FENRALIO.EALClass.Spiritmaster:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case global::FENRALIO.EALClass.heavy:
+				case global::FENRALIO.EALClass.Chanter:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case global::FENRALIO.EALClass.light:
+				case global::FENRALIO.EALClass.Cleric:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case global::FENRALIO.EALClass.magic:
+				case global::FENRALIO.EALClass.Rider:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case global::FENRALIO.EALClass.advanced:
+				case global::FENRALIO.EALClass.ShootingStar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case global::FENRALIO.EALClass.common:
+				case global::FENRALIO.EALClass.Muse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
 			}
@@ -498,40 +496,40 @@ namespace FENRALIO
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.EquipClass3);
 					break;
-				case global::FENRALIO.EALClass.none:
+				case global::FENRALIO.EALClass.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::FENRALIO.EALClass.archer:
+				case global::FENRALIO.EALClass.Templar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::FENRALIO.EALClass.fighter:
+				case global::FENRALIO.EALClass.Gladiator:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::FENRALIO.EALClass.knight:
+				case global::FENRALIO.EALClass.Assassin:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::FENRALIO.EALClass.mage:
+				case global::FENRALIO.EALClass.Ranger:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::FENRALIO.EALClass.priest:
+				case global::FENRALIO.EALClass.Sorcerer:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::FENRALIO.EALClass.thief:
+				case global::FENRALIO.EALClass.Spiritmaster:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case global::FENRALIO.EALClass.heavy:
+				case global::FENRALIO.EALClass.Chanter:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case global::FENRALIO.EALClass.light:
+				case global::FENRALIO.EALClass.Cleric:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case global::FENRALIO.EALClass.magic:
+				case global::FENRALIO.EALClass.Rider:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case global::FENRALIO.EALClass.advanced:
+				case global::FENRALIO.EALClass.ShootingStar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case global::FENRALIO.EALClass.common:
+				case global::FENRALIO.EALClass.Muse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
 			}
@@ -541,40 +539,40 @@ namespace FENRALIO
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.EquipClass4);
 					break;
-				case global::FENRALIO.EALClass.none:
+				case global::FENRALIO.EALClass.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::FENRALIO.EALClass.archer:
+				case global::FENRALIO.EALClass.Templar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::FENRALIO.EALClass.fighter:
+				case global::FENRALIO.EALClass.Gladiator:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::FENRALIO.EALClass.knight:
+				case global::FENRALIO.EALClass.Assassin:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::FENRALIO.EALClass.mage:
+				case global::FENRALIO.EALClass.Ranger:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::FENRALIO.EALClass.priest:
+				case global::FENRALIO.EALClass.Sorcerer:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::FENRALIO.EALClass.thief:
+				case global::FENRALIO.EALClass.Spiritmaster:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case global::FENRALIO.EALClass.heavy:
+				case global::FENRALIO.EALClass.Chanter:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case global::FENRALIO.EALClass.light:
+				case global::FENRALIO.EALClass.Cleric:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case global::FENRALIO.EALClass.magic:
+				case global::FENRALIO.EALClass.Rider:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case global::FENRALIO.EALClass.advanced:
+				case global::FENRALIO.EALClass.ShootingStar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case global::FENRALIO.EALClass.common:
+				case global::FENRALIO.EALClass.Muse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
 			}
@@ -584,40 +582,40 @@ namespace FENRALIO
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.EquipClass5);
 					break;
-				case global::FENRALIO.EALClass.none:
+				case global::FENRALIO.EALClass.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::FENRALIO.EALClass.archer:
+				case global::FENRALIO.EALClass.Templar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::FENRALIO.EALClass.fighter:
+				case global::FENRALIO.EALClass.Gladiator:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::FENRALIO.EALClass.knight:
+				case global::FENRALIO.EALClass.Assassin:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::FENRALIO.EALClass.mage:
+				case global::FENRALIO.EALClass.Ranger:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::FENRALIO.EALClass.priest:
+				case global::FENRALIO.EALClass.Sorcerer:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::FENRALIO.EALClass.thief:
+				case global::FENRALIO.EALClass.Spiritmaster:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case global::FENRALIO.EALClass.heavy:
+				case global::FENRALIO.EALClass.Chanter:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case global::FENRALIO.EALClass.light:
+				case global::FENRALIO.EALClass.Cleric:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case global::FENRALIO.EALClass.magic:
+				case global::FENRALIO.EALClass.Rider:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case global::FENRALIO.EALClass.advanced:
+				case global::FENRALIO.EALClass.ShootingStar:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case global::FENRALIO.EALClass.common:
+				case global::FENRALIO.EALClass.Muse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
 			}
@@ -627,4 +625,3 @@ namespace FENRALIO
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.AutoKey, dest);
 		}
 	}
-}

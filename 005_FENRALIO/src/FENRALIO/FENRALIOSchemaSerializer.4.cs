@@ -1,7 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace FENRALIO
-{
+using FENRALIO;
   public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -2562,4 +2561,3 @@ namespace FENRALIO
       ProtoBuf.ProtoWriter.WriteInt32(characterCheckCount2, dest);
     }
   }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace FENRALIO
-{
+using FENRALIO;
 
     public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
     {
@@ -36,16 +35,16 @@ namespace FENRALIO
             // to EALBannerFocusType without a case here makes every record that uses it throw.
             switch (tmp4)
             {
-                case FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_NONE:
+                case FENRALIO.EALBannerFocusType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_START:
+                case FENRALIO.EALBannerFocusType.Acquire:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_END:
+                case FENRALIO.EALBannerFocusType.EventList:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_RESOURCE:
+                case FENRALIO.EALBannerFocusType.Campain:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -128,10 +127,10 @@ namespace FENRALIO
                         int tmp4Value = reader.ReadInt32();
                         switch (tmp4Value)
                         {
-                            case 0: tmp4 = FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_NONE; break;
-                            case 1: tmp4 = FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_START; break;
-                            case 2: tmp4 = FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_END; break;
-                            case 3: tmp4 = FENRALIO.EALBannerFocusType.EAL_BANNER_FOCUS_RESOURCE; break;
+                            case 0: tmp4 = FENRALIO.EALBannerFocusType.None; break;
+                            case 1: tmp4 = FENRALIO.EALBannerFocusType.Acquire; break;
+                            case 2: tmp4 = FENRALIO.EALBannerFocusType.EventList; break;
+                            case 3: tmp4 = FENRALIO.EALBannerFocusType.Campain; break;
                             // An unmapped number throws instead of being stored as a raw enum
                             // value, so FocusType only ever holds one of the four listed members.
                             // For example, an incoming 4 fails here.
@@ -309,25 +308,25 @@ namespace FENRALIO
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             switch (tmp5)
             {
-                case FENRALIO.EALCurrencyType.EAL_CURRENCY_TYPE_LCOIN:
+                case FENRALIO.EALCurrencyType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALCurrencyType.EAL_CURRENCY_TYPE_DIAMOND:
+                case FENRALIO.EALCurrencyType.Gold:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALCurrencyType.EAL_CURRENCY_TYPE_PVP:
+                case FENRALIO.EALCurrencyType.Gem:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALCurrencyType.EAL_CURRENCY_TYPE_MILEAGE_HEROES:
+                case FENRALIO.EALCurrencyType.Aether:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case FENRALIO.EALCurrencyType.EAL_CURRENCY_TYPE_MILEAGE_SKIN:
+                case FENRALIO.EALCurrencyType.SocialCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case FENRALIO.EALCurrencyType.EAL_CURRENCY_TYPE_MILEAGE_COOP:
+                case FENRALIO.EALCurrencyType.HonorCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case FENRALIO.EALCurrencyType.EAL_CURRENCY_TYPE_AWAKE_DIAMOND:
+                case FENRALIO.EALCurrencyType.GuildCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -354,19 +353,19 @@ namespace FENRALIO
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             switch (tmp9)
             {
-                case FENRALIO.EALGachaType.EAL_GACHA_TYPE_LCOIN:
+                case FENRALIO.EALGachaType.Show:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALGachaType.EAL_GACHA_TYPE_DIAMOND:
+                case FENRALIO.EALGachaType.Hidden:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALGachaType.EAL_GACHA_TYPE_EVENT_COIN:
+                case FENRALIO.EALGachaType.Rotation:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALGachaType.EAL_GACHA_TYPE_MILEAGE:
+                case FENRALIO.EALGachaType.StepUp:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case FENRALIO.EALGachaType.EAL_GACHA_TYPE_ITEM:
+                case FENRALIO.EALGachaType.MileageReward:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -404,19 +403,19 @@ namespace FENRALIO
             // not set the wire value: EAL_GACHA_UI_TYPE_3_HEROGRADE is written as 1.
             switch (tmp16)
             {
-                case FENRALIO.EALGachaUIType.EAL_GACHA_UI_TYPE_NORMAL:
+                case FENRALIO.EALGachaUIType.Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALGachaUIType.EAL_GACHA_UI_TYPE_3_HEROGRADE:
+                case FENRALIO.EALGachaUIType.Rotation:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALGachaUIType.EAL_GACHA_UI_TYPE_HYBRID:
+                case FENRALIO.EALGachaUIType.Hero:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALGachaUIType.EAL_GACHA_UI_TYPE_TROPHY:
+                case FENRALIO.EALGachaUIType.StepUp:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case FENRALIO.EALGachaUIType.EAL_GACHA_UI_TYPE_MYTHICAL:
+                case FENRALIO.EALGachaUIType.MileageReward:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -430,16 +429,16 @@ namespace FENRALIO
             // number: EAL_GACHA_BONUS_TYPE_3HIT is written as 2.
             switch (tmp17)
             {
-                case FENRALIO.EALGachaBonusType.EAL_GACHA_BONUS_TYPE_NONE:
+                case FENRALIO.EALGachaBonusType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALGachaBonusType.EAL_GACHA_BONUS_TYPE_1HIT:
+                case FENRALIO.EALGachaBonusType.Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALGachaBonusType.EAL_GACHA_BONUS_TYPE_3HIT:
+                case FENRALIO.EALGachaBonusType.Special:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALGachaBonusType.EAL_GACHA_BONUS_TYPE_1TO_7HIT:
+                case FENRALIO.EALGachaBonusType.Social:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -480,40 +479,40 @@ namespace FENRALIO
             // TYPE12 needs a new case with the next unused number.
             switch (tmp24)
             {
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_NONE:
+                case FENRALIO.EALGachaCristalMesh.Normal_White:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE1:
+                case FENRALIO.EALGachaCristalMesh.Normal_Green:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE2:
+                case FENRALIO.EALGachaCristalMesh.Rare1_Blueblack:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE3:
+                case FENRALIO.EALGachaCristalMesh.Rare1_Red:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE4:
+                case FENRALIO.EALGachaCristalMesh.Rare2_Redwing:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE5:
+                case FENRALIO.EALGachaCristalMesh.Rare2_Bluewing:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE6:
+                case FENRALIO.EALGachaCristalMesh.Rare2_Greenwing:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE7:
+                case FENRALIO.EALGachaCristalMesh.Rare2_Darklightwing:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE8:
+                case FENRALIO.EALGachaCristalMesh.Legend_Special:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE9:
+                case FENRALIO.EALGachaCristalMesh.Legend_Legend:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE10:
+                case FENRALIO.EALGachaCristalMesh.Hero:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case FENRALIO.EALGachaCristalMesh.EAL_GACHA_CRISTALMESH_TYPE11:
+                case FENRALIO.EALGachaCristalMesh.Max:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
                 default:
@@ -527,16 +526,16 @@ namespace FENRALIO
             // The fortress effect is written as 0 to 3. It is the last field, number 25.
             switch (tmp25)
             {
-                case FENRALIO.EALGachaFortressEffectType.EAL_GACHA_FELT_NONE:
+                case FENRALIO.EALGachaFortressEffectType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALGachaFortressEffectType.EAL_GACHA_FELT_MAGENTA:
+                case FENRALIO.EALGachaFortressEffectType.Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALGachaFortressEffectType.EAL_GACHA_FELT_GOLD:
+                case FENRALIO.EALGachaFortressEffectType.Rare:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALGachaFortressEffectType.EAL_GACHA_FELT_FIREWORK:
+                case FENRALIO.EALGachaFortressEffectType.Legend:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -546,4 +545,3 @@ namespace FENRALIO
 
         }
     }
-}

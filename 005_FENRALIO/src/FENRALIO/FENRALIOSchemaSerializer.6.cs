@@ -4,8 +4,7 @@
 
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : TypeModel
     {
         private static void Write(global::FENRALIO.DHeroBaseStatData obj, ProtoWriter writer)
@@ -17,40 +16,40 @@ namespace FENRALIO
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val14)
             {
-            case global::FENRALIO.EALClass.NONE:
+            case global::FENRALIO.EALClass.None:
                 ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case global::FENRALIO.EALClass.Warrior:
+            case global::FENRALIO.EALClass.Templar:
                 ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case global::FENRALIO.EALClass.Mage:
+            case global::FENRALIO.EALClass.Gladiator:
                 ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case global::FENRALIO.EALClass.Scout:
+            case global::FENRALIO.EALClass.Assassin:
                 ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case global::FENRALIO.EALClass.Paladin:
+            case global::FENRALIO.EALClass.Ranger:
                 ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case global::FENRALIO.EALClass.DarkKnight:
+            case global::FENRALIO.EALClass.Sorcerer:
                 ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case global::FENRALIO.EALClass.Archer:
+            case global::FENRALIO.EALClass.Spiritmaster:
                 ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case global::FENRALIO.EALClass.Priest:
+            case global::FENRALIO.EALClass.Chanter:
                 ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case global::FENRALIO.EALClass.Wizard:
+            case global::FENRALIO.EALClass.Cleric:
                 ProtoWriter.WriteInt32((int)8, writer);
                 break;
-            case global::FENRALIO.EALClass.Thief:
+            case global::FENRALIO.EALClass.Rider:
                 ProtoWriter.WriteInt32((int)9, writer);
                 break;
-            case global::FENRALIO.EALClass.Knight:
+            case global::FENRALIO.EALClass.ShootingStar:
                 ProtoWriter.WriteInt32((int)10, writer);
                 break;
-            case global::FENRALIO.EALClass.MagicArcher:
+            case global::FENRALIO.EALClass.Muse:
                 ProtoWriter.WriteInt32((int)11, writer);
                 break;
             default:
@@ -373,7 +372,6 @@ namespace FENRALIO
         #pragma warning restore CS0612
         }
     }
-}
 
 #endif
 #pragma warning restore CS1591, CS0612

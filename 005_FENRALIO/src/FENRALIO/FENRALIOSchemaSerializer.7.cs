@@ -1,8 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::FENRALIO.DHeroTeamMemberData value,
@@ -323,28 +322,28 @@ namespace FENRALIO
                 // branch throws, dest already holds a header for field 2 with no value after it,
                 // and that record cannot be read back cleanly.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                // Each member is mapped to a fixed wire number, None 0 through Dark 5, rather than
+                // Each member is mapped to a fixed wire number, Fire 0 through All 5, rather than
                 // being cast to int. The stored numbers therefore stay the same even if the enum's
                 // underlying values change later. A member added to EALAttribute needs a case here
                 // and a matching case in Read, or writing it throws.
                 switch (value.Attribute)
                 {
-                    case global::FENRALIO.EALAttribute.None:
+                    case global::FENRALIO.EALAttribute.Fire:
                         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::FENRALIO.EALAttribute.Fire:
+                    case global::FENRALIO.EALAttribute.Water:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::FENRALIO.EALAttribute.Water:
+                    case global::FENRALIO.EALAttribute.Tree:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::FENRALIO.EALAttribute.Tree:
+                    case global::FENRALIO.EALAttribute.Light:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::FENRALIO.EALAttribute.Light:
+                    case global::FENRALIO.EALAttribute.Dark:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::FENRALIO.EALAttribute.Dark:
+                    case global::FENRALIO.EALAttribute.All:
                         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     default:
@@ -459,22 +458,22 @@ namespace FENRALIO
                             switch (i)
                             {
                                 case 0:
-                                    t = global::FENRALIO.EALAttribute.None;
-                                    break;
-                                case 1:
                                     t = global::FENRALIO.EALAttribute.Fire;
                                     break;
-                                case 2:
+                                case 1:
                                     t = global::FENRALIO.EALAttribute.Water;
                                     break;
-                                case 3:
+                                case 2:
                                     t = global::FENRALIO.EALAttribute.Tree;
                                     break;
-                                case 4:
+                                case 3:
                                     t = global::FENRALIO.EALAttribute.Light;
                                     break;
-                                case 5:
+                                case 4:
                                     t = global::FENRALIO.EALAttribute.Dark;
+                                    break;
+                                case 5:
+                                    t = global::FENRALIO.EALAttribute.All;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::FENRALIO.EALAttribute), i);
@@ -845,4 +844,3 @@ namespace FENRALIO
             }
         }
     }
-}

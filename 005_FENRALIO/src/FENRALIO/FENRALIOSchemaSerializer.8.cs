@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : TypeModel
     {
         /// <summary>
@@ -45,16 +44,16 @@ namespace FENRALIO
                             switch (value)
                             {
                                 case 0:
-                                    typedValue = EALRarityType.Normal;
+                                    typedValue = EALRarityType.Common;
                                     break;
                                 case 1:
-                                    typedValue = EALRarityType.Rare;
+                                    typedValue = EALRarityType.Superior;
                                     break;
                                 case 2:
                                     typedValue = EALRarityType.Heroic;
                                     break;
                                 case 3:
-                                    typedValue = EALRarityType.Legend;
+                                    typedValue = EALRarityType.Fabled;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(EALRarityType), value);
@@ -202,4 +201,3 @@ namespace FENRALIO
             return obj;
         }
     }
-}

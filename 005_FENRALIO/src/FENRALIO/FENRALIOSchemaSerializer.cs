@@ -1,4 +1,4 @@
-namespace FENRALIO {
+using FENRALIO;
     using System;
     /// <summary>
     /// <para xml:lang="en"><see cref="DBuildingData"/>Model on Protocol Buffers serializer.</para>    
@@ -80,64 +80,64 @@ namespace FENRALIO {
                             // one.
                             switch (num2) {
                                 case 0:
-                                    buildingType = FENRALIO.EALBuildingType.TOWN_HALL;
+                                    buildingType = FENRALIO.EALBuildingType.None;
                                     break;
                                 case 1:
-                                    buildingType = FENRALIO.EALBuildingType.RES_GOLD_MINE;
+                                    buildingType = FENRALIO.EALBuildingType.Adventure;
                                     break;
                                 case 2:
-                                    buildingType = FENRALIO.EALBuildingType.RES_ELCOR_MINE;
+                                    buildingType = FENRALIO.EALBuildingType.Dungeon;
                                     break;
                                 case 3:
-                                    buildingType = FENRALIO.EALBuildingType.INFANTRY_FACTORY_1;
+                                    buildingType = FENRALIO.EALBuildingType.Tower;
                                     break;
                                 case 4:
-                                    buildingType = FENRALIO.EALBuildingType.INFANTRY_FACTORY_2;
+                                    buildingType = FENRALIO.EALBuildingType.Arena;
                                     break;
                                 case 5:
-                                    buildingType = FENRALIO.EALBuildingType.INFANTRY_FACTORY_3;
+                                    buildingType = FENRALIO.EALBuildingType.Raid;
                                     break;
                                 case 6:
-                                    buildingType = FENRALIO.EALBuildingType.ARMORED_FACTORY_1;
+                                    buildingType = FENRALIO.EALBuildingType.Command;
                                     break;
                                 case 7:
-                                    buildingType = FENRALIO.EALBuildingType.ARMORED_FACTORY_2;
+                                    buildingType = FENRALIO.EALBuildingType.GoldMine;
                                     break;
                                 case 8:
-                                    buildingType = FENRALIO.EALBuildingType.ARMORED_FACTORY_3;
+                                    buildingType = FENRALIO.EALBuildingType.GemMine;
                                     break;
                                 case 9:
-                                    buildingType = FENRALIO.EALBuildingType.RANGEDATTACK_FACTORY_1;
+                                    buildingType = FENRALIO.EALBuildingType.AetherMine;
                                     break;
                                 case 10:
-                                    buildingType = FENRALIO.EALBuildingType.RANGEDATTACK_FACTORY_2;
+                                    buildingType = FENRALIO.EALBuildingType.Training;
                                     break;
                                 case 11:
-                                    buildingType = FENRALIO.EALBuildingType.RANGEDATTACK_FACTORY_3;
+                                    buildingType = FENRALIO.EALBuildingType.Summon;
                                     break;
                                 case 12:
-                                    buildingType = FENRALIO.EALBuildingType.AIR_FACTORY_1;
+                                    buildingType = FENRALIO.EALBuildingType.PowerUp;
                                     break;
                                 case 13:
-                                    buildingType = FENRALIO.EALBuildingType.AIR_FACTORY_2;
+                                    buildingType = FENRALIO.EALBuildingType.Roulette;
                                     break;
                                 case 14:
-                                    buildingType = FENRALIO.EALBuildingType.AIR_FACTORY_3;
+                                    buildingType = FENRALIO.EALBuildingType.Store;
                                     break;
                                 case 15:
-                                    buildingType = FENRALIO.EALBuildingType.SPECIAL_FACTORY_1;
+                                    buildingType = FENRALIO.EALBuildingType.Guild;
                                     break;
                                 case 16:
-                                    buildingType = FENRALIO.EALBuildingType.SPECIAL_FACTORY_2;
+                                    buildingType = FENRALIO.EALBuildingType.Offense;
                                     break;
                                 case 17:
-                                    buildingType = FENRALIO.EALBuildingType.SPECIAL_FACTORY_3;
+                                    buildingType = FENRALIO.EALBuildingType.WorldBoss;
                                     break;
                                 case 18:
-                                    buildingType = FENRALIO.EALBuildingType.DEFENCE_TOWER;
+                                    buildingType = FENRALIO.EALBuildingType.Compound;
                                     break;
                                 case 19:
-                                    buildingType = FENRALIO.EALBuildingType.FIRE_ALARM_TOWER;
+                                    buildingType = FENRALIO.EALBuildingType.SecretStore;
                                     break;
                                 default:
                                     // ThrowEnumException throws, so a wire number outside 0 to 19
@@ -177,25 +177,25 @@ namespace FENRALIO {
                             // currencies when data is loaded.
                             switch (num3) {
                                 case 0:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GOLD;
+                                    currencyType = FENRALIO.EALCurrencyType.None;
                                     break;
                                 case 1:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_ELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Gold;
                                     break;
                                 case 2:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GEM;
+                                    currencyType = FENRALIO.EALCurrencyType.Gem;
                                     break;
                                 case 3:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_DARKELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Aether;
                                     break;
                                 case 4:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_MedalOfHonor;
+                                    currencyType = FENRALIO.EALCurrencyType.SocialCoin;
                                     break;
                                 case 5:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_EXERCISE;
+                                    currencyType = FENRALIO.EALCurrencyType.HonorCoin;
                                     break;
                                 case 6:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_BATTLE;
+                                    currencyType = FENRALIO.EALCurrencyType.GuildCoin;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALCurrencyType), num3);
@@ -230,25 +230,25 @@ namespace FENRALIO {
                             num4 = reader.ReadInt32();
                             switch (num4) {
                                 case 0:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GOLD;
+                                    currencyType = FENRALIO.EALCurrencyType.None;
                                     break;
                                 case 1:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_ELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Gold;
                                     break;
                                 case 2:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GEM;
+                                    currencyType = FENRALIO.EALCurrencyType.Gem;
                                     break;
                                 case 3:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_DARKELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Aether;
                                     break;
                                 case 4:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_MedalOfHonor;
+                                    currencyType = FENRALIO.EALCurrencyType.SocialCoin;
                                     break;
                                 case 5:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_EXERCISE;
+                                    currencyType = FENRALIO.EALCurrencyType.HonorCoin;
                                     break;
                                 case 6:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_BATTLE;
+                                    currencyType = FENRALIO.EALCurrencyType.GuildCoin;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALCurrencyType), num4);
@@ -315,25 +315,25 @@ namespace FENRALIO {
                             num5 = reader.ReadInt32();
                             switch (num5) {
                                 case 0:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GOLD;
+                                    currencyType = FENRALIO.EALCurrencyType.None;
                                     break;
                                 case 1:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_ELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Gold;
                                     break;
                                 case 2:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GEM;
+                                    currencyType = FENRALIO.EALCurrencyType.Gem;
                                     break;
                                 case 3:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_DARKELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Aether;
                                     break;
                                 case 4:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_MedalOfHonor;
+                                    currencyType = FENRALIO.EALCurrencyType.SocialCoin;
                                     break;
                                 case 5:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_EXERCISE;
+                                    currencyType = FENRALIO.EALCurrencyType.HonorCoin;
                                     break;
                                 case 6:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_BATTLE;
+                                    currencyType = FENRALIO.EALCurrencyType.GuildCoin;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALCurrencyType), num5);
@@ -431,25 +431,25 @@ namespace FENRALIO {
             // The enum is written as a fixed wire number instead of its underlying value. The
             // numbers 0 to 6 must stay in step with the reader switch on field 3.
             switch (feeType1) {
-                case FENRALIO.EALCurrencyType.TYPE_GOLD:
+                case FENRALIO.EALCurrencyType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_ELICOR:
+                case FENRALIO.EALCurrencyType.Gold:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_GEM:
+                case FENRALIO.EALCurrencyType.Gem:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_DARKELICOR:
+                case FENRALIO.EALCurrencyType.Aether:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_MedalOfHonor:
+                case FENRALIO.EALCurrencyType.SocialCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_XP_EXERCISE:
+                case FENRALIO.EALCurrencyType.HonorCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_XP_BATTLE:
+                case FENRALIO.EALCurrencyType.GuildCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -467,25 +467,25 @@ namespace FENRALIO {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             // This uses the same mapping as field 3. Both fee currencies must share one numbering.
             switch (feeType2) {
-                case FENRALIO.EALCurrencyType.TYPE_GOLD:
+                case FENRALIO.EALCurrencyType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_ELICOR:
+                case FENRALIO.EALCurrencyType.Gold:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_GEM:
+                case FENRALIO.EALCurrencyType.Gem:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_DARKELICOR:
+                case FENRALIO.EALCurrencyType.Aether:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_MedalOfHonor:
+                case FENRALIO.EALCurrencyType.SocialCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_XP_EXERCISE:
+                case FENRALIO.EALCurrencyType.HonorCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case FENRALIO.EALCurrencyType.TYPE_XP_BATTLE:
+                case FENRALIO.EALCurrencyType.GuildCoin:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -598,25 +598,25 @@ namespace FENRALIO {
                             // Wire numbers 0 to 6 must mirror the writer switch for field 3.
                             switch (num2) {
                                 case 0:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GOLD;
+                                    currencyType = FENRALIO.EALCurrencyType.None;
                                     break;
                                 case 1:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_ELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Gold;
                                     break;
                                 case 2:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GEM;
+                                    currencyType = FENRALIO.EALCurrencyType.Gem;
                                     break;
                                 case 3:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_DARKELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Aether;
                                     break;
                                 case 4:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_MedalOfHonor;
+                                    currencyType = FENRALIO.EALCurrencyType.SocialCoin;
                                     break;
                                 case 5:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_EXERCISE;
+                                    currencyType = FENRALIO.EALCurrencyType.HonorCoin;
                                     break;
                                 case 6:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_BATTLE;
+                                    currencyType = FENRALIO.EALCurrencyType.GuildCoin;
                                     break;
                                 default:
                                     // Throws for any wire number with no currency, so a corrupt or
@@ -651,25 +651,25 @@ namespace FENRALIO {
                             // Field 5 uses the same numbering as field 3.
                             switch (num3) {
                                 case 0:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GOLD;
+                                    currencyType = FENRALIO.EALCurrencyType.None;
                                     break;
                                 case 1:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_ELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Gold;
                                     break;
                                 case 2:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_GEM;
+                                    currencyType = FENRALIO.EALCurrencyType.Gem;
                                     break;
                                 case 3:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_DARKELICOR;
+                                    currencyType = FENRALIO.EALCurrencyType.Aether;
                                     break;
                                 case 4:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_MedalOfHonor;
+                                    currencyType = FENRALIO.EALCurrencyType.SocialCoin;
                                     break;
                                 case 5:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_EXERCISE;
+                                    currencyType = FENRALIO.EALCurrencyType.HonorCoin;
                                     break;
                                 case 6:
-                                    currencyType = FENRALIO.EALCurrencyType.TYPE_XP_BATTLE;
+                                    currencyType = FENRALIO.EALCurrencyType.GuildCoin;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALCurrencyType), num3);
@@ -956,4 +956,3 @@ namespace FENRALIO {
             return instance;
         }
     }
-}

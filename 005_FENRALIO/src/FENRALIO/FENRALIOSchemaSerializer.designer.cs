@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace FENRALIO {
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         private static FENRALIO.DEventListData Read(FENRALIO.DEventListData obj, ProtoBuf.ProtoReader reader) {
             FENRALIO.EALEventListType listType = default(FENRALIO.EALEventListType);
@@ -60,25 +60,25 @@ namespace FENRALIO {
                             listTypeValue = reader.ReadInt32();
                             switch (listTypeValue) {
                                 case 0:
-                                    listType = FENRALIO.EALEventListType.ELT_Normal;
+                                    listType = FENRALIO.EALEventListType.Attendance;
                                     break;
                                 case 1:
-                                    listType = FENRALIO.EALEventListType.ELT_World;
+                                    listType = FENRALIO.EALEventListType.DailyRoulette;
                                     break;
                                 case 2:
-                                    listType = FENRALIO.EALEventListType.ELT_Tutorial;
+                                    listType = FENRALIO.EALEventListType.SecretStore;
                                     break;
                                 case 3:
-                                    listType = FENRALIO.EALEventListType.ELT_Training;
+                                    listType = FENRALIO.EALEventListType.DailyReward;
                                     break;
                                 case 4:
-                                    listType = FENRALIO.EALEventListType.ELT_Boss;
+                                    listType = FENRALIO.EALEventListType.NewbieAttendance;
                                     break;
                                 case 5:
-                                    listType = FENRALIO.EALEventListType.ELT_HardBoss;
+                                    listType = FENRALIO.EALEventListType.QuestAttendance;
                                     break;
                                 case 6:
-                                    listType = FENRALIO.EALEventListType.ELT_Test;
+                                    listType = FENRALIO.EALEventListType.EventRoulette;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALEventListType), listTypeValue); break;
@@ -176,10 +176,10 @@ namespace FENRALIO {
             FENRALIO.EALCasterType targetCasterType = obj.TargetCasterType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             switch (targetCasterType) {
-                case FENRALIO.EALCasterType.ECT_Player:
+                case FENRALIO.EALCasterType.Ally:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALCasterType.ECT_WorldObject:
+                case FENRALIO.EALCasterType.Enemy:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -196,13 +196,13 @@ namespace FENRALIO {
             FENRALIO.EALScreenOffType startOffScreen = obj.StartOffScreen;
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             switch (startOffScreen) {
-                case FENRALIO.EALScreenOffType.ESOT_Left:
+                case FENRALIO.EALScreenOffType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALScreenOffType.ESOT_Right:
+                case FENRALIO.EALScreenOffType.White:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALScreenOffType.ESOT_Top:
+                case FENRALIO.EALScreenOffType.Black:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -211,13 +211,13 @@ namespace FENRALIO {
             FENRALIO.EALScreenOffType endOffScreen = obj.EndOffScreen;
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             switch (endOffScreen) {
-                case FENRALIO.EALScreenOffType.ESOT_Left:
+                case FENRALIO.EALScreenOffType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALScreenOffType.ESOT_Right:
+                case FENRALIO.EALScreenOffType.White:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALScreenOffType.ESOT_Top:
+                case FENRALIO.EALScreenOffType.Black:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -235,16 +235,16 @@ namespace FENRALIO {
             FENRALIO.EALFadeTransitType beginFadeTransitType = obj.BeginFadeTransitType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
             switch (beginFadeTransitType) {
-                case FENRALIO.EALFadeTransitType.EFTT_None:
+                case FENRALIO.EALFadeTransitType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALFadeTransitType.EFTT_In:
+                case FENRALIO.EALFadeTransitType.InOut:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALFadeTransitType.EFTT_InTop:
+                case FENRALIO.EALFadeTransitType.InOnly:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALFadeTransitType.EFTT_InBottom:
+                case FENRALIO.EALFadeTransitType.OutOnly:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -253,16 +253,16 @@ namespace FENRALIO {
             FENRALIO.EALFadeTransitType endFadeTransitType = obj.EndFadeTransitType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             switch (endFadeTransitType) {
-                case FENRALIO.EALFadeTransitType.EFTT_None:
+                case FENRALIO.EALFadeTransitType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FENRALIO.EALFadeTransitType.EFTT_In:
+                case FENRALIO.EALFadeTransitType.InOut:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FENRALIO.EALFadeTransitType.EFTT_InTop:
+                case FENRALIO.EALFadeTransitType.InOnly:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case FENRALIO.EALFadeTransitType.EFTT_InBottom:
+                case FENRALIO.EALFadeTransitType.OutOnly:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -396,10 +396,10 @@ namespace FENRALIO {
                             casterTypeValue = reader.ReadInt32();
                             switch (casterTypeValue) {
                                 case 0:
-                                    casterType = FENRALIO.EALCasterType.ECT_Player;
+                                    casterType = FENRALIO.EALCasterType.Ally;
                                     break;
                                 case 1:
-                                    casterType = FENRALIO.EALCasterType.ECT_WorldObject;
+                                    casterType = FENRALIO.EALCasterType.Enemy;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALCasterType), casterTypeValue); break;
@@ -440,13 +440,13 @@ namespace FENRALIO {
                             startOffScreenValue = reader.ReadInt32();
                             switch (startOffScreenValue) {
                                 case 0:
-                                    screenOffType = FENRALIO.EALScreenOffType.ESOT_Left;
+                                    screenOffType = FENRALIO.EALScreenOffType.None;
                                     break;
                                 case 1:
-                                    screenOffType = FENRALIO.EALScreenOffType.ESOT_Right;
+                                    screenOffType = FENRALIO.EALScreenOffType.White;
                                     break;
                                 case 2:
-                                    screenOffType = FENRALIO.EALScreenOffType.ESOT_Top;
+                                    screenOffType = FENRALIO.EALScreenOffType.Black;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALScreenOffType), startOffScreenValue); break;
@@ -465,13 +465,13 @@ namespace FENRALIO {
                             endOffScreenValue = reader.ReadInt32();
                             switch (endOffScreenValue) {
                                 case 0:
-                                    screenOffType = FENRALIO.EALScreenOffType.ESOT_Left;
+                                    screenOffType = FENRALIO.EALScreenOffType.None;
                                     break;
                                 case 1:
-                                    screenOffType = FENRALIO.EALScreenOffType.ESOT_Right;
+                                    screenOffType = FENRALIO.EALScreenOffType.White;
                                     break;
                                 case 2:
-                                    screenOffType = FENRALIO.EALScreenOffType.ESOT_Top;
+                                    screenOffType = FENRALIO.EALScreenOffType.Black;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALScreenOffType), endOffScreenValue); break;
@@ -523,16 +523,16 @@ namespace FENRALIO {
                             beginFadeValue = reader.ReadInt32();
                             switch (beginFadeValue) {
                                 case 0:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_None;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.None;
                                     break;
                                 case 1:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_In;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.InOut;
                                     break;
                                 case 2:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_InTop;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.InOnly;
                                     break;
                                 case 3:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_InBottom;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.OutOnly;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALFadeTransitType), beginFadeValue); break;
@@ -551,16 +551,16 @@ namespace FENRALIO {
                             endFadeValue = reader.ReadInt32();
                             switch (endFadeValue) {
                                 case 0:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_None;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.None;
                                     break;
                                 case 1:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_In;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.InOut;
                                     break;
                                 case 2:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_InTop;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.InOnly;
                                     break;
                                 case 3:
-                                    fadeTransitType = FENRALIO.EALFadeTransitType.EFTT_InBottom;
+                                    fadeTransitType = FENRALIO.EALFadeTransitType.OutOnly;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FENRALIO.EALFadeTransitType), endFadeValue); break;
@@ -658,5 +658,4 @@ namespace FENRALIO {
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,5 +1,4 @@
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
     {
 		/// <summary>
@@ -119,4 +118,3 @@ namespace FENRALIO
 			return instance;
 		}
     }
-}

@@ -1,8 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace FENRALIO
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : TypeModel
     {
         /// <summary>
@@ -18,51 +17,51 @@ namespace FENRALIO
             // to 0, so a zero is always present on the wire and never left out. Field 1 with wire
             // type Varint gives the tag byte (1 << 3) | 0 = 0x08, so Timestop (7) is written as
             // the two bytes 08 07.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPassiveAnim.Idle_OneTime)
+                if (value == EALPassiveAnim.Idle)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPassiveAnim.Hit)
+                    if (value == EALPassiveAnim.Idle2)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALPassiveAnim.ChargeReady)
+                        if (value == EALPassiveAnim.Stun)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if (value == EALPassiveAnim.Poison)
+                            if (value == EALPassiveAnim.Down)
                             {
                                 ProtoWriter.WriteInt32(3, writer);
                             }
                             else
                             {
-                                if (value == EALPassiveAnim.GuardGetReady)
+                                if (value == EALPassiveAnim.Air)
                                 {
                                     ProtoWriter.WriteInt32(4, writer);
                                 }
                                 else
                                 {
-                                    if (value == EALPassiveAnim.Stole)
+                                    if (value == EALPassiveAnim.Airbind)
                                     {
                                         ProtoWriter.WriteInt32(5, writer);
                                     }
                                     else
                                     {
-                                        if (value == EALPassiveAnim.ReviveFinish)
+                                        if (value == EALPassiveAnim.Linker)
                                         {
                                             ProtoWriter.WriteInt32(6, writer);
                                         }
                                         else
                                         {
-                                            if (value == EALPassiveAnim.Timestop)
+                                            if (value == EALPassiveAnim.LinkedAir)
                                             {
                                                 ProtoWriter.WriteInt32(7, writer);
                                             }
@@ -100,42 +99,42 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPassiveAnim.Idle_OneTime;
+                    value = EALPassiveAnim.Idle;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPassiveAnim.Hit;
+                    value = EALPassiveAnim.Idle2;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALPassiveAnim.ChargeReady;
+                    value = EALPassiveAnim.Stun;
                     return value;
                 }
                 if (num == 3)
                 {
-                    value = EALPassiveAnim.Poison;
+                    value = EALPassiveAnim.Down;
                     return value;
                 }
                 if (num == 4)
                 {
-                    value = EALPassiveAnim.GuardGetReady;
+                    value = EALPassiveAnim.Air;
                     return value;
                 }
                 if (num == 5)
                 {
-                    value = EALPassiveAnim.Stole;
+                    value = EALPassiveAnim.Airbind;
                     return value;
                 }
                 if (num == 6)
                 {
-                    value = EALPassiveAnim.ReviveFinish;
+                    value = EALPassiveAnim.Linker;
                     return value;
                 }
                 if (num == 7)
                 {
-                    value = EALPassiveAnim.Timestop;
+                    value = EALPassiveAnim.LinkedAir;
                     return value;
                 }
                 // A number outside 0–7 throws rather than being kept as an undefined enum value.
@@ -154,15 +153,15 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPassiveSkillType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPassiveSkillType.Status)
+                if (value == EALPassiveSkillType.Personal)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPassiveSkillType.HP)
+                    if (value == EALPassiveSkillType.Leader)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
@@ -184,12 +183,12 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPassiveSkillType.Status;
+                    value = EALPassiveSkillType.Personal;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPassiveSkillType.HP;
+                    value = EALPassiveSkillType.Leader;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPassiveSkillType), num);
@@ -203,39 +202,39 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPhaseConditionTargetType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPhaseConditionTargetType.Passive)
+                if (value == EALPhaseConditionTargetType.None)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPhaseConditionTargetType.Sub)
+                    if (value == EALPhaseConditionTargetType.Ally)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALPhaseConditionTargetType.Equip)
+                        if (value == EALPhaseConditionTargetType.Enemy)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if (value == EALPhaseConditionTargetType.UniqueSkill)
+                            if (value == EALPhaseConditionTargetType.EnemyCustom)
                             {
                                 ProtoWriter.WriteInt32(3, writer);
                             }
                             else
                             {
-                                if (value == EALPhaseConditionTargetType.Act)
+                                if (value == EALPhaseConditionTargetType.AllyCustom)
                                 {
                                     ProtoWriter.WriteInt32(4, writer);
                                 }
                                 else
                                 {
-                                    if (value == EALPhaseConditionTargetType.Phase)
+                                    if (value == EALPhaseConditionTargetType.EnemyBoss)
                                     {
                                         ProtoWriter.WriteInt32(5, writer);
                                     }
@@ -261,32 +260,32 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPhaseConditionTargetType.Passive;
+                    value = EALPhaseConditionTargetType.None;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPhaseConditionTargetType.Sub;
+                    value = EALPhaseConditionTargetType.Ally;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALPhaseConditionTargetType.Equip;
+                    value = EALPhaseConditionTargetType.Enemy;
                     return value;
                 }
                 if (num == 3)
                 {
-                    value = EALPhaseConditionTargetType.UniqueSkill;
+                    value = EALPhaseConditionTargetType.EnemyCustom;
                     return value;
                 }
                 if (num == 4)
                 {
-                    value = EALPhaseConditionTargetType.Act;
+                    value = EALPhaseConditionTargetType.AllyCustom;
                     return value;
                 }
                 if (num == 5)
                 {
-                    value = EALPhaseConditionTargetType.Phase;
+                    value = EALPhaseConditionTargetType.EnemyBoss;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPhaseConditionTargetType), num);
@@ -299,7 +298,7 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPhaseEffectFilterType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
                 if (value == EALPhaseEffectFilterType.None)
                 {
@@ -307,13 +306,13 @@ namespace FENRALIO
                 }
                 else
                 {
-                    if (value == EALPhaseEffectFilterType.EqualsTargetPhaseInstID)
+                    if (value == EALPhaseEffectFilterType.PhaseEnd_Success)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALPhaseEffectFilterType.IfInActBaseID)
+                        if (value == EALPhaseEffectFilterType.PhaseEnd_Fail)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
@@ -341,12 +340,12 @@ namespace FENRALIO
                 }
                 if (num == 1)
                 {
-                    value = EALPhaseEffectFilterType.EqualsTargetPhaseInstID;
+                    value = EALPhaseEffectFilterType.PhaseEnd_Success;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALPhaseEffectFilterType.IfInActBaseID;
+                    value = EALPhaseEffectFilterType.PhaseEnd_Fail;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPhaseEffectFilterType), num);
@@ -362,81 +361,81 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPhaseEndCondition value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPhaseEndCondition.TargetDead)
+                if (value == EALPhaseEndCondition.AllDie)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPhaseEndCondition.TargetHPRateThreshold)
+                    if (value == EALPhaseEndCondition.BeLowHp)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALPhaseEndCondition.TargetPoisonRateUnderThreshold)
+                        if (value == EALPhaseEndCondition.SkillHitCount)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if (value == EALPhaseEndCondition.RoundCount)
+                            if (value == EALPhaseEndCondition.Timer)
                             {
                                 ProtoWriter.WriteInt32(3, writer);
                             }
                             else
                             {
-                                if (value == EALPhaseEndCondition.Step)
+                                if (value == EALPhaseEndCondition.InStage_DeadTarget)
                                 {
                                     ProtoWriter.WriteInt32(4, writer);
                                 }
                                 else
                                 {
-                                    if (value == EALPhaseEndCondition.EqualsTargetStepPhaseInstID)
+                                    if (value == EALPhaseEndCondition.AttachEffect)
                                     {
                                         ProtoWriter.WriteInt32(5, writer);
                                     }
                                     else
                                     {
-                                        if (value == EALPhaseEndCondition.TargetHPOver)
+                                        if (value == EALPhaseEndCondition.CountDeath)
                                         {
                                             ProtoWriter.WriteInt32(6, writer);
                                         }
                                         else
                                         {
-                                            if (value == EALPhaseEndCondition.EvenMove)
+                                            if (value == EALPhaseEndCondition.EffectOrDead)
                                             {
                                                 ProtoWriter.WriteInt32(7, writer);
                                             }
                                             else
                                             {
-                                                if (value == EALPhaseEndCondition.TargetFunctionStatusEqual)
+                                                if (value == EALPhaseEndCondition.BossDead)
                                                 {
                                                     ProtoWriter.WriteInt32(8, writer);
                                                 }
                                                 else
                                                 {
-                                                    if (value == EALPhaseEndCondition.StepPhaseEnd)
+                                                    if (value == EALPhaseEndCondition.MiddleBossDead)
                                                     {
                                                         ProtoWriter.WriteInt32(9, writer);
                                                     }
                                                     else
                                                     {
-                                                        if (value == EALPhaseEndCondition.TargetHPUnderThreshold)
+                                                        if (value == EALPhaseEndCondition.StageTimer)
                                                         {
                                                             ProtoWriter.WriteInt32(10, writer);
                                                         }
                                                         else
                                                         {
-                                                            if (value == EALPhaseEndCondition.RoundStart)
+                                                            if (value == EALPhaseEndCondition.BrainChange_HpLow)
                                                             {
                                                                 ProtoWriter.WriteInt32(11, writer);
                                                             }
                                                             else
                                                             {
-                                                                if (value == EALPhaseEndCondition.ConditionalStatusChange)
+                                                                if (value == EALPhaseEndCondition.BrainChange_DeadTarget)
                                                                 {
                                                                     ProtoWriter.WriteInt32(12, writer);
                                                                 }
@@ -470,67 +469,67 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPhaseEndCondition.TargetDead;
+                    value = EALPhaseEndCondition.AllDie;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPhaseEndCondition.TargetHPRateThreshold;
+                    value = EALPhaseEndCondition.BeLowHp;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALPhaseEndCondition.TargetPoisonRateUnderThreshold;
+                    value = EALPhaseEndCondition.SkillHitCount;
                     return value;
                 }
                 if (num == 3)
                 {
-                    value = EALPhaseEndCondition.RoundCount;
+                    value = EALPhaseEndCondition.Timer;
                     return value;
                 }
                 if (num == 4)
                 {
-                    value = EALPhaseEndCondition.Step;
+                    value = EALPhaseEndCondition.InStage_DeadTarget;
                     return value;
                 }
                 if (num == 5)
                 {
-                    value = EALPhaseEndCondition.EqualsTargetStepPhaseInstID;
+                    value = EALPhaseEndCondition.AttachEffect;
                     return value;
                 }
                 if (num == 6)
                 {
-                    value = EALPhaseEndCondition.TargetHPOver;
+                    value = EALPhaseEndCondition.CountDeath;
                     return value;
                 }
                 if (num == 7)
                 {
-                    value = EALPhaseEndCondition.EvenMove;
+                    value = EALPhaseEndCondition.EffectOrDead;
                     return value;
                 }
                 if (num == 8)
                 {
-                    value = EALPhaseEndCondition.TargetFunctionStatusEqual;
+                    value = EALPhaseEndCondition.BossDead;
                     return value;
                 }
                 if (num == 9)
                 {
-                    value = EALPhaseEndCondition.StepPhaseEnd;
+                    value = EALPhaseEndCondition.MiddleBossDead;
                     return value;
                 }
                 if (num == 10)
                 {
-                    value = EALPhaseEndCondition.TargetHPUnderThreshold;
+                    value = EALPhaseEndCondition.StageTimer;
                     return value;
                 }
                 if (num == 11)
                 {
-                    value = EALPhaseEndCondition.RoundStart;
+                    value = EALPhaseEndCondition.BrainChange_HpLow;
                     return value;
                 }
                 if (num == 12)
                 {
-                    value = EALPhaseEndCondition.ConditionalStatusChange;
+                    value = EALPhaseEndCondition.BrainChange_DeadTarget;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPhaseEndCondition), num);
@@ -544,7 +543,7 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPhaseHeroExchangeType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
                 if (value == EALPhaseHeroExchangeType.None)
                 {
@@ -552,19 +551,19 @@ namespace FENRALIO
                 }
                 else
                 {
-                    if (value == EALPhaseHeroExchangeType.Random)
+                    if (value == EALPhaseHeroExchangeType.Add)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALPhaseHeroExchangeType.BeforeAction)
+                        if (value == EALPhaseHeroExchangeType.Exchange)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if (value == EALPhaseHeroExchangeType.AfterAction)
+                            if (value == EALPhaseHeroExchangeType.NotExchange)
                             {
                                 ProtoWriter.WriteInt32(3, writer);
                             }
@@ -593,17 +592,17 @@ namespace FENRALIO
                 }
                 if (num == 1)
                 {
-                    value = EALPhaseHeroExchangeType.Random;
+                    value = EALPhaseHeroExchangeType.Add;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALPhaseHeroExchangeType.BeforeAction;
+                    value = EALPhaseHeroExchangeType.Exchange;
                     return value;
                 }
                 if (num == 3)
                 {
-                    value = EALPhaseHeroExchangeType.AfterAction;
+                    value = EALPhaseHeroExchangeType.NotExchange;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPhaseHeroExchangeType), num);
@@ -619,39 +618,39 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPhaseStartStepType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPhaseStartStepType.SKILL_PRE)
+                if (value == EALPhaseStartStepType.Default)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPhaseStartStepType.CAST)
+                    if (value == EALPhaseStartStepType.LegacyType)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALPhaseStartStepType.HIT)
+                        if (value == EALPhaseStartStepType.IntroShowOnly)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if (value == EALPhaseStartStepType.FINISH)
+                            if (value == EALPhaseStartStepType.IntroShowUI)
                             {
                                 ProtoWriter.WriteInt32(3, writer);
                             }
                             else
                             {
-                                if (value == EALPhaseStartStepType.SKILL_P)
+                                if (value == EALPhaseStartStepType.IntroShowCamera)
                                 {
                                     ProtoWriter.WriteInt32(4, writer);
                                 }
                                 else
                                 {
-                                    if (value == EALPhaseStartStepType.TURN_P)
+                                    if (value == EALPhaseStartStepType.NoIntroShow)
                                     {
                                         ProtoWriter.WriteInt32(5, writer);
                                     }
@@ -678,32 +677,32 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPhaseStartStepType.SKILL_PRE;
+                    value = EALPhaseStartStepType.Default;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPhaseStartStepType.CAST;
+                    value = EALPhaseStartStepType.LegacyType;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALPhaseStartStepType.HIT;
+                    value = EALPhaseStartStepType.IntroShowOnly;
                     return value;
                 }
                 if (num == 3)
                 {
-                    value = EALPhaseStartStepType.FINISH;
+                    value = EALPhaseStartStepType.IntroShowUI;
                     return value;
                 }
                 if (num == 4)
                 {
-                    value = EALPhaseStartStepType.SKILL_P;
+                    value = EALPhaseStartStepType.IntroShowCamera;
                     return value;
                 }
                 if (num == 5)
                 {
-                    value = EALPhaseStartStepType.TURN_P;
+                    value = EALPhaseStartStepType.NoIntroShow;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPhaseStartStepType), num);
@@ -718,99 +717,99 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPhaseStepIndex value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPhaseStepIndex.SkillPre)
+                if (value == EALPhaseStepIndex.PhaseStep1)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPhaseStepIndex.Cast)
+                    if (value == EALPhaseStepIndex.PhaseStep2)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALPhaseStepIndex.Hit)
+                        if (value == EALPhaseStepIndex.PhaseStep3)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if (value == EALPhaseStepIndex.Finish)
+                            if (value == EALPhaseStepIndex.PhaseStep4)
                             {
                                 ProtoWriter.WriteInt32(3, writer);
                             }
                             else
                             {
-                                if (value == EALPhaseStepIndex.SkillPassive)
+                                if (value == EALPhaseStepIndex.PhaseStep5)
                                 {
                                     ProtoWriter.WriteInt32(4, writer);
                                 }
                                 else
                                 {
-                                    if (value == EALPhaseStepIndex.TurnPassive)
+                                    if (value == EALPhaseStepIndex.PhaseStep6)
                                     {
                                         ProtoWriter.WriteInt32(5, writer);
                                     }
                                     else
                                     {
-                                        if (value == EALPhaseStepIndex.Stop)
+                                        if (value == EALPhaseStepIndex.PhaseStep7)
                                         {
                                             ProtoWriter.WriteInt32(6, writer);
                                         }
                                         else
                                         {
-                                            if (value == EALPhaseStepIndex.RoundStart)
+                                            if (value == EALPhaseStepIndex.PhaseStep8)
                                             {
                                                 ProtoWriter.WriteInt32(7, writer);
                                             }
                                             else
                                             {
-                                                if (value == EALPhaseStepIndex.Jump)
+                                                if (value == EALPhaseStepIndex.PhaseStep9)
                                                 {
                                                     ProtoWriter.WriteInt32(8, writer);
                                                 }
                                                 else
                                                 {
-                                                    if (value == EALPhaseStepIndex.BeforeCast)
+                                                    if (value == EALPhaseStepIndex.PhaseStep10)
                                                     {
                                                         ProtoWriter.WriteInt32(9, writer);
                                                     }
                                                     else
                                                     {
-                                                        if (value == EALPhaseStepIndex.R_DEAD)
+                                                        if (value == EALPhaseStepIndex.PhaseStep11)
                                                         {
                                                             ProtoWriter.WriteInt32(10, writer);
                                                         }
                                                         else
                                                         {
-                                                            if (value == EALPhaseStepIndex.StatusChange)
+                                                            if (value == EALPhaseStepIndex.PhaseStep12)
                                                             {
                                                                 ProtoWriter.WriteInt32(11, writer);
                                                             }
                                                             else
                                                             {
-                                                                if (value == EALPhaseStepIndex.Forced)
+                                                                if (value == EALPhaseStepIndex.PhaseStep13)
                                                                 {
                                                                     ProtoWriter.WriteInt32(12, writer);
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (value == EALPhaseStepIndex.BeforeMove)
+                                                                    if (value == EALPhaseStepIndex.PhaseStep14)
                                                                     {
                                                                         ProtoWriter.WriteInt32(13, writer);
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (value == EALPhaseStepIndex.TriggerDead)
+                                                                        if (value == EALPhaseStepIndex.PhaseStep15)
                                                                         {
                                                                             ProtoWriter.WriteInt32(14, writer);
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (value == EALPhaseStepIndex.HpChanged)
+                                                                            if (value == EALPhaseStepIndex.PhaseEveryStep)
                                                                             {
                                                                                 ProtoWriter.WriteInt32(15, writer);
                                                                             }
@@ -846,82 +845,82 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPhaseStepIndex.SkillPre;
+                    value = EALPhaseStepIndex.PhaseStep1;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPhaseStepIndex.Cast;
+                    value = EALPhaseStepIndex.PhaseStep2;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALPhaseStepIndex.Hit;
+                    value = EALPhaseStepIndex.PhaseStep3;
                     return value;
                 }
                 if (num == 3)
                 {
-                    value = EALPhaseStepIndex.Finish;
+                    value = EALPhaseStepIndex.PhaseStep4;
                     return value;
                 }
                 if (num == 4)
                 {
-                    value = EALPhaseStepIndex.SkillPassive;
+                    value = EALPhaseStepIndex.PhaseStep5;
                     return value;
                 }
                 if (num == 5)
                 {
-                    value = EALPhaseStepIndex.TurnPassive;
+                    value = EALPhaseStepIndex.PhaseStep6;
                     return value;
                 }
                 if (num == 6)
                 {
-                    value = EALPhaseStepIndex.Stop;
+                    value = EALPhaseStepIndex.PhaseStep7;
                     return value;
                 }
                 if (num == 7)
                 {
-                    value = EALPhaseStepIndex.RoundStart;
+                    value = EALPhaseStepIndex.PhaseStep8;
                     return value;
                 }
                 if (num == 8)
                 {
-                    value = EALPhaseStepIndex.Jump;
+                    value = EALPhaseStepIndex.PhaseStep9;
                     return value;
                 }
                 if (num == 9)
                 {
-                    value = EALPhaseStepIndex.BeforeCast;
+                    value = EALPhaseStepIndex.PhaseStep10;
                     return value;
                 }
                 if (num == 10)
                 {
-                    value = EALPhaseStepIndex.R_DEAD;
+                    value = EALPhaseStepIndex.PhaseStep11;
                     return value;
                 }
                 if (num == 11)
                 {
-                    value = EALPhaseStepIndex.StatusChange;
+                    value = EALPhaseStepIndex.PhaseStep12;
                     return value;
                 }
                 if (num == 12)
                 {
-                    value = EALPhaseStepIndex.Forced;
+                    value = EALPhaseStepIndex.PhaseStep13;
                     return value;
                 }
                 if (num == 13)
                 {
-                    value = EALPhaseStepIndex.BeforeMove;
+                    value = EALPhaseStepIndex.PhaseStep14;
                     return value;
                 }
                 if (num == 14)
                 {
-                    value = EALPhaseStepIndex.TriggerDead;
+                    value = EALPhaseStepIndex.PhaseStep15;
                     return value;
                 }
                 if (num == 15)
                 {
-                    value = EALPhaseStepIndex.HpChanged;
+                    value = EALPhaseStepIndex.PhaseEveryStep;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPhaseStepIndex), num);
@@ -935,15 +934,15 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPivotType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPivotType.None)
+                if (value == EALPivotType.StaticSpot)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPivotType.FadeOut)
+                    if (value == EALPivotType.TargetPawn)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
@@ -965,12 +964,12 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPivotType.None;
+                    value = EALPivotType.StaticSpot;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPivotType.FadeOut;
+                    value = EALPivotType.TargetPawn;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPivotType), num);
@@ -984,15 +983,15 @@ namespace FENRALIO
         /// </summary>
         private static void Write(EALPlayActSeqType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALPlayActSeqType.Simultaneously)
+                if (value == EALPlayActSeqType.Default)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALPlayActSeqType.Consecutively)
+                    if (value == EALPlayActSeqType.DynamicParamAct)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
@@ -1014,12 +1013,12 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALPlayActSeqType.Simultaneously;
+                    value = EALPlayActSeqType.Default;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALPlayActSeqType.Consecutively;
+                    value = EALPlayActSeqType.DynamicParamAct;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALPlayActSeqType), num);
@@ -1028,32 +1027,32 @@ namespace FENRALIO
         }
 
         /// <summary>
-        /// Success is 0, so a field holding Success is still written out in full as 08 00, and
-        /// Uncertain (3) as 08 03.
+        /// Achievement is 0, so a field holding Achievement is still written out in full as 08 00, and
+        /// Fail (3) as 08 03.
         /// </summary>
         private static void Write(EALQuestConditionResult value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             {
-                if (value == EALQuestConditionResult.Success)
+                if (value == EALQuestConditionResult.Achievement)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    if (value == EALQuestConditionResult.Fail)
+                    if (value == EALQuestConditionResult.Try)
                     {
                         ProtoWriter.WriteInt32(1, writer);
                     }
                     else
                     {
-                        if (value == EALQuestConditionResult.Draw)
+                        if (value == EALQuestConditionResult.Success)
                         {
                             ProtoWriter.WriteInt32(2, writer);
                         }
                         else
                         {
-                            if (value == EALQuestConditionResult.Uncertain)
+                            if (value == EALQuestConditionResult.Fail)
                             {
                                 ProtoWriter.WriteInt32(3, writer);
                             }
@@ -1068,7 +1067,7 @@ namespace FENRALIO
         }
 
         /// <summary>
-        /// Accepts 0–3; Uncertain is the highest at 3, and 4 or above throws.
+        /// Accepts 0–3; Fail is the highest at 3, and 4 or above throws.
         /// </summary>
         private static EALQuestConditionResult Read(EALQuestConditionResult existing, ProtoReader reader)
         {
@@ -1077,22 +1076,22 @@ namespace FENRALIO
             {
                 if (num == 0)
                 {
-                    value = EALQuestConditionResult.Success;
+                    value = EALQuestConditionResult.Achievement;
                     return value;
                 }
                 if (num == 1)
                 {
-                    value = EALQuestConditionResult.Fail;
+                    value = EALQuestConditionResult.Try;
                     return value;
                 }
                 if (num == 2)
                 {
-                    value = EALQuestConditionResult.Draw;
+                    value = EALQuestConditionResult.Success;
                     return value;
                 }
                 if (num == 3)
                 {
-                    value = EALQuestConditionResult.Uncertain;
+                    value = EALQuestConditionResult.Fail;
                     return value;
                 }
                 reader.ThrowEnumException(typeof(EALQuestConditionResult), num);
@@ -1100,4 +1099,3 @@ namespace FENRALIO
             return value;
         }
     }
-}

@@ -1,5 +1,5 @@
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
 	public sealed partial class FENRALIOSchemaSerializer: TypeModel
 	{
 		/// <summary>
@@ -1498,4 +1498,3 @@ namespace ProtoBuf.Meta
 			}
 		}
 	}
-}

@@ -2,8 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace FENRALIO.Schema.Serializer
-{
+using FENRALIO;
     public sealed partial class FENRALIOSchemaSerializer : TypeModel
     {
         /// <summary>
@@ -40,14 +39,14 @@ namespace FENRALIO.Schema.Serializer
                 // exception is raised after the header is already in the stream, so the
                 // destination is left mid-record and must be discarded.
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                // The enum is mapped to explicit wire numbers, not cast: None=0, Item=1, Hero=2.
+                // The enum is mapped to explicit wire numbers, not cast: Item=0, RewardEquipment=1, Hero=2.
                 // Renumbering the C# enum does not change stored data. A new member needs its own
                 // case here, or writing it throws.
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
-                    // Any value outside None, Item and Hero, for example an int cast into the
+                    // Any value outside Item, RewardEquipment and Hero, for example an int cast into the
                     // enum, stops the whole write here.
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -78,8 +77,8 @@ namespace FENRALIO.Schema.Serializer
                 // Same fixed mapping as slot 1. Every one of the twelve switches must be kept in
                 // step when reward kinds change.
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -105,8 +104,8 @@ namespace FENRALIO.Schema.Serializer
                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 // Slot 3 reward kind, field 13. The pattern repeats every five field numbers.
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -131,8 +130,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_4;
                 ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -157,8 +156,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_5;
                 ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -183,8 +182,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_6;
                 ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -209,8 +208,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_7;
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -235,8 +234,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_8;
                 ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -261,8 +260,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_9;
                 ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -287,8 +286,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_10;
                 ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -313,8 +312,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_11;
                 ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -339,8 +338,8 @@ namespace FENRALIO.Schema.Serializer
             { FENRALIO.EALRewardMemberType val = obj.RewardType_12;
                 ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.None: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 1, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
                     case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
@@ -370,4 +369,3 @@ namespace FENRALIO.Schema.Serializer
             }
         }
     }
-}

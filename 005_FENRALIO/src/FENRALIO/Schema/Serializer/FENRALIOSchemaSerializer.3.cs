@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace FENRALIO.Schema.Serializer
-{
+using FENRALIO;
 	public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	{
 		/// <summary>
@@ -18,39 +17,39 @@ namespace FENRALIO.Schema.Serializer
 			// included, appears explicitly in the stream. Every number in these tables is below
 			// 128, so each field here always encodes as exactly two bytes.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MAIN_SHOP)
+			if (a != EALStageContentsType.None)
 			{
-				if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MAIN_TEST)
+				if (a != EALStageContentsType.Raid)
 				{
-					if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_MULTI_HEROIC)
+					if (a != EALStageContentsType.Hunt)
 					{
-						if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_MULTI_NATIONALFIGHT)
+						if (a != EALStageContentsType.Annihilation)
 						{
-							if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_MULTI_VERSUS)
+							if (a != EALStageContentsType.Annihilation_hard)
 							{
-								if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_SIM_COMBI)
+								if (a != EALStageContentsType.Encounter)
 								{
-									if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_SIM_MISSION)
+									if (a != EALStageContentsType.Melee)
 									{
-										if (a != EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_SIM_NOMAL)
+										if (a != EALStageContentsType.Range)
 										{
-											if (a != EALStageContentsType.EAL_STAGE_CONTENTS_PC_AI_BATTLE)
+											if (a != EALStageContentsType.Defense)
 											{
-												if (a != EALStageContentsType.EAL_STAGE_CONTENTS_PC_NORMAL)
+												if (a != EALStageContentsType.Suppot)
 												{
-													if (a != EALStageContentsType.EAL_STAGE_CONTENTS_PC_SOLO)
+													if (a != EALStageContentsType.Boss)
 													{
-														if (a != EALStageContentsType.EAL_STAGE_CONTENTS_RANKING_NODE)
+														if (a != EALStageContentsType.Dungeon)
 														{
-															if (a != EALStageContentsType.EAL_STAGE_CONTENTS_SKILLPRACTICE)
+															if (a != EALStageContentsType.SocialDungeon)
 															{
-																if (a != EALStageContentsType.EAL_STAGE_CONTENTS_SKILLTUTORIAL)
+																if (a != EALStageContentsType.Episode)
 																{
-																	if (a != EALStageContentsType.EAL_STAGE_CONTENTS_TOWN_SOLO)
+																	if (a != EALStageContentsType.ArenaDefense)
 																	{
-																		if (a != EALStageContentsType.EAL_STAGE_CONTENTS_TRIAL_COMBI)
+																		if (a != EALStageContentsType.ArenaAttack)
 																		{
-																			if (a != EALStageContentsType.EAL_STAGE_CONTENTS_TRIAL_NORMAL)
+																			if (a != EALStageContentsType.Tower)
 																			{
 																				// Any value that matches no member listed here, such
 																				// as an integer cast to the enum, throws instead of
@@ -200,87 +199,87 @@ namespace FENRALIO.Schema.Serializer
 																			}
 																			else
 																			{
-																				result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_TRIAL_NORMAL;
+																				result = global::FENRALIO.EALStageContentsType.Tower;
 																			}
 																		}
 																		else
 																		{
-																			result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_TRIAL_COMBI;
+																			result = global::FENRALIO.EALStageContentsType.ArenaAttack;
 																		}
 																	}
 																	else
 																	{
-																		result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_TOWN_SOLO;
+																		result = global::FENRALIO.EALStageContentsType.ArenaDefense;
 																	}
 																}
 																else
 																{
-																	result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_SKILLTUTORIAL;
+																	result = global::FENRALIO.EALStageContentsType.Episode;
 																}
 															}
 															else
 															{
-																result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_SKILLPRACTICE;
+																result = global::FENRALIO.EALStageContentsType.SocialDungeon;
 															}
 														}
 														else
 														{
-															result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_RANKING_NODE;
+															result = global::FENRALIO.EALStageContentsType.Dungeon;
 														}
 													}
 													else
 													{
-														result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_PC_SOLO;
+														result = global::FENRALIO.EALStageContentsType.Boss;
 													}
 												}
 												else
 												{
-													result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_PC_NORMAL;
+													result = global::FENRALIO.EALStageContentsType.Suppot;
 												}
 											}
 											else
 											{
-												result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_PC_AI_BATTLE;
+												result = global::FENRALIO.EALStageContentsType.Defense;
 											}
 										}
 										else
 										{
-											result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_SIM_NOMAL;
+											result = global::FENRALIO.EALStageContentsType.Range;
 										}
 									}
 									else
 									{
-										result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_SIM_MISSION;
+										result = global::FENRALIO.EALStageContentsType.Melee;
 									}
 								}
 								else
 								{
-									result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_SIM_COMBI;
+									result = global::FENRALIO.EALStageContentsType.Encounter;
 								}
 							}
 							else
 							{
-								result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_MULTI_VERSUS;
+								result = global::FENRALIO.EALStageContentsType.Annihilation_hard;
 							}
 						}
 						else
 						{
-							result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_MULTI_NATIONALFIGHT;
+							result = global::FENRALIO.EALStageContentsType.Annihilation;
 						}
 					}
 					else
 					{
-						result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MONSTER_MULTI_HEROIC;
+						result = global::FENRALIO.EALStageContentsType.Hunt;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MAIN_TEST;
+					result = global::FENRALIO.EALStageContentsType.Raid;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageContentsType.EAL_STAGE_CONTENTS_MAIN_SHOP;
+				result = global::FENRALIO.EALStageContentsType.None;
 			}
 			return result;
 		}
@@ -292,13 +291,13 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStageDifficultyType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageDifficultyType.EAL_STAGE_DIFFICULTY_BLUE)
+			if (a != EALStageDifficultyType.None)
 			{
-				if (a != EALStageDifficultyType.EAL_STAGE_DIFFICULTY_GOLD)
+				if (a != EALStageDifficultyType.Easy)
 				{
-					if (a != EALStageDifficultyType.EAL_STAGE_DIFFICULTY_RED)
+					if (a != EALStageDifficultyType.Normal)
 					{
-						if (a != EALStageDifficultyType.EAL_STAGE_DIFFICULTY_SILVER)
+						if (a != EALStageDifficultyType.Difficult)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 						}
@@ -345,22 +344,22 @@ namespace FENRALIO.Schema.Serializer
 						}
 						else
 						{
-							result = global::FENRALIO.EALStageDifficultyType.EAL_STAGE_DIFFICULTY_SILVER;
+							result = global::FENRALIO.EALStageDifficultyType.Difficult;
 						}
 					}
 					else
 					{
-						result = global::FENRALIO.EALStageDifficultyType.EAL_STAGE_DIFFICULTY_RED;
+						result = global::FENRALIO.EALStageDifficultyType.Normal;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageDifficultyType.EAL_STAGE_DIFFICULTY_GOLD;
+					result = global::FENRALIO.EALStageDifficultyType.Easy;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageDifficultyType.EAL_STAGE_DIFFICULTY_BLUE;
+				result = global::FENRALIO.EALStageDifficultyType.None;
 			}
 			return result;
 		}
@@ -372,23 +371,23 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStageEnterType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageEnterType.EAL_STAGE_ENTER_AUTO)
+			if (a != EALStageEnterType.None)
 			{
-				if (a != EALStageEnterType.EAL_STAGE_ENTER_AUTO_RAID)
+				if (a != EALStageEnterType.General)
 				{
-					if (a != EALStageEnterType.EAL_STAGE_ENTER_DAZZLING)
+					if (a != EALStageEnterType.Dungeon)
 					{
-						if (a != EALStageEnterType.EAL_STAGE_ENTER_NOMAL)
+						if (a != EALStageEnterType.Epic)
 						{
-							if (a != EALStageEnterType.EAL_STAGE_ENTER_NOMAL_RAID)
+							if (a != EALStageEnterType.Adventure)
 							{
-								if (a != EALStageEnterType.EAL_STAGE_ENTER_PERFECT)
+								if (a != EALStageEnterType.Raid)
 								{
-									if (a != EALStageEnterType.EAL_STAGE_ENTER_PLAY_SEQUENCE)
+									if (a != EALStageEnterType.Arena)
 									{
-										if (a != EALStageEnterType.EAL_STAGE_ENTER_SPECIAL_CONDITION)
+										if (a != EALStageEnterType.EternityTower)
 										{
-											if (a != EALStageEnterType.EAL_STAGE_ENTER_SPECIAL_ITEM)
+											if (a != EALStageEnterType.Rival)
 											{
 												global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 											}
@@ -467,47 +466,47 @@ namespace FENRALIO.Schema.Serializer
 											}
 											else
 											{
-												result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_SPECIAL_ITEM;
+												result = global::FENRALIO.EALStageEnterType.Rival;
 											}
 										}
 										else
 										{
-											result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_SPECIAL_CONDITION;
+											result = global::FENRALIO.EALStageEnterType.EternityTower;
 										}
 									}
 									else
 									{
-										result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_PLAY_SEQUENCE;
+										result = global::FENRALIO.EALStageEnterType.Arena;
 									}
 								}
 								else
 								{
-									result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_PERFECT;
+									result = global::FENRALIO.EALStageEnterType.Raid;
 								}
 							}
 							else
 							{
-								result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_NOMAL_RAID;
+								result = global::FENRALIO.EALStageEnterType.Adventure;
 							}
 						}
 						else
 						{
-							result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_NOMAL;
+							result = global::FENRALIO.EALStageEnterType.Epic;
 						}
 					}
 					else
 					{
-						result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_DAZZLING;
+						result = global::FENRALIO.EALStageEnterType.Dungeon;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_AUTO_RAID;
+					result = global::FENRALIO.EALStageEnterType.General;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageEnterType.EAL_STAGE_ENTER_AUTO;
+				result = global::FENRALIO.EALStageEnterType.None;
 			}
 			return result;
 		}
@@ -518,9 +517,9 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStageFailType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageFailType.EAL_STAGE_FAIL_BOSS)
+			if (a != EALStageFailType.ClearDuration)
 			{
-				if (a != EALStageFailType.EAL_STAGE_FAIL_NORMAL)
+				if (a != EALStageFailType.RequiredNpcKill)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 				}
@@ -550,12 +549,12 @@ namespace FENRALIO.Schema.Serializer
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageFailType.EAL_STAGE_FAIL_NORMAL;
+					result = global::FENRALIO.EALStageFailType.RequiredNpcKill;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageFailType.EAL_STAGE_FAIL_BOSS;
+				result = global::FENRALIO.EALStageFailType.ClearDuration;
 			}
 			return result;
 		}
@@ -566,9 +565,9 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStageMod a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageMod.EAL_STAGE_MOD_AUTO)
+			if (a != EALStageMod.Normal)
 			{
-				if (a != EALStageMod.EAL_STAGE_MOD_MANUAL)
+				if (a != EALStageMod.Encounter)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 				}
@@ -598,12 +597,12 @@ namespace FENRALIO.Schema.Serializer
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageMod.EAL_STAGE_MOD_MANUAL;
+					result = global::FENRALIO.EALStageMod.Encounter;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageMod.EAL_STAGE_MOD_AUTO;
+				result = global::FENRALIO.EALStageMod.Normal;
 			}
 			return result;
 		}
@@ -614,11 +613,11 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStageSpawnType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageSpawnType.EAL_STAGE_SPAWN_FORWARD)
+			if (a != EALStageSpawnType.Formation)
 			{
-				if (a != EALStageSpawnType.EAL_STAGE_SPAWN_FORWARD_BACK)
+				if (a != EALStageSpawnType.Pivot)
 				{
-					if (a != EALStageSpawnType.EAL_STAGE_SPAWN_FREE)
+					if (a != EALStageSpawnType.Raid)
 					{
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 					}
@@ -655,17 +654,17 @@ namespace FENRALIO.Schema.Serializer
 					}
 					else
 					{
-						result = global::FENRALIO.EALStageSpawnType.EAL_STAGE_SPAWN_FREE;
+						result = global::FENRALIO.EALStageSpawnType.Raid;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageSpawnType.EAL_STAGE_SPAWN_FORWARD_BACK;
+					result = global::FENRALIO.EALStageSpawnType.Pivot;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageSpawnType.EAL_STAGE_SPAWN_FORWARD;
+				result = global::FENRALIO.EALStageSpawnType.Formation;
 			}
 			return result;
 		}
@@ -677,19 +676,19 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStageUIType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageUIType.EAL_STAGE_UI_CHAPTER_01)
+			if (a != EALStageUIType.None)
 			{
-				if (a != EALStageUIType.EAL_STAGE_UI_CHAPTER_02)
+				if (a != EALStageUIType.PVE)
 				{
-					if (a != EALStageUIType.EAL_STAGE_UI_CHAPTER_03)
+					if (a != EALStageUIType.PVE_BOSS)
 					{
-						if (a != EALStageUIType.EAL_STAGE_UI_CHAPTER_04)
+						if (a != EALStageUIType.PVE_TAG)
 						{
-							if (a != EALStageUIType.EAL_STAGE_UI_CHAPTER_05)
+							if (a != EALStageUIType.PVE_TWIN)
 							{
-								if (a != EALStageUIType.EAL_STAGE_UI_EQUIPMENT)
+								if (a != EALStageUIType.PVP)
 								{
-									if (a != EALStageUIType.EAL_STAGE_UI_TUTORIAL)
+									if (a != EALStageUIType.RAID)
 									{
 										global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 									}
@@ -755,37 +754,37 @@ namespace FENRALIO.Schema.Serializer
 									}
 									else
 									{
-										result = global::FENRALIO.EALStageUIType.EAL_STAGE_UI_TUTORIAL;
+										result = global::FENRALIO.EALStageUIType.RAID;
 									}
 								}
 								else
 								{
-									result = global::FENRALIO.EALStageUIType.EAL_STAGE_UI_EQUIPMENT;
+									result = global::FENRALIO.EALStageUIType.PVP;
 								}
 							}
 							else
 							{
-								result = global::FENRALIO.EALStageUIType.EAL_STAGE_UI_CHAPTER_05;
+								result = global::FENRALIO.EALStageUIType.PVE_TWIN;
 							}
 						}
 						else
 						{
-							result = global::FENRALIO.EALStageUIType.EAL_STAGE_UI_CHAPTER_04;
+							result = global::FENRALIO.EALStageUIType.PVE_TAG;
 						}
 					}
 					else
 					{
-						result = global::FENRALIO.EALStageUIType.EAL_STAGE_UI_CHAPTER_03;
+						result = global::FENRALIO.EALStageUIType.PVE_BOSS;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageUIType.EAL_STAGE_UI_CHAPTER_02;
+					result = global::FENRALIO.EALStageUIType.PVE;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageUIType.EAL_STAGE_UI_CHAPTER_01;
+				result = global::FENRALIO.EALStageUIType.None;
 			}
 			return result;
 		}
@@ -796,9 +795,9 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStageZoneRule a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageZoneRule.EAL_STAGE_ZONE_LIMITED)
+			if (a != EALStageZoneRule.Static)
 			{
-				if (a != EALStageZoneRule.EAL_STAGE_ZONE_VICTORY)
+				if (a != EALStageZoneRule.Random)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 				}
@@ -828,12 +827,12 @@ namespace FENRALIO.Schema.Serializer
 				}
 				else
 				{
-					result = global::FENRALIO.EALStageZoneRule.EAL_STAGE_ZONE_VICTORY;
+					result = global::FENRALIO.EALStageZoneRule.Random;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStageZoneRule.EAL_STAGE_ZONE_LIMITED;
+				result = global::FENRALIO.EALStageZoneRule.Static;
 			}
 			return result;
 		}
@@ -845,9 +844,9 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStoreAmountType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreAmountType.EAL_STORE_AMOUNT_LIMITED)
+			if (a != EALStoreAmountType.Count)
 			{
-				if (a != EALStoreAmountType.EAL_STORE_AMOUNT_UNLIMITED)
+				if (a != EALStoreAmountType.Max)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 				}
@@ -878,12 +877,12 @@ namespace FENRALIO.Schema.Serializer
 				}
 				else
 				{
-					result = global::FENRALIO.EALStoreAmountType.EAL_STORE_AMOUNT_UNLIMITED;
+					result = global::FENRALIO.EALStoreAmountType.Max;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStoreAmountType.EAL_STORE_AMOUNT_LIMITED;
+				result = global::FENRALIO.EALStoreAmountType.Count;
 			}
 			return result;
 		}
@@ -895,13 +894,13 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStoreGoodsTagType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_NEW)
+			if (a != EALStoreGoodsTagType.None)
 			{
-				if (a != EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_PICKUP)
+				if (a != EALStoreGoodsTagType.Discount)
 				{
-					if (a != EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_COUNT_UNLIMITED)
+					if (a != EALStoreGoodsTagType.Hot)
 					{
-						if (a != EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_NONE)
+						if (a != EALStoreGoodsTagType.New)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 						}
@@ -946,22 +945,22 @@ namespace FENRALIO.Schema.Serializer
 						}
 						else
 						{
-							result = global::FENRALIO.EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_NONE;
+							result = global::FENRALIO.EALStoreGoodsTagType.New;
 						}
 					}
 					else
 					{
-						result = global::FENRALIO.EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_COUNT_UNLIMITED;
+						result = global::FENRALIO.EALStoreGoodsTagType.Hot;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_PICKUP;
+					result = global::FENRALIO.EALStoreGoodsTagType.Discount;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStoreGoodsTagType.EAL_STORE_GOODS_TAG_NEW;
+				result = global::FENRALIO.EALStoreGoodsTagType.None;
 			}
 			return result;
 		}
@@ -974,37 +973,37 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStoreGroupType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreGroupType.EAL_STORE_GROUP_NONE)
+			if (a != EALStoreGroupType.None)
 			{
-				if (a != EALStoreGroupType.EAL_STORE_GROUP_2_CPS)
+				if (a != EALStoreGroupType.Luxury)
 				{
-					if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P)
+					if (a != EALStoreGroupType.Honor)
 					{
-						if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_ASIA)
+						if (a != EALStoreGroupType.TradingPost)
 						{
-							if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_EUROPE)
+							if (a != EALStoreGroupType.Secret)
 							{
-								if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_NA)
+								if (a != EALStoreGroupType.VipLounge)
 								{
-									if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_KOREA)
+									if (a != EALStoreGroupType.PromotionStarter)
 									{
-										if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_KAKAO)
+										if (a != EALStoreGroupType.PromotionGrowth)
 										{
-											if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_NEXON)
+											if (a != EALStoreGroupType.PromotionAwaken_Light)
 											{
-												if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_NEXONNASA)
+												if (a != EALStoreGroupType.PromotionAwaken_Water)
 												{
-													if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_NEXONEU)
+													if (a != EALStoreGroupType.PromotionAwaken_Tree)
 													{
-														if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_TEST)
+														if (a != EALStoreGroupType.PromotionAwaken_Dark)
 														{
-															if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_STEAMCHINA)
+															if (a != EALStoreGroupType.PromotionAwaken_Fire)
 															{
-																if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_CONSOLE)
+																if (a != EALStoreGroupType.PromotionEvent_GoldCrate)
 																{
-																	if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_AMAZON)
+																	if (a != EALStoreGroupType.PromotionEvent_SkillFairy)
 																	{
-																		if (a != EALStoreGroupType.EAL_STORE_GROUP_F2P_WINDOWSPHONE)
+																		if (a != EALStoreGroupType.PromotionEvent_Legend)
 																		{
 																			global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 																		}
@@ -1136,82 +1135,82 @@ namespace FENRALIO.Schema.Serializer
 																		}
 																		else
 																		{
-																			result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_WINDOWSPHONE;
+																			result = global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend;
 																		}
 																	}
 																	else
 																	{
-																		result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_AMAZON;
+																		result = global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy;
 																	}
 																}
 																else
 																{
-																	result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_CONSOLE;
+																	result = global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate;
 																}
 															}
 															else
 															{
-																result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_STEAMCHINA;
+																result = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire;
 															}
 														}
 														else
 														{
-															result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_TEST;
+															result = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark;
 														}
 													}
 													else
 													{
-														result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_NEXONEU;
+														result = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree;
 													}
 												}
 												else
 												{
-													result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_NEXONNASA;
+													result = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water;
 												}
 											}
 											else
 											{
-												result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_NEXON;
+												result = global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light;
 											}
 										}
 										else
 										{
-											result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_KAKAO;
+											result = global::FENRALIO.EALStoreGroupType.PromotionGrowth;
 										}
 									}
 									else
 									{
-										result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_KOREA;
+										result = global::FENRALIO.EALStoreGroupType.PromotionStarter;
 									}
 								}
 								else
 								{
-									result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_NA;
+									result = global::FENRALIO.EALStoreGroupType.VipLounge;
 								}
 							}
 							else
 							{
-								result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_EUROPE;
+								result = global::FENRALIO.EALStoreGroupType.Secret;
 							}
 						}
 						else
 						{
-							result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P_ASIA;
+							result = global::FENRALIO.EALStoreGroupType.TradingPost;
 						}
 					}
 					else
 					{
-						result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_F2P;
+						result = global::FENRALIO.EALStoreGroupType.Honor;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_2_CPS;
+					result = global::FENRALIO.EALStoreGroupType.Luxury;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStoreGroupType.EAL_STORE_GROUP_NONE;
+				result = global::FENRALIO.EALStoreGroupType.None;
 			}
 			return result;
 		}
@@ -1223,23 +1222,23 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStoreLayoutType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_GRID)
+			if (a != EALStoreLayoutType.None)
 			{
-				if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_HORIZONTAL)
+				if (a != EALStoreLayoutType.General)
 				{
-					if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_VERTICAL)
+					if (a != EALStoreLayoutType.Package_Type1)
 					{
-						if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_HORIZONTAL_BIG)
+						if (a != EALStoreLayoutType.Package_Type2)
 						{
-							if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_HORIZONTAL_BLACK_BIG)
+							if (a != EALStoreLayoutType.Package_Type3_Light)
 							{
-								if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_CONTAINER_SKILL)
+								if (a != EALStoreLayoutType.Package_Type3_Water)
 								{
-									if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_CONTAINER_ITEM)
+									if (a != EALStoreLayoutType.Package_Type3_Tree)
 									{
-										if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_CONTAINER_DRONE)
+										if (a != EALStoreLayoutType.Package_Type3_Dark)
 										{
-											if (a != EALStoreLayoutType.EAL_STORE_LAYOUT_POPUP)
+											if (a != EALStoreLayoutType.Package_Type3_Fire)
 											{
 												global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 											}
@@ -1321,47 +1320,47 @@ namespace FENRALIO.Schema.Serializer
 											}
 											else
 											{
-												result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_POPUP;
+												result = global::FENRALIO.EALStoreLayoutType.Package_Type3_Fire;
 											}
 										}
 										else
 										{
-											result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_CONTAINER_DRONE;
+											result = global::FENRALIO.EALStoreLayoutType.Package_Type3_Dark;
 										}
 									}
 									else
 									{
-										result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_CONTAINER_ITEM;
+										result = global::FENRALIO.EALStoreLayoutType.Package_Type3_Tree;
 									}
 								}
 								else
 								{
-									result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_CONTAINER_SKILL;
+									result = global::FENRALIO.EALStoreLayoutType.Package_Type3_Water;
 								}
 							}
 							else
 							{
-								result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_HORIZONTAL_BLACK_BIG;
+								result = global::FENRALIO.EALStoreLayoutType.Package_Type3_Light;
 							}
 						}
 						else
 						{
-							result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_HORIZONTAL_BIG;
+							result = global::FENRALIO.EALStoreLayoutType.Package_Type2;
 						}
 					}
 					else
 					{
-						result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_VERTICAL;
+						result = global::FENRALIO.EALStoreLayoutType.Package_Type1;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_HORIZONTAL;
+					result = global::FENRALIO.EALStoreLayoutType.General;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStoreLayoutType.EAL_STORE_LAYOUT_GRID;
+				result = global::FENRALIO.EALStoreLayoutType.None;
 			}
 			return result;
 		}
@@ -1372,9 +1371,9 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStoreOpenType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreOpenType.EAL_STORE_OPEN_PAYMENT)
+			if (a != EALStoreOpenType.Always)
 			{
-				if (a != EALStoreOpenType.EAL_STORE_OPEN_SCHEDULE)
+				if (a != EALStoreOpenType.Period)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 				}
@@ -1404,12 +1403,12 @@ namespace FENRALIO.Schema.Serializer
 				}
 				else
 				{
-					result = global::FENRALIO.EALStoreOpenType.EAL_STORE_OPEN_SCHEDULE;
+					result = global::FENRALIO.EALStoreOpenType.Period;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStoreOpenType.EAL_STORE_OPEN_PAYMENT;
+				result = global::FENRALIO.EALStoreOpenType.Always;
 			}
 			return result;
 		}
@@ -1420,11 +1419,11 @@ namespace FENRALIO.Schema.Serializer
 		private static void Write(EALStoreSpeechType a, ProtoWriter b)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreSpeechType.EAL_STORE_SPEECH_DAYLY)
+			if (a != EALStoreSpeechType.Default)
 			{
-				if (a != EALStoreSpeechType.EAL_STORE_SPEECH_MAIN)
+				if (a != EALStoreSpeechType.Enter)
 				{
-					if (a != EALStoreSpeechType.EAL_STORE_SPEECH_TUTORIAL)
+					if (a != EALStoreSpeechType.Buy)
 					{
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 					}
@@ -1461,19 +1460,18 @@ namespace FENRALIO.Schema.Serializer
 					}
 					else
 					{
-						result = global::FENRALIO.EALStoreSpeechType.EAL_STORE_SPEECH_TUTORIAL;
+						result = global::FENRALIO.EALStoreSpeechType.Buy;
 					}
 				}
 				else
 				{
-					result = global::FENRALIO.EALStoreSpeechType.EAL_STORE_SPEECH_MAIN;
+					result = global::FENRALIO.EALStoreSpeechType.Enter;
 				}
 			}
 			else
 			{
-				result = global::FENRALIO.EALStoreSpeechType.EAL_STORE_SPEECH_DAYLY;
+				result = global::FENRALIO.EALStoreSpeechType.Default;
 			}
 			return result;
 		}
 	}
-}

@@ -1,7 +1,5 @@
 using FENRALIO;
 
-namespace FENRALIO.Schema.Serializer
-{
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
     {
@@ -36,7 +34,7 @@ namespace FENRALIO.Schema.Serializer
             // before its value, because protobuf-net's WriteInt32 encodes according to the wire
             // type set by the pending header and then clears it. One header serves exactly one
             // value write.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALClass valueToWrite = classValue;
             // The wire number for each class is the literal in its case, not (int)valueToWrite.
             // Renumbering or reordering EALClass members leaves the output unchanged, while
@@ -45,53 +43,53 @@ namespace FENRALIO.Schema.Serializer
             // falls to default and throws.
             switch (valueToWrite)
             {
-                // Ranger maps to 0 and is still written in full as the tag plus one 0x00 byte.
+                // None maps to 0 and is still written in full as the tag plus one 0x00 byte.
                 // This method never omits a field because it holds the default value.
-                case global::FENRALIO.EALClass.Ranger:
+                case global::FENRALIO.EALClass.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Wizard:
+                case global::FENRALIO.EALClass.Templar:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Barbarian:
+                case global::FENRALIO.EALClass.Gladiator:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Blood_Knight:
+                case global::FENRALIO.EALClass.Assassin:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Knight:
+                case global::FENRALIO.EALClass.Ranger:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Death_Knight:
+                case global::FENRALIO.EALClass.Sorcerer:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Gladiator:
+                case global::FENRALIO.EALClass.Spiritmaster:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Paladin:
+                case global::FENRALIO.EALClass.Chanter:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Inquisitor:
+                case global::FENRALIO.EALClass.Cleric:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Witch:
+                case global::FENRALIO.EALClass.Rider:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Necromancer:
+                case global::FENRALIO.EALClass.ShootingStar:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case global::FENRALIO.EALClass.Nemesis:
+                case global::FENRALIO.EALClass.Muse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
@@ -107,7 +105,7 @@ namespace FENRALIO.Schema.Serializer
             // including zero and negatives.
             int talent = data.Talent;
             // Field 2 tag byte: (2 << 3) | 0 = 0x10.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // This is the standard int32 varint encoding. 0 is the single byte 0x00, 127 is 0x7F,
             // 128 takes two bytes 0x80 0x01, and 300 takes 0xAC 0x02. A negative value is
             // sign-extended to 64 bits first, so -1 becomes ten bytes (nine 0xFF then 0x01), and
@@ -115,26 +113,26 @@ namespace FENRALIO.Schema.Serializer
             global::ProtoBuf.ProtoWriter.WriteInt32(talent, writer);
             global::FENRALIO.EALMainStat mainStat = data.MainStat;
             // Field 3 tag byte: (3 << 3) | 0 = 0x18.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALMainStat valueToWrite0 = mainStat;
             // The four main stats map to 0 through 3 by their case literals, independent of
             // EALMainStat's underlying values. This table is separate from the ability table
             // below, and its numbers mean nothing there.
             switch (valueToWrite0)
             {
-                case global::FENRALIO.EALMainStat.Dexterity:
+                case global::FENRALIO.EALMainStat.Str:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case FENRALIO.EALMainStat.Strength:
+                case FENRALIO.EALMainStat.Int:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case FENRALIO.EALMainStat.Willpower:
+                case FENRALIO.EALMainStat.Dex:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case FENRALIO.EALMainStat.Magic:
+                case FENRALIO.EALMainStat.Will:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
@@ -150,7 +148,7 @@ namespace FENRALIO.Schema.Serializer
             // never another slot's.
             global::FENRALIO.EALAbility stat1 = data.Stat1;
             // Field 4 tag byte: (4 << 3) | 0 = 0x20.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALAbility valueToWrite1 = stat1;
             // Ability table: 101 members mapped to 0 through 100 in the order the cases are
             // listed. All of these numbers are below 128, so each ability costs one value byte
@@ -161,413 +159,413 @@ namespace FENRALIO.Schema.Serializer
             {
                 // Accuracy is 0 and is written out explicitly like any other ability, as a tag
                 // followed by 0x00.
-                case global::FENRALIO.EALAbility.Accuracy:
+                case global::FENRALIO.EALAbility.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case FENRALIO.EALAbility.Aggro_Radius:
+                case FENRALIO.EALAbility.Str:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor:
+                case FENRALIO.EALAbility.Int:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor_Penetration:
+                case FENRALIO.EALAbility.Dex:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Chance:
+                case FENRALIO.EALAbility.Will:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Duration:
+                case FENRALIO.EALAbility.MaxHP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist:
+                case FENRALIO.EALAbility.HPRegen:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist_Strength:
+                case FENRALIO.EALAbility.InitialSP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Damage:
+                case FENRALIO.EALAbility.AttackPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Duration:
+                case FENRALIO.EALAbility.AttackPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance:
+                case FENRALIO.EALAbility.StunResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance_Weapon:
+                case FENRALIO.EALAbility.DownResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
-                case FENRALIO.EALAbility.Blasphemy:
+                case FENRALIO.EALAbility.AirBorneReistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Duration:
+                case FENRALIO.EALAbility.MezResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist:
+                case FENRALIO.EALAbility.StunResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist_Willpower:
+                case FENRALIO.EALAbility.DownResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Duration:
+                case FENRALIO.EALAbility.AirBorneResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist:
+                case FENRALIO.EALAbility.MezResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist_Strength:
+                case FENRALIO.EALAbility.HealModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Max:
+                case FENRALIO.EALAbility.DamageModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Weapon:
+                case FENRALIO.EALAbility.DamageTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Axe_Damage:
+                case FENRALIO.EALAbility.CriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Bow_Damage:
+                case FENRALIO.EALAbility.CriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Crossbow_Damage:
+                case FENRALIO.EALAbility.CriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Dagger_Damage:
+                case FENRALIO.EALAbility.DodgeValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Flail_Damage:
+                case FENRALIO.EALAbility.DodgeRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Knuckles_Damage:
+                case FENRALIO.EALAbility.ParryValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Mace_Damage:
+                case FENRALIO.EALAbility.ParryValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Offhand_Sword_Damage:
+                case FENRALIO.EALAbility.ParryRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Polearm_Damage:
+                case FENRALIO.EALAbility.ParryDamageReduceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Siege_Weapon_Damage:
+                case FENRALIO.EALAbility.ImmuneRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Sword_Damage:
+                case FENRALIO.EALAbility.HitValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Trinket_Damage:
+                case FENRALIO.EALAbility.HitValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                     break;
 
-                case FENRALIO.EALAbility.Confess:
+                case FENRALIO.EALAbility.HitRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Magic:
+                case FENRALIO.EALAbility.AttackDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Ranged:
+                case FENRALIO.EALAbility.AttackDrainValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Renew:
+                case FENRALIO.EALAbility.SpellDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Resist:
+                case FENRALIO.EALAbility.SmiteRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Smite:
+                case FENRALIO.EALAbility.ResistValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Weapon:
+                case FENRALIO.EALAbility.ResistValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance:
+                case FENRALIO.EALAbility.ResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_CoC:
+                case FENRALIO.EALAbility.AccuracyValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Confess:
+                case FENRALIO.EALAbility.AccuracyValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Defense:
+                case FENRALIO.EALAbility.AccuracyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic1:
+                case FENRALIO.EALAbility.AntiCriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic2:
+                case FENRALIO.EALAbility.AntiCriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Melee:
+                case FENRALIO.EALAbility.AntiCriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Ranged:
+                case FENRALIO.EALAbility.AntiCriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Renew:
+                case FENRALIO.EALAbility.MaxHPRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Resist:
+                case FENRALIO.EALAbility.CriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Spell:
+                case FENRALIO.EALAbility.DodgeValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_TitanGrip:
+                case FENRALIO.EALAbility.PhysicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce:
+                case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce_Heal:
+                case FENRALIO.EALAbility.PhysicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Duration:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Resist:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                     break;
 
-                case FENRALIO.EALAbility.Death_Bonus_Damage_Max:
+                case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense:
+                case FENRALIO.EALAbility.MagicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance:
+                case FENRALIO.EALAbility.MagicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Melee:
+                case FENRALIO.EALAbility.MagicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Ranged:
+                case FENRALIO.EALAbility.MagicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell:
+                case FENRALIO.EALAbility.MagicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell2:
+                case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Penetration:
+                case FENRALIO.EALAbility.ConcentrateValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                     break;
 
                 // Ability Dexterity writes 64 while main-stat Dexterity writes 0. The two enums
                 // have independent number spaces, so a value from one table cannot stand in for
                 // the other.
-                case FENRALIO.EALAbility.Dexterity:
+                case FENRALIO.EALAbility.ConcentrateValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration:
+                case FENRALIO.EALAbility.ConcentrateRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration_Dex:
+                case FENRALIO.EALAbility.HealTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Resist:
+                case FENRALIO.EALAbility.PersistPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disengage:
+                case FENRALIO.EALAbility.PersistPowerRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                     break;
 
-                case FENRALIO.EALAbility.Double_Attack:
+                case FENRALIO.EALAbility.PersistPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage:
+                case FENRALIO.EALAbility.PersistDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage_Dex:
+                case FENRALIO.EALAbility.PersistDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Duration:
+                case FENRALIO.EALAbility.PersistDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Resist:
+                case FENRALIO.EALAbility.AggroMultiplyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                     break;
 
-                case FENRALIO.EALAbility.Evasion:
+                case FENRALIO.EALAbility.SPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Duration:
+                case FENRALIO.EALAbility.SPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Resist:
+                case FENRALIO.EALAbility.SPRegenRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                     break;
 
-                case FENRALIO.EALAbility.Field_of_Vision:
+                case FENRALIO.EALAbility.SPRegenValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                     break;
 
-                case FENRALIO.EALAbility.Flurry:
+                case FENRALIO.EALAbility.SPRegenValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                     break;
 
-                case FENRALIO.EALAbility.Healing_Power:
+                case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health:
+                case FENRALIO.EALAbility.AttackSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration:
+                case FENRALIO.EALAbility.AttackSPRegenByCritical:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration_Confess:
+                case FENRALIO.EALAbility.AttackedSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_When_Used:
+                case FENRALIO.EALAbility.AttackedSPRegenByParry:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                     break;
 
-                case FENRALIO.EALAbility.Ignore_Armor:
+                case FENRALIO.EALAbility.AttackedSPRegenByResist:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                     break;
 
-                case FENRALIO.EALAbility.Intelligence:
+                case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                     break;
 
-                case FENRALIO.EALAbility.Life_Leech:
+                case FENRALIO.EALAbility.PPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                     break;
 
-                case FENRALIO.EALAbility.Magic_Absorb:
+                case FENRALIO.EALAbility.PPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana:
+                case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration:
+                case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration_Willpower:
+                case FENRALIO.EALAbility.waterattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_When_Used:
+                case FENRALIO.EALAbility.fireattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                     break;
 
-                case FENRALIO.EALAbility.Offhand_Damage:
+                case FENRALIO.EALAbility.treeattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pet_Absorb:
+                case FENRALIO.EALAbility.lightattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Penetration:
+                case FENRALIO.EALAbility.darkattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Resist:
+                case FENRALIO.EALAbility.waterdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pierce_Resist:
+                case FENRALIO.EALAbility.firedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                     break;
 
-                case FENRALIO.EALAbility.Prescience:
+                case FENRALIO.EALAbility.treedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                     break;
 
-                case FENRALIO.EALAbility.Quiet_Resist:
+                case FENRALIO.EALAbility.lightdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Armor:
+                case FENRALIO.EALAbility.darkdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                     break;
 
                 // Reduce_Hit_Chance holds the highest ability number, 100. Numbers appended after
                 // it still fit one byte up to 127; from 128 on, the ability value grows to two
                 // bytes and the size range in the method comment shifts.
-                case FENRALIO.EALAbility.Reduce_Hit_Chance:
+                case FENRALIO.EALAbility.AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
 
@@ -581,416 +579,416 @@ namespace FENRALIO.Schema.Serializer
             // 127 takes one byte, and negatives take ten.
             int stat1Value = data.Stat1Value;
             // Field 5 tag byte: (5 << 3) | 0 = 0x28.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(stat1Value, writer);
             global::FENRALIO.EALAbility stat2 = data.Stat2;
             // Field 6 tag byte: (6 << 3) | 0 = 0x30.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALAbility valueToWrite2 = stat2;
             // This is the same ability table as Stat1 and must match it number for number.
             switch (valueToWrite2)
             {
-                case global::FENRALIO.EALAbility.Accuracy:
+                case global::FENRALIO.EALAbility.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case FENRALIO.EALAbility.Aggro_Radius:
+                case FENRALIO.EALAbility.Str:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor:
+                case FENRALIO.EALAbility.Int:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor_Penetration:
+                case FENRALIO.EALAbility.Dex:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Chance:
+                case FENRALIO.EALAbility.Will:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Duration:
+                case FENRALIO.EALAbility.MaxHP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist:
+                case FENRALIO.EALAbility.HPRegen:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist_Strength:
+                case FENRALIO.EALAbility.InitialSP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Damage:
+                case FENRALIO.EALAbility.AttackPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Duration:
+                case FENRALIO.EALAbility.AttackPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance:
+                case FENRALIO.EALAbility.StunResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance_Weapon:
+                case FENRALIO.EALAbility.DownResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
-                case FENRALIO.EALAbility.Blasphemy:
+                case FENRALIO.EALAbility.AirBorneReistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Duration:
+                case FENRALIO.EALAbility.MezResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist:
+                case FENRALIO.EALAbility.StunResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist_Willpower:
+                case FENRALIO.EALAbility.DownResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Duration:
+                case FENRALIO.EALAbility.AirBorneResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist:
+                case FENRALIO.EALAbility.MezResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist_Strength:
+                case FENRALIO.EALAbility.HealModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Max:
+                case FENRALIO.EALAbility.DamageModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Weapon:
+                case FENRALIO.EALAbility.DamageTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Axe_Damage:
+                case FENRALIO.EALAbility.CriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Bow_Damage:
+                case FENRALIO.EALAbility.CriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Crossbow_Damage:
+                case FENRALIO.EALAbility.CriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Dagger_Damage:
+                case FENRALIO.EALAbility.DodgeValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Flail_Damage:
+                case FENRALIO.EALAbility.DodgeRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Knuckles_Damage:
+                case FENRALIO.EALAbility.ParryValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Mace_Damage:
+                case FENRALIO.EALAbility.ParryValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Offhand_Sword_Damage:
+                case FENRALIO.EALAbility.ParryRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Polearm_Damage:
+                case FENRALIO.EALAbility.ParryDamageReduceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Siege_Weapon_Damage:
+                case FENRALIO.EALAbility.ImmuneRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Sword_Damage:
+                case FENRALIO.EALAbility.HitValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Trinket_Damage:
+                case FENRALIO.EALAbility.HitValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                     break;
 
-                case FENRALIO.EALAbility.Confess:
+                case FENRALIO.EALAbility.HitRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Magic:
+                case FENRALIO.EALAbility.AttackDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Ranged:
+                case FENRALIO.EALAbility.AttackDrainValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Renew:
+                case FENRALIO.EALAbility.SpellDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Resist:
+                case FENRALIO.EALAbility.SmiteRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Smite:
+                case FENRALIO.EALAbility.ResistValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Weapon:
+                case FENRALIO.EALAbility.ResistValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance:
+                case FENRALIO.EALAbility.ResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_CoC:
+                case FENRALIO.EALAbility.AccuracyValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Confess:
+                case FENRALIO.EALAbility.AccuracyValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Defense:
+                case FENRALIO.EALAbility.AccuracyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic1:
+                case FENRALIO.EALAbility.AntiCriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic2:
+                case FENRALIO.EALAbility.AntiCriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Melee:
+                case FENRALIO.EALAbility.AntiCriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Ranged:
+                case FENRALIO.EALAbility.AntiCriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Renew:
+                case FENRALIO.EALAbility.MaxHPRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Resist:
+                case FENRALIO.EALAbility.CriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Spell:
+                case FENRALIO.EALAbility.DodgeValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_TitanGrip:
+                case FENRALIO.EALAbility.PhysicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce:
+                case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce_Heal:
+                case FENRALIO.EALAbility.PhysicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Duration:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Resist:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                     break;
 
-                case FENRALIO.EALAbility.Death_Bonus_Damage_Max:
+                case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense:
+                case FENRALIO.EALAbility.MagicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance:
+                case FENRALIO.EALAbility.MagicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Melee:
+                case FENRALIO.EALAbility.MagicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Ranged:
+                case FENRALIO.EALAbility.MagicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell:
+                case FENRALIO.EALAbility.MagicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell2:
+                case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Penetration:
+                case FENRALIO.EALAbility.ConcentrateValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dexterity:
+                case FENRALIO.EALAbility.ConcentrateValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration:
+                case FENRALIO.EALAbility.ConcentrateRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration_Dex:
+                case FENRALIO.EALAbility.HealTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Resist:
+                case FENRALIO.EALAbility.PersistPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disengage:
+                case FENRALIO.EALAbility.PersistPowerRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                     break;
 
-                case FENRALIO.EALAbility.Double_Attack:
+                case FENRALIO.EALAbility.PersistPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage:
+                case FENRALIO.EALAbility.PersistDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage_Dex:
+                case FENRALIO.EALAbility.PersistDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Duration:
+                case FENRALIO.EALAbility.PersistDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Resist:
+                case FENRALIO.EALAbility.AggroMultiplyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                     break;
 
-                case FENRALIO.EALAbility.Evasion:
+                case FENRALIO.EALAbility.SPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Duration:
+                case FENRALIO.EALAbility.SPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Resist:
+                case FENRALIO.EALAbility.SPRegenRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                     break;
 
-                case FENRALIO.EALAbility.Field_of_Vision:
+                case FENRALIO.EALAbility.SPRegenValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                     break;
 
-                case FENRALIO.EALAbility.Flurry:
+                case FENRALIO.EALAbility.SPRegenValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                     break;
 
-                case FENRALIO.EALAbility.Healing_Power:
+                case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health:
+                case FENRALIO.EALAbility.AttackSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration:
+                case FENRALIO.EALAbility.AttackSPRegenByCritical:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration_Confess:
+                case FENRALIO.EALAbility.AttackedSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_When_Used:
+                case FENRALIO.EALAbility.AttackedSPRegenByParry:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                     break;
 
-                case FENRALIO.EALAbility.Ignore_Armor:
+                case FENRALIO.EALAbility.AttackedSPRegenByResist:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                     break;
 
-                case FENRALIO.EALAbility.Intelligence:
+                case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                     break;
 
-                case FENRALIO.EALAbility.Life_Leech:
+                case FENRALIO.EALAbility.PPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                     break;
 
-                case FENRALIO.EALAbility.Magic_Absorb:
+                case FENRALIO.EALAbility.PPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana:
+                case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration:
+                case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration_Willpower:
+                case FENRALIO.EALAbility.waterattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_When_Used:
+                case FENRALIO.EALAbility.fireattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                     break;
 
-                case FENRALIO.EALAbility.Offhand_Damage:
+                case FENRALIO.EALAbility.treeattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pet_Absorb:
+                case FENRALIO.EALAbility.lightattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Penetration:
+                case FENRALIO.EALAbility.darkattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Resist:
+                case FENRALIO.EALAbility.waterdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pierce_Resist:
+                case FENRALIO.EALAbility.firedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                     break;
 
-                case FENRALIO.EALAbility.Prescience:
+                case FENRALIO.EALAbility.treedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                     break;
 
-                case FENRALIO.EALAbility.Quiet_Resist:
+                case FENRALIO.EALAbility.lightdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Armor:
+                case FENRALIO.EALAbility.darkdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Hit_Chance:
+                case FENRALIO.EALAbility.AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
 
@@ -1003,417 +1001,417 @@ namespace FENRALIO.Schema.Serializer
             // Stat2Value has no range check; a negative value takes ten bytes after its tag.
             int stat2Value = data.Stat2Value;
             // Field 7 tag byte: (7 << 3) | 0 = 0x38.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(stat2Value, writer);
             global::FENRALIO.EALAbility stat3 = data.Stat3;
             // Field 8 tag byte: (8 << 3) | 0 = 0x40.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALAbility valueToWrite3 = stat3;
             // This is the third copy of the ability table and must match the Stat1 table number
             // for number.
             switch (valueToWrite3)
             {
-                case global::FENRALIO.EALAbility.Accuracy:
+                case global::FENRALIO.EALAbility.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case FENRALIO.EALAbility.Aggro_Radius:
+                case FENRALIO.EALAbility.Str:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor:
+                case FENRALIO.EALAbility.Int:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor_Penetration:
+                case FENRALIO.EALAbility.Dex:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Chance:
+                case FENRALIO.EALAbility.Will:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Duration:
+                case FENRALIO.EALAbility.MaxHP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist:
+                case FENRALIO.EALAbility.HPRegen:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist_Strength:
+                case FENRALIO.EALAbility.InitialSP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Damage:
+                case FENRALIO.EALAbility.AttackPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Duration:
+                case FENRALIO.EALAbility.AttackPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance:
+                case FENRALIO.EALAbility.StunResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance_Weapon:
+                case FENRALIO.EALAbility.DownResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
-                case FENRALIO.EALAbility.Blasphemy:
+                case FENRALIO.EALAbility.AirBorneReistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Duration:
+                case FENRALIO.EALAbility.MezResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist:
+                case FENRALIO.EALAbility.StunResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist_Willpower:
+                case FENRALIO.EALAbility.DownResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Duration:
+                case FENRALIO.EALAbility.AirBorneResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist:
+                case FENRALIO.EALAbility.MezResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist_Strength:
+                case FENRALIO.EALAbility.HealModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Max:
+                case FENRALIO.EALAbility.DamageModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Weapon:
+                case FENRALIO.EALAbility.DamageTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Axe_Damage:
+                case FENRALIO.EALAbility.CriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Bow_Damage:
+                case FENRALIO.EALAbility.CriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Crossbow_Damage:
+                case FENRALIO.EALAbility.CriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Dagger_Damage:
+                case FENRALIO.EALAbility.DodgeValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Flail_Damage:
+                case FENRALIO.EALAbility.DodgeRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Knuckles_Damage:
+                case FENRALIO.EALAbility.ParryValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Mace_Damage:
+                case FENRALIO.EALAbility.ParryValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Offhand_Sword_Damage:
+                case FENRALIO.EALAbility.ParryRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Polearm_Damage:
+                case FENRALIO.EALAbility.ParryDamageReduceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Siege_Weapon_Damage:
+                case FENRALIO.EALAbility.ImmuneRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Sword_Damage:
+                case FENRALIO.EALAbility.HitValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Trinket_Damage:
+                case FENRALIO.EALAbility.HitValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                     break;
 
-                case FENRALIO.EALAbility.Confess:
+                case FENRALIO.EALAbility.HitRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Magic:
+                case FENRALIO.EALAbility.AttackDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Ranged:
+                case FENRALIO.EALAbility.AttackDrainValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Renew:
+                case FENRALIO.EALAbility.SpellDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Resist:
+                case FENRALIO.EALAbility.SmiteRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Smite:
+                case FENRALIO.EALAbility.ResistValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Weapon:
+                case FENRALIO.EALAbility.ResistValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance:
+                case FENRALIO.EALAbility.ResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_CoC:
+                case FENRALIO.EALAbility.AccuracyValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Confess:
+                case FENRALIO.EALAbility.AccuracyValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Defense:
+                case FENRALIO.EALAbility.AccuracyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic1:
+                case FENRALIO.EALAbility.AntiCriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic2:
+                case FENRALIO.EALAbility.AntiCriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Melee:
+                case FENRALIO.EALAbility.AntiCriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Ranged:
+                case FENRALIO.EALAbility.AntiCriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Renew:
+                case FENRALIO.EALAbility.MaxHPRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Resist:
+                case FENRALIO.EALAbility.CriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Spell:
+                case FENRALIO.EALAbility.DodgeValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_TitanGrip:
+                case FENRALIO.EALAbility.PhysicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce:
+                case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce_Heal:
+                case FENRALIO.EALAbility.PhysicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Duration:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Resist:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                     break;
 
-                case FENRALIO.EALAbility.Death_Bonus_Damage_Max:
+                case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense:
+                case FENRALIO.EALAbility.MagicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance:
+                case FENRALIO.EALAbility.MagicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Melee:
+                case FENRALIO.EALAbility.MagicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Ranged:
+                case FENRALIO.EALAbility.MagicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell:
+                case FENRALIO.EALAbility.MagicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell2:
+                case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Penetration:
+                case FENRALIO.EALAbility.ConcentrateValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dexterity:
+                case FENRALIO.EALAbility.ConcentrateValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration:
+                case FENRALIO.EALAbility.ConcentrateRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration_Dex:
+                case FENRALIO.EALAbility.HealTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Resist:
+                case FENRALIO.EALAbility.PersistPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disengage:
+                case FENRALIO.EALAbility.PersistPowerRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                     break;
 
-                case FENRALIO.EALAbility.Double_Attack:
+                case FENRALIO.EALAbility.PersistPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage:
+                case FENRALIO.EALAbility.PersistDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage_Dex:
+                case FENRALIO.EALAbility.PersistDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Duration:
+                case FENRALIO.EALAbility.PersistDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Resist:
+                case FENRALIO.EALAbility.AggroMultiplyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                     break;
 
-                case FENRALIO.EALAbility.Evasion:
+                case FENRALIO.EALAbility.SPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Duration:
+                case FENRALIO.EALAbility.SPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Resist:
+                case FENRALIO.EALAbility.SPRegenRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                     break;
 
-                case FENRALIO.EALAbility.Field_of_Vision:
+                case FENRALIO.EALAbility.SPRegenValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                     break;
 
-                case FENRALIO.EALAbility.Flurry:
+                case FENRALIO.EALAbility.SPRegenValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                     break;
 
-                case FENRALIO.EALAbility.Healing_Power:
+                case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health:
+                case FENRALIO.EALAbility.AttackSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration:
+                case FENRALIO.EALAbility.AttackSPRegenByCritical:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration_Confess:
+                case FENRALIO.EALAbility.AttackedSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_When_Used:
+                case FENRALIO.EALAbility.AttackedSPRegenByParry:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                     break;
 
-                case FENRALIO.EALAbility.Ignore_Armor:
+                case FENRALIO.EALAbility.AttackedSPRegenByResist:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                     break;
 
-                case FENRALIO.EALAbility.Intelligence:
+                case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                     break;
 
-                case FENRALIO.EALAbility.Life_Leech:
+                case FENRALIO.EALAbility.PPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                     break;
 
-                case FENRALIO.EALAbility.Magic_Absorb:
+                case FENRALIO.EALAbility.PPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana:
+                case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration:
+                case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration_Willpower:
+                case FENRALIO.EALAbility.waterattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_When_Used:
+                case FENRALIO.EALAbility.fireattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                     break;
 
-                case FENRALIO.EALAbility.Offhand_Damage:
+                case FENRALIO.EALAbility.treeattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pet_Absorb:
+                case FENRALIO.EALAbility.lightattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Penetration:
+                case FENRALIO.EALAbility.darkattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Resist:
+                case FENRALIO.EALAbility.waterdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pierce_Resist:
+                case FENRALIO.EALAbility.firedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                     break;
 
-                case FENRALIO.EALAbility.Prescience:
+                case FENRALIO.EALAbility.treedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                     break;
 
-                case FENRALIO.EALAbility.Quiet_Resist:
+                case FENRALIO.EALAbility.lightdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Armor:
+                case FENRALIO.EALAbility.darkdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Hit_Chance:
+                case FENRALIO.EALAbility.AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
 
@@ -1425,417 +1423,417 @@ namespace FENRALIO.Schema.Serializer
             // Stat3Value has no range check; a negative value takes ten bytes after its tag.
             int stat3Value = data.Stat3Value;
             // Field 9 tag byte: (9 << 3) | 0 = 0x48.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(stat3Value, writer);
             global::FENRALIO.EALAbility stat4 = data.Stat4;
             // Field 10 tag byte: (10 << 3) | 0 = 0x50.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALAbility valueToWrite4 = stat4;
             // This is the fourth copy of the ability table and must match the Stat1 table number
             // for number.
             switch (valueToWrite4)
             {
-                case global::FENRALIO.EALAbility.Accuracy:
+                case global::FENRALIO.EALAbility.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case FENRALIO.EALAbility.Aggro_Radius:
+                case FENRALIO.EALAbility.Str:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor:
+                case FENRALIO.EALAbility.Int:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor_Penetration:
+                case FENRALIO.EALAbility.Dex:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Chance:
+                case FENRALIO.EALAbility.Will:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Duration:
+                case FENRALIO.EALAbility.MaxHP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist:
+                case FENRALIO.EALAbility.HPRegen:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist_Strength:
+                case FENRALIO.EALAbility.InitialSP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Damage:
+                case FENRALIO.EALAbility.AttackPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Duration:
+                case FENRALIO.EALAbility.AttackPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance:
+                case FENRALIO.EALAbility.StunResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance_Weapon:
+                case FENRALIO.EALAbility.DownResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
-                case FENRALIO.EALAbility.Blasphemy:
+                case FENRALIO.EALAbility.AirBorneReistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Duration:
+                case FENRALIO.EALAbility.MezResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist:
+                case FENRALIO.EALAbility.StunResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist_Willpower:
+                case FENRALIO.EALAbility.DownResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Duration:
+                case FENRALIO.EALAbility.AirBorneResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist:
+                case FENRALIO.EALAbility.MezResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist_Strength:
+                case FENRALIO.EALAbility.HealModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Max:
+                case FENRALIO.EALAbility.DamageModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Weapon:
+                case FENRALIO.EALAbility.DamageTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Axe_Damage:
+                case FENRALIO.EALAbility.CriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Bow_Damage:
+                case FENRALIO.EALAbility.CriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Crossbow_Damage:
+                case FENRALIO.EALAbility.CriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Dagger_Damage:
+                case FENRALIO.EALAbility.DodgeValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Flail_Damage:
+                case FENRALIO.EALAbility.DodgeRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Knuckles_Damage:
+                case FENRALIO.EALAbility.ParryValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Mace_Damage:
+                case FENRALIO.EALAbility.ParryValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Offhand_Sword_Damage:
+                case FENRALIO.EALAbility.ParryRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Polearm_Damage:
+                case FENRALIO.EALAbility.ParryDamageReduceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Siege_Weapon_Damage:
+                case FENRALIO.EALAbility.ImmuneRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Sword_Damage:
+                case FENRALIO.EALAbility.HitValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Trinket_Damage:
+                case FENRALIO.EALAbility.HitValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                     break;
 
-                case FENRALIO.EALAbility.Confess:
+                case FENRALIO.EALAbility.HitRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Magic:
+                case FENRALIO.EALAbility.AttackDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Ranged:
+                case FENRALIO.EALAbility.AttackDrainValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Renew:
+                case FENRALIO.EALAbility.SpellDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Resist:
+                case FENRALIO.EALAbility.SmiteRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Smite:
+                case FENRALIO.EALAbility.ResistValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Weapon:
+                case FENRALIO.EALAbility.ResistValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance:
+                case FENRALIO.EALAbility.ResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_CoC:
+                case FENRALIO.EALAbility.AccuracyValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Confess:
+                case FENRALIO.EALAbility.AccuracyValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Defense:
+                case FENRALIO.EALAbility.AccuracyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic1:
+                case FENRALIO.EALAbility.AntiCriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic2:
+                case FENRALIO.EALAbility.AntiCriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Melee:
+                case FENRALIO.EALAbility.AntiCriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Ranged:
+                case FENRALIO.EALAbility.AntiCriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Renew:
+                case FENRALIO.EALAbility.MaxHPRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Resist:
+                case FENRALIO.EALAbility.CriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Spell:
+                case FENRALIO.EALAbility.DodgeValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_TitanGrip:
+                case FENRALIO.EALAbility.PhysicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce:
+                case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce_Heal:
+                case FENRALIO.EALAbility.PhysicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Duration:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Resist:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                     break;
 
-                case FENRALIO.EALAbility.Death_Bonus_Damage_Max:
+                case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense:
+                case FENRALIO.EALAbility.MagicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance:
+                case FENRALIO.EALAbility.MagicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Melee:
+                case FENRALIO.EALAbility.MagicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Ranged:
+                case FENRALIO.EALAbility.MagicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell:
+                case FENRALIO.EALAbility.MagicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell2:
+                case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Penetration:
+                case FENRALIO.EALAbility.ConcentrateValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dexterity:
+                case FENRALIO.EALAbility.ConcentrateValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration:
+                case FENRALIO.EALAbility.ConcentrateRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration_Dex:
+                case FENRALIO.EALAbility.HealTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Resist:
+                case FENRALIO.EALAbility.PersistPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disengage:
+                case FENRALIO.EALAbility.PersistPowerRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                     break;
 
-                case FENRALIO.EALAbility.Double_Attack:
+                case FENRALIO.EALAbility.PersistPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage:
+                case FENRALIO.EALAbility.PersistDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage_Dex:
+                case FENRALIO.EALAbility.PersistDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Duration:
+                case FENRALIO.EALAbility.PersistDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Resist:
+                case FENRALIO.EALAbility.AggroMultiplyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                     break;
 
-                case FENRALIO.EALAbility.Evasion:
+                case FENRALIO.EALAbility.SPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Duration:
+                case FENRALIO.EALAbility.SPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Resist:
+                case FENRALIO.EALAbility.SPRegenRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                     break;
 
-                case FENRALIO.EALAbility.Field_of_Vision:
+                case FENRALIO.EALAbility.SPRegenValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                     break;
 
-                case FENRALIO.EALAbility.Flurry:
+                case FENRALIO.EALAbility.SPRegenValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                     break;
 
-                case FENRALIO.EALAbility.Healing_Power:
+                case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health:
+                case FENRALIO.EALAbility.AttackSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration:
+                case FENRALIO.EALAbility.AttackSPRegenByCritical:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration_Confess:
+                case FENRALIO.EALAbility.AttackedSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_When_Used:
+                case FENRALIO.EALAbility.AttackedSPRegenByParry:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                     break;
 
-                case FENRALIO.EALAbility.Ignore_Armor:
+                case FENRALIO.EALAbility.AttackedSPRegenByResist:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                     break;
 
-                case FENRALIO.EALAbility.Intelligence:
+                case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                     break;
 
-                case FENRALIO.EALAbility.Life_Leech:
+                case FENRALIO.EALAbility.PPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                     break;
 
-                case FENRALIO.EALAbility.Magic_Absorb:
+                case FENRALIO.EALAbility.PPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana:
+                case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration:
+                case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration_Willpower:
+                case FENRALIO.EALAbility.waterattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_When_Used:
+                case FENRALIO.EALAbility.fireattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                     break;
 
-                case FENRALIO.EALAbility.Offhand_Damage:
+                case FENRALIO.EALAbility.treeattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pet_Absorb:
+                case FENRALIO.EALAbility.lightattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Penetration:
+                case FENRALIO.EALAbility.darkattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Resist:
+                case FENRALIO.EALAbility.waterdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pierce_Resist:
+                case FENRALIO.EALAbility.firedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                     break;
 
-                case FENRALIO.EALAbility.Prescience:
+                case FENRALIO.EALAbility.treedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                     break;
 
-                case FENRALIO.EALAbility.Quiet_Resist:
+                case FENRALIO.EALAbility.lightdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Armor:
+                case FENRALIO.EALAbility.darkdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Hit_Chance:
+                case FENRALIO.EALAbility.AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
 
@@ -1848,417 +1846,417 @@ namespace FENRALIO.Schema.Serializer
             // Stat4Value has no range check; a negative value takes ten bytes after its tag.
             int stat4Value = data.Stat4Value;
             // Field 11 tag byte: (11 << 3) | 0 = 0x58.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(stat4Value, writer);
             global::FENRALIO.EALAbility stat5 = data.Stat5;
             // Field 12 tag byte: (12 << 3) | 0 = 0x60.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALAbility valueToWrite5 = stat5;
             // This is the fifth copy of the ability table and must match the Stat1 table number
             // for number.
             switch (valueToWrite5)
             {
-                case global::FENRALIO.EALAbility.Accuracy:
+                case global::FENRALIO.EALAbility.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case FENRALIO.EALAbility.Aggro_Radius:
+                case FENRALIO.EALAbility.Str:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor:
+                case FENRALIO.EALAbility.Int:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor_Penetration:
+                case FENRALIO.EALAbility.Dex:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Chance:
+                case FENRALIO.EALAbility.Will:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Duration:
+                case FENRALIO.EALAbility.MaxHP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist:
+                case FENRALIO.EALAbility.HPRegen:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist_Strength:
+                case FENRALIO.EALAbility.InitialSP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Damage:
+                case FENRALIO.EALAbility.AttackPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Duration:
+                case FENRALIO.EALAbility.AttackPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance:
+                case FENRALIO.EALAbility.StunResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance_Weapon:
+                case FENRALIO.EALAbility.DownResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
-                case FENRALIO.EALAbility.Blasphemy:
+                case FENRALIO.EALAbility.AirBorneReistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Duration:
+                case FENRALIO.EALAbility.MezResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist:
+                case FENRALIO.EALAbility.StunResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist_Willpower:
+                case FENRALIO.EALAbility.DownResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Duration:
+                case FENRALIO.EALAbility.AirBorneResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist:
+                case FENRALIO.EALAbility.MezResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist_Strength:
+                case FENRALIO.EALAbility.HealModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Max:
+                case FENRALIO.EALAbility.DamageModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Weapon:
+                case FENRALIO.EALAbility.DamageTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Axe_Damage:
+                case FENRALIO.EALAbility.CriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Bow_Damage:
+                case FENRALIO.EALAbility.CriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Crossbow_Damage:
+                case FENRALIO.EALAbility.CriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Dagger_Damage:
+                case FENRALIO.EALAbility.DodgeValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Flail_Damage:
+                case FENRALIO.EALAbility.DodgeRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Knuckles_Damage:
+                case FENRALIO.EALAbility.ParryValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Mace_Damage:
+                case FENRALIO.EALAbility.ParryValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Offhand_Sword_Damage:
+                case FENRALIO.EALAbility.ParryRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Polearm_Damage:
+                case FENRALIO.EALAbility.ParryDamageReduceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Siege_Weapon_Damage:
+                case FENRALIO.EALAbility.ImmuneRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Sword_Damage:
+                case FENRALIO.EALAbility.HitValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Trinket_Damage:
+                case FENRALIO.EALAbility.HitValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                     break;
 
-                case FENRALIO.EALAbility.Confess:
+                case FENRALIO.EALAbility.HitRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Magic:
+                case FENRALIO.EALAbility.AttackDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Ranged:
+                case FENRALIO.EALAbility.AttackDrainValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Renew:
+                case FENRALIO.EALAbility.SpellDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Resist:
+                case FENRALIO.EALAbility.SmiteRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Smite:
+                case FENRALIO.EALAbility.ResistValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Weapon:
+                case FENRALIO.EALAbility.ResistValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance:
+                case FENRALIO.EALAbility.ResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_CoC:
+                case FENRALIO.EALAbility.AccuracyValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Confess:
+                case FENRALIO.EALAbility.AccuracyValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Defense:
+                case FENRALIO.EALAbility.AccuracyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic1:
+                case FENRALIO.EALAbility.AntiCriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic2:
+                case FENRALIO.EALAbility.AntiCriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Melee:
+                case FENRALIO.EALAbility.AntiCriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Ranged:
+                case FENRALIO.EALAbility.AntiCriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Renew:
+                case FENRALIO.EALAbility.MaxHPRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Resist:
+                case FENRALIO.EALAbility.CriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Spell:
+                case FENRALIO.EALAbility.DodgeValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_TitanGrip:
+                case FENRALIO.EALAbility.PhysicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce:
+                case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce_Heal:
+                case FENRALIO.EALAbility.PhysicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Duration:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Resist:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                     break;
 
-                case FENRALIO.EALAbility.Death_Bonus_Damage_Max:
+                case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense:
+                case FENRALIO.EALAbility.MagicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance:
+                case FENRALIO.EALAbility.MagicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Melee:
+                case FENRALIO.EALAbility.MagicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Ranged:
+                case FENRALIO.EALAbility.MagicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell:
+                case FENRALIO.EALAbility.MagicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell2:
+                case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Penetration:
+                case FENRALIO.EALAbility.ConcentrateValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dexterity:
+                case FENRALIO.EALAbility.ConcentrateValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration:
+                case FENRALIO.EALAbility.ConcentrateRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration_Dex:
+                case FENRALIO.EALAbility.HealTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Resist:
+                case FENRALIO.EALAbility.PersistPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disengage:
+                case FENRALIO.EALAbility.PersistPowerRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                     break;
 
-                case FENRALIO.EALAbility.Double_Attack:
+                case FENRALIO.EALAbility.PersistPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage:
+                case FENRALIO.EALAbility.PersistDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage_Dex:
+                case FENRALIO.EALAbility.PersistDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Duration:
+                case FENRALIO.EALAbility.PersistDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Resist:
+                case FENRALIO.EALAbility.AggroMultiplyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                     break;
 
-                case FENRALIO.EALAbility.Evasion:
+                case FENRALIO.EALAbility.SPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Duration:
+                case FENRALIO.EALAbility.SPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Resist:
+                case FENRALIO.EALAbility.SPRegenRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                     break;
 
-                case FENRALIO.EALAbility.Field_of_Vision:
+                case FENRALIO.EALAbility.SPRegenValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                     break;
 
-                case FENRALIO.EALAbility.Flurry:
+                case FENRALIO.EALAbility.SPRegenValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                     break;
 
-                case FENRALIO.EALAbility.Healing_Power:
+                case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health:
+                case FENRALIO.EALAbility.AttackSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration:
+                case FENRALIO.EALAbility.AttackSPRegenByCritical:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration_Confess:
+                case FENRALIO.EALAbility.AttackedSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_When_Used:
+                case FENRALIO.EALAbility.AttackedSPRegenByParry:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                     break;
 
-                case FENRALIO.EALAbility.Ignore_Armor:
+                case FENRALIO.EALAbility.AttackedSPRegenByResist:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                     break;
 
-                case FENRALIO.EALAbility.Intelligence:
+                case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                     break;
 
-                case FENRALIO.EALAbility.Life_Leech:
+                case FENRALIO.EALAbility.PPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                     break;
 
-                case FENRALIO.EALAbility.Magic_Absorb:
+                case FENRALIO.EALAbility.PPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana:
+                case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration:
+                case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration_Willpower:
+                case FENRALIO.EALAbility.waterattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_When_Used:
+                case FENRALIO.EALAbility.fireattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                     break;
 
-                case FENRALIO.EALAbility.Offhand_Damage:
+                case FENRALIO.EALAbility.treeattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pet_Absorb:
+                case FENRALIO.EALAbility.lightattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Penetration:
+                case FENRALIO.EALAbility.darkattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Resist:
+                case FENRALIO.EALAbility.waterdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pierce_Resist:
+                case FENRALIO.EALAbility.firedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                     break;
 
-                case FENRALIO.EALAbility.Prescience:
+                case FENRALIO.EALAbility.treedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                     break;
 
-                case FENRALIO.EALAbility.Quiet_Resist:
+                case FENRALIO.EALAbility.lightdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Armor:
+                case FENRALIO.EALAbility.darkdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Hit_Chance:
+                case FENRALIO.EALAbility.AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
 
@@ -2271,417 +2269,417 @@ namespace FENRALIO.Schema.Serializer
             // Stat5Value has no range check; a negative value takes ten bytes after its tag.
             int stat5Value = data.Stat5Value;
             // Field 13 tag byte: (13 << 3) | 0 = 0x68.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(stat5Value, writer);
             global::FENRALIO.EALAbility stat6 = data.Stat6;
             // Field 14 tag byte: (14 << 3) | 0 = 0x70.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::FENRALIO.EALAbility valueToWrite6 = stat6;
             // This is the sixth and last copy of the ability table and must match the Stat1 table
             // number for number.
             switch (valueToWrite6)
             {
-                case global::FENRALIO.EALAbility.Accuracy:
+                case global::FENRALIO.EALAbility.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case FENRALIO.EALAbility.Aggro_Radius:
+                case FENRALIO.EALAbility.Str:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor:
+                case FENRALIO.EALAbility.Int:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case FENRALIO.EALAbility.Armor_Penetration:
+                case FENRALIO.EALAbility.Dex:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Chance:
+                case FENRALIO.EALAbility.Will:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Duration:
+                case FENRALIO.EALAbility.MaxHP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist:
+                case FENRALIO.EALAbility.HPRegen:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case FENRALIO.EALAbility.Bash_Resist_Strength:
+                case FENRALIO.EALAbility.InitialSP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Damage:
+                case FENRALIO.EALAbility.AttackPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_Duration:
+                case FENRALIO.EALAbility.AttackPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance:
+                case FENRALIO.EALAbility.StunResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case FENRALIO.EALAbility.Berserk_On_Hit_Chance_Weapon:
+                case FENRALIO.EALAbility.DownResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
-                case FENRALIO.EALAbility.Blasphemy:
+                case FENRALIO.EALAbility.AirBorneReistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Duration:
+                case FENRALIO.EALAbility.MezResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist:
+                case FENRALIO.EALAbility.StunResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Freeze_Resist_Willpower:
+                case FENRALIO.EALAbility.DownResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Duration:
+                case FENRALIO.EALAbility.AirBorneResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist:
+                case FENRALIO.EALAbility.MezResistPierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                     break;
 
-                case FENRALIO.EALAbility.Break_Stun_Resist_Strength:
+                case FENRALIO.EALAbility.HealModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Max:
+                case FENRALIO.EALAbility.DamageModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Aura_Damage_Heal_Weapon:
+                case FENRALIO.EALAbility.DamageTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Axe_Damage:
+                case FENRALIO.EALAbility.CriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Bow_Damage:
+                case FENRALIO.EALAbility.CriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Crossbow_Damage:
+                case FENRALIO.EALAbility.CriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Dagger_Damage:
+                case FENRALIO.EALAbility.DodgeValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Flail_Damage:
+                case FENRALIO.EALAbility.DodgeRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Knuckles_Damage:
+                case FENRALIO.EALAbility.ParryValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Mace_Damage:
+                case FENRALIO.EALAbility.ParryValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Offhand_Sword_Damage:
+                case FENRALIO.EALAbility.ParryRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Polearm_Damage:
+                case FENRALIO.EALAbility.ParryDamageReduceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Siege_Weapon_Damage:
+                case FENRALIO.EALAbility.ImmuneRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Sword_Damage:
+                case FENRALIO.EALAbility.HitValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                     break;
 
-                case FENRALIO.EALAbility.Cmd_Trinket_Damage:
+                case FENRALIO.EALAbility.HitValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                     break;
 
-                case FENRALIO.EALAbility.Confess:
+                case FENRALIO.EALAbility.HitRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Magic:
+                case FENRALIO.EALAbility.AttackDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Ranged:
+                case FENRALIO.EALAbility.AttackDrainValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Renew:
+                case FENRALIO.EALAbility.SpellDrainRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Resist:
+                case FENRALIO.EALAbility.SmiteRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Smite:
+                case FENRALIO.EALAbility.ResistValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Damage_Weapon:
+                case FENRALIO.EALAbility.ResistValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance:
+                case FENRALIO.EALAbility.ResistRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_CoC:
+                case FENRALIO.EALAbility.AccuracyValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Confess:
+                case FENRALIO.EALAbility.AccuracyValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Defense:
+                case FENRALIO.EALAbility.AccuracyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic1:
+                case FENRALIO.EALAbility.AntiCriticalValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Magic2:
+                case FENRALIO.EALAbility.AntiCriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Melee:
+                case FENRALIO.EALAbility.AntiCriticalRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Ranged:
+                case FENRALIO.EALAbility.AntiCriticalScaleRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Renew:
+                case FENRALIO.EALAbility.MaxHPRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Resist:
+                case FENRALIO.EALAbility.CriticalValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_Spell:
+                case FENRALIO.EALAbility.DodgeValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                     break;
 
-                case FENRALIO.EALAbility.Crit_Hit_Chance_TitanGrip:
+                case FENRALIO.EALAbility.PhysicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce:
+                case FENRALIO.EALAbility.PhysicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                     break;
 
-                case FENRALIO.EALAbility.Damage_Reinforce_Heal:
+                case FENRALIO.EALAbility.PhysicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Duration:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dazzle_Resist:
+                case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                     break;
 
-                case FENRALIO.EALAbility.Death_Bonus_Damage_Max:
+                case FENRALIO.EALAbility.PhysicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense:
+                case FENRALIO.EALAbility.MagicalDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance:
+                case FENRALIO.EALAbility.MagicalDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Melee:
+                case FENRALIO.EALAbility.MagicalDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Ranged:
+                case FENRALIO.EALAbility.MagicalDefensePierceValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell:
+                case FENRALIO.EALAbility.MagicalDefensePierceRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Chance_Spell2:
+                case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                     break;
 
-                case FENRALIO.EALAbility.Defense_Penetration:
+                case FENRALIO.EALAbility.ConcentrateValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                     break;
 
-                case FENRALIO.EALAbility.Dexterity:
+                case FENRALIO.EALAbility.ConcentrateValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration:
+                case FENRALIO.EALAbility.ConcentrateRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Duration_Dex:
+                case FENRALIO.EALAbility.HealTakenModifyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disarm_Resist:
+                case FENRALIO.EALAbility.PersistPowerValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                     break;
 
-                case FENRALIO.EALAbility.Disengage:
+                case FENRALIO.EALAbility.PersistPowerRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                     break;
 
-                case FENRALIO.EALAbility.Double_Attack:
+                case FENRALIO.EALAbility.PersistPowerValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage:
+                case FENRALIO.EALAbility.PersistDefenseValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Damage_Dex:
+                case FENRALIO.EALAbility.PersistDefenseRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Duration:
+                case FENRALIO.EALAbility.PersistDefenseValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                     break;
 
-                case FENRALIO.EALAbility.Entangle_Resist:
+                case FENRALIO.EALAbility.AggroMultiplyRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                     break;
 
-                case FENRALIO.EALAbility.Evasion:
+                case FENRALIO.EALAbility.SPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Duration:
+                case FENRALIO.EALAbility.SPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                     break;
 
-                case FENRALIO.EALAbility.Fear_Resist:
+                case FENRALIO.EALAbility.SPRegenRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                     break;
 
-                case FENRALIO.EALAbility.Field_of_Vision:
+                case FENRALIO.EALAbility.SPRegenValue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                     break;
 
-                case FENRALIO.EALAbility.Flurry:
+                case FENRALIO.EALAbility.SPRegenValueRate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                     break;
 
-                case FENRALIO.EALAbility.Healing_Power:
+                case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health:
+                case FENRALIO.EALAbility.AttackSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration:
+                case FENRALIO.EALAbility.AttackSPRegenByCritical:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_Regeneration_Confess:
+                case FENRALIO.EALAbility.AttackedSPRegenByHit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                     break;
 
-                case FENRALIO.EALAbility.Health_When_Used:
+                case FENRALIO.EALAbility.AttackedSPRegenByParry:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                     break;
 
-                case FENRALIO.EALAbility.Ignore_Armor:
+                case FENRALIO.EALAbility.AttackedSPRegenByResist:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                     break;
 
-                case FENRALIO.EALAbility.Intelligence:
+                case FENRALIO.EALAbility.AttackedSPRegenByDodge:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                     break;
 
-                case FENRALIO.EALAbility.Life_Leech:
+                case FENRALIO.EALAbility.PPRegenByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                     break;
 
-                case FENRALIO.EALAbility.Magic_Absorb:
+                case FENRALIO.EALAbility.PPRegenForEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana:
+                case FENRALIO.EALAbility.PPRegenRateBySkillUse:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration:
+                case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_Regeneration_Willpower:
+                case FENRALIO.EALAbility.waterattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                     break;
 
-                case FENRALIO.EALAbility.Mana_When_Used:
+                case FENRALIO.EALAbility.fireattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                     break;
 
-                case FENRALIO.EALAbility.Offhand_Damage:
+                case FENRALIO.EALAbility.treeattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pet_Absorb:
+                case FENRALIO.EALAbility.lightattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Penetration:
+                case FENRALIO.EALAbility.darkattackrate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                     break;
 
-                case FENRALIO.EALAbility.Physical_Damage_Resist:
+                case FENRALIO.EALAbility.waterdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                     break;
 
-                case FENRALIO.EALAbility.Pierce_Resist:
+                case FENRALIO.EALAbility.firedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                     break;
 
-                case FENRALIO.EALAbility.Prescience:
+                case FENRALIO.EALAbility.treedefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                     break;
 
-                case FENRALIO.EALAbility.Quiet_Resist:
+                case FENRALIO.EALAbility.lightdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Armor:
+                case FENRALIO.EALAbility.darkdefenserate:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                     break;
 
-                case FENRALIO.EALAbility.Reduce_Hit_Chance:
+                case FENRALIO.EALAbility.AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
 
@@ -2695,11 +2693,10 @@ namespace FENRALIO.Schema.Serializer
             int stat6Value = data.Stat6Value;
             // Field 15: (15 << 3) | 0 = 120 = 0x78. This is the largest field number whose tag
             // still fits one byte. A field 16 would need the two-byte tag 0x80 0x01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             // This is the last write. Nothing follows field 15 in this method, and it writes no
             // end marker or length of its own.
             global::ProtoBuf.ProtoWriter.WriteInt32(stat6Value, writer);
         }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
-}
