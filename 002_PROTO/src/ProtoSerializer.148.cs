@@ -1,4 +1,4 @@
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	#pragma warning disable CS0168, CS1573, CS0612, CS3021, IDE1006
 	/// <summary>
 	/// Merges wire data into obj (created if null) for fields 1 code, 2 alarms, 3 hero, 4 items;
