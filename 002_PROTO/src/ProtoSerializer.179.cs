@@ -1705,7 +1705,7 @@ public sealed partial class ProtoSerializer:TypeModel
 					List<int> __value = __list = instance.AlarmList;
 					if (__list == null)
 					{
-						__value = (__list = new List<int>());
+						__value = new List<int>();
 					}
 
 					// A repeated int32 can arrive packed or unpacked, and both forms must be
@@ -1752,7 +1752,7 @@ public sealed partial class ProtoSerializer:TypeModel
 				List<UserStatus> __value_ = __list_ = instance.UserStatusList;
 				if (__list_ == null)
 				{
-					__value_ = (__list_ = new List<UserStatus>());
+					__value_ = new List<UserStatus>();
 				}
 
 				// Field 3 is always read unpacked, because packed encoding does not apply to
