@@ -274,8 +274,8 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel
                 // The player summary is field 3, an embedded message. When it is null the field is
                 // left out entirely rather than written as an empty message. The reader then sees
                 // it as absent, not as a summary with default values.
-                var value = instance.User;
-                if (value != null)
+                var vUser = instance.User;
+                if (vUser != null)
                 {
                     // The field numbers 1 to 5 and their wire types are the contract with whatever
                     // reads this message. Renumbering a field or switching a field between Variant
@@ -285,11 +285,11 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel
                     // Together they supply the length prefix that the String wire type requires.
                     // Dropping either call, or writing other fields between them, would corrupt
                     // the framing of everything that follows.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(vUser, dest);
                     // This call resolves to the Write overload for the summary's static type on
                     // this same class. The nested message's own fields are emitted there, inside
                     // the length-delimited block opened just above.
-                    Write(value, dest);
+                    Write(vUser, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
