@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one S2CCancelToRequestFriendAll from the reader. If instance is non-null, fields are
