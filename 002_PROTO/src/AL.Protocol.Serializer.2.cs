@@ -3,7 +3,7 @@
 /// roulette count reply, and nested messages are delegated to other Read overloads on the same
 /// class.
 /// </summary>
-public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads an S2CChargeDailyRouletteCount from source. If instance is non-null, fields read are

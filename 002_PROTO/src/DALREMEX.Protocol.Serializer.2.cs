@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Writes fields in ascending order. Field 1 is the result code as a varint and is always

@@ -6,7 +6,7 @@ using ProtoBuf;
 /// One Write and Read pair per message type. The wire carries only field numbers and wire types,
 /// not names, so these must match the peer's definition of each message.
 /// </summary>
-public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(PROTO.C2SBuyStoreRandomGoods object0, global::ProtoBuf.ProtoWriter writer) {
         // The exact-type check makes a subclass throw rather than be written with only the fields

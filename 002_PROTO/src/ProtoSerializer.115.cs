@@ -7,7 +7,7 @@ using PROTO;
 /// <summary>
 /// Auto-generated helper Serializer file.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Writes one S2CGetCompleteTutorialList to dest in this order: the result code as field 1,

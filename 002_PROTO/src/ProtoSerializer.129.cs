@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using PROTO;
 
-public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes fields in ascending number order: 1 result code, 2 alarms, 3 clear infos, then any

@@ -7,7 +7,7 @@ using PROTO = AL.Protocol;
 /// Serializer model whose per-message Write methods emit fields in ascending field-number order
 /// with explicit wire types, so the bytes stay byte-compatible with what game clients decode.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Writes the reply as protobuf field 1 (result code, varint), then field 2 (alarms, repeated

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net serializer model. Each Write overload encodes one message type field
 /// by field, in ascending field-number order.
 /// </summary>
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 /// <summary>
 /// Encodes an S2CGetTrialHeroList into writer b. Field 1 is the result code, field 2 holds the
 /// alarm numbers and field 3 holds the trial hero entries. Any extension data the message carries

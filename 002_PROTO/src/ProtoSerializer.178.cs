@@ -8,7 +8,7 @@ using ProtoBuf.Serializers;
 /// A protobuf-net TypeModel holding per-type read methods. Each method decodes fields directly from
 /// a ProtoReader.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Reads one S2CGetUserMigrationInfo from the reader. Field numbers 1 to 7 map to Code,

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Hand-written protobuf-net serializer built on TypeModel. The Write method below emits one
 /// message type field by field, in a fixed order, instead of relying on reflection.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
 #pragma warning disable CS0162
 	/// <summary>

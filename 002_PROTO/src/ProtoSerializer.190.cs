@@ -9,7 +9,7 @@ using ProtoBuf.Meta;
 /// Serializer model for the protocol messages. It writes each message field by field through
 /// ProtoWriter instead of relying on reflection.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Writes one S2CMailCount as protocol-buffer fields, in this order: 1 is the result code, 2 is

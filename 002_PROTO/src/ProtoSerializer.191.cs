@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::PROTO.S2COpenAdventureZoneStarReward obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, so a subclass throws here instead of being written with
         // this layout and losing its extra members.

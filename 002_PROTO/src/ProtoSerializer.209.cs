@@ -14,7 +14,7 @@ using PROTO.Enums;
 /// numbers: 1 is the result code, 2 is the alarm list, 3 is the user profile and 4 is the
 /// achievement list. Any other field number is kept as extension data rather than dropped.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// If messageParam is non-null, the fields are merged into it and it is returned. If it is

@@ -8,7 +8,7 @@ using PROTO.Enums;
 /// <summary>
 /// Protobuf-net type model that holds the hand-written readers for the protocol messages.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel {
+public sealed partial class ProtoSerializer : TypeModel {
     /// <summary>
     /// Reads one S2CRejectFriendAll from the stream. If obj is passed in, the fields are merged
     /// into it; if it is null, a new instance is created only when the first field arrives, or at

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Sealed, so the per-type Write methods in this model cannot be overridden by a subclass.
 /// </summary>
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one S2CRequestFriend in a fixed order: the result code as field 1, each alarm number

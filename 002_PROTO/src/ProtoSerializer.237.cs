@@ -4,7 +4,7 @@ using ProtoBuf;
 using System;
 using System.Collections.Generic;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Fills an S2CSupplyAttendanceReward from the reader, field by field, until ReadFieldHeader

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net serializer model. Each Write overload emits one message type field by
 /// field, in ascending field-number order, straight to a ProtoWriter.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes an S2CValidateInstageAction. Field 1 is the result code as a varint, field 2 holds

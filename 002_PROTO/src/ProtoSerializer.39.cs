@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// protobuf-net TypeModel base. Each Read method decodes one message type directly instead of using
 /// reflection at run time.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel {
+public sealed partial class ProtoSerializer : TypeModel {
 	#pragma warning disable CS1591, CS0612, CS3021, IDE1006
 	/// <summary>
 	/// Fills in a push message from the reader and returns it. If the caller passes an existing

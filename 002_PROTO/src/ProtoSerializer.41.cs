@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Generated reader for the protobuf-net type model. Each Read overload decodes one message type
 /// from a ProtoReader.
 /// </summary>
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Decodes one NpS2CWarehousePending message. If x is null, a new instance is created the first
 	/// time a field is seen or when the input ends. If x is given, fields are merged into it. The

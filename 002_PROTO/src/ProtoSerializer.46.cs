@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Deserializes one purchase reply from the reader and returns it. When instance is null, a new

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one S2CDebugCommand as a protobuf message body. Fields go out in ascending

@@ -3,7 +3,7 @@
 /// in ascending field-number order, using explicit wire values rather than the C# enum's underlying
 /// numbers.
 /// </summary>
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes an S2CEnterEternityTower message: field 1 result code, field 2 repeated alarm ids,
     /// field 3 user summary, field 4 stage entry response, then any extension data. Throws if the

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one S2CFinishArenaMatchStage as a protobuf message body. Fields go out in ascending

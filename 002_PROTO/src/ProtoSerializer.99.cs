@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// emitted in a fixed order. A reader can accept the same fields in any order, but keeping them
 /// ascending keeps the produced bytes stable for the same input.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Writes one S2CGetAbTestResources as protobuf fields in ascending order. The order is 1

@@ -12,7 +12,7 @@ using ProtoBuf.Meta;
 /// number and wire type, so the bytes produced here must match what the peer's schema expects for
 /// the same numbers.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Writes one error reply as field 1 (the result code, varint) followed by field 2 (the

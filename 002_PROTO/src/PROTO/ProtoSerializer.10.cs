@@ -12,7 +12,7 @@ namespace PROTO
   /// byte-compatible with what the other side of the connection decodes, so field numbers, wire
   /// types and the code-to-number table below are fixed parts of the message format.
   /// </summary>
-  public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+  public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
     /// Writes a remove-friend reply as field 1 (outcome code), repeated field 2 (alarm list) and

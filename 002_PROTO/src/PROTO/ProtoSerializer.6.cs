@@ -12,7 +12,7 @@ namespace PROTO
     /// with field numbers and wire types fixed in the code. The numbers and wire types chosen in
     /// these methods are the format a receiver has to read.
     /// </summary>
-    public sealed class ProtoSerializer : TypeModel
+    public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
         /// Writes one S2CGetCommandSkillInfo body in ascending field order: field 1 result code,
