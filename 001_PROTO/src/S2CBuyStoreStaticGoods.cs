@@ -132,7 +132,7 @@ namespace PROTO
         /// <summary>
         /// Optional with a null default; a null user is not written.
         /// </summary>
-        [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.Default, Name="User"), DefaultValue((string) null)]
+        [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.Default, Name="User"), DefaultValue(null)]
         public CompactUser User
         {
             get

@@ -73,7 +73,7 @@ namespace PROTO
         /// <summary>
         /// Left unset when null; receivers must handle a missing user.
         /// </summary>
-        [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.Default, Name="User"), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.Default, Name="User"), DefaultValue(null)]
         public CompactUser User
         {
             get

@@ -56,7 +56,7 @@ namespace PROTO
         /// <summary>
         /// Optional with a null default, so a failure response can leave it out entirely.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.Default, Name="Hero"), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.Default, Name="Hero"), DefaultValue(null)]
         public Hero Hero
         {
             get

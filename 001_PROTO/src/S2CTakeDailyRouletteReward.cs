@@ -161,7 +161,7 @@ namespace PROTO
         /// Optional with a null default, so nothing is written when User is null and the receiver
         /// gets null back.
         /// </summary>
-        [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.Default, Name="User"), DefaultValue((string) null)]
+        [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.Default, Name="User"), DefaultValue(null)]
         public CompactUser User
         {
             get

@@ -59,7 +59,7 @@ namespace PROTO.Common
         /// With DefaultValue 0, protobuf-net skips writing a zero value, so a reader cannot tell
         /// zero from absent.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(3, IsRequired=false, Name="AttendanceStartDate", DataFormat=DataFormat.ZigZag)]
+        [DefaultValue(0L), ProtoMember(3, IsRequired=false, Name="AttendanceStartDate", DataFormat=DataFormat.ZigZag)]
         public long AttendanceStartDate
         {
             get
@@ -72,7 +72,7 @@ namespace PROTO.Common
             }
         }
 
-        [ProtoMember(4, IsRequired=false, Name="AttendanceLastCheckDate", DataFormat=DataFormat.ZigZag), DefaultValue((long) 0L)]
+        [ProtoMember(4, IsRequired=false, Name="AttendanceLastCheckDate", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
         public long AttendanceLastCheckDate
         {
             get

@@ -76,7 +76,7 @@ namespace PROTO.Common
         /// Nested message; when null it is left out of the output and reads back as null, so
         /// readers must check for null.
         /// </summary>
-        [ProtoMember(5, IsRequired=false, Name="Info", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(5, IsRequired=false, Name="Info", DataFormat=DataFormat.Default), DefaultValue(null)]
         public RewardObject Info
         {
             get

@@ -59,7 +59,7 @@ namespace PROTO.Common
         /// <summary>
         /// Optional nested message; absent on the wire means null after reading.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(4, IsRequired=false, Name="Info", DataFormat=DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(4, IsRequired=false, Name="Info", DataFormat=DataFormat.Default)]
         public RewardObject Info
         {
             get

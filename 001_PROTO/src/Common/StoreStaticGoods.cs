@@ -59,7 +59,7 @@ namespace PROTO.Common
             }
         }
 
-        [ProtoMember(4, IsRequired=false, Name="RefreshTime", DataFormat=DataFormat.ZigZag), DefaultValue((long) 0L)]
+        [ProtoMember(4, IsRequired=false, Name="RefreshTime", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
         public long RefreshTime
         {
             get
