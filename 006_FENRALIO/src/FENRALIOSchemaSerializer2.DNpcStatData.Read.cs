@@ -34,9 +34,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					}
 					// A null result leaves any Alias already on a passed-in record unchanged. It
 					// does not overwrite that Alias with null.
-					string s = reader.ReadString();
-					if (s != null)
-						obj.Alias = s;
+					string text = reader.ReadString();
+					if (text != null)
+						obj.Alias = text;
 					continue;
 				case 2:
 					if (obj == null) {

@@ -23,7 +23,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             // property.
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                string x;
+                string str;
                 switch (num)
                 {
                     case 1: // alias
@@ -36,12 +36,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
+                        str = source.ReadString();
                         // A null string leaves the property's existing value untouched, so a
                         // pre-filled instance keeps it.
-                        if (x != null)
+                        if (str != null)
                         {
-                            instance.@alias = x;
+                            instance.@alias = str;
                         }
                         continue;
                     case 2: // triggerType
@@ -74,10 +74,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.target = x;
+                            instance.target = str;
                         }
                         continue;
                     case 4: // condition
@@ -86,10 +86,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.condition = x;
+                            instance.condition = str;
                         }
                         continue;
                     case 5: // count
@@ -129,10 +129,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.ConditionTrigger1 = x;
+                            instance.ConditionTrigger1 = str;
                         }
                         continue;
                     case 8: // conditionTrigger2
@@ -141,10 +141,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.ConditionTrigger2 = x;
+                            instance.ConditionTrigger2 = str;
                         }
                         continue;
                     case 9: // conditionTrigger3
@@ -153,10 +153,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.ConditionTrigger3 = x;
+                            instance.ConditionTrigger3 = str;
                         }
                         continue;
                     case 10: // conditionTrigger4
@@ -165,10 +165,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.ConditionTrigger4 = x;
+                            instance.ConditionTrigger4 = str;
                         }
                         continue;
                     case 11: // conditionTrigger5
@@ -177,10 +177,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.ConditionTrigger5 = x;
+                            instance.ConditionTrigger5 = str;
                         }
                         continue;
                     case 12: // casterActorType
@@ -209,10 +209,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.CasterActorAlias = x;
+                            instance.CasterActorAlias = str;
                         }
                         continue;
                     case 14: // targetActorType
@@ -241,10 +241,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.TargetActorAlias = x;
+                            instance.TargetActorAlias = str;
                         }
                         continue;
                     // Unknown field numbers are skipped, not rejected, so data written with newer
@@ -332,7 +332,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                string x;
+                string str;
                 switch (num)
                 {
                     case 1: // group
@@ -341,10 +341,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerGroupData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.group = x;
+                            instance.group = str;
                         }
                         continue;
                     case 2: // triggerAlias
@@ -353,10 +353,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerGroupData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.triggerAlias = x;
+                            instance.triggerAlias = str;
                         }
                         continue;
                     case 3: // eventAlias
@@ -365,10 +365,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerGroupData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.eventAlias = x;
+                            instance.eventAlias = str;
                         }
                         continue;
                     case 4: // EventAlias2
@@ -377,10 +377,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerGroupData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.EventAlias2 = x;
+                            instance.EventAlias2 = str;
                         }
                         continue;
                     case 5: // attachTrigger
@@ -389,10 +389,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerGroupData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.AttachTrigger = x;
+                            instance.AttachTrigger = str;
                         }
                         continue;
                     case 6: // attachTriggerEvent
@@ -401,10 +401,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTriggerGroupData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.AttachTriggerEvent = x;
+                            instance.AttachTriggerEvent = str;
                         }
                         continue;
                     default:
@@ -568,7 +568,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                string x;
+                string str;
                 switch (num)
                 {
                     case 1: // Step
@@ -597,10 +597,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTutorialData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.EpicQuest = x;
+                            instance.EpicQuest = str;
                         }
                         continue;
                     case 4: // StageType
@@ -675,10 +675,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             instance = new FENRALIO.DTutorialData();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        x = source.ReadString();
-                        if (x != null)
+                        str = source.ReadString();
+                        if (str != null)
                         {
-                            instance.TriggerGroup = x;
+                            instance.TriggerGroup = str;
                         }
                         continue;
                     // Fields this version does not know are skipped, keeping older readers

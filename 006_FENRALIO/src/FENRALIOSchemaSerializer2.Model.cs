@@ -95,12 +95,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
     /// Returns the key registered for a type, or -1 when the type is not in knownTypes, which tells
     /// the TypeModel base class that this model has no serializer for it.
     /// </summary>
-    protected override int GetKeyImpl(Type a)
+    protected override int GetKeyImpl(Type type)
     {
-        int b;
-        if (knownTypes.TryGetValue(a, out b))
+        int key;
+        if (knownTypes.TryGetValue(type, out key))
         {
-            return b;
+            return key;
         }
         return -1;
     }
