@@ -39,23 +39,23 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
                 // 1 is always present, and a record whose balance type is None still begins 0x08
                 // 0x00.
                 case global::FENRALIO.EALNpcBalanceType.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.Weakest:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.Weak:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.Regular:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.Strong:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.Elite:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.Boss:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.EnemyHero:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALNpcBalanceType.TrialHero:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 default:
                     // Any value outside the nine members ends up here, for example an int cast to
                     // EALNpcBalanceType. ThrowEnumException throws, so the break after it never
@@ -102,213 +102,213 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
                 // NONE maps to 0 and is written like any other member. A slot holding NONE still
                 // produces its tag and a zero byte, 0x20 0x00 for this field.
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 // NONE_MAX is not the top of this range. It maps to 99, and NONE_DMG_REDUCE_RATE
                 // follows it at 100. The largest wire value produced for an EALAbility is
                 // therefore 100, not 99.
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 // This is the last member and the largest wire value, 100. It still fits in one
                 // varint byte, because one byte holds up to 127. A wire value of 128 or more would
                 // take two bytes and change the size of every Stat field that holds it.
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 // An EALAbility value with no case here, such as an int cast to the enum, throws
                 // after tag 0x20 for field 4 is already written. Fields 1 to 3 are in the output
                 // too, so the partial record is 8 bytes when Grade is 0 to 127 and 17 bytes when
@@ -344,207 +344,207 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             switch (tmp)
             {
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 default:
                     // Throws with tag 0x38 for field 7 already in the writer, after fields 1 to 6
                     // have been written in full.
@@ -575,207 +575,207 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             switch (tmp)
             {
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 default:
                     // Throws with tag 0x50 for field 10 already written, after the two full slots
                     // before it.
@@ -806,207 +806,207 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             switch (tmp)
             {
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 default:
                     // Throws with tag 0x68 for field 13 already in the writer.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -1038,207 +1038,207 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             switch (tmp)
             {
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 default:
                     // Throws with the two tag bytes 0x80 0x01 for field 16 already written.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -1268,207 +1268,207 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             switch (tmp)
             {
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 default:
                     // Throws with tag 0x98 0x01 for field 19 already written.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -1497,207 +1497,207 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             switch (tmp)
             {
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 default:
                     // Throws with tag 0xB0 0x01 for field 22 already written.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -1724,209 +1724,209 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             switch (tmp)
             {
                 case global::FENRALIO.EALAbility.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::FENRALIO.EALAbility.Str:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::FENRALIO.EALAbility.Int:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::FENRALIO.EALAbility.Dex:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::FENRALIO.EALAbility.Will:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::FENRALIO.EALAbility.MaxHP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::FENRALIO.EALAbility.HPRegen:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 case global::FENRALIO.EALAbility.InitialSP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 case global::FENRALIO.EALAbility.AttackPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
                 case global::FENRALIO.EALAbility.StunResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case global::FENRALIO.EALAbility.DownResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneReistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
                 case global::FENRALIO.EALAbility.MezResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
                 case global::FENRALIO.EALAbility.StunResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
                 case global::FENRALIO.EALAbility.DownResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 case global::FENRALIO.EALAbility.AirBorneResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
                 case global::FENRALIO.EALAbility.MezResistPierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::FENRALIO.EALAbility.HealModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::FENRALIO.EALAbility.DamageModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
                 case global::FENRALIO.EALAbility.DamageTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 case global::FENRALIO.EALAbility.CriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
                 case global::FENRALIO.EALAbility.CriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
                 case global::FENRALIO.EALAbility.DodgeRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
                 case global::FENRALIO.EALAbility.ParryValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
                 case global::FENRALIO.EALAbility.ParryValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::FENRALIO.EALAbility.ParryRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::FENRALIO.EALAbility.ParryDamageReduceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::FENRALIO.EALAbility.ImmuneRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 case global::FENRALIO.EALAbility.HitValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
                 case global::FENRALIO.EALAbility.HitValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
                 case global::FENRALIO.EALAbility.HitRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
                 case global::FENRALIO.EALAbility.AttackDrainValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
                 case global::FENRALIO.EALAbility.SpellDrainRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
                 case global::FENRALIO.EALAbility.SmiteRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 case global::FENRALIO.EALAbility.ResistValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
                 case global::FENRALIO.EALAbility.ResistValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
                 case global::FENRALIO.EALAbility.ResistRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
                 case global::FENRALIO.EALAbility.AccuracyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
                 case global::FENRALIO.EALAbility.AntiCriticalScaleRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
                 case global::FENRALIO.EALAbility.MaxHPRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
                 case global::FENRALIO.EALAbility.CriticalValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
                 case global::FENRALIO.EALAbility.DodgeValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
                 case global::FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
                 case global::FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
                 case global::FENRALIO.EALAbility.ConcentrateRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
                 case global::FENRALIO.EALAbility.HealTakenModifyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
                 case global::FENRALIO.EALAbility.PersistPowerValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
                 case global::FENRALIO.EALAbility.PersistDefenseValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
                 case global::FENRALIO.EALAbility.AggroMultiplyRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValue:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
                 case global::FENRALIO.EALAbility.SPRegenValueRate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
                 case global::FENRALIO.EALAbility.AttackSPRegenByCritical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByHit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByParry:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByResist:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
                 case global::FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenForEnemy:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
                 case global::FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
                 case global::FENRALIO.EALAbility.waterattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
                 case global::FENRALIO.EALAbility.fireattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
                 case global::FENRALIO.EALAbility.treeattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
                 case global::FENRALIO.EALAbility.lightattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
                 case global::FENRALIO.EALAbility.darkattackrate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
                 case global::FENRALIO.EALAbility.waterdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
                 case global::FENRALIO.EALAbility.firedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
                 case global::FENRALIO.EALAbility.treedefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
                 case global::FENRALIO.EALAbility.lightdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 case global::FENRALIO.EALAbility.darkdefenserate:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, writer); break;
                 // The same final case as in Stat1. NONE_DMG_REDUCE_RATE gives 100, so Stat8 is
                 // 0xC8 0x01 0x64 when it holds that member.
                 case global::FENRALIO.EALAbility.AP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
                 default:
                     // Throws with tag 0xC8 0x01 for field 25 already written. By that point 24
                     // fields are in the output, and the last two fields of the record are never

@@ -11,7 +11,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // written, because this writer emits only the fields DNpcData declares, and a subclass's
         // extra members would be lost without notice. A null sourceObj fails here too, on the
         // GetType call.
-        if(((object)sourceObj).GetType() != typeof(DNpcData)) { TypeModel.ThrowUnexpectedSubtype(typeof(DNpcData), ((object)sourceObj).GetType());}
+        if(sourceObj.GetType() != typeof(DNpcData)) { TypeModel.ThrowUnexpectedSubtype(typeof(DNpcData), sourceObj.GetType());}
         string local = sourceObj.Alias;
         // This null check is the only way a field gets left out. A null Alias is skipped, while an
         // empty string is still written as a zero-length field 1. A reader that finds no field 1
@@ -19,7 +19,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         if(((object)local) != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local), dest);
+            ProtoWriter.WriteString(local, dest);
         }
         int local0 = sourceObj.Id;
         // Field numbers are the wire contract, so they must match the reader's numbering exactly.
@@ -40,7 +40,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // when that happens, so the output is left partly written, ending in a field header with
         // no value after it.
         if(local3 == EALRace.Human) {ProtoWriter.WriteInt32(0, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local3);}
+        else {ProtoWriter.ThrowEnumException(dest, local3);}
         EALGender local4 = sourceObj.Gender;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         EALGender local5 = local4;
@@ -48,7 +48,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // stops the write.
         if(local5 == EALGender.Male) {ProtoWriter.WriteInt32(0, dest);}
         else if(local5 == EALGender.Female) {ProtoWriter.WriteInt32(1, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local5);}
+        else {ProtoWriter.ThrowEnumException(dest, local5);}
         EALClass local6 = sourceObj.Class;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         EALClass local7 = local6;
@@ -66,7 +66,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local7 == EALClass.Rider) {ProtoWriter.WriteInt32(9, dest);}
         else if(local7 == EALClass.ShootingStar) {ProtoWriter.WriteInt32(10, dest);}
         else if(local7 == EALClass.Muse) {ProtoWriter.WriteInt32(11, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local7);}
+        else {ProtoWriter.ThrowEnumException(dest, local7);}
         int local8 = sourceObj.StatAlias;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local8, dest);
@@ -84,7 +84,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local10 == EALNpcBalanceType.Boss) {ProtoWriter.WriteInt32(6, dest);}
         else if(local10 == EALNpcBalanceType.EnemyHero) {ProtoWriter.WriteInt32(7, dest);}
         else if(local10 == EALNpcBalanceType.TrialHero) {ProtoWriter.WriteInt32(8, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local10);}
+        else {ProtoWriter.ThrowEnumException(dest, local10);}
         EALRole local11 = sourceObj.Role;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         EALRole local12 = local11;
@@ -95,7 +95,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local12 == EALRole.MeleeDPS) {ProtoWriter.WriteInt32(2, dest);}
         else if(local12 == EALRole.RangeDPS) {ProtoWriter.WriteInt32(3, dest);}
         else if(local12 == EALRole.Supporter) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local12);}
+        else {ProtoWriter.ThrowEnumException(dest, local12);}
         EALCharacterType local13 = sourceObj.Type;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         EALCharacterType local14 = local13;
@@ -105,7 +105,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local14 == EALCharacterType.MiddleBoss) {ProtoWriter.WriteInt32(2, dest);}
         else if(local14 == EALCharacterType.Elite) {ProtoWriter.WriteInt32(3, dest);}
         else if(local14 == EALCharacterType.RaidBoss) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local14);}
+        else {ProtoWriter.ThrowEnumException(dest, local14);}
         EALDamageType local15 = sourceObj.DamageType;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         EALDamageType local16 = local15;
@@ -114,7 +114,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // that takes 0 to mean "unset" will read it as Hp.
         if(local16 == EALDamageType.Physical) {ProtoWriter.WriteInt32(0, dest);}
         else if(local16 == EALDamageType.Magic) {ProtoWriter.WriteInt32(1, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local16);}
+        else {ProtoWriter.ThrowEnumException(dest, local16);}
         int local17 = sourceObj.AggroMultiply;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local17, dest);
@@ -124,13 +124,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         if(((object)local18) != null)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local18), dest);
+            ProtoWriter.WriteString(local18, dest);
         }
         string local19 = sourceObj.AppearanceType;
         if(((object)local19) != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local19), dest);
+            ProtoWriter.WriteString(local19, dest);
         }
         EALAttribute local20 = sourceObj.Attribute;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
@@ -142,7 +142,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local21 == EALAttribute.Light) {ProtoWriter.WriteInt32(3, dest);}
         else if(local21 == EALAttribute.Dark) {ProtoWriter.WriteInt32(4, dest);}
         else if(local21 == EALAttribute.All) {ProtoWriter.WriteInt32(5, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local21);}
+        else {ProtoWriter.ThrowEnumException(dest, local21);}
         int local22 = sourceObj.Name;
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local22, dest);
@@ -158,31 +158,31 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         if(((object)local25) != null)
         {
             ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local25), dest);
+            ProtoWriter.WriteString(local25, dest);
         }
         string local26 = sourceObj.Brain2;
         if(((object)local26) != null)
         {
             ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local26), dest);
+            ProtoWriter.WriteString(local26, dest);
         }
         string local27 = sourceObj.Brain3;
         if(((object)local27) != null)
         {
             ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local27), dest);
+            ProtoWriter.WriteString(local27, dest);
         }
         string local28 = sourceObj.Brain4;
         if(((object)local28) != null)
         {
             ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local28), dest);
+            ProtoWriter.WriteString(local28, dest);
         }
         string local29 = sourceObj.Brain5;
         if(((object)local29) != null)
         {
             ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local29), dest);
+            ProtoWriter.WriteString(local29, dest);
         }
         bool local30 = sourceObj.bBlockSkillMove;
         // Booleans go out as a varint of 0 or 1 and are always present, including when false.
@@ -221,7 +221,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
         else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
         else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
+        else {ProtoWriter.ThrowEnumException(dest, local39);}
         EALActionType local40 = sourceObj.ActionAlias2;
         ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
         local39 = local40;
@@ -230,7 +230,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
         else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
         else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
+        else {ProtoWriter.ThrowEnumException(dest, local39);}
         EALActionType local41 = sourceObj.ActionAlias3;
         ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
         local39 = local41;
@@ -239,7 +239,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
         else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
         else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
+        else {ProtoWriter.ThrowEnumException(dest, local39);}
         EALActionType local42 = sourceObj.ActionAlias4;
         ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
         local39 = local42;
@@ -248,7 +248,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
         else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
         else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
+        else {ProtoWriter.ThrowEnumException(dest, local39);}
         EALActionType local43 = sourceObj.ActionAlias5;
         ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
         local39 = local43;
@@ -257,7 +257,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
         else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
         else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
+        else {ProtoWriter.ThrowEnumException(dest, local39);}
         EALActionType local44 = sourceObj.ActionAlias6;
         ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
         local39 = local44;
@@ -266,7 +266,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local39 == EALActionType.DetectDefensive) {ProtoWriter.WriteInt32(2, dest);}
         else if(local39 == EALActionType.DetectAlly) {ProtoWriter.WriteInt32(3, dest);}
         else if(local39 == EALActionType.Move) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local39);}
+        else {ProtoWriter.ThrowEnumException(dest, local39);}
         int local45 = sourceObj.DefaultSpawnSkillAlias;
         ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local45, dest);
@@ -363,7 +363,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // ALL is written as 0 and DETECTION as 1. Any other change type raises the exception.
         if(local76 == EALHudSkillChangeType.None) {ProtoWriter.WriteInt32(0, dest);}
         else if(local76 == EALHudSkillChangeType.FullPP) {ProtoWriter.WriteInt32(1, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local76);}
+        else {ProtoWriter.ThrowEnumException(dest, local76);}
         int local77 = sourceObj.SkillHudChange;
         ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local77, dest);
@@ -387,7 +387,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         if(((object)local83) != null)
         {
             ProtoWriter.WriteFieldHeader(75, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local83), dest);
+            ProtoWriter.WriteString(local83, dest);
         }
         int local84 = sourceObj.AdditionalStat;
         ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
@@ -407,7 +407,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         if(((object)local88) != null)
         {
             ProtoWriter.WriteFieldHeader(80, WireType.String, dest);
-            ProtoWriter.WriteString(((string)local88), dest);
+            ProtoWriter.WriteString(local88, dest);
         }
         bool local89 = sourceObj.StatRenewal;
         ProtoWriter.WriteFieldHeader(81, WireType.Variant, dest);
@@ -536,7 +536,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         else if(local93 == EALFlag.LimitRevived) {ProtoWriter.WriteInt32(107, dest);}
         else if(local93 == EALFlag.Region) {ProtoWriter.WriteInt32(108, dest);}
         else if(local93 == EALFlag.Sidekick) {ProtoWriter.WriteInt32(109, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, (object)local93);}
+        else {ProtoWriter.ThrowEnumException(dest, local93);}
         // Fields 85 and 86 come after the long flag map. If that map throws, they are never
         // written.
         bool local94 = sourceObj.AwakenStar;

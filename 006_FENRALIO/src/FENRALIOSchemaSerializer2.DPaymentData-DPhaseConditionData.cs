@@ -10,7 +10,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(FENRALIO.DPaymentData instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)instance).GetType()) != (object)typeof(FENRALIO.DPaymentData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DPaymentData), ((object)instance).GetType());
+        if (instance.GetType() != (object)typeof(FENRALIO.DPaymentData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DPaymentData), instance.GetType());
         { string alias = instance.@alias; if (alias != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(alias, dest); } }
         { string pgIOSGoodsKey = instance.pgIOSGoodsKey; if (pgIOSGoodsKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pgIOSGoodsKey, dest); } }
         { string pgAOSGoodsKey = instance.pgAOSGoodsKey; if (pgAOSGoodsKey != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(pgAOSGoodsKey, dest); } }
@@ -29,37 +29,37 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             case 1:
                 // The instance is created lazily and registered with NoteObject before any field
                 // is set, so the reader can track it if it is referenced elsewhere in the stream.
-                if ((object)instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.@alias = tmp; }
                 break;
             case 2:
-                if ((object)instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.pgIOSGoodsKey = tmp; }
                 break;
             case 3:
-                if ((object)instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.pgAOSGoodsKey = tmp; }
                 break;
             case 4:
-                if ((object)instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { int tmp = source.ReadInt32(); instance.AutoKey = tmp; }
                 break;
             default:
                 // Unknown field numbers are skipped instead of failing, so a record written with
                 // extra fields still loads.
-                if ((object)instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 source.SkipField();
                 break;
         }
         // An empty message still yields a new object with default values, never null.
-        if ((object)instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        if (instance == null) { instance = new FENRALIO.DPaymentData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
         return instance;
     }
     private static void Write(FENRALIO.DPhaseConditionData instance, ProtoBuf.ProtoWriter dest)
     {
         // Serializes a phase-condition record; a subclass instance throws here, before any field
         // is written, just as for payment records.
-        if ((object)(((object)instance).GetType()) != (object)typeof(FENRALIO.DPhaseConditionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DPhaseConditionData), ((object)instance).GetType());
+        if (instance.GetType() != (object)typeof(FENRALIO.DPhaseConditionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DPhaseConditionData), instance.GetType());
         { string alias = instance.@alias; if (alias != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(alias, dest); } }
         // The header for field 2 is written before the enum is checked, so an unknown
         // conditionType throws after the header is already in the output and leaves a partial
@@ -71,48 +71,48 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         switch (instance.conditionType)
         {
             case FENRALIO.EALPhaseEndCondition.AllDie:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.BeLowHp:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.SkillHitCount:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.Timer:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.InStage_DeadTarget:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.AttachEffect:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.CountDeath:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.EffectOrDead:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.BossDead:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.MiddleBossDead:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.StageTimer:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.BrainChange_HpLow:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALPhaseEndCondition.BrainChange_DeadTarget:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             default:
                 // Any value outside the listed members, such as a value cast from an int, throws
                 // instead of being written.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)(instance.conditionType));
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.conditionType);
                 break;
         }
         { int customValue = instance.customValue; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(customValue, dest); }
@@ -124,13 +124,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         switch (instance.Combination)
         {
             case FENRALIO.EALFlagOP.Or:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALFlagOP.And:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)(instance.Combination));
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.Combination);
                 break;
         }
         // Field 7 follows the same pattern, with seventeen accepted targets numbered 0 to 16.
@@ -138,58 +138,58 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         switch (instance.TargetType)
         {
             case FENRALIO.EALConditionTargetType.None:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALConditionTargetType.Ally:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALConditionTargetType.AllyHero:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALConditionTargetType.AllyHeroCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALConditionTargetType.AllyNpc:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALConditionTargetType.AllyNpcCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALConditionTargetType.Enemy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALConditionTargetType.EnemyCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALConditionTargetType.All:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALConditionTargetType.Param_Index1:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALConditionTargetType.Param_Index2:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALConditionTargetType.Param_Index3:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALConditionTargetType.Param_Index4:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALConditionTargetType.Param_Index5:
-                ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALConditionTargetType.SpawnPoint:
-                ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALConditionTargetType.AllyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALConditionTargetType.EnemyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)(instance.TargetType));
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.TargetType);
                 break;
         }
         { string targetAlias = instance.TargetAlias; if (targetAlias != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(targetAlias, dest); } }
@@ -207,11 +207,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.@alias = tmp; }
                 break;
             case 2:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 {
                     int tmp = source.ReadInt32();
                     // The wire number is mapped back through the same table the writer uses. For
@@ -238,19 +238,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 }
                 break;
             case 3:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { int tmp = source.ReadInt32(); instance.customValue = tmp; }
                 break;
             case 4:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { int tmp = source.ReadInt32(); instance.compareValue = tmp; }
                 break;
             case 5:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { int tmp = source.ReadInt32(); instance.customValueForSkillID = tmp; }
                 break;
             case 6:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 {
                     int tmp = source.ReadInt32();
                     switch (tmp)
@@ -264,7 +264,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 }
                 break;
             case 7:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 {
                     int tmp = source.ReadInt32();
                     switch (tmp)
@@ -292,29 +292,29 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 }
                 break;
             case 8:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.TargetAlias = tmp; }
                 break;
             case 9:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.CombineCondition1 = tmp; }
                 break;
             case 10:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.CombineCondition2 = tmp; }
                 break;
             case 11:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 { string tmp = source.ReadString(); if (tmp != null) instance.CombineCondition3 = tmp; }
                 break;
             default:
-                if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 source.SkipField();
                 break;
         }
         // With no fields present, the record keeps its constructor defaults, including whatever
         // conditionType, Combination and TargetType start as.
-        if ((object)instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        if (instance == null) { instance = new FENRALIO.DPhaseConditionData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
         return instance;
     }
 }

@@ -6,9 +6,9 @@ using FENRALIO;
     private static void Write(global::FENRALIO.DPhaseData obj, pb::ProtoWriter writer) {
       // Only the exact record type is accepted. A derived instance would carry members this method
       // never writes, so it is rejected before any byte reaches the writer.
-      if (((object)obj).GetType() != typeof(global::FENRALIO.DPhaseData))
+      if (obj.GetType() != typeof(global::FENRALIO.DPhaseData))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DPhaseData), ((object)obj).GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DPhaseData), obj.GetType());
       }
       // Reference-typed strings are skipped when null, so a reader sees the field as absent. An
       // empty string is still written, as a zero-length value. The same rule applies to every
@@ -67,25 +67,25 @@ using FENRALIO;
         switch (value)
         {
           case global::FENRALIO.EALStageUIType.None:
-            pb::ProtoWriter.WriteInt32((int) 0, writer);
+            pb::ProtoWriter.WriteInt32(0, writer);
             break;
           case global::FENRALIO.EALStageUIType.PVE:
-            pb::ProtoWriter.WriteInt32((int) 1, writer);
+            pb::ProtoWriter.WriteInt32(1, writer);
             break;
           case global::FENRALIO.EALStageUIType.PVE_BOSS:
-            pb::ProtoWriter.WriteInt32((int) 2, writer);
+            pb::ProtoWriter.WriteInt32(2, writer);
             break;
           case global::FENRALIO.EALStageUIType.PVE_TAG:
-            pb::ProtoWriter.WriteInt32((int) 3, writer);
+            pb::ProtoWriter.WriteInt32(3, writer);
             break;
           case global::FENRALIO.EALStageUIType.PVE_TWIN:
-            pb::ProtoWriter.WriteInt32((int) 4, writer);
+            pb::ProtoWriter.WriteInt32(4, writer);
             break;
           case global::FENRALIO.EALStageUIType.PVP:
-            pb::ProtoWriter.WriteInt32((int) 5, writer);
+            pb::ProtoWriter.WriteInt32(5, writer);
             break;
           case global::FENRALIO.EALStageUIType.RAID:
-            pb::ProtoWriter.WriteInt32((int) 6, writer);
+            pb::ProtoWriter.WriteInt32(6, writer);
             break;
           // The field header for 9 has already been written when this throws. The writer is left
           // holding a header with no value, so the output must not be used after this exception.
@@ -114,22 +114,22 @@ using FENRALIO;
         switch (value)
         {
           case global::FENRALIO.EALPhaseStartStepType.Default:
-            pb::ProtoWriter.WriteInt32((int) 0, writer);
+            pb::ProtoWriter.WriteInt32(0, writer);
             break;
           case global::FENRALIO.EALPhaseStartStepType.LegacyType:
-            pb::ProtoWriter.WriteInt32((int) 1, writer);
+            pb::ProtoWriter.WriteInt32(1, writer);
             break;
           case global::FENRALIO.EALPhaseStartStepType.IntroShowOnly:
-            pb::ProtoWriter.WriteInt32((int) 2, writer);
+            pb::ProtoWriter.WriteInt32(2, writer);
             break;
           case global::FENRALIO.EALPhaseStartStepType.IntroShowUI:
-            pb::ProtoWriter.WriteInt32((int) 3, writer);
+            pb::ProtoWriter.WriteInt32(3, writer);
             break;
           case global::FENRALIO.EALPhaseStartStepType.IntroShowCamera:
-            pb::ProtoWriter.WriteInt32((int) 4, writer);
+            pb::ProtoWriter.WriteInt32(4, writer);
             break;
           case global::FENRALIO.EALPhaseStartStepType.NoIntroShow:
-            pb::ProtoWriter.WriteInt32((int) 5, writer);
+            pb::ProtoWriter.WriteInt32(5, writer);
             break;
           default:
             pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -203,22 +203,22 @@ using FENRALIO;
         switch (value)
         {
           case global::FENRALIO.EALTransitMoveType.None:
-            pb::ProtoWriter.WriteInt32((int) 0, writer);
+            pb::ProtoWriter.WriteInt32(0, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.Run:
-            pb::ProtoWriter.WriteInt32((int) 1, writer);
+            pb::ProtoWriter.WriteInt32(1, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.Warp:
-            pb::ProtoWriter.WriteInt32((int) 2, writer);
+            pb::ProtoWriter.WriteInt32(2, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.AttackableRun:
-            pb::ProtoWriter.WriteInt32((int) 3, writer);
+            pb::ProtoWriter.WriteInt32(3, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.Fly:
-            pb::ProtoWriter.WriteInt32((int) 4, writer);
+            pb::ProtoWriter.WriteInt32(4, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.WayRun:
-            pb::ProtoWriter.WriteInt32((int) 5, writer);
+            pb::ProtoWriter.WriteInt32(5, writer);
             break;
           default:
             pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -233,22 +233,22 @@ using FENRALIO;
         switch (value)
         {
           case global::FENRALIO.EALTransitMoveType.None:
-            pb::ProtoWriter.WriteInt32((int) 0, writer);
+            pb::ProtoWriter.WriteInt32(0, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.Run:
-            pb::ProtoWriter.WriteInt32((int) 1, writer);
+            pb::ProtoWriter.WriteInt32(1, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.Warp:
-            pb::ProtoWriter.WriteInt32((int) 2, writer);
+            pb::ProtoWriter.WriteInt32(2, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.AttackableRun:
-            pb::ProtoWriter.WriteInt32((int) 3, writer);
+            pb::ProtoWriter.WriteInt32(3, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.Fly:
-            pb::ProtoWriter.WriteInt32((int) 4, writer);
+            pb::ProtoWriter.WriteInt32(4, writer);
             break;
           case global::FENRALIO.EALTransitMoveType.WayRun:
-            pb::ProtoWriter.WriteInt32((int) 5, writer);
+            pb::ProtoWriter.WriteInt32(5, writer);
             break;
           default:
             pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -283,10 +283,10 @@ using FENRALIO;
         switch (value)
         {
           case global::FENRALIO.EALPlayActSeqType.Default:
-            pb::ProtoWriter.WriteInt32((int) 0, writer);
+            pb::ProtoWriter.WriteInt32(0, writer);
             break;
           case global::FENRALIO.EALPlayActSeqType.DynamicParamAct:
-            pb::ProtoWriter.WriteInt32((int) 1, writer);
+            pb::ProtoWriter.WriteInt32(1, writer);
             break;
           default:
             pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -305,10 +305,10 @@ using FENRALIO;
         switch (value)
         {
           case global::FENRALIO.EALPlayActSeqType.Default:
-            pb::ProtoWriter.WriteInt32((int) 0, writer);
+            pb::ProtoWriter.WriteInt32(0, writer);
             break;
           case global::FENRALIO.EALPlayActSeqType.DynamicParamAct:
-            pb::ProtoWriter.WriteInt32((int) 1, writer);
+            pb::ProtoWriter.WriteInt32(1, writer);
             break;
           default:
             pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -327,10 +327,10 @@ using FENRALIO;
         switch (value)
         {
           case global::FENRALIO.EALPlayActSeqType.Default:
-            pb::ProtoWriter.WriteInt32((int) 0, writer);
+            pb::ProtoWriter.WriteInt32(0, writer);
             break;
           case global::FENRALIO.EALPlayActSeqType.DynamicParamAct:
-            pb::ProtoWriter.WriteInt32((int) 1, writer);
+            pb::ProtoWriter.WriteInt32(1, writer);
             break;
           default:
             pb::ProtoWriter.ThrowEnumException(writer, value);

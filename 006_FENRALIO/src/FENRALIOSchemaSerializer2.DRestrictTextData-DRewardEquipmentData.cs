@@ -11,7 +11,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	{
 		// Only the exact type is accepted; a subclass would carry fields this hand-written writer
 		// does not emit, so it is rejected instead of being silently truncated.
-		if (((object)(obj)).GetType() != typeof(FENRALIO.DRestrictTextData))
+		if (obj.GetType() != typeof(FENRALIO.DRestrictTextData))
 			ThrowUnexpectedSubtype(typeof(FENRALIO.DRestrictTextData), obj.GetType());
 		int num = obj.ID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -105,7 +105,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	/// </summary>
 	static void Write (FENRALIO.DReward2Data obj, ProtoWriter writer)
 	{
-		if (((object)(obj)).GetType() != typeof(FENRALIO.DReward2Data))
+		if (obj.GetType() != typeof(FENRALIO.DReward2Data))
 			ThrowUnexpectedSubtype(typeof(FENRALIO.DReward2Data), obj.GetType());
 		string alias = obj.Alias;
 		if (alias != null)
@@ -414,7 +414,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	/// </summary>
 	static void Write (FENRALIO.DRewardEquipmentData obj, ProtoWriter writer)
 	{
-		if (((object)(obj)).GetType() != typeof(FENRALIO.DRewardEquipmentData))
+		if (obj.GetType() != typeof(FENRALIO.DRewardEquipmentData))
 			ThrowUnexpectedSubtype(typeof(FENRALIO.DRewardEquipmentData), obj.GetType());
 		string alias = obj.Alias;
 		if (alias != null)

@@ -64,43 +64,43 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillCategory = actor.SkillCategory)
 				{
 					case global::FENRALIO.EALSkillCategory.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.AI:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.Context:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.Combo:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.ChainCombo:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.ConditionCombo:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.Active:
-						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
+						ProtoWriter.WriteInt32(6, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.SP:
-						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
+						ProtoWriter.WriteInt32(7, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.DP:
-						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
+						ProtoWriter.WriteInt32(8, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.Raid:
-						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
+						ProtoWriter.WriteInt32(9, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.Passive:
-						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
+						ProtoWriter.WriteInt32(10, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.Leader:
-						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
+						ProtoWriter.WriteInt32(11, dest);
 						break;
 					case global::FENRALIO.EALSkillCategory.UseInDead:
-						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
+						ProtoWriter.WriteInt32(12, dest);
 						break;
 					// Any value outside the listed members, including an integer cast into the
 					// enum, ends the write with an exception instead of emitting an unknown code.
@@ -117,13 +117,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_BaseType = actor.BaseType)
 				{
 					case global::FENRALIO.EALSkillBaseType.Active:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillBaseType.Passive:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillBaseType.BossPassive:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_BaseType);
@@ -134,10 +134,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_PassiveSkillType = actor.PassiveSkillType)
 				{
 					case global::FENRALIO.EALPassiveSkillType.Personal:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALPassiveSkillType.Leader:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_PassiveSkillType);
@@ -154,10 +154,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_AvailableMode = actor.AvailableMode)
 				{
 					case global::FENRALIO.EALAvailableMode.All:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALAvailableMode.Raid:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_AvailableMode);
@@ -168,10 +168,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_FlowType = actor.FlowType)
 				{
 					case global::FENRALIO.EALSkillFlowType.KeepMainslot:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillFlowType.LeaveCaster:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_FlowType);
@@ -182,19 +182,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillType = actor.SkillType)
 				{
 					case global::FENRALIO.EALSkillType.Typical:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillType.Multi:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillType.MultiTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillType.Chain:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillType.Link:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillType);
@@ -207,31 +207,31 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_StageType = actor.StageType)
 				{
 					case global::FENRALIO.EALStageEnterType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.General:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.Dungeon:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.Epic:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.Adventure:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.Raid:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.Arena:
-						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
+						ProtoWriter.WriteInt32(6, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.EternityTower:
-						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
+						ProtoWriter.WriteInt32(7, dest);
 						break;
 					case global::FENRALIO.EALStageEnterType.Rival:
-						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
+						ProtoWriter.WriteInt32(8, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_StageType);
@@ -251,16 +251,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_TargetTeamType = actor.TargetTeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Ally:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Both:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_TargetTeamType);
@@ -286,63 +286,63 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_MinimumSkillAITarget = actor.MinimumSkillAITarget)
 				{
 					case global::FENRALIO.EALSkillAITarget.Self:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.AutoTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionNearest:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.Nearest:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionFurthermost:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.Furthermost:
-						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
+						ProtoWriter.WriteInt32(6, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowestHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
+						ProtoWriter.WriteInt32(7, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighestHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
+						ProtoWriter.WriteInt32(8, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowestHPRate:
-						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
+						ProtoWriter.WriteInt32(9, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighestHPRate:
-						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
+						ProtoWriter.WriteInt32(10, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighAttackPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
+						ProtoWriter.WriteInt32(11, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowAttackPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
+						ProtoWriter.WriteInt32(12, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighMagicPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 13, dest);
+						ProtoWriter.WriteInt32(13, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowMagicPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 14, dest);
+						ProtoWriter.WriteInt32(14, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighRevivePriority:
-						ProtoWriter.WriteInt32((global::System.Int32) 15, dest);
+						ProtoWriter.WriteInt32(15, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.RandomTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 16, dest);
+						ProtoWriter.WriteInt32(16, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.RandomTargetWithOutMe:
-						ProtoWriter.WriteInt32((global::System.Int32) 17, dest);
+						ProtoWriter.WriteInt32(17, dest);
 						break;
 					// AT_NearestEnemyNotHide1 is a separate member from AT_NearestEnemyNotHide and
 					// gets its own code, 18, not 5.
 					case global::FENRALIO.EALSkillAITarget.TargetOfTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 18, dest);
+						ProtoWriter.WriteInt32(18, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_MinimumSkillAITarget);
@@ -362,61 +362,61 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillAITarget = actor.SkillAITarget)
 				{
 					case global::FENRALIO.EALSkillAITarget.Self:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.AutoTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionNearest:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.Nearest:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionFurthermost:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.Furthermost:
-						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
+						ProtoWriter.WriteInt32(6, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowestHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
+						ProtoWriter.WriteInt32(7, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighestHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
+						ProtoWriter.WriteInt32(8, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowestHPRate:
-						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
+						ProtoWriter.WriteInt32(9, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighestHPRate:
-						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
+						ProtoWriter.WriteInt32(10, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighAttackPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
+						ProtoWriter.WriteInt32(11, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowAttackPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
+						ProtoWriter.WriteInt32(12, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighMagicPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 13, dest);
+						ProtoWriter.WriteInt32(13, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowMagicPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 14, dest);
+						ProtoWriter.WriteInt32(14, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighRevivePriority:
-						ProtoWriter.WriteInt32((global::System.Int32) 15, dest);
+						ProtoWriter.WriteInt32(15, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.RandomTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 16, dest);
+						ProtoWriter.WriteInt32(16, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.RandomTargetWithOutMe:
-						ProtoWriter.WriteInt32((global::System.Int32) 17, dest);
+						ProtoWriter.WriteInt32(17, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.TargetOfTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 18, dest);
+						ProtoWriter.WriteInt32(18, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillAITarget);
@@ -437,22 +437,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_UsingResource = actor.UsingResource)
 				{
 					case global::FENRALIO.EALSkillUsingResource.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillUsingResource.SP:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillUsingResource.CurrentHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillUsingResource.PP:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillUsingResource.MaxHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillUsingResource.RP:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_UsingResource);
@@ -529,10 +529,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillResultRule = actor.SkillResultRule)
 				{
 					case global::FENRALIO.EALSkillResultRule.ShareAllExec:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillResultRule.DecideEach:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillResultRule);
@@ -543,10 +543,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillTarget = actor.SkillTarget)
 				{
 					case global::FENRALIO.EALSkillTarget.Caster:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillTarget.Target:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillTarget);
@@ -557,10 +557,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillTargetCenter = actor.SkillTargetCenter)
 				{
 					case global::FENRALIO.EALSkillTargetCenter.Actor:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillTargetCenter.Ground:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillTargetCenter);
@@ -571,16 +571,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillTargetCenterPhase = actor.SkillTargetCenterPhase)
 				{
 					case global::FENRALIO.EALSkillTargetCenterPhase.CastStep:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillTargetCenterPhase.BeforeStep:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillTargetCenterPhase.CurrentStep:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillTargetCenterPhase.FirstStepOnly:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillTargetCenterPhase);
@@ -607,16 +607,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather1TeamType = actor.Gather1TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Ally:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Both:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather1TeamType);
@@ -629,16 +629,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather1RangeType = actor.Gather1RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather1RangeType);
@@ -700,16 +700,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather2TeamType = actor.Gather2TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Ally:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Both:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather2TeamType);
@@ -720,16 +720,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather2RangeType = actor.Gather2RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather2RangeType);
@@ -789,16 +789,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather3TeamType = actor.Gather3TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Ally:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Both:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather3TeamType);
@@ -809,16 +809,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather3RangeType = actor.Gather3RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather3RangeType);
@@ -878,16 +878,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather4TeamType = actor.Gather4TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Ally:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Both:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather4TeamType);
@@ -898,16 +898,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather4RangeType = actor.Gather4RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather4RangeType);
@@ -968,16 +968,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather5TeamType = actor.Gather5TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Ally:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.Both:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALTargetTeamType.AllyIncludeDead:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather5TeamType);
@@ -988,16 +988,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Gather5RangeType = actor.Gather5RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeDegree:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeQuad:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillGatheringType.RangeWholemap:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Gather5RangeType);
@@ -1053,13 +1053,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_CasterInterruptTypeOnCasting = actor.CasterInterruptTypeOnCasting)
 				{
 					case global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_CasterInterruptTypeOnCasting);
@@ -1100,16 +1100,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_DashMoveType = actor.DashMoveType)
 				{
 					case global::FENRALIO.EALThrowType.Throw:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALThrowType.Roll:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALThrowType.Warp:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALThrowType.DelayedWarp:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_DashMoveType);
@@ -1120,19 +1120,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_DashType = actor.DashType)
 				{
 					case global::FENRALIO.EALDashType.Front:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALDashType.Left:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALDashType.Right:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALDashType.Back:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALDashType.Center:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_DashType);
@@ -1143,16 +1143,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_DashDirectionType = actor.DashDirectionType)
 				{
 					case global::FENRALIO.EALDashDirectionType.Fixed:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALDashDirectionType.DecideEach:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALDashDirectionType.Random:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALDashDirectionType.RandomExceptCurrent:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_DashDirectionType);
@@ -1167,13 +1167,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_DashingPhase = actor.DashingPhase)
 				{
 					case global::FENRALIO.EALDashingPhase.Swing:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALDashingPhase.Exec:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALDashingPhase.Swing_Exec:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_DashingPhase);
@@ -1209,61 +1209,61 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_DashTarget = actor.DashTarget)
 				{
 					case global::FENRALIO.EALSkillAITarget.Self:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.AutoTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionNearest:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.Nearest:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.ConditionFurthermost:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.Furthermost:
-						ProtoWriter.WriteInt32((global::System.Int32) 6, dest);
+						ProtoWriter.WriteInt32(6, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowestHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 7, dest);
+						ProtoWriter.WriteInt32(7, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighestHP:
-						ProtoWriter.WriteInt32((global::System.Int32) 8, dest);
+						ProtoWriter.WriteInt32(8, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowestHPRate:
-						ProtoWriter.WriteInt32((global::System.Int32) 9, dest);
+						ProtoWriter.WriteInt32(9, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighestHPRate:
-						ProtoWriter.WriteInt32((global::System.Int32) 10, dest);
+						ProtoWriter.WriteInt32(10, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighAttackPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 11, dest);
+						ProtoWriter.WriteInt32(11, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowAttackPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 12, dest);
+						ProtoWriter.WriteInt32(12, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighMagicPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 13, dest);
+						ProtoWriter.WriteInt32(13, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.LowMagicPower:
-						ProtoWriter.WriteInt32((global::System.Int32) 14, dest);
+						ProtoWriter.WriteInt32(14, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.HighRevivePriority:
-						ProtoWriter.WriteInt32((global::System.Int32) 15, dest);
+						ProtoWriter.WriteInt32(15, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.RandomTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 16, dest);
+						ProtoWriter.WriteInt32(16, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.RandomTargetWithOutMe:
-						ProtoWriter.WriteInt32((global::System.Int32) 17, dest);
+						ProtoWriter.WriteInt32(17, dest);
 						break;
 					case global::FENRALIO.EALSkillAITarget.TargetOfTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 18, dest);
+						ProtoWriter.WriteInt32(18, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_DashTarget);
@@ -1274,10 +1274,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_RepetitionType = actor.RepetitionType)
 				{
 					case global::FENRALIO.EALRepetitionType.AllowRepeat:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALRepetitionType.AllNew:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_RepetitionType);
@@ -1658,22 +1658,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_DecalGatherRepeat = actor.DecalGatherRepeat)
 				{
 					case global::FENRALIO.EALDecalGatherRepeat.Repeat1:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALDecalGatherRepeat.Repeat2:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALDecalGatherRepeat.Repeat3:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALDecalGatherRepeat.Repeat4:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALDecalGatherRepeat.Repeat5:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALDecalGatherRepeat.All:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_DecalGatherRepeat);
@@ -1684,13 +1684,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_DecalEndPhase = actor.DecalEndPhase)
 				{
 					case global::FENRALIO.EALDecalEndPhase.Cast:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALDecalEndPhase.Swing:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALDecalEndPhase.Exec:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_DecalEndPhase);
@@ -1705,13 +1705,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_AimingType = actor.AimingType)
 				{
 					case global::FENRALIO.EALAimingType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALAimingType.Focusing:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALAimingType.NotFocusing:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_AimingType);
@@ -1726,16 +1726,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_LinkAttachType = actor.LinkAttachType)
 				{
 					case global::FENRALIO.EALLinkAttachType.ToTarget_TargetOrient:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALLinkAttachType.ToTarget_CasterOrient:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALLinkAttachType.ToCaster_TargetOrient:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALLinkAttachType.ToCaster_CasterOrient:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_LinkAttachType);
@@ -1746,10 +1746,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_LinkAttachStep = actor.LinkAttachStep)
 				{
 					case global::FENRALIO.EALLinkAttachStep.Swing1:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALLinkAttachStep.Swing2:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_LinkAttachStep);
@@ -1760,16 +1760,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_LinkerAttachBone = actor.LinkerAttachBone)
 				{
 					case global::FENRALIO.EALLinkerAttachBone.Spine:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALLinkerAttachBone.RHand:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALLinkerAttachBone.LHand:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALLinkerAttachBone.ZeroPoint:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_LinkerAttachBone);
@@ -1780,13 +1780,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_LinkedAttachBone = actor.LinkedAttachBone)
 				{
 					case global::FENRALIO.EALLinkedAttachBone.Neck:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALLinkedAttachBone.Spine:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALLinkedAttachBone.Head:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_LinkedAttachBone);
@@ -1803,22 +1803,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_RaidRequireFlag1 = actor.RaidRequireFlag1)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Normal:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.AllHeal:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Removal:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Block:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Taunt:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_RaidRequireFlag1);
@@ -1829,22 +1829,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_RaidRequireFlag2 = actor.RaidRequireFlag2)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Normal:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.AllHeal:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Removal:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Block:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Taunt:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_RaidRequireFlag2);
@@ -1855,22 +1855,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_RaidRequireFlag3 = actor.RaidRequireFlag3)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Normal:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.AllHeal:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Removal:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Block:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Taunt:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_RaidRequireFlag3);
@@ -1881,22 +1881,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_RaidHaveFlag = actor.RaidHaveFlag)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Normal:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.AllHeal:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Removal:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Block:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALRaidFlagType.Taunt:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_RaidHaveFlag);
@@ -1933,16 +1933,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_AllySkillCameraType = actor.AllySkillCameraType)
 				{
 					case global::FENRALIO.EALSkillCameraType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraDefault:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraCheckCooltime:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillCameraType.SkillShowCamera:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_AllySkillCameraType);
@@ -1953,16 +1953,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_EnemySkillCameraType = actor.EnemySkillCameraType)
 				{
 					case global::FENRALIO.EALSkillCameraType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraDefault:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillCameraType.SkillLogicCameraCheckCooltime:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillCameraType.SkillShowCamera:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_EnemySkillCameraType);
@@ -1984,16 +1984,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillLogicCameraType = actor.SkillLogicCameraType)
 				{
 					case global::FENRALIO.EALSkillLogicCameraType.CasterRange:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillLogicCameraType.Caster:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillLogicCameraType.CasterTargetCenter:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillLogicCameraType.WholeTarget:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillLogicCameraType);
@@ -2123,13 +2123,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_HudHideType = actor.HudHideType)
 				{
 					case global::FENRALIO.EALHudHideType.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALHudHideType.AllExcepteSkillInfo:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALHudHideType.Bottom:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_HudHideType);
@@ -2160,22 +2160,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Tag1 = actor.Tag1)
 				{
 					case global::FENRALIO.EALSkillTag.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalAir:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalStun:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalDown:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Provoke:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Openning:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Tag1);
@@ -2186,22 +2186,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Tag2 = actor.Tag2)
 				{
 					case global::FENRALIO.EALSkillTag.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalAir:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalStun:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalDown:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Provoke:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Openning:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Tag2);
@@ -2212,22 +2212,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Tag3 = actor.Tag3)
 				{
 					case global::FENRALIO.EALSkillTag.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalAir:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalStun:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalDown:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Provoke:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Openning:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Tag3);
@@ -2238,22 +2238,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_Tag4 = actor.Tag4)
 				{
 					case global::FENRALIO.EALSkillTag.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalAir:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalStun:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.AbnormalDown:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Provoke:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					case global::FENRALIO.EALSkillTag.Openning:
-						ProtoWriter.WriteInt32((global::System.Int32) 5, dest);
+						ProtoWriter.WriteInt32(5, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_Tag4);
@@ -2264,19 +2264,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				switch (var_SkillIconMark = actor.SkillIconMark)
 				{
 					case global::FENRALIO.EALSkillIconMark.None:
-						ProtoWriter.WriteInt32((global::System.Int32) 0, dest);
+						ProtoWriter.WriteInt32(0, dest);
 						break;
 					case global::FENRALIO.EALSkillIconMark.Attack:
-						ProtoWriter.WriteInt32((global::System.Int32) 1, dest);
+						ProtoWriter.WriteInt32(1, dest);
 						break;
 					case global::FENRALIO.EALSkillIconMark.Defence:
-						ProtoWriter.WriteInt32((global::System.Int32) 2, dest);
+						ProtoWriter.WriteInt32(2, dest);
 						break;
 					case global::FENRALIO.EALSkillIconMark.Buff:
-						ProtoWriter.WriteInt32((global::System.Int32) 3, dest);
+						ProtoWriter.WriteInt32(3, dest);
 						break;
 					case global::FENRALIO.EALSkillIconMark.Debuff:
-						ProtoWriter.WriteInt32((global::System.Int32) 4, dest);
+						ProtoWriter.WriteInt32(4, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, var_SkillIconMark);

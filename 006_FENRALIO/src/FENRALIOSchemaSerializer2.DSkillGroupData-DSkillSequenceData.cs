@@ -8,17 +8,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(FENRALIO.DSkillGroupData obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj)!=null)
+        if (obj != null)
         {
             // Only the exact type is written. A derived instance throws, because this layout has
             // no field that records a subtype, and a derived object written here would come back
             // as the base type with its extra state lost.
-            if(((object)obj).GetType() != typeof(FENRALIO.DSkillGroupData))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillGroupData), ((object)obj).GetType());
+            if(obj.GetType() != typeof(FENRALIO.DSkillGroupData))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillGroupData), obj.GetType());
         }
-        // The null check on obj only covers the subtype test. A null obj still reaches this cast
-        // and the member access that follows it.
-        string propVal0 = ((FENRALIO.DSkillGroupData)obj).Alias;
+        // The null check on obj only covers the subtype test. A null obj still reaches the member
+        // access that follows.
+        string propVal0 = obj.Alias;
         // A null Alias writes no field at all. Reading it back leaves the target's Alias as it
         // was, so null and absent mean the same thing on the wire.
         if(propVal0 != null)
@@ -26,40 +26,40 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
         }
-        int propVal1 = ((FENRALIO.DSkillGroupData)obj).phaseStartWaitTime;
+        int propVal1 = obj.phaseStartWaitTime;
         // The integer fields are written on every call, even when they are zero, so a read always
         // sets them. Each one is encoded as a varint. A negative value takes ten bytes, while a
         // small positive value such as 300 takes two.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal1, writer);
-        int propVal2 = ((FENRALIO.DSkillGroupData)obj).waitTime;
+        int propVal2 = obj.waitTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
-        int propVal3 = ((FENRALIO.DSkillGroupData)obj).prob1;
+        int propVal3 = obj.prob1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
-        int propVal4 = ((FENRALIO.DSkillGroupData)obj).SkillAlias1;
+        int propVal4 = obj.SkillAlias1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal4, writer);
-        int propVal5 = ((FENRALIO.DSkillGroupData)obj).prob2;
+        int propVal5 = obj.prob2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal5, writer);
-        int propVal6 = ((FENRALIO.DSkillGroupData)obj).SkillAlias2;
+        int propVal6 = obj.SkillAlias2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal6, writer);
-        int propVal7 = ((FENRALIO.DSkillGroupData)obj).prob3;
+        int propVal7 = obj.prob3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal7, writer);
-        int propVal8 = ((FENRALIO.DSkillGroupData)obj).SkillAlias3;
+        int propVal8 = obj.SkillAlias3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal8, writer);
-        int propVal9 = ((FENRALIO.DSkillGroupData)obj).prob4;
+        int propVal9 = obj.prob4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal9, writer);
-        int propVal10 = ((FENRALIO.DSkillGroupData)obj).SkillAlias4;
+        int propVal10 = obj.SkillAlias4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal10, writer);
-        FENRALIO.EALSkillSeqFunction propVal11 = ((FENRALIO.DSkillGroupData)obj).function;
+        FENRALIO.EALSkillSeqFunction propVal11 = obj.function;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         // The header for field 12 has already been written before the value is checked. An
         // unlisted enum value therefore throws after a partial record has gone out, and the
@@ -101,58 +101,58 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                     // A string read from the wire replaces Alias only when it is not null, so an
                     // existing Alias on a caller-supplied object is never overwritten with null.
                     if(propVal != null)
-                        ((FENRALIO.DSkillGroupData)obj).Alias = propVal;
+                            obj.Alias = propVal;
                 }
                 break;
             case 2:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).phaseStartWaitTime = reader.ReadInt32();
+                    obj.phaseStartWaitTime = reader.ReadInt32();
                 break;
             case 3:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).waitTime = reader.ReadInt32();
+                    obj.waitTime = reader.ReadInt32();
                 break;
             case 4:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).prob1 = reader.ReadInt32();
+                    obj.prob1 = reader.ReadInt32();
                 break;
             case 5:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).SkillAlias1 = reader.ReadInt32();
+                    obj.SkillAlias1 = reader.ReadInt32();
                 break;
             case 6:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).prob2 = reader.ReadInt32();
+                    obj.prob2 = reader.ReadInt32();
                 break;
             case 7:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).SkillAlias2 = reader.ReadInt32();
+                    obj.SkillAlias2 = reader.ReadInt32();
                 break;
             case 8:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).prob3 = reader.ReadInt32();
+                    obj.prob3 = reader.ReadInt32();
                 break;
             case 9:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).SkillAlias3 = reader.ReadInt32();
+                    obj.SkillAlias3 = reader.ReadInt32();
                 break;
             case 10:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).prob4 = reader.ReadInt32();
+                    obj.prob4 = reader.ReadInt32();
                 break;
             case 11:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-                ((FENRALIO.DSkillGroupData)obj).SkillAlias4 = reader.ReadInt32();
+                    obj.SkillAlias4 = reader.ReadInt32();
                 break;
             case 12:
                 {
@@ -176,7 +176,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             propVal = (FENRALIO.EALSkillSeqFunction)1;
                             break;
                     }
-                    ((FENRALIO.DSkillGroupData)obj).function = propVal;
+                        obj.function = propVal;
                 }
                 break;
             // Unknown field numbers are skipped so that data carrying extra fields can still be
@@ -192,7 +192,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         // Without this, an empty payload would return null instead of a default record.
         if(obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillGroupData(), reader);
-        return (FENRALIO.DSkillGroupData)obj;
+        return obj;
     }
     /// <summary>
     /// Writes a DSkillHudData as fields 1 to 14. Fields 3 to 8 hold the two slots by three layers
@@ -201,41 +201,41 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(FENRALIO.DSkillHudData obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj)!=null)
+        if (obj != null)
         {
             // As with skill groups, a subclass instance is rejected here, because this layout has
             // no way to record which subtype was written.
-            if(((object)obj).GetType() != typeof(FENRALIO.DSkillHudData))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillHudData), ((object)obj).GetType());
+            if(obj.GetType() != typeof(FENRALIO.DSkillHudData))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillHudData), obj.GetType());
         }
-        string propVal0 = ((FENRALIO.DSkillHudData)obj).Alias;
+        string propVal0 = obj.Alias;
         if(propVal0 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
         }
-        int propVal1 = ((FENRALIO.DSkillHudData)obj).ID;
+        int propVal1 = obj.ID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal1, writer);
-        int propVal2 = ((FENRALIO.DSkillHudData)obj).Slot1_Layer1;
+        int propVal2 = obj.Slot1_Layer1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
-        int propVal3 = ((FENRALIO.DSkillHudData)obj).Slot1_Layer2;
+        int propVal3 = obj.Slot1_Layer2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
-        int propVal4 = ((FENRALIO.DSkillHudData)obj).Slot1_Layer3;
+        int propVal4 = obj.Slot1_Layer3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal4, writer);
-        int propVal5 = ((FENRALIO.DSkillHudData)obj).Slot2_Layer1;
+        int propVal5 = obj.Slot2_Layer1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal5, writer);
-        int propVal6 = ((FENRALIO.DSkillHudData)obj).Slot2_Layer2;
+        int propVal6 = obj.Slot2_Layer2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal6, writer);
-        int propVal7 = ((FENRALIO.DSkillHudData)obj).Slot2_Layer3;
+        int propVal7 = obj.Slot2_Layer3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal7, writer);
-        FENRALIO.EALHudSkillActiveType propVal8 = ((FENRALIO.DSkillHudData)obj).ActiveType1_1;
+        FENRALIO.EALHudSkillActiveType propVal8 = obj.ActiveType1_1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         // EALHudSkillActiveType accepts only 0, 1 and 2. Each of the six active-type fields checks
         // this on its own, so adding an enum member requires updating all six write switches and
@@ -255,7 +255,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal9 = ((FENRALIO.DSkillHudData)obj).ActiveType1_2;
+        FENRALIO.EALHudSkillActiveType propVal9 = obj.ActiveType1_2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         switch(propVal9)
         {
@@ -272,7 +272,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal10 = ((FENRALIO.DSkillHudData)obj).ActiveType1_3;
+        FENRALIO.EALHudSkillActiveType propVal10 = obj.ActiveType1_3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         switch(propVal10)
         {
@@ -289,7 +289,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal11 = ((FENRALIO.DSkillHudData)obj).ActiveType2_1;
+        FENRALIO.EALHudSkillActiveType propVal11 = obj.ActiveType2_1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         switch(propVal11)
         {
@@ -306,7 +306,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal12 = ((FENRALIO.DSkillHudData)obj).ActiveType2_2;
+        FENRALIO.EALHudSkillActiveType propVal12 = obj.ActiveType2_2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
         switch(propVal12)
         {
@@ -323,7 +323,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal13 = ((FENRALIO.DSkillHudData)obj).ActiveType2_3;
+        FENRALIO.EALHudSkillActiveType propVal13 = obj.ActiveType2_3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
         switch(propVal13)
         {
@@ -357,43 +357,43 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 {
                     string propVal = reader.ReadString();
                     if(propVal != null)
-                        ((FENRALIO.DSkillHudData)obj).Alias = propVal;
+                            obj.Alias = propVal;
                 }
                 break;
             case 2:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-                ((FENRALIO.DSkillHudData)obj).ID = reader.ReadInt32();
+                    obj.ID = reader.ReadInt32();
                 break;
             case 3:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-                ((FENRALIO.DSkillHudData)obj).Slot1_Layer1 = reader.ReadInt32();
+                    obj.Slot1_Layer1 = reader.ReadInt32();
                 break;
             case 4:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-                ((FENRALIO.DSkillHudData)obj).Slot1_Layer2 = reader.ReadInt32();
+                    obj.Slot1_Layer2 = reader.ReadInt32();
                 break;
             case 5:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-                ((FENRALIO.DSkillHudData)obj).Slot1_Layer3 = reader.ReadInt32();
+                    obj.Slot1_Layer3 = reader.ReadInt32();
                 break;
             case 6:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-                ((FENRALIO.DSkillHudData)obj).Slot2_Layer1 = reader.ReadInt32();
+                    obj.Slot2_Layer1 = reader.ReadInt32();
                 break;
             case 7:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-                ((FENRALIO.DSkillHudData)obj).Slot2_Layer2 = reader.ReadInt32();
+                    obj.Slot2_Layer2 = reader.ReadInt32();
                 break;
             case 8:
                 if(obj==null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-                ((FENRALIO.DSkillHudData)obj).Slot2_Layer3 = reader.ReadInt32();
+                    obj.Slot2_Layer3 = reader.ReadInt32();
                 break;
             case 9:
                 {
@@ -419,7 +419,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             propVal = (FENRALIO.EALHudSkillActiveType)2;
                             break;
                     }
-                    ((FENRALIO.DSkillHudData)obj).ActiveType1_1 = propVal;
+                        obj.ActiveType1_1 = propVal;
                 }
                 break;
             case 10:
@@ -443,7 +443,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             propVal = (FENRALIO.EALHudSkillActiveType)2;
                             break;
                     }
-                    ((FENRALIO.DSkillHudData)obj).ActiveType1_2 = propVal;
+                        obj.ActiveType1_2 = propVal;
                 }
                 break;
             case 11:
@@ -467,7 +467,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             propVal = (FENRALIO.EALHudSkillActiveType)2;
                             break;
                     }
-                    ((FENRALIO.DSkillHudData)obj).ActiveType1_3 = propVal;
+                        obj.ActiveType1_3 = propVal;
                 }
                 break;
             case 12:
@@ -491,7 +491,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             propVal = (FENRALIO.EALHudSkillActiveType)2;
                             break;
                     }
-                    ((FENRALIO.DSkillHudData)obj).ActiveType2_1 = propVal;
+                        obj.ActiveType2_1 = propVal;
                 }
                 break;
             case 13:
@@ -515,7 +515,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             propVal = (FENRALIO.EALHudSkillActiveType)2;
                             break;
                     }
-                    ((FENRALIO.DSkillHudData)obj).ActiveType2_2 = propVal;
+                        obj.ActiveType2_2 = propVal;
                 }
                 break;
             case 14:
@@ -539,7 +539,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             propVal = (FENRALIO.EALHudSkillActiveType)2;
                             break;
                     }
-                    ((FENRALIO.DSkillHudData)obj).ActiveType2_3 = propVal;
+                        obj.ActiveType2_3 = propVal;
                 }
                 break;
             // Skipping unknown fields lets data that carries additional HUD fields still be read
@@ -553,7 +553,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         // Ensures that an empty message returns a default DSkillHudData rather than null.
         if(obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new FENRALIO.DSkillHudData(), reader);
-        return (FENRALIO.DSkillHudData)obj;
+        return obj;
     }
     /// <summary>
     /// Writes a DSkillSequenceData as fields 1 to 16. The skill group references, fields 5 to 14,
@@ -562,20 +562,20 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(FENRALIO.DSkillSequenceData obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj)!=null)
+        if (obj != null)
         {
             // Exact-type check, for the same reason as the other writers: a derived type cannot be
             // represented in this layout.
-            if(((object)obj).GetType() != typeof(FENRALIO.DSkillSequenceData))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillSequenceData), ((object)obj).GetType());
+            if(obj.GetType() != typeof(FENRALIO.DSkillSequenceData))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillSequenceData), obj.GetType());
         }
-        string propVal0 = ((FENRALIO.DSkillSequenceData)obj).Alias;
+        string propVal0 = obj.Alias;
         if(propVal0 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
         }
-        FENRALIO.EALSequenceType propVal1 = ((FENRALIO.DSkillSequenceData)obj).SequenceType;
+        FENRALIO.EALSequenceType propVal1 = obj.SequenceType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // SequenceType allows only 0 and 1. Its header has already been written when a bad value
         // throws.
@@ -593,74 +593,74 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         }
         // rangeMin and rangeMax are written as given. Nothing here checks that the minimum does
         // not exceed the maximum.
-        int propVal2 = ((FENRALIO.DSkillSequenceData)obj).rangeMin;
+        int propVal2 = obj.rangeMin;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
-        int propVal3 = ((FENRALIO.DSkillSequenceData)obj).rangeMax;
+        int propVal3 = obj.rangeMax;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
-        string propVal4 = ((FENRALIO.DSkillSequenceData)obj).skillGroup1;
+        string propVal4 = obj.skillGroup1;
         if(propVal4 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal4, writer);
         }
-        string propVal5 = ((FENRALIO.DSkillSequenceData)obj).skillGroup2;
+        string propVal5 = obj.skillGroup2;
         if(propVal5 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal5, writer);
         }
-        string propVal6 = ((FENRALIO.DSkillSequenceData)obj).skillGroup3;
+        string propVal6 = obj.skillGroup3;
         if(propVal6 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal6, writer);
         }
-        string propVal7 = ((FENRALIO.DSkillSequenceData)obj).skillGroup4;
+        string propVal7 = obj.skillGroup4;
         if(propVal7 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal7, writer);
         }
-        string propVal8 = ((FENRALIO.DSkillSequenceData)obj).skillGroup5;
+        string propVal8 = obj.skillGroup5;
         if(propVal8 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal8, writer);
         }
-        string propVal9 = ((FENRALIO.DSkillSequenceData)obj).skillGroup6;
+        string propVal9 = obj.skillGroup6;
         if(propVal9 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal9, writer);
         }
-        string propVal10 = ((FENRALIO.DSkillSequenceData)obj).skillGroup7;
+        string propVal10 = obj.skillGroup7;
         if(propVal10 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal10, writer);
         }
-        string propVal11 = ((FENRALIO.DSkillSequenceData)obj).skillGroup8;
+        string propVal11 = obj.skillGroup8;
         if(propVal11 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal11, writer);
         }
-        string propVal12 = ((FENRALIO.DSkillSequenceData)obj).skillGroup9;
+        string propVal12 = obj.skillGroup9;
         if(propVal12 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal12, writer);
         }
-        string propVal13 = ((FENRALIO.DSkillSequenceData)obj).skillGroup10;
+        string propVal13 = obj.skillGroup10;
         if(propVal13 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal13, writer);
         }
         // A null changeBrainSpecial is omitted in the same way as the skill group strings.
-        string propVal14 = ((FENRALIO.DSkillSequenceData)obj).changeBrainSpecial;
+        string propVal14 = obj.changeBrainSpecial;
         if(propVal14 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
@@ -668,7 +668,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         }
         // skillSpecial is always written, even when it is zero, and it is the last field of the
         // record.
-        int propVal15 = ((FENRALIO.DSkillSequenceData)obj).skillSpecial;
+        int propVal15 = obj.skillSpecial;
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal15, writer);
     }

@@ -22,7 +22,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
                         // NoteObject registers the new instance with the reader as soon as it
@@ -39,7 +39,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 2:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result2 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result2, source);
@@ -60,7 +60,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 3:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result3 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result3, source);
@@ -72,7 +72,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 4:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result4 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result4, source);
@@ -82,7 +82,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 5:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result5 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result5, source);
@@ -93,7 +93,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 6:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result6 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result6, source);
@@ -104,7 +104,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 7:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result7 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result7, source);
@@ -115,7 +115,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 8:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result8 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result8, source);
@@ -126,7 +126,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 9:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result9 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result9, source);
@@ -137,7 +137,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 10:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result10 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result10, source);
@@ -148,7 +148,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 11:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result11 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result11, source);
@@ -159,7 +159,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 12:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result12 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result12, source);
@@ -170,7 +170,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 13:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result13 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result13, source);
@@ -181,7 +181,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 14:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result14 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result14, source);
@@ -192,7 +192,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 15:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result15 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result15, source);
@@ -203,7 +203,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     break;
 
                 case 16:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result16 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result16, source);
@@ -215,7 +215,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 // Unknown field numbers are skipped rather than rejected. This lets data written
                 // with newer fields still load, but skipped data is lost on a read and rewrite.
                 default:
-                    if ((object)__type == null)
+                    if (__type == null)
                     {
                         FENRALIO.DSkillSequenceData result17 = new FENRALIO.DSkillSequenceData();
                         ProtoReader.NoteObject(result17, source);
@@ -227,7 +227,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         }
         // A message with no fields at all still yields a fresh, registered DSkillSequenceData, so
         // callers never get null back.
-        if ((object)__type == null)
+        if (__type == null)
         {
             FENRALIO.DSkillSequenceData result18 = new FENRALIO.DSkillSequenceData();
             ProtoReader.NoteObject(result18, source);
@@ -246,7 +246,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
     {
         // Only the exact type is serialized. A subclass throws here, because its extra members
         // would be silently dropped.
-        if (((object)__type).GetType() != typeof(FENRALIO.DSkillShowData)) TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillShowData), ((object)__type).GetType());
+        if (__type.GetType() != typeof(FENRALIO.DSkillShowData)) TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillShowData), __type.GetType());
         // Every field is written even when it is zero, so each record always carries all 49
         // fields. Negative ints go out as 10-byte varints, because WriteInt32 sign-extends; for
         // example, -1 takes 10 bytes, while 1 takes 1 byte.

@@ -30,7 +30,7 @@ using FENRALIO;
                             // The record is built lazily inside each case, not before the loop, so
                             // a null obj is only replaced once a field is actually seen. The check
                             // after the loop covers a stream with no fields at all.
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object1 = new global::FENRALIO.DSkillShowData();
                                 // NoteObject registers the new instance with the reader before any
@@ -49,7 +49,7 @@ using FENRALIO;
                         }
                     case 2:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object2 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object2, reader);
@@ -67,7 +67,7 @@ using FENRALIO;
                         }
                     case 3:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object3 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object3, reader);
@@ -82,7 +82,7 @@ using FENRALIO;
                         }
                     case 4:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object4 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object4, reader);
@@ -94,7 +94,7 @@ using FENRALIO;
                         }
                     case 5:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object5 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object5, reader);
@@ -106,7 +106,7 @@ using FENRALIO;
                         }
                     case 6:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object6 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object6, reader);
@@ -118,7 +118,7 @@ using FENRALIO;
                         }
                     case 7:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object7 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object7, reader);
@@ -130,7 +130,7 @@ using FENRALIO;
                         }
                     case 8:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object8 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object8, reader);
@@ -142,7 +142,7 @@ using FENRALIO;
                         }
                     case 9:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object9 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object9, reader);
@@ -154,7 +154,7 @@ using FENRALIO;
                         }
                     case 10:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object10 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object10, reader);
@@ -166,7 +166,7 @@ using FENRALIO;
                         }
                     case 11:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object11 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object11, reader);
@@ -178,7 +178,7 @@ using FENRALIO;
                         }
                     case 12:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object12 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object12, reader);
@@ -192,7 +192,7 @@ using FENRALIO;
                         }
                     case 13:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object13 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object13, reader);
@@ -204,7 +204,7 @@ using FENRALIO;
                         }
                     case 14:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object14 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object14, reader);
@@ -216,7 +216,7 @@ using FENRALIO;
                         }
                     case 15:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object15 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object15, reader);
@@ -228,7 +228,7 @@ using FENRALIO;
                         }
                     case 16:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object16 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object16, reader);
@@ -240,7 +240,7 @@ using FENRALIO;
                         }
                     case 17:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object17 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object17, reader);
@@ -252,7 +252,7 @@ using FENRALIO;
                         }
                     case 18:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object18 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object18, reader);
@@ -264,7 +264,7 @@ using FENRALIO;
                         }
                     case 19:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object19 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object19, reader);
@@ -276,7 +276,7 @@ using FENRALIO;
                         }
                     case 20:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object20 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object20, reader);
@@ -288,7 +288,7 @@ using FENRALIO;
                         }
                     case 21:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object21 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object21, reader);
@@ -302,7 +302,7 @@ using FENRALIO;
                         }
                     case 22:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object22 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object22, reader);
@@ -314,7 +314,7 @@ using FENRALIO;
                         }
                     case 23:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object23 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object23, reader);
@@ -326,7 +326,7 @@ using FENRALIO;
                         }
                     case 24:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object24 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object24, reader);
@@ -338,7 +338,7 @@ using FENRALIO;
                         }
                     case 25:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object25 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object25, reader);
@@ -350,7 +350,7 @@ using FENRALIO;
                         }
                     case 26:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object26 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object26, reader);
@@ -362,7 +362,7 @@ using FENRALIO;
                         }
                     case 27:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object27 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object27, reader);
@@ -374,7 +374,7 @@ using FENRALIO;
                         }
                     case 28:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object28 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object28, reader);
@@ -386,7 +386,7 @@ using FENRALIO;
                         }
                     case 29:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object29 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object29, reader);
@@ -398,7 +398,7 @@ using FENRALIO;
                         }
                     case 30:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object30 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object30, reader);
@@ -412,7 +412,7 @@ using FENRALIO;
                         }
                     case 31:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object31 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object31, reader);
@@ -424,7 +424,7 @@ using FENRALIO;
                         }
                     case 32:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object32 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object32, reader);
@@ -436,7 +436,7 @@ using FENRALIO;
                         }
                     case 33:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object33 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object33, reader);
@@ -448,7 +448,7 @@ using FENRALIO;
                         }
                     case 34:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object34 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object34, reader);
@@ -460,7 +460,7 @@ using FENRALIO;
                         }
                     case 35:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object35 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object35, reader);
@@ -472,7 +472,7 @@ using FENRALIO;
                         }
                     case 36:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object36 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object36, reader);
@@ -484,7 +484,7 @@ using FENRALIO;
                         }
                     case 37:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object37 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object37, reader);
@@ -496,7 +496,7 @@ using FENRALIO;
                         }
                     case 38:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object38 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object38, reader);
@@ -508,7 +508,7 @@ using FENRALIO;
                         }
                     case 39:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object39 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object39, reader);
@@ -522,7 +522,7 @@ using FENRALIO;
                         }
                     case 40:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object40 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object40, reader);
@@ -534,7 +534,7 @@ using FENRALIO;
                         }
                     case 41:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object41 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object41, reader);
@@ -546,7 +546,7 @@ using FENRALIO;
                         }
                     case 42:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object42 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object42, reader);
@@ -558,7 +558,7 @@ using FENRALIO;
                         }
                     case 43:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object43 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object43, reader);
@@ -570,7 +570,7 @@ using FENRALIO;
                         }
                     case 44:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object44 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object44, reader);
@@ -582,7 +582,7 @@ using FENRALIO;
                         }
                     case 45:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object45 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object45, reader);
@@ -594,7 +594,7 @@ using FENRALIO;
                         }
                     case 46:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object46 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object46, reader);
@@ -606,7 +606,7 @@ using FENRALIO;
                         }
                     case 47:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object47 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object47, reader);
@@ -618,7 +618,7 @@ using FENRALIO;
                         }
                     case 48:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object48 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object48, reader);
@@ -632,7 +632,7 @@ using FENRALIO;
                         }
                     case 49:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object49 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object49, reader);
@@ -648,7 +648,7 @@ using FENRALIO;
                     // back a default instance, not null.
                     default:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillShowData object51 = new global::FENRALIO.DSkillShowData();
                                 ProtoBuf.ProtoReader.NoteObject(object51, reader);
@@ -664,7 +664,7 @@ using FENRALIO;
             }
             // Covers an empty message and the case where the loop never runs. A caller that passes
             // null always gets a non-null instance back, with every property left at its default.
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::FENRALIO.DSkillShowData object53 = new global::FENRALIO.DSkillShowData();
                 ProtoBuf.ProtoReader.NoteObject(object53, reader);
@@ -841,7 +841,7 @@ using FENRALIO;
                 {
                     case 1:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object1 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object1, reader);
@@ -853,7 +853,7 @@ using FENRALIO;
                         }
                     case 2:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object2 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object2, reader);
@@ -865,7 +865,7 @@ using FENRALIO;
                         }
                     case 3:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object3 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object3, reader);
@@ -913,7 +913,7 @@ using FENRALIO;
                         }
                     case 4:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object4 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object4, reader);
@@ -925,7 +925,7 @@ using FENRALIO;
                         }
                     case 5:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object5 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object5, reader);
@@ -937,7 +937,7 @@ using FENRALIO;
                         }
                     case 6:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object6 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object6, reader);
@@ -989,7 +989,7 @@ using FENRALIO;
                         }
                     case 7:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object7 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object7, reader);
@@ -1001,7 +1001,7 @@ using FENRALIO;
                         }
                     case 8:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object8 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object8, reader);
@@ -1013,7 +1013,7 @@ using FENRALIO;
                         }
                     case 9:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object9 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object9, reader);
@@ -1025,7 +1025,7 @@ using FENRALIO;
                         }
                     case 10:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object10 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object10, reader);
@@ -1037,7 +1037,7 @@ using FENRALIO;
                         }
                     case 11:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object11 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object11, reader);
@@ -1049,7 +1049,7 @@ using FENRALIO;
                         }
                     case 12:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object12 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object12, reader);
@@ -1061,7 +1061,7 @@ using FENRALIO;
                         }
                     case 13:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object13 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object13, reader);
@@ -1073,7 +1073,7 @@ using FENRALIO;
                         }
                     case 14:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object14 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object14, reader);
@@ -1085,7 +1085,7 @@ using FENRALIO;
                         }
                     case 15:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object15 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object15, reader);
@@ -1097,7 +1097,7 @@ using FENRALIO;
                         }
                     case 16:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object16 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object16, reader);
@@ -1109,7 +1109,7 @@ using FENRALIO;
                         }
                     case 17:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object17 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object17, reader);
@@ -1121,7 +1121,7 @@ using FENRALIO;
                         }
                     case 18:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object18 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object18, reader);
@@ -1135,7 +1135,7 @@ using FENRALIO;
                     // Their values are dropped, so writing the record back out leaves them off.
                     default:
                         {
-                            if ((object)obj == null)
+                            if (obj == null)
                             {
                                 global::FENRALIO.DSkillTextData object19 = new global::FENRALIO.DSkillTextData();
                                 ProtoBuf.ProtoReader.NoteObject(object19, reader);
@@ -1148,7 +1148,7 @@ using FENRALIO;
             }
             // A message with no fields gives back a default DSkillTextData. The category and icon
             // are then whatever the class leaves them at, not a value taken from the stream.
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::FENRALIO.DSkillTextData object20 = new global::FENRALIO.DSkillTextData();
                 ProtoBuf.ProtoReader.NoteObject(object20, reader);

@@ -491,9 +491,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	{
 		// Only the exact type is accepted. A derived instance is rejected because this writer
 		// knows only the base field layout, and writing it would silently drop any subclass data.
-		if (((object)instance).GetType() != typeof(global::FENRALIO.DSocialDungeonData))
+		if (instance.GetType() != typeof(global::FENRALIO.DSocialDungeonData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DSocialDungeonData), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DSocialDungeonData), instance.GetType());
 		}
 		string alias = instance.Alias;
 		// A null Alias writes nothing at all, so on read it stays at the object's default rather

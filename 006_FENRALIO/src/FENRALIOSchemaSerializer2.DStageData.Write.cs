@@ -14,8 +14,8 @@ public sealed partial class FENRALIOSchemaSerializer2:TypeModel {
     // before any bytes are written. The check compares Type objects by reference, so it passes
     // only for exactly DStageData. Any subclass is rejected, because this method writes only the
     // fields declared here and would silently drop a subclass's extra members.
-    if ((object)(((object)data).GetType())!=(object)(typeof(FENRALIO.DStageData))) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStageData), ((object)data).GetType());
+    if (data.GetType() != (object)(typeof(FENRALIO.DStageData))) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStageData), data.GetType());
     }
     // alias is prefixed with @ in the source, and the member name is used as it stands.
     String stageAlias=data.@alias;

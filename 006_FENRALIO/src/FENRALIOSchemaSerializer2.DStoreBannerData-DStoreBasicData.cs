@@ -10,9 +10,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         // Exact type match is required, so a subclass instance throws rather than being written
         // with only the base fields. Any derived data would otherwise be silently lost on the
         // wire.
-        if ((object)((object)value).GetType() != (object)typeof(FENRALIO.DStoreBannerData))
+        if (value.GetType() != (object)typeof(FENRALIO.DStoreBannerData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStoreBannerData), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStoreBannerData), value.GetType());
         }
 
         System.Int32 id = value.Id;
@@ -143,7 +143,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                             // still loads. Creating the object here keeps the
                                             // non-null return rule even for a message made only of
                                             // unknown fields.
-                                            if ((object)value == null)
+                                            if (value == null)
                                             {
                                                 value = new FENRALIO.DStoreBannerData();
                                                 ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -154,7 +154,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                         }
                                     }
 
-                                    if ((object)value == null)
+                                    if (value == null)
                                     {
                                         value = new FENRALIO.DStoreBannerData();
                                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -165,7 +165,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                     continue;
                                 }
 
-                                if ((object)value == null)
+                                if (value == null)
                                 {
                                     value = new FENRALIO.DStoreBannerData();
                                     ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -176,7 +176,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                 continue;
                             }
 
-                            if ((object)value == null)
+                            if (value == null)
                             {
                                 value = new FENRALIO.DStoreBannerData();
                                 ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -193,7 +193,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             continue;
                         }
 
-                        if ((object)value == null)
+                        if (value == null)
                         {
                             value = new FENRALIO.DStoreBannerData();
                             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -204,7 +204,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                         continue;
                     }
 
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new FENRALIO.DStoreBannerData();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -215,7 +215,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                     continue;
                 }
 
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new FENRALIO.DStoreBannerData();
                     ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -283,7 +283,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 continue;
             }
 
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new FENRALIO.DStoreBannerData();
                 ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -295,7 +295,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 
         // This covers a message with no fields at all, for example a zero-length payload. The
         // caller always gets an instance, never null.
-        if ((object)value == null)
+        if (value == null)
         {
             value = new FENRALIO.DStoreBannerData();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -313,9 +313,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
     {
         // As with the banner type, a derived instance throws instead of being written as the base
         // type.
-        if ((object)((object)value).GetType() != (object)typeof(FENRALIO.DStoreBasicData))
+        if (value.GetType() != (object)typeof(FENRALIO.DStoreBasicData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStoreBasicData), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DStoreBasicData), value.GetType());
         }
 
         // Alias is tag 1 here but Id is tag 2, unlike the banner type where Id is tag 1. Tags are
@@ -466,7 +466,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                                         if (field != 16)
                                                                         {
                                                                             {
-                                                                                if ((object)value == null)
+                                                                                if (value == null)
                                                                                 {
                                                                                     value = new FENRALIO.DStoreBasicData();
                                                                                     ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -477,7 +477,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                                             }
                                                                         }
 
-                                                                        if ((object)value == null)
+                                                                        if (value == null)
                                                                         {
                                                                             value = new FENRALIO.DStoreBasicData();
                                                                             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -488,7 +488,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                                         continue;
                                                                     }
 
-                                                                    if ((object)value == null)
+                                                                    if (value == null)
                                                                     {
                                                                         value = new FENRALIO.DStoreBasicData();
                                                                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -499,7 +499,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                                     continue;
                                                                 }
 
-                                                                if ((object)value == null)
+                                                                if (value == null)
                                                                 {
                                                                     value = new FENRALIO.DStoreBasicData();
                                                                     ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -510,7 +510,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                                 continue;
                                                             }
 
-                                                            if ((object)value == null)
+                                                            if (value == null)
                                                             {
                                                                 value = new FENRALIO.DStoreBasicData();
                                                                 ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -521,7 +521,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                             continue;
                                                         }
 
-                                                        if ((object)value == null)
+                                                        if (value == null)
                                                         {
                                                             value = new FENRALIO.DStoreBasicData();
                                                             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -532,7 +532,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                         continue;
                                                     }
 
-                                                    if ((object)value == null)
+                                                    if (value == null)
                                                     {
                                                         value = new FENRALIO.DStoreBasicData();
                                                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -543,7 +543,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                     continue;
                                                 }
 
-                                                if ((object)value == null)
+                                                if (value == null)
                                                 {
                                                     value = new FENRALIO.DStoreBasicData();
                                                     ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -554,7 +554,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                                 continue;
                                             }
 
-                                            if ((object)value == null)
+                                            if (value == null)
                                             {
                                                 value = new FENRALIO.DStoreBasicData();
                                                 ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -565,7 +565,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                             continue;
                                         }
 
-                                        if ((object)value == null)
+                                        if (value == null)
                                         {
                                             value = new FENRALIO.DStoreBasicData();
                                             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -583,7 +583,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                         continue;
                                     }
 
-                                    if ((object)value == null)
+                                    if (value == null)
                                     {
                                         value = new FENRALIO.DStoreBasicData();
                                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -615,7 +615,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                     continue;
                                 }
 
-                                if ((object)value == null)
+                                if (value == null)
                                 {
                                     value = new FENRALIO.DStoreBasicData();
                                     ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -630,7 +630,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                                 continue;
                             }
 
-                            if ((object)value == null)
+                            if (value == null)
                             {
                                 value = new FENRALIO.DStoreBasicData();
                                 ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -641,7 +641,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                             continue;
                         }
 
-                        if ((object)value == null)
+                        if (value == null)
                         {
                             value = new FENRALIO.DStoreBasicData();
                             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -664,7 +664,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                         continue;
                     }
 
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new FENRALIO.DStoreBasicData();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -675,7 +675,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                     continue;
                 }
 
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new FENRALIO.DStoreBasicData();
                     ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -686,7 +686,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 continue;
             }
 
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new FENRALIO.DStoreBasicData();
                 ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -701,7 +701,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 
         // With no fields read, this returns a default instance, so an empty payload gives a store
         // with all flags false and null strings.
-        if ((object)value == null)
+        if (value == null)
         {
             value = new FENRALIO.DStoreBasicData();
             ProtoBuf.ProtoReader.NoteObject(value, reader);

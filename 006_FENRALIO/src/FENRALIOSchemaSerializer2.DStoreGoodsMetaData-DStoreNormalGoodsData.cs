@@ -150,7 +150,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 		private static void Write(global::FENRALIO.DStoreGroupData value, ProtoBuf.ProtoWriter dest) {
 				// Only the exact type is written; a subclass is rejected because its extra members
 				// would have no field numbers here and would be lost.
-				if (((object)value).GetType() != typeof(global::FENRALIO.DStoreGroupData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreGroupData), ((object)value).GetType());
+				if (value.GetType() != typeof(global::FENRALIO.DStoreGroupData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreGroupData), value.GetType());
 				int num = value.Id;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
@@ -161,22 +161,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// with the matching Read cases.
 				switch( val )
 				{
-					case global::FENRALIO.EALStoreGroupType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreGroupType.Luxury: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALStoreGroupType.Honor: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALStoreGroupType.TradingPost: ProtoWriter.WriteInt32((int)3, dest); break;
-					case global::FENRALIO.EALStoreGroupType.Secret: ProtoWriter.WriteInt32((int)4, dest); break;
-					case global::FENRALIO.EALStoreGroupType.VipLounge: ProtoWriter.WriteInt32((int)5, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionStarter: ProtoWriter.WriteInt32((int)6, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionGrowth: ProtoWriter.WriteInt32((int)7, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light: ProtoWriter.WriteInt32((int)8, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water: ProtoWriter.WriteInt32((int)9, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree: ProtoWriter.WriteInt32((int)10, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark: ProtoWriter.WriteInt32((int)11, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire: ProtoWriter.WriteInt32((int)12, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate: ProtoWriter.WriteInt32((int)13, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy: ProtoWriter.WriteInt32((int)14, dest); break;
-					case global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend: ProtoWriter.WriteInt32((int)15, dest); break;
+					case global::FENRALIO.EALStoreGroupType.None: ProtoWriter.WriteInt32(0, dest); break;
+					case global::FENRALIO.EALStoreGroupType.Luxury: ProtoWriter.WriteInt32(1, dest); break;
+					case global::FENRALIO.EALStoreGroupType.Honor: ProtoWriter.WriteInt32(2, dest); break;
+					case global::FENRALIO.EALStoreGroupType.TradingPost: ProtoWriter.WriteInt32(3, dest); break;
+					case global::FENRALIO.EALStoreGroupType.Secret: ProtoWriter.WriteInt32(4, dest); break;
+					case global::FENRALIO.EALStoreGroupType.VipLounge: ProtoWriter.WriteInt32(5, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionStarter: ProtoWriter.WriteInt32(6, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionGrowth: ProtoWriter.WriteInt32(7, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light: ProtoWriter.WriteInt32(8, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water: ProtoWriter.WriteInt32(9, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree: ProtoWriter.WriteInt32(10, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark: ProtoWriter.WriteInt32(11, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire: ProtoWriter.WriteInt32(12, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate: ProtoWriter.WriteInt32(13, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy: ProtoWriter.WriteInt32(14, dest); break;
+					case global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend: ProtoWriter.WriteInt32(15, dest); break;
 					// A StoreGroupType value outside the listed members throws instead of writing
 					// an unknown number the reader would later reject.
 					default: ProtoWriter.ThrowEnumException(dest, val); break;
@@ -185,15 +185,15 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				switch( val2 )
 				{
-					case global::FENRALIO.EALStoreLayoutType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.General: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.Package_Type1: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.Package_Type2: ProtoWriter.WriteInt32((int)3, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Light: ProtoWriter.WriteInt32((int)4, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Water: ProtoWriter.WriteInt32((int)5, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Tree: ProtoWriter.WriteInt32((int)6, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Dark: ProtoWriter.WriteInt32((int)7, dest); break;
-					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Fire: ProtoWriter.WriteInt32((int)8, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.None: ProtoWriter.WriteInt32(0, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.General: ProtoWriter.WriteInt32(1, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type1: ProtoWriter.WriteInt32(2, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type2: ProtoWriter.WriteInt32(3, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Light: ProtoWriter.WriteInt32(4, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Water: ProtoWriter.WriteInt32(5, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Tree: ProtoWriter.WriteInt32(6, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Dark: ProtoWriter.WriteInt32(7, dest); break;
+					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Fire: ProtoWriter.WriteInt32(8, dest); break;
 					// Same rule for layout types: only the nine listed values, 0 to 8, can be
 					// written.
 					default: ProtoWriter.ThrowEnumException(dest, val2); break;
@@ -307,7 +307,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 		/// </summary>
 		private static void Write(global::FENRALIO.DStoreNormalGoodsData value, ProtoBuf.ProtoWriter dest) {
 				// As with groups, subclasses are refused so no data silently goes unwritten.
-				if (((object)value).GetType() != typeof(global::FENRALIO.DStoreNormalGoodsData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreNormalGoodsData), ((object)value).GetType());
+				if (value.GetType() != typeof(global::FENRALIO.DStoreNormalGoodsData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreNormalGoodsData), value.GetType());
 				int val = value.GoodsId;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
@@ -323,9 +323,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// written as ITEM.
 				switch( val4 )
 				{
-					case global::FENRALIO.EALRewardMemberType.Item: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int)2, dest); break;
+					case global::FENRALIO.EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+					case global::FENRALIO.EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+					case global::FENRALIO.EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val4); break;
 				}
 				string str = value.GoodsValue;
@@ -342,8 +342,8 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// AmountType is only COUNT (0) or TIME (1); anything else throws.
 				switch( val5 )
 				{
-					case global::FENRALIO.EALStoreAmountType.Count: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreAmountType.Max: ProtoWriter.WriteInt32((int)1, dest); break;
+					case global::FENRALIO.EALStoreAmountType.Count: ProtoWriter.WriteInt32(0, dest); break;
+					case global::FENRALIO.EALStoreAmountType.Max: ProtoWriter.WriteInt32(1, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val5); break;
 				}
 				int val6 = value.Count;
@@ -361,13 +361,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// written as GEM.
 				switch( val9 )
 				{
-					case global::FENRALIO.EALCurrencyType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALCurrencyType.Gold: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALCurrencyType.Gem: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALCurrencyType.Aether: ProtoWriter.WriteInt32((int)3, dest); break;
-					case global::FENRALIO.EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32((int)4, dest); break;
-					case global::FENRALIO.EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32((int)5, dest); break;
-					case global::FENRALIO.EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32((int)6, dest); break;
+					case global::FENRALIO.EALCurrencyType.None: ProtoWriter.WriteInt32(0, dest); break;
+					case global::FENRALIO.EALCurrencyType.Gold: ProtoWriter.WriteInt32(1, dest); break;
+					case global::FENRALIO.EALCurrencyType.Gem: ProtoWriter.WriteInt32(2, dest); break;
+					case global::FENRALIO.EALCurrencyType.Aether: ProtoWriter.WriteInt32(3, dest); break;
+					case global::FENRALIO.EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32(4, dest); break;
+					case global::FENRALIO.EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32(5, dest); break;
+					case global::FENRALIO.EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32(6, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val9); break;
 				}
 				string str2 = value.PriceItem;
@@ -437,10 +437,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// value throws.
 				switch( val24 )
 				{
-					case global::FENRALIO.EALStoreGoodsTagType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-					case global::FENRALIO.EALStoreGoodsTagType.Discount: ProtoWriter.WriteInt32((int)1, dest); break;
-					case global::FENRALIO.EALStoreGoodsTagType.Hot: ProtoWriter.WriteInt32((int)2, dest); break;
-					case global::FENRALIO.EALStoreGoodsTagType.New: ProtoWriter.WriteInt32((int)3, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.None: ProtoWriter.WriteInt32(0, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.Discount: ProtoWriter.WriteInt32(1, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.Hot: ProtoWriter.WriteInt32(2, dest); break;
+					case global::FENRALIO.EALStoreGoodsTagType.New: ProtoWriter.WriteInt32(3, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val24); break;
 				}
 		}

@@ -279,9 +279,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         {
             // Only the exact type is allowed. A subclass would carry members this method does not
             // write, so it is rejected rather than silently truncated.
-            if (((object)instance).GetType() != (object)typeof(FENRALIO.DTriggerGroupData))
+            if (instance.GetType() != (object)typeof(FENRALIO.DTriggerGroupData))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DTriggerGroupData), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DTriggerGroupData), instance.GetType());
             }
             string _group = instance.group;
             if (_group != null)
@@ -431,9 +431,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         private static void Write(FENRALIO.DTutorial2Data instance, ProtoBuf.ProtoWriter dest)
         {
             // This exact-type check matches the other writers; subclasses are refused.
-            if (((object)instance).GetType() != (object)typeof(FENRALIO.DTutorial2Data))
+            if (instance.GetType() != (object)typeof(FENRALIO.DTutorial2Data))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DTutorial2Data), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DTutorial2Data), instance.GetType());
             }
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             int value = instance.Id;
@@ -485,9 +485,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(FENRALIO.DTutorialData instance, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != (object)typeof(FENRALIO.DTutorialData))
+            if (instance.GetType() != (object)typeof(FENRALIO.DTutorialData))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DTutorialData), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DTutorialData), instance.GetType());
             }
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             int value = instance.Step;
@@ -516,7 +516,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)_StageType);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, _StageType);
             }
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             FENRALIO.EALTutorialUIType _UIType = instance.UIType;
@@ -528,7 +528,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)_UIType);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, _UIType);
             }
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             FENRALIO.EALTutorialLobbyPageType _UIPage = instance.UIPage;
@@ -540,7 +540,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)_UIPage);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, _UIPage);
             }
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             // UIOverlay is written as a plain int with no range check.

@@ -58,7 +58,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                     var obj = new FENRALIO.DVisualNovelData();
                     // The new record is registered with the reader as soon as it exists, before
                     // any field is stored on it.
-                    ProtoReader.NoteObject((object)obj, reader);
+                    ProtoReader.NoteObject(obj, reader);
                     value = obj;
                 }
                 
@@ -78,7 +78,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 if (value == null)
                 {
                     var obj = new FENRALIO.DVisualNovelData();
-                    ProtoReader.NoteObject((object)obj, reader);
+                    ProtoReader.NoteObject(obj, reader);
                     value = obj;
                 }
                 
@@ -96,7 +96,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 if (value == null)
                 {
                     var obj = new FENRALIO.DVisualNovelData();
-                    ProtoReader.NoteObject((object)obj, reader);
+                    ProtoReader.NoteObject(obj, reader);
                     value = obj;
                 }
                 
@@ -114,7 +114,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 if (value == null)
                 {
                     var obj = new FENRALIO.DVisualNovelData();
-                    ProtoReader.NoteObject((object)obj, reader);
+                    ProtoReader.NoteObject(obj, reader);
                     value = obj;
                 }
 
@@ -129,7 +129,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
             if (value == null)
             {
                 var obj = new FENRALIO.DVisualNovelData();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 value = obj;
             }
 
@@ -140,7 +140,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         if (value == null)
         {
             var obj = new FENRALIO.DVisualNovelData();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             value = obj;
         }
 
