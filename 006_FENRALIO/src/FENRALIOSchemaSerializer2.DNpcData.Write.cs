@@ -34,87 +34,80 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         ProtoWriter.WriteInt32(local1, dest);
         EALRace local2 = sourceObj.Race;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        EALRace local3 = local2;
         // Race has exactly one accepted value: only Invalid is written, as 0, and every other
         // EALRace value raises the enum exception. The header for field 4 has already been written
         // when that happens, so the output is left partly written, ending in a field header with
         // no value after it.
-        if(local3 == EALRace.Human) {ProtoWriter.WriteInt32(0, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local3);}
+        if(local2 == EALRace.Human) {ProtoWriter.WriteInt32(0, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local2);}
         EALGender local4 = sourceObj.Gender;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        EALGender local5 = local4;
         // Only Male, written as 0, and Female, written as 1, are accepted. Any other gender value
         // stops the write.
-        if(local5 == EALGender.Male) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local5 == EALGender.Female) {ProtoWriter.WriteInt32(1, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local5);}
+        if(local4 == EALGender.Male) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local4 == EALGender.Female) {ProtoWriter.WriteInt32(1, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local4);}
         EALClass local6 = sourceObj.Class;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        EALClass local7 = local6;
         // Class codes run 0 to 11 in the order shown, from Invalid as 0 to Student as 11.
         // Reordering these branches changes the meaning of every stored record.
-        if(local7 == EALClass.None) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local7 == EALClass.Templar) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local7 == EALClass.Gladiator) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local7 == EALClass.Assassin) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local7 == EALClass.Ranger) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local7 == EALClass.Sorcerer) {ProtoWriter.WriteInt32(5, dest);}
-        else if(local7 == EALClass.Spiritmaster) {ProtoWriter.WriteInt32(6, dest);}
-        else if(local7 == EALClass.Chanter) {ProtoWriter.WriteInt32(7, dest);}
-        else if(local7 == EALClass.Cleric) {ProtoWriter.WriteInt32(8, dest);}
-        else if(local7 == EALClass.Rider) {ProtoWriter.WriteInt32(9, dest);}
-        else if(local7 == EALClass.ShootingStar) {ProtoWriter.WriteInt32(10, dest);}
-        else if(local7 == EALClass.Muse) {ProtoWriter.WriteInt32(11, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local7);}
+        if(local6 == EALClass.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local6 == EALClass.Templar) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local6 == EALClass.Gladiator) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local6 == EALClass.Assassin) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local6 == EALClass.Ranger) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local6 == EALClass.Sorcerer) {ProtoWriter.WriteInt32(5, dest);}
+        else if(local6 == EALClass.Spiritmaster) {ProtoWriter.WriteInt32(6, dest);}
+        else if(local6 == EALClass.Chanter) {ProtoWriter.WriteInt32(7, dest);}
+        else if(local6 == EALClass.Cleric) {ProtoWriter.WriteInt32(8, dest);}
+        else if(local6 == EALClass.Rider) {ProtoWriter.WriteInt32(9, dest);}
+        else if(local6 == EALClass.ShootingStar) {ProtoWriter.WriteInt32(10, dest);}
+        else if(local6 == EALClass.Muse) {ProtoWriter.WriteInt32(11, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local6);}
         int local8 = sourceObj.StatAlias;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local8, dest);
         EALNpcBalanceType local9 = sourceObj.NpcBalanceType;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        EALNpcBalanceType local10 = local9;
         // Balance types are written as 0 for Invalid up to 8 for NpcCustom3. The code for each
         // value is fixed by its branch, not by the enum's declared value.
-        if(local10 == EALNpcBalanceType.None) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local10 == EALNpcBalanceType.Weakest) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local10 == EALNpcBalanceType.Weak) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local10 == EALNpcBalanceType.Regular) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local10 == EALNpcBalanceType.Strong) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local10 == EALNpcBalanceType.Elite) {ProtoWriter.WriteInt32(5, dest);}
-        else if(local10 == EALNpcBalanceType.Boss) {ProtoWriter.WriteInt32(6, dest);}
-        else if(local10 == EALNpcBalanceType.EnemyHero) {ProtoWriter.WriteInt32(7, dest);}
-        else if(local10 == EALNpcBalanceType.TrialHero) {ProtoWriter.WriteInt32(8, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local10);}
+        if(local9 == EALNpcBalanceType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local9 == EALNpcBalanceType.Weakest) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local9 == EALNpcBalanceType.Weak) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local9 == EALNpcBalanceType.Regular) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local9 == EALNpcBalanceType.Strong) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local9 == EALNpcBalanceType.Elite) {ProtoWriter.WriteInt32(5, dest);}
+        else if(local9 == EALNpcBalanceType.Boss) {ProtoWriter.WriteInt32(6, dest);}
+        else if(local9 == EALNpcBalanceType.EnemyHero) {ProtoWriter.WriteInt32(7, dest);}
+        else if(local9 == EALNpcBalanceType.TrialHero) {ProtoWriter.WriteInt32(8, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local9);}
         EALRole local11 = sourceObj.Role;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        EALRole local12 = local11;
         // Role codes are Invalid 0, Normal 1, Leader 2, Member 3 and Summoned 4. Any other role
         // raises the exception after the field 9 header has been written.
-        if(local12 == EALRole.None) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local12 == EALRole.Tanker) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local12 == EALRole.MeleeDPS) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local12 == EALRole.RangeDPS) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local12 == EALRole.Supporter) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local12);}
+        if(local11 == EALRole.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local11 == EALRole.Tanker) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local11 == EALRole.MeleeDPS) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local11 == EALRole.RangeDPS) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local11 == EALRole.Supporter) {ProtoWriter.WriteInt32(4, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local11);}
         EALCharacterType local13 = sourceObj.Type;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-        EALCharacterType local14 = local13;
         // Character types are written as 0 to 4, from Invalid to STRUCT.
-        if(local14 == EALCharacterType.Hero) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local14 == EALCharacterType.Boss) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local14 == EALCharacterType.MiddleBoss) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local14 == EALCharacterType.Elite) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local14 == EALCharacterType.RaidBoss) {ProtoWriter.WriteInt32(4, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local14);}
+        if(local13 == EALCharacterType.Hero) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local13 == EALCharacterType.Boss) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local13 == EALCharacterType.MiddleBoss) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local13 == EALCharacterType.Elite) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local13 == EALCharacterType.RaidBoss) {ProtoWriter.WriteInt32(4, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local13);}
         EALDamageType local15 = sourceObj.DamageType;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-        EALDamageType local16 = local15;
         // The wire codes are fixed in this method and do not follow the declared enum numbers.
         // This is the first map with no Invalid member: Hp is written as 0 and Mp as 1. A reader
         // that takes 0 to mean "unset" will read it as Hp.
-        if(local16 == EALDamageType.Physical) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local16 == EALDamageType.Magic) {ProtoWriter.WriteInt32(1, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local16);}
+        if(local15 == EALDamageType.Physical) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local15 == EALDamageType.Magic) {ProtoWriter.WriteInt32(1, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local15);}
         int local17 = sourceObj.AggroMultiply;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local17, dest);
@@ -134,15 +127,14 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         }
         EALAttribute local20 = sourceObj.Attribute;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-        EALAttribute local21 = local20;
         // Attribute has no Invalid entry here, so NONE is written as 0 and DARK as 5.
-        if(local21 == EALAttribute.Fire) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local21 == EALAttribute.Water) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local21 == EALAttribute.Tree) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local21 == EALAttribute.Light) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local21 == EALAttribute.Dark) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local21 == EALAttribute.All) {ProtoWriter.WriteInt32(5, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local21);}
+        if(local20 == EALAttribute.Fire) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local20 == EALAttribute.Water) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local20 == EALAttribute.Tree) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local20 == EALAttribute.Light) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local20 == EALAttribute.Dark) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local20 == EALAttribute.All) {ProtoWriter.WriteInt32(5, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local20);}
         int local22 = sourceObj.Name;
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local22, dest);
@@ -359,11 +351,10 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         ProtoWriter.WriteInt32(local74, dest);
         EALHudSkillChangeType local75 = sourceObj.SkillHudChangeType;
         ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
-        EALHudSkillChangeType local76 = local75;
         // ALL is written as 0 and DETECTION as 1. Any other change type raises the exception.
-        if(local76 == EALHudSkillChangeType.None) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local76 == EALHudSkillChangeType.FullPP) {ProtoWriter.WriteInt32(1, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local76);}
+        if(local75 == EALHudSkillChangeType.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local75 == EALHudSkillChangeType.FullPP) {ProtoWriter.WriteInt32(1, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local75);}
         int local77 = sourceObj.SkillHudChange;
         ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
         ProtoWriter.WriteInt32(local77, dest);
@@ -420,123 +411,122 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         ProtoWriter.WriteBoolean(local91, dest);
         EALFlag local92 = sourceObj.RaidSubUITrigger;
         ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
-        EALFlag local93 = local92;
         // RaidSubUITrigger uses a 110-entry map. DYNAMIC_1 to DYNAMIC_16 are written as 0 to 15,
         // and each STATIC_n is written as n + 15. For example, STATIC_1_NONE becomes 16 and
         // STATIC_94_SONG_OF_EMERGENCY_NEEDY becomes 109. A new flag must get the next free code,
         // 110, and existing codes must never be renumbered, because stored records keep these
         // numbers.
-        if(local93 == EALFlag.None) {ProtoWriter.WriteInt32(0, dest);}
-        else if(local93 == EALFlag.Buff) {ProtoWriter.WriteInt32(1, dest);}
-        else if(local93 == EALFlag.Debuff) {ProtoWriter.WriteInt32(2, dest);}
-        else if(local93 == EALFlag.Casting) {ProtoWriter.WriteInt32(3, dest);}
-        else if(local93 == EALFlag.Channeling) {ProtoWriter.WriteInt32(4, dest);}
-        else if(local93 == EALFlag.Knockback) {ProtoWriter.WriteInt32(5, dest);}
-        else if(local93 == EALFlag.Stun) {ProtoWriter.WriteInt32(6, dest);}
-        else if(local93 == EALFlag.Down) {ProtoWriter.WriteInt32(7, dest);}
-        else if(local93 == EALFlag.Swoon) {ProtoWriter.WriteInt32(8, dest);}
-        else if(local93 == EALFlag.Confuse) {ProtoWriter.WriteInt32(9, dest);}
-        else if(local93 == EALFlag.Kneel) {ProtoWriter.WriteInt32(10, dest);}
-        else if(local93 == EALFlag.Air) {ProtoWriter.WriteInt32(11, dest);}
-        else if(local93 == EALFlag.Air2) {ProtoWriter.WriteInt32(12, dest);}
-        else if(local93 == EALFlag.AirBind) {ProtoWriter.WriteInt32(13, dest);}
-        else if(local93 == EALFlag.Silence) {ProtoWriter.WriteInt32(14, dest);}
-        else if(local93 == EALFlag.Sleep) {ProtoWriter.WriteInt32(15, dest);}
-        else if(local93 == EALFlag.Snare) {ProtoWriter.WriteInt32(16, dest);}
-        else if(local93 == EALFlag.Bleeding) {ProtoWriter.WriteInt32(17, dest);}
-        else if(local93 == EALFlag.Frozen) {ProtoWriter.WriteInt32(18, dest);}
-        else if(local93 == EALFlag.Berserk) {ProtoWriter.WriteInt32(19, dest);}
-        else if(local93 == EALFlag.Defend) {ProtoWriter.WriteInt32(20, dest);}
-        else if(local93 == EALFlag.Fire) {ProtoWriter.WriteInt32(21, dest);}
-        else if(local93 == EALFlag.Ice) {ProtoWriter.WriteInt32(22, dest);}
-        else if(local93 == EALFlag.Wind) {ProtoWriter.WriteInt32(23, dest);}
-        else if(local93 == EALFlag.Earth) {ProtoWriter.WriteInt32(24, dest);}
-        else if(local93 == EALFlag.Caster1) {ProtoWriter.WriteInt32(25, dest);}
-        else if(local93 == EALFlag.Caster2) {ProtoWriter.WriteInt32(26, dest);}
-        else if(local93 == EALFlag.Caster3) {ProtoWriter.WriteInt32(27, dest);}
-        else if(local93 == EALFlag.Caster4) {ProtoWriter.WriteInt32(28, dest);}
-        else if(local93 == EALFlag.Caster5) {ProtoWriter.WriteInt32(29, dest);}
-        else if(local93 == EALFlag.Caster6) {ProtoWriter.WriteInt32(30, dest);}
-        else if(local93 == EALFlag.Dungeon_MinionUnitType1) {ProtoWriter.WriteInt32(31, dest);}
-        else if(local93 == EALFlag.Dungeon_MinionUnitType2) {ProtoWriter.WriteInt32(32, dest);}
-        else if(local93 == EALFlag.Dungeon_MinionUnitType3) {ProtoWriter.WriteInt32(33, dest);}
-        else if(local93 == EALFlag.Dungeon_MinionUnitType4) {ProtoWriter.WriteInt32(34, dest);}
-        else if(local93 == EALFlag.Dungeon_MinionUnitType5) {ProtoWriter.WriteInt32(35, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag1) {ProtoWriter.WriteInt32(36, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag2) {ProtoWriter.WriteInt32(37, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag3) {ProtoWriter.WriteInt32(38, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag4) {ProtoWriter.WriteInt32(39, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag5) {ProtoWriter.WriteInt32(40, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag6) {ProtoWriter.WriteInt32(41, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag7) {ProtoWriter.WriteInt32(42, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag8) {ProtoWriter.WriteInt32(43, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag9) {ProtoWriter.WriteInt32(44, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag10) {ProtoWriter.WriteInt32(45, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag11) {ProtoWriter.WriteInt32(46, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag12) {ProtoWriter.WriteInt32(47, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag13) {ProtoWriter.WriteInt32(48, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag14) {ProtoWriter.WriteInt32(49, dest);}
-        else if(local93 == EALFlag.Raid_TriggerFlag15) {ProtoWriter.WriteInt32(50, dest);}
-        else if(local93 == EALFlag.Raid_SubUITrigger_Child1) {ProtoWriter.WriteInt32(51, dest);}
-        else if(local93 == EALFlag.Raid_SubUITrigger_Child2) {ProtoWriter.WriteInt32(52, dest);}
-        else if(local93 == EALFlag.Raid_SubUITrigger_Child3) {ProtoWriter.WriteInt32(53, dest);}
-        else if(local93 == EALFlag.Raid_SubUITrigger_Child4) {ProtoWriter.WriteInt32(54, dest);}
-        else if(local93 == EALFlag.Linker) {ProtoWriter.WriteInt32(55, dest);}
-        else if(local93 == EALFlag.Linked) {ProtoWriter.WriteInt32(56, dest);}
-        else if(local93 == EALFlag.BlockUseSkill) {ProtoWriter.WriteInt32(57, dest);}
-        else if(local93 == EALFlag.Unlink) {ProtoWriter.WriteInt32(58, dest);}
-        else if(local93 == EALFlag.System_BlockMove) {ProtoWriter.WriteInt32(59, dest);}
-        else if(local93 == EALFlag.TutorialFlag1) {ProtoWriter.WriteInt32(60, dest);}
-        else if(local93 == EALFlag.TriggerFlag1) {ProtoWriter.WriteInt32(61, dest);}
-        else if(local93 == EALFlag.Mod_Defense_Flag1) {ProtoWriter.WriteInt32(62, dest);}
-        else if(local93 == EALFlag.Explosion1) {ProtoWriter.WriteInt32(63, dest);}
-        else if(local93 == EALFlag.Explosion2) {ProtoWriter.WriteInt32(64, dest);}
-        else if(local93 == EALFlag.Explosion3) {ProtoWriter.WriteInt32(65, dest);}
-        else if(local93 == EALFlag.Cloak) {ProtoWriter.WriteInt32(66, dest);}
-        else if(local93 == EALFlag.CloakDetected) {ProtoWriter.WriteInt32(67, dest);}
-        else if(local93 == EALFlag.Combo) {ProtoWriter.WriteInt32(68, dest);}
-        else if(local93 == EALFlag.Text_TriggerFlag1) {ProtoWriter.WriteInt32(69, dest);}
-        else if(local93 == EALFlag.Text_TriggerFlag2) {ProtoWriter.WriteInt32(70, dest);}
-        else if(local93 == EALFlag.Text_TriggerFlag3) {ProtoWriter.WriteInt32(71, dest);}
-        else if(local93 == EALFlag.Text_TriggerFlag4) {ProtoWriter.WriteInt32(72, dest);}
-        else if(local93 == EALFlag.Text_TriggerFlag5) {ProtoWriter.WriteInt32(73, dest);}
-        else if(local93 == EALFlag.Epic_Trigger1) {ProtoWriter.WriteInt32(74, dest);}
-        else if(local93 == EALFlag.Epic_Trigger2) {ProtoWriter.WriteInt32(75, dest);}
-        else if(local93 == EALFlag.Epic_Trigger3) {ProtoWriter.WriteInt32(76, dest);}
-        else if(local93 == EALFlag.Epic_Trigger4) {ProtoWriter.WriteInt32(77, dest);}
-        else if(local93 == EALFlag.Epic_Trigger5) {ProtoWriter.WriteInt32(78, dest);}
-        else if(local93 == EALFlag.Mode_Trigger1) {ProtoWriter.WriteInt32(79, dest);}
-        else if(local93 == EALFlag.Mode_Trigger2) {ProtoWriter.WriteInt32(80, dest);}
-        else if(local93 == EALFlag.Mode_Trigger3) {ProtoWriter.WriteInt32(81, dest);}
-        else if(local93 == EALFlag.Mode_Trigger4) {ProtoWriter.WriteInt32(82, dest);}
-        else if(local93 == EALFlag.Mode_Trigger5) {ProtoWriter.WriteInt32(83, dest);}
-        else if(local93 == EALFlag.Bomb) {ProtoWriter.WriteInt32(84, dest);}
-        else if(local93 == EALFlag.Barrier) {ProtoWriter.WriteInt32(85, dest);}
-        else if(local93 == EALFlag.Barrier2) {ProtoWriter.WriteInt32(86, dest);}
-        else if(local93 == EALFlag.Barrier3) {ProtoWriter.WriteInt32(87, dest);}
-        else if(local93 == EALFlag.Patience) {ProtoWriter.WriteInt32(88, dest);}
-        else if(local93 == EALFlag.Reflect) {ProtoWriter.WriteInt32(89, dest);}
-        else if(local93 == EALFlag.Stigma) {ProtoWriter.WriteInt32(90, dest);}
-        else if(local93 == EALFlag.Mark) {ProtoWriter.WriteInt32(91, dest);}
-        else if(local93 == EALFlag.Injury) {ProtoWriter.WriteInt32(92, dest);}
-        else if(local93 == EALFlag.Spell) {ProtoWriter.WriteInt32(93, dest);}
-        else if(local93 == EALFlag.Curse) {ProtoWriter.WriteInt32(94, dest);}
-        else if(local93 == EALFlag.Pain) {ProtoWriter.WriteInt32(95, dest);}
-        else if(local93 == EALFlag.AfterGlow) {ProtoWriter.WriteInt32(96, dest);}
-        else if(local93 == EALFlag.Variation) {ProtoWriter.WriteInt32(97, dest);}
-        else if(local93 == EALFlag.InRaidStage) {ProtoWriter.WriteInt32(98, dest);}
-        else if(local93 == EALFlag.Taunt) {ProtoWriter.WriteInt32(99, dest);}
-        else if(local93 == EALFlag.DOT) {ProtoWriter.WriteInt32(100, dest);}
-        else if(local93 == EALFlag.Stone) {ProtoWriter.WriteInt32(101, dest);}
-        else if(local93 == EALFlag.RaidBoss) {ProtoWriter.WriteInt32(102, dest);}
-        else if(local93 == EALFlag.Raid_PartBreakUI_Popup) {ProtoWriter.WriteInt32(103, dest);}
-        else if(local93 == EALFlag.Provoked) {ProtoWriter.WriteInt32(104, dest);}
-        else if(local93 == EALFlag.CalltoArms) {ProtoWriter.WriteInt32(105, dest);}
-        else if(local93 == EALFlag.Spawn) {ProtoWriter.WriteInt32(106, dest);}
-        else if(local93 == EALFlag.LimitRevived) {ProtoWriter.WriteInt32(107, dest);}
-        else if(local93 == EALFlag.Region) {ProtoWriter.WriteInt32(108, dest);}
-        else if(local93 == EALFlag.Sidekick) {ProtoWriter.WriteInt32(109, dest);}
-        else {ProtoWriter.ThrowEnumException(dest, local93);}
+        if(local92 == EALFlag.None) {ProtoWriter.WriteInt32(0, dest);}
+        else if(local92 == EALFlag.Buff) {ProtoWriter.WriteInt32(1, dest);}
+        else if(local92 == EALFlag.Debuff) {ProtoWriter.WriteInt32(2, dest);}
+        else if(local92 == EALFlag.Casting) {ProtoWriter.WriteInt32(3, dest);}
+        else if(local92 == EALFlag.Channeling) {ProtoWriter.WriteInt32(4, dest);}
+        else if(local92 == EALFlag.Knockback) {ProtoWriter.WriteInt32(5, dest);}
+        else if(local92 == EALFlag.Stun) {ProtoWriter.WriteInt32(6, dest);}
+        else if(local92 == EALFlag.Down) {ProtoWriter.WriteInt32(7, dest);}
+        else if(local92 == EALFlag.Swoon) {ProtoWriter.WriteInt32(8, dest);}
+        else if(local92 == EALFlag.Confuse) {ProtoWriter.WriteInt32(9, dest);}
+        else if(local92 == EALFlag.Kneel) {ProtoWriter.WriteInt32(10, dest);}
+        else if(local92 == EALFlag.Air) {ProtoWriter.WriteInt32(11, dest);}
+        else if(local92 == EALFlag.Air2) {ProtoWriter.WriteInt32(12, dest);}
+        else if(local92 == EALFlag.AirBind) {ProtoWriter.WriteInt32(13, dest);}
+        else if(local92 == EALFlag.Silence) {ProtoWriter.WriteInt32(14, dest);}
+        else if(local92 == EALFlag.Sleep) {ProtoWriter.WriteInt32(15, dest);}
+        else if(local92 == EALFlag.Snare) {ProtoWriter.WriteInt32(16, dest);}
+        else if(local92 == EALFlag.Bleeding) {ProtoWriter.WriteInt32(17, dest);}
+        else if(local92 == EALFlag.Frozen) {ProtoWriter.WriteInt32(18, dest);}
+        else if(local92 == EALFlag.Berserk) {ProtoWriter.WriteInt32(19, dest);}
+        else if(local92 == EALFlag.Defend) {ProtoWriter.WriteInt32(20, dest);}
+        else if(local92 == EALFlag.Fire) {ProtoWriter.WriteInt32(21, dest);}
+        else if(local92 == EALFlag.Ice) {ProtoWriter.WriteInt32(22, dest);}
+        else if(local92 == EALFlag.Wind) {ProtoWriter.WriteInt32(23, dest);}
+        else if(local92 == EALFlag.Earth) {ProtoWriter.WriteInt32(24, dest);}
+        else if(local92 == EALFlag.Caster1) {ProtoWriter.WriteInt32(25, dest);}
+        else if(local92 == EALFlag.Caster2) {ProtoWriter.WriteInt32(26, dest);}
+        else if(local92 == EALFlag.Caster3) {ProtoWriter.WriteInt32(27, dest);}
+        else if(local92 == EALFlag.Caster4) {ProtoWriter.WriteInt32(28, dest);}
+        else if(local92 == EALFlag.Caster5) {ProtoWriter.WriteInt32(29, dest);}
+        else if(local92 == EALFlag.Caster6) {ProtoWriter.WriteInt32(30, dest);}
+        else if(local92 == EALFlag.Dungeon_MinionUnitType1) {ProtoWriter.WriteInt32(31, dest);}
+        else if(local92 == EALFlag.Dungeon_MinionUnitType2) {ProtoWriter.WriteInt32(32, dest);}
+        else if(local92 == EALFlag.Dungeon_MinionUnitType3) {ProtoWriter.WriteInt32(33, dest);}
+        else if(local92 == EALFlag.Dungeon_MinionUnitType4) {ProtoWriter.WriteInt32(34, dest);}
+        else if(local92 == EALFlag.Dungeon_MinionUnitType5) {ProtoWriter.WriteInt32(35, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag1) {ProtoWriter.WriteInt32(36, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag2) {ProtoWriter.WriteInt32(37, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag3) {ProtoWriter.WriteInt32(38, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag4) {ProtoWriter.WriteInt32(39, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag5) {ProtoWriter.WriteInt32(40, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag6) {ProtoWriter.WriteInt32(41, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag7) {ProtoWriter.WriteInt32(42, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag8) {ProtoWriter.WriteInt32(43, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag9) {ProtoWriter.WriteInt32(44, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag10) {ProtoWriter.WriteInt32(45, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag11) {ProtoWriter.WriteInt32(46, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag12) {ProtoWriter.WriteInt32(47, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag13) {ProtoWriter.WriteInt32(48, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag14) {ProtoWriter.WriteInt32(49, dest);}
+        else if(local92 == EALFlag.Raid_TriggerFlag15) {ProtoWriter.WriteInt32(50, dest);}
+        else if(local92 == EALFlag.Raid_SubUITrigger_Child1) {ProtoWriter.WriteInt32(51, dest);}
+        else if(local92 == EALFlag.Raid_SubUITrigger_Child2) {ProtoWriter.WriteInt32(52, dest);}
+        else if(local92 == EALFlag.Raid_SubUITrigger_Child3) {ProtoWriter.WriteInt32(53, dest);}
+        else if(local92 == EALFlag.Raid_SubUITrigger_Child4) {ProtoWriter.WriteInt32(54, dest);}
+        else if(local92 == EALFlag.Linker) {ProtoWriter.WriteInt32(55, dest);}
+        else if(local92 == EALFlag.Linked) {ProtoWriter.WriteInt32(56, dest);}
+        else if(local92 == EALFlag.BlockUseSkill) {ProtoWriter.WriteInt32(57, dest);}
+        else if(local92 == EALFlag.Unlink) {ProtoWriter.WriteInt32(58, dest);}
+        else if(local92 == EALFlag.System_BlockMove) {ProtoWriter.WriteInt32(59, dest);}
+        else if(local92 == EALFlag.TutorialFlag1) {ProtoWriter.WriteInt32(60, dest);}
+        else if(local92 == EALFlag.TriggerFlag1) {ProtoWriter.WriteInt32(61, dest);}
+        else if(local92 == EALFlag.Mod_Defense_Flag1) {ProtoWriter.WriteInt32(62, dest);}
+        else if(local92 == EALFlag.Explosion1) {ProtoWriter.WriteInt32(63, dest);}
+        else if(local92 == EALFlag.Explosion2) {ProtoWriter.WriteInt32(64, dest);}
+        else if(local92 == EALFlag.Explosion3) {ProtoWriter.WriteInt32(65, dest);}
+        else if(local92 == EALFlag.Cloak) {ProtoWriter.WriteInt32(66, dest);}
+        else if(local92 == EALFlag.CloakDetected) {ProtoWriter.WriteInt32(67, dest);}
+        else if(local92 == EALFlag.Combo) {ProtoWriter.WriteInt32(68, dest);}
+        else if(local92 == EALFlag.Text_TriggerFlag1) {ProtoWriter.WriteInt32(69, dest);}
+        else if(local92 == EALFlag.Text_TriggerFlag2) {ProtoWriter.WriteInt32(70, dest);}
+        else if(local92 == EALFlag.Text_TriggerFlag3) {ProtoWriter.WriteInt32(71, dest);}
+        else if(local92 == EALFlag.Text_TriggerFlag4) {ProtoWriter.WriteInt32(72, dest);}
+        else if(local92 == EALFlag.Text_TriggerFlag5) {ProtoWriter.WriteInt32(73, dest);}
+        else if(local92 == EALFlag.Epic_Trigger1) {ProtoWriter.WriteInt32(74, dest);}
+        else if(local92 == EALFlag.Epic_Trigger2) {ProtoWriter.WriteInt32(75, dest);}
+        else if(local92 == EALFlag.Epic_Trigger3) {ProtoWriter.WriteInt32(76, dest);}
+        else if(local92 == EALFlag.Epic_Trigger4) {ProtoWriter.WriteInt32(77, dest);}
+        else if(local92 == EALFlag.Epic_Trigger5) {ProtoWriter.WriteInt32(78, dest);}
+        else if(local92 == EALFlag.Mode_Trigger1) {ProtoWriter.WriteInt32(79, dest);}
+        else if(local92 == EALFlag.Mode_Trigger2) {ProtoWriter.WriteInt32(80, dest);}
+        else if(local92 == EALFlag.Mode_Trigger3) {ProtoWriter.WriteInt32(81, dest);}
+        else if(local92 == EALFlag.Mode_Trigger4) {ProtoWriter.WriteInt32(82, dest);}
+        else if(local92 == EALFlag.Mode_Trigger5) {ProtoWriter.WriteInt32(83, dest);}
+        else if(local92 == EALFlag.Bomb) {ProtoWriter.WriteInt32(84, dest);}
+        else if(local92 == EALFlag.Barrier) {ProtoWriter.WriteInt32(85, dest);}
+        else if(local92 == EALFlag.Barrier2) {ProtoWriter.WriteInt32(86, dest);}
+        else if(local92 == EALFlag.Barrier3) {ProtoWriter.WriteInt32(87, dest);}
+        else if(local92 == EALFlag.Patience) {ProtoWriter.WriteInt32(88, dest);}
+        else if(local92 == EALFlag.Reflect) {ProtoWriter.WriteInt32(89, dest);}
+        else if(local92 == EALFlag.Stigma) {ProtoWriter.WriteInt32(90, dest);}
+        else if(local92 == EALFlag.Mark) {ProtoWriter.WriteInt32(91, dest);}
+        else if(local92 == EALFlag.Injury) {ProtoWriter.WriteInt32(92, dest);}
+        else if(local92 == EALFlag.Spell) {ProtoWriter.WriteInt32(93, dest);}
+        else if(local92 == EALFlag.Curse) {ProtoWriter.WriteInt32(94, dest);}
+        else if(local92 == EALFlag.Pain) {ProtoWriter.WriteInt32(95, dest);}
+        else if(local92 == EALFlag.AfterGlow) {ProtoWriter.WriteInt32(96, dest);}
+        else if(local92 == EALFlag.Variation) {ProtoWriter.WriteInt32(97, dest);}
+        else if(local92 == EALFlag.InRaidStage) {ProtoWriter.WriteInt32(98, dest);}
+        else if(local92 == EALFlag.Taunt) {ProtoWriter.WriteInt32(99, dest);}
+        else if(local92 == EALFlag.DOT) {ProtoWriter.WriteInt32(100, dest);}
+        else if(local92 == EALFlag.Stone) {ProtoWriter.WriteInt32(101, dest);}
+        else if(local92 == EALFlag.RaidBoss) {ProtoWriter.WriteInt32(102, dest);}
+        else if(local92 == EALFlag.Raid_PartBreakUI_Popup) {ProtoWriter.WriteInt32(103, dest);}
+        else if(local92 == EALFlag.Provoked) {ProtoWriter.WriteInt32(104, dest);}
+        else if(local92 == EALFlag.CalltoArms) {ProtoWriter.WriteInt32(105, dest);}
+        else if(local92 == EALFlag.Spawn) {ProtoWriter.WriteInt32(106, dest);}
+        else if(local92 == EALFlag.LimitRevived) {ProtoWriter.WriteInt32(107, dest);}
+        else if(local92 == EALFlag.Region) {ProtoWriter.WriteInt32(108, dest);}
+        else if(local92 == EALFlag.Sidekick) {ProtoWriter.WriteInt32(109, dest);}
+        else {ProtoWriter.ThrowEnumException(dest, local92);}
         // Fields 85 and 86 come after the long flag map. If that map throws, they are never
         // written.
         bool local94 = sourceObj.AwakenStar;

@@ -42,15 +42,14 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// members throws while writing this field, so the whole record fails instead of the field
 		// being skipped.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-		global::FENRALIO.EALStoreType eALStoreType = storeType;
 		// STORE_DAILY, STORE_WEEKLY and STORE_MONTHLY map to 0, 1 and 2. Any other value throws.
-		if (eALStoreType != global::FENRALIO.EALStoreType.None)
+		if (storeType != global::FENRALIO.EALStoreType.None)
 		{
-			if (eALStoreType != global::FENRALIO.EALStoreType.Normal)
+			if (storeType != global::FENRALIO.EALStoreType.Normal)
 			{
-				if (eALStoreType != global::FENRALIO.EALStoreType.Random)
+				if (storeType != global::FENRALIO.EALStoreType.Random)
 				{
-					ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreType);
+					ProtoBuf.ProtoWriter.ThrowEnumException(dest, storeType);
 				}
 				else
 				{
@@ -68,13 +67,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		}
 		global::FENRALIO.EALStoreOpenType openType = obj.OpenType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-		global::FENRALIO.EALStoreOpenType eALStoreOpenType = openType;
 		// TIME_TO_TIME maps to 0 and ELAPSED_TIME maps to 1. Any other opening mode throws.
-		if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.Always)
+		if (openType != global::FENRALIO.EALStoreOpenType.Always)
 		{
-			if (eALStoreOpenType != global::FENRALIO.EALStoreOpenType.Period)
+			if (openType != global::FENRALIO.EALStoreOpenType.Period)
 			{
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreOpenType);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, openType);
 			}
 			else
 			{
@@ -93,25 +91,24 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteInt32(autoResetInterval, dest);
 		global::FENRALIO.EALCurrencyType manualResetType = obj.ManualResetType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-		global::FENRALIO.EALCurrencyType eALCurrencyType = manualResetType;
 		// The manual reset currency uses its own mapping, from NONE = 0 up to COUPON = 6. It is
 		// separate from the EALItemType mapping used by the shown currency fields, so the two
 		// lists must be kept apart.
-		if (eALCurrencyType != global::FENRALIO.EALCurrencyType.None)
+		if (manualResetType != global::FENRALIO.EALCurrencyType.None)
 		{
-			if (eALCurrencyType != global::FENRALIO.EALCurrencyType.Gold)
+			if (manualResetType != global::FENRALIO.EALCurrencyType.Gold)
 			{
-				if (eALCurrencyType != global::FENRALIO.EALCurrencyType.Gem)
+				if (manualResetType != global::FENRALIO.EALCurrencyType.Gem)
 				{
-					if (eALCurrencyType != global::FENRALIO.EALCurrencyType.Aether)
+					if (manualResetType != global::FENRALIO.EALCurrencyType.Aether)
 					{
-						if (eALCurrencyType != global::FENRALIO.EALCurrencyType.SocialCoin)
+						if (manualResetType != global::FENRALIO.EALCurrencyType.SocialCoin)
 						{
-							if (eALCurrencyType != global::FENRALIO.EALCurrencyType.HonorCoin)
+							if (manualResetType != global::FENRALIO.EALCurrencyType.HonorCoin)
 							{
-								if (eALCurrencyType != global::FENRALIO.EALCurrencyType.GuildCoin)
+								if (manualResetType != global::FENRALIO.EALCurrencyType.GuildCoin)
 								{
-									ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALCurrencyType);
+									ProtoBuf.ProtoWriter.ThrowEnumException(dest, manualResetType);
 								}
 								else
 								{
@@ -158,77 +155,76 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		}
 		global::FENRALIO.EALStoreGroupType storeGroupType = obj.StoreGroupType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-		global::FENRALIO.EALStoreGroupType eALStoreGroupType = storeGroupType;
 		// The group type maps in declaration order from EVENT_RANK = 0 to
 		// EVENT_IMPERIAL_BEST_ATHLETIC_PERSON_RANK = 15. A new group member needs its own branch
 		// here, or it will throw.
-		if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.None)
+		if (storeGroupType == global::FENRALIO.EALStoreGroupType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.Luxury)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.Luxury)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.Honor)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.Honor)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.TradingPost)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.TradingPost)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.Secret)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.Secret)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.VipLounge)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.VipLounge)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionStarter)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionStarter)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionGrowth)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionGrowth)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Light)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Water)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Tree)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Dark)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionAwaken_Fire)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_GoldCrate)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_SkillFairy)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (eALStoreGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend)
+		else if (storeGroupType == global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreGroupType);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, storeGroupType);
 		}
 		string text3 = obj.StoreNameTid;
 		// Field 11 follows the same null rule as Alias: a null StoreNameTid writes nothing.
@@ -244,17 +240,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteInt32(discountRateForVIP, dest);
 		global::FENRALIO.EALStoreTagType storeTagType = obj.StoreTagType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-		global::FENRALIO.EALStoreTagType eALStoreTagType = storeTagType;
 		// The tag maps NONE, HOT, NEW and SALE to 0 to 3. Any other value throws.
-		if (eALStoreTagType != global::FENRALIO.EALStoreTagType.None)
+		if (storeTagType != global::FENRALIO.EALStoreTagType.None)
 		{
-			if (eALStoreTagType != global::FENRALIO.EALStoreTagType.Refresh)
+			if (storeTagType != global::FENRALIO.EALStoreTagType.Refresh)
 			{
-				if (eALStoreTagType != global::FENRALIO.EALStoreTagType.Event)
+				if (storeTagType != global::FENRALIO.EALStoreTagType.Event)
 				{
-					if (eALStoreTagType != global::FENRALIO.EALStoreTagType.New)
+					if (storeTagType != global::FENRALIO.EALStoreTagType.New)
 					{
-						ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALStoreTagType);
+						ProtoBuf.ProtoWriter.ThrowEnumException(dest, storeTagType);
 					}
 					else
 					{
@@ -497,92 +492,91 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		}
 		global::FENRALIO.EALBuildingType conditionBuildingType = obj.ConditionBuildingType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-		global::FENRALIO.EALBuildingType eALBuildingType = conditionBuildingType;
 		// The building mapping runs from BUILDING_TAVERN = 0 to BUILDING_BOOKSTAGE = 19. Any
 		// building missing from this chain throws, even if it is a valid member of the enum.
-		if (eALBuildingType == global::FENRALIO.EALBuildingType.None)
+		if (conditionBuildingType == global::FENRALIO.EALBuildingType.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Adventure)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Adventure)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Dungeon)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Dungeon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Tower)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Tower)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Arena)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Arena)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Raid)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Raid)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Command)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Command)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.GoldMine)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.GoldMine)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.GemMine)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.GemMine)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.AetherMine)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.AetherMine)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Training)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Training)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Summon)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Summon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.PowerUp)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.PowerUp)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Roulette)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Roulette)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Store)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Store)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Guild)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Guild)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Offense)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Offense)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.WorldBoss)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.WorldBoss)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.Compound)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.Compound)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 		}
-		else if (eALBuildingType == global::FENRALIO.EALBuildingType.SecretStore)
+		else if (conditionBuildingType == global::FENRALIO.EALBuildingType.SecretStore)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALBuildingType);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, conditionBuildingType);
 		}
 		bool bAlwaysOpenWhenLogin = obj.bAlwaysOpenWhenLogin;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
