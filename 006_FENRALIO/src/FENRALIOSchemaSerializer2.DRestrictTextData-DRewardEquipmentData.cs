@@ -13,9 +13,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// does not emit, so it is rejected instead of being silently truncated.
 		if (obj.GetType() != typeof(FENRALIO.DRestrictTextData))
 			ThrowUnexpectedSubtype(typeof(FENRALIO.DRestrictTextData), obj.GetType());
-		int num = obj.ID;
+		int id = obj.ID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(id, writer);
 		string text = obj.Text;
 		if (text != null)
 		{
@@ -113,12 +113,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(alias, writer);
 		}
-		int num = obj.GroupId;
+		int groupId = obj.GroupId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.GroupProb;
+		ProtoWriter.WriteInt32(groupId, writer);
+		int groupProb = obj.GroupProb;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
+		ProtoWriter.WriteInt32(groupProb, writer);
 		EALRewardGroupType groupType = obj.GroupType;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		// Enum members are written as fixed numbers rather than their underlying values, so
@@ -165,33 +165,33 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		}
 		// CountMin and CountMax are written independently; nothing here checks that min is not
 		// greater than max.
-		int num3 = obj.CountMin;
+		int countMin = obj.CountMin;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = obj.CountMax;
+		ProtoWriter.WriteInt32(countMin, writer);
+		int countMax = obj.CountMax;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
-		int num5 = obj.Prob;
+		ProtoWriter.WriteInt32(countMax, writer);
+		int prob = obj.Prob;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
+		ProtoWriter.WriteInt32(prob, writer);
 		// A boolean goes out as a varint of 0 or 1.
-		bool flag = obj.Jackpot;
+		bool jackpot = obj.Jackpot;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(flag, writer);
+		ProtoWriter.WriteBoolean(jackpot, writer);
 		// Integer fields are always written, even when zero, so a reader cannot tell an explicit
 		// zero from an unset value by absence; a negative int32 costs ten bytes as a varint.
-		int num6 = obj.Tag1;
+		int tag1 = obj.Tag1;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num6, writer);
-		int num7 = obj.Tag2;
+		ProtoWriter.WriteInt32(tag1, writer);
+		int tag2 = obj.Tag2;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num7, writer);
-		int num8 = obj.Tag3;
+		ProtoWriter.WriteInt32(tag2, writer);
+		int tag3 = obj.Tag3;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num8, writer);
-		int num9 = obj.Tag4;
+		ProtoWriter.WriteInt32(tag3, writer);
+		int tag4 = obj.Tag4;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num9, writer);
+		ProtoWriter.WriteInt32(tag4, writer);
 	}
 	
 	/// <summary>
@@ -424,120 +424,120 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		}
 		// Each alias is paired with the weight that follows it; keep the pairs adjacent in field
 		// numbering so the Read side maps them the same way.
-		int num = obj.SetAlias01;
+		int setAlias01 = obj.SetAlias01;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.SetWeight01;
+		ProtoWriter.WriteInt32(setAlias01, writer);
+		int setWeight01 = obj.SetWeight01;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = obj.SetAlias02;
+		ProtoWriter.WriteInt32(setWeight01, writer);
+		int setAlias02 = obj.SetAlias02;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = obj.SetWeight02;
+		ProtoWriter.WriteInt32(setAlias02, writer);
+		int setWeight02 = obj.SetWeight02;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
-		int num5 = obj.SetAlias03;
+		ProtoWriter.WriteInt32(setWeight02, writer);
+		int setAlias03 = obj.SetAlias03;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
-		int num6 = obj.SetWeight03;
+		ProtoWriter.WriteInt32(setAlias03, writer);
+		int setWeight03 = obj.SetWeight03;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num6, writer);
-		int num7 = obj.SetAlias04;
+		ProtoWriter.WriteInt32(setWeight03, writer);
+		int setAlias04 = obj.SetAlias04;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num7, writer);
-		int num8 = obj.SetWeight04;
+		ProtoWriter.WriteInt32(setAlias04, writer);
+		int setWeight04 = obj.SetWeight04;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num8, writer);
-		int num9 = obj.SetAlias05;
+		ProtoWriter.WriteInt32(setWeight04, writer);
+		int setAlias05 = obj.SetAlias05;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num9, writer);
-		int num10 = obj.SetWeight05;
+		ProtoWriter.WriteInt32(setAlias05, writer);
+		int setWeight05 = obj.SetWeight05;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num10, writer);
-		int num11 = obj.Item01;
+		ProtoWriter.WriteInt32(setWeight05, writer);
+		int item01 = obj.Item01;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num11, writer);
-		int num12 = obj.Weight01;
+		ProtoWriter.WriteInt32(item01, writer);
+		int weight01 = obj.Weight01;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num12, writer);
-		int num13 = obj.Item02;
+		ProtoWriter.WriteInt32(weight01, writer);
+		int item02 = obj.Item02;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num13, writer);
-		int num14 = obj.Weight02;
+		ProtoWriter.WriteInt32(item02, writer);
+		int weight02 = obj.Weight02;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num14, writer);
-		int num15 = obj.Item03;
+		ProtoWriter.WriteInt32(weight02, writer);
+		int item03 = obj.Item03;
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num15, writer);
-		int num16 = obj.Weight03;
+		ProtoWriter.WriteInt32(item03, writer);
+		int weight03 = obj.Weight03;
 		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num16, writer);
-		int num17 = obj.Item04;
+		ProtoWriter.WriteInt32(weight03, writer);
+		int item04 = obj.Item04;
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num17, writer);
-		int num18 = obj.Weight04;
+		ProtoWriter.WriteInt32(item04, writer);
+		int weight04 = obj.Weight04;
 		ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num18, writer);
-		int num19 = obj.Item05;
+		ProtoWriter.WriteInt32(weight04, writer);
+		int item05 = obj.Item05;
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num19, writer);
-		int num20 = obj.Weight05;
+		ProtoWriter.WriteInt32(item05, writer);
+		int weight05 = obj.Weight05;
 		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num20, writer);
-		int num21 = obj.Item06;
+		ProtoWriter.WriteInt32(weight05, writer);
+		int item06 = obj.Item06;
 		ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num21, writer);
-		int num22 = obj.Weight06;
+		ProtoWriter.WriteInt32(item06, writer);
+		int weight06 = obj.Weight06;
 		ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num22, writer);
-		int num23 = obj.Item07;
+		ProtoWriter.WriteInt32(weight06, writer);
+		int item07 = obj.Item07;
 		ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num23, writer);
-		int num24 = obj.Weight07;
+		ProtoWriter.WriteInt32(item07, writer);
+		int weight07 = obj.Weight07;
 		ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num24, writer);
-		int num25 = obj.Item08;
+		ProtoWriter.WriteInt32(weight07, writer);
+		int item08 = obj.Item08;
 		ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num25, writer);
-		int num26 = obj.Weight08;
+		ProtoWriter.WriteInt32(item08, writer);
+		int weight08 = obj.Weight08;
 		ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num26, writer);
-		int num27 = obj.Item09;
+		ProtoWriter.WriteInt32(weight08, writer);
+		int item09 = obj.Item09;
 		ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num27, writer);
-		int num28 = obj.Weight09;
+		ProtoWriter.WriteInt32(item09, writer);
+		int weight09 = obj.Weight09;
 		ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num28, writer);
-		int num29 = obj.Item10;
+		ProtoWriter.WriteInt32(weight09, writer);
+		int item10 = obj.Item10;
 		ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num29, writer);
-		int num30 = obj.Weight10;
+		ProtoWriter.WriteInt32(item10, writer);
+		int weight10 = obj.Weight10;
 		ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num30, writer);
-		int num31 = obj.Item11;
+		ProtoWriter.WriteInt32(weight10, writer);
+		int item11 = obj.Item11;
 		ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num31, writer);
-		int num32 = obj.Weight11;
+		ProtoWriter.WriteInt32(item11, writer);
+		int weight11 = obj.Weight11;
 		ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num32, writer);
-		int num33 = obj.Item12;
+		ProtoWriter.WriteInt32(weight11, writer);
+		int item12 = obj.Item12;
 		ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num33, writer);
-		int num34 = obj.Weight12;
+		ProtoWriter.WriteInt32(item12, writer);
+		int weight12 = obj.Weight12;
 		ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num34, writer);
-		int num35 = obj.RarityWeight1;
+		ProtoWriter.WriteInt32(weight12, writer);
+		int rarityWeight1 = obj.RarityWeight1;
 		ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num35, writer);
-		int num36 = obj.RarityWeight2;
+		ProtoWriter.WriteInt32(rarityWeight1, writer);
+		int rarityWeight2 = obj.RarityWeight2;
 		ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num36, writer);
-		int num37 = obj.RarityWeight3;
+		ProtoWriter.WriteInt32(rarityWeight2, writer);
+		int rarityWeight3 = obj.RarityWeight3;
 		ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num37, writer);
-		int num38 = obj.RarityWeight4;
+		ProtoWriter.WriteInt32(rarityWeight3, writer);
+		int rarityWeight4 = obj.RarityWeight4;
 		ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num38, writer);
+		ProtoWriter.WriteInt32(rarityWeight4, writer);
 		// RewardInfoAlias is optional like the leading Alias: it is only written when not null, so
 		// a null value reads back as the type's default.
 		string rewardInfoAlias = obj.RewardInfoAlias;
@@ -548,8 +548,8 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		}
 		// AutoKey is the last field, number 41; new fields must take numbers above it to stay
 		// compatible with existing data.
-		int num39 = obj.AutoKey;
+		int autoKey = obj.AutoKey;
 		ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num39, writer);
+		ProtoWriter.WriteInt32(autoKey, writer);
 	}
 }

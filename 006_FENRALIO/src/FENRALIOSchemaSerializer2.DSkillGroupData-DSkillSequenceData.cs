@@ -18,56 +18,56 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         }
         // The null check on obj only covers the subtype test. A null obj still reaches the member
         // access that follows.
-        string propVal0 = obj.Alias;
+        string alias = obj.Alias;
         // A null Alias writes no field at all. Reading it back leaves the target's Alias as it
         // was, so null and absent mean the same thing on the wire.
-        if(propVal0 != null)
+        if(alias != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
+            ProtoBuf.ProtoWriter.WriteString(alias, writer);
         }
-        int propVal1 = obj.phaseStartWaitTime;
+        int phaseStartWaitTime = obj.phaseStartWaitTime;
         // The integer fields are written on every call, even when they are zero, so a read always
         // sets them. Each one is encoded as a varint. A negative value takes ten bytes, while a
         // small positive value such as 300 takes two.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal1, writer);
-        int propVal2 = obj.waitTime;
+        ProtoBuf.ProtoWriter.WriteInt32(phaseStartWaitTime, writer);
+        int waitTime = obj.waitTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
-        int propVal3 = obj.prob1;
+        ProtoBuf.ProtoWriter.WriteInt32(waitTime, writer);
+        int prob1 = obj.prob1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
-        int propVal4 = obj.SkillAlias1;
+        ProtoBuf.ProtoWriter.WriteInt32(prob1, writer);
+        int skillAlias1 = obj.SkillAlias1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal4, writer);
-        int propVal5 = obj.prob2;
+        ProtoBuf.ProtoWriter.WriteInt32(skillAlias1, writer);
+        int prob2 = obj.prob2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal5, writer);
-        int propVal6 = obj.SkillAlias2;
+        ProtoBuf.ProtoWriter.WriteInt32(prob2, writer);
+        int skillAlias2 = obj.SkillAlias2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal6, writer);
-        int propVal7 = obj.prob3;
+        ProtoBuf.ProtoWriter.WriteInt32(skillAlias2, writer);
+        int prob3 = obj.prob3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal7, writer);
-        int propVal8 = obj.SkillAlias3;
+        ProtoBuf.ProtoWriter.WriteInt32(prob3, writer);
+        int skillAlias3 = obj.SkillAlias3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal8, writer);
-        int propVal9 = obj.prob4;
+        ProtoBuf.ProtoWriter.WriteInt32(skillAlias3, writer);
+        int prob4 = obj.prob4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal9, writer);
-        int propVal10 = obj.SkillAlias4;
+        ProtoBuf.ProtoWriter.WriteInt32(prob4, writer);
+        int skillAlias4 = obj.SkillAlias4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal10, writer);
-        FENRALIO.EALSkillSeqFunction propVal11 = obj.function;
+        ProtoBuf.ProtoWriter.WriteInt32(skillAlias4, writer);
+        FENRALIO.EALSkillSeqFunction function = obj.function;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         // The header for field 12 has already been written before the value is checked. An
         // unlisted enum value therefore throws after a partial record has gone out, and the
         // writer's output is left incomplete.
-        switch(propVal11)
+        switch(function)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal11);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, function);
                 break;
             case (FENRALIO.EALSkillSeqFunction)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -208,42 +208,42 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             if(obj.GetType() != typeof(FENRALIO.DSkillHudData))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillHudData), obj.GetType());
         }
-        string propVal0 = obj.Alias;
-        if(propVal0 != null)
+        string alias = obj.Alias;
+        if(alias != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
+            ProtoBuf.ProtoWriter.WriteString(alias, writer);
         }
-        int propVal1 = obj.ID;
+        int id = obj.ID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal1, writer);
-        int propVal2 = obj.Slot1_Layer1;
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+        int slot1_Layer1 = obj.Slot1_Layer1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
-        int propVal3 = obj.Slot1_Layer2;
+        ProtoBuf.ProtoWriter.WriteInt32(slot1_Layer1, writer);
+        int slot1_Layer2 = obj.Slot1_Layer2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
-        int propVal4 = obj.Slot1_Layer3;
+        ProtoBuf.ProtoWriter.WriteInt32(slot1_Layer2, writer);
+        int slot1_Layer3 = obj.Slot1_Layer3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal4, writer);
-        int propVal5 = obj.Slot2_Layer1;
+        ProtoBuf.ProtoWriter.WriteInt32(slot1_Layer3, writer);
+        int slot2_Layer1 = obj.Slot2_Layer1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal5, writer);
-        int propVal6 = obj.Slot2_Layer2;
+        ProtoBuf.ProtoWriter.WriteInt32(slot2_Layer1, writer);
+        int slot2_Layer2 = obj.Slot2_Layer2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal6, writer);
-        int propVal7 = obj.Slot2_Layer3;
+        ProtoBuf.ProtoWriter.WriteInt32(slot2_Layer2, writer);
+        int slot2_Layer3 = obj.Slot2_Layer3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal7, writer);
-        FENRALIO.EALHudSkillActiveType propVal8 = obj.ActiveType1_1;
+        ProtoBuf.ProtoWriter.WriteInt32(slot2_Layer3, writer);
+        FENRALIO.EALHudSkillActiveType activeType1_1 = obj.ActiveType1_1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         // EALHudSkillActiveType accepts only 0, 1 and 2. Each of the six active-type fields checks
         // this on its own, so adding an enum member requires updating all six write switches and
         // all six read switches.
-        switch(propVal8)
+        switch(activeType1_1)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal8);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, activeType1_1);
                 break;
             case (FENRALIO.EALHudSkillActiveType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -255,12 +255,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal9 = obj.ActiveType1_2;
+        FENRALIO.EALHudSkillActiveType activeType1_2 = obj.ActiveType1_2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-        switch(propVal9)
+        switch(activeType1_2)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal9);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, activeType1_2);
                 break;
             case (FENRALIO.EALHudSkillActiveType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -272,12 +272,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal10 = obj.ActiveType1_3;
+        FENRALIO.EALHudSkillActiveType activeType1_3 = obj.ActiveType1_3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-        switch(propVal10)
+        switch(activeType1_3)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal10);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, activeType1_3);
                 break;
             case (FENRALIO.EALHudSkillActiveType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -289,12 +289,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal11 = obj.ActiveType2_1;
+        FENRALIO.EALHudSkillActiveType activeType2_1 = obj.ActiveType2_1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-        switch(propVal11)
+        switch(activeType2_1)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal11);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, activeType2_1);
                 break;
             case (FENRALIO.EALHudSkillActiveType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -306,12 +306,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal12 = obj.ActiveType2_2;
+        FENRALIO.EALHudSkillActiveType activeType2_2 = obj.ActiveType2_2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-        switch(propVal12)
+        switch(activeType2_2)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal12);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, activeType2_2);
                 break;
             case (FENRALIO.EALHudSkillActiveType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -323,12 +323,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
         }
-        FENRALIO.EALHudSkillActiveType propVal13 = obj.ActiveType2_3;
+        FENRALIO.EALHudSkillActiveType activeType2_3 = obj.ActiveType2_3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-        switch(propVal13)
+        switch(activeType2_3)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal13);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, activeType2_3);
                 break;
             case (FENRALIO.EALHudSkillActiveType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -569,20 +569,20 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
             if(obj.GetType() != typeof(FENRALIO.DSkillSequenceData))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DSkillSequenceData), obj.GetType());
         }
-        string propVal0 = obj.Alias;
-        if(propVal0 != null)
+        string alias = obj.Alias;
+        if(alias != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal0, writer);
+            ProtoBuf.ProtoWriter.WriteString(alias, writer);
         }
-        FENRALIO.EALSequenceType propVal1 = obj.SequenceType;
+        FENRALIO.EALSequenceType sequenceType = obj.SequenceType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // SequenceType allows only 0 and 1. Its header has already been written when a bad value
         // throws.
-        switch(propVal1)
+        switch(sequenceType)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, propVal1);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, sequenceType);
                 break;
             case (FENRALIO.EALSequenceType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -593,83 +593,83 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
         }
         // rangeMin and rangeMax are written as given. Nothing here checks that the minimum does
         // not exceed the maximum.
-        int propVal2 = obj.rangeMin;
+        int rangeMin = obj.rangeMin;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal2, writer);
-        int propVal3 = obj.rangeMax;
+        ProtoBuf.ProtoWriter.WriteInt32(rangeMin, writer);
+        int rangeMax = obj.rangeMax;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal3, writer);
-        string propVal4 = obj.skillGroup1;
-        if(propVal4 != null)
+        ProtoBuf.ProtoWriter.WriteInt32(rangeMax, writer);
+        string skillGroup1 = obj.skillGroup1;
+        if(skillGroup1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal4, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup1, writer);
         }
-        string propVal5 = obj.skillGroup2;
-        if(propVal5 != null)
+        string skillGroup2 = obj.skillGroup2;
+        if(skillGroup2 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal5, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup2, writer);
         }
-        string propVal6 = obj.skillGroup3;
-        if(propVal6 != null)
+        string skillGroup3 = obj.skillGroup3;
+        if(skillGroup3 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal6, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup3, writer);
         }
-        string propVal7 = obj.skillGroup4;
-        if(propVal7 != null)
+        string skillGroup4 = obj.skillGroup4;
+        if(skillGroup4 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal7, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup4, writer);
         }
-        string propVal8 = obj.skillGroup5;
-        if(propVal8 != null)
+        string skillGroup5 = obj.skillGroup5;
+        if(skillGroup5 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal8, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup5, writer);
         }
-        string propVal9 = obj.skillGroup6;
-        if(propVal9 != null)
+        string skillGroup6 = obj.skillGroup6;
+        if(skillGroup6 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal9, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup6, writer);
         }
-        string propVal10 = obj.skillGroup7;
-        if(propVal10 != null)
+        string skillGroup7 = obj.skillGroup7;
+        if(skillGroup7 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal10, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup7, writer);
         }
-        string propVal11 = obj.skillGroup8;
-        if(propVal11 != null)
+        string skillGroup8 = obj.skillGroup8;
+        if(skillGroup8 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal11, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup8, writer);
         }
-        string propVal12 = obj.skillGroup9;
-        if(propVal12 != null)
+        string skillGroup9 = obj.skillGroup9;
+        if(skillGroup9 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal12, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup9, writer);
         }
-        string propVal13 = obj.skillGroup10;
-        if(propVal13 != null)
+        string skillGroup10 = obj.skillGroup10;
+        if(skillGroup10 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal13, writer);
+            ProtoBuf.ProtoWriter.WriteString(skillGroup10, writer);
         }
         // A null changeBrainSpecial is omitted in the same way as the skill group strings.
-        string propVal14 = obj.changeBrainSpecial;
-        if(propVal14 != null)
+        string changeBrainSpecial = obj.changeBrainSpecial;
+        if(changeBrainSpecial != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal14, writer);
+            ProtoBuf.ProtoWriter.WriteString(changeBrainSpecial, writer);
         }
         // skillSpecial is always written, even when it is zero, and it is the last field of the
         // record.
-        int propVal15 = obj.skillSpecial;
+        int skillSpecial = obj.skillSpecial;
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal15, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(skillSpecial, writer);
     }
 }

@@ -689,12 +689,12 @@ using FENRALIO;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DSkillTextData), objType);
             }
 
-            int num1 = obj.Id;
+            int id = obj.Id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
-            int num2 = obj.Level;
+            ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+            int level = obj.Level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(level, writer);
             global::FENRALIO.EALSkillTextCategory _skillTextCategory = obj.SkillTextCategory;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // The enum is written through an explicit mapping, not a cast. The numbers written
@@ -732,12 +732,12 @@ using FENRALIO;
                         break;
                     }
             }
-            int num3 = obj.Line;
+            int line = obj.Line;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-            int num4 = obj.TextID;
+            ProtoBuf.ProtoWriter.WriteInt32(line, writer);
+            int textID = obj.TextID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(textID, writer);
             global::FENRALIO.EALSkillTextIcon _textIcon = obj.TextIcon;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             // Same rule as the category: the icon goes out as 0 to 5 through this fixed table, and
@@ -783,44 +783,44 @@ using FENRALIO;
                         break;
                     }
             }
-            int num5 = obj.TextIconCount;
+            int textIconCount = obj.TextIconCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
-            int num6 = obj.Arg1;
+            ProtoBuf.ProtoWriter.WriteInt32(textIconCount, writer);
+            int arg1 = obj.Arg1;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
-            int num7 = obj.Arg2;
+            ProtoBuf.ProtoWriter.WriteInt32(arg1, writer);
+            int arg2 = obj.Arg2;
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-            int num8 = obj.Arg3;
+            ProtoBuf.ProtoWriter.WriteInt32(arg2, writer);
+            int arg3 = obj.Arg3;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
-            int num9 = obj.Arg4;
+            ProtoBuf.ProtoWriter.WriteInt32(arg3, writer);
+            int arg4 = obj.Arg4;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
-            int num10 = obj.Arg5;
+            ProtoBuf.ProtoWriter.WriteInt32(arg4, writer);
+            int arg5 = obj.Arg5;
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num10, writer);
-            int num11 = obj.Arg6;
+            ProtoBuf.ProtoWriter.WriteInt32(arg5, writer);
+            int arg6 = obj.Arg6;
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num11, writer);
-            int num12 = obj.Arg7;
+            ProtoBuf.ProtoWriter.WriteInt32(arg6, writer);
+            int arg7 = obj.Arg7;
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num12, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(arg7, writer);
             // Booleans are written as varints, which is one byte holding 0 or 1, and are read back
             // with ReadBoolean.
-            bool flag1 = obj.bDamage;
+            bool bDamage = obj.bDamage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag1, writer);
-            bool flag2 = obj.bHeal;
+            ProtoBuf.ProtoWriter.WriteBoolean(bDamage, writer);
+            bool bHeal = obj.bHeal;
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
-            int num13 = obj.ChildID1;
+            ProtoBuf.ProtoWriter.WriteBoolean(bHeal, writer);
+            int childID1 = obj.ChildID1;
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num13, writer);
-            int num14 = obj.ChildID2;
+            ProtoBuf.ProtoWriter.WriteInt32(childID1, writer);
+            int childID2 = obj.ChildID2;
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num14, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(childID2, writer);
         }
         /// <summary>
         /// Reads one skill-text record. It follows the same lazy-create-and-merge rules as the

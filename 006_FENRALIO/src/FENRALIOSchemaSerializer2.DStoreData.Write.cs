@@ -20,22 +20,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		}
 		// Plain int fields are always written, even when zero, so a reader sees an explicit 0
 		// rather than an absent field.
-		int num = obj.StoreId;
+		int storeId = obj.StoreId;
 		// The header byte is the field number shifted left three bits, plus the wire type. For
 		// field 1 as Variant that is (1<<3)|0 = 8.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// WriteInt32 writes a negative value as a full 64-bit varint, so a negative id such as -1
 		// takes ten bytes on the wire instead of one.
-		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-		string text = obj.Alias;
+		ProtoBuf.ProtoWriter.WriteInt32(storeId, dest);
+		string alias = obj.Alias;
 		// A null string writes no field at all, so a reader cannot tell null from a field that was
 		// never set. An empty string is still written, as a zero-length field.
-		if (text != null)
+		if (alias != null)
 		{
 			// For field 2 as String the header is (2<<3)|2 = 18, followed by the UTF-8 byte length
 			// and then the bytes.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			ProtoBuf.ProtoWriter.WriteString(text, dest);
+			ProtoBuf.ProtoWriter.WriteString(alias, dest);
 		}
 		global::FENRALIO.EALStoreType storeType = obj.StoreType;
 		// Every enum header is written before its value is checked. A value outside the listed
@@ -147,11 +147,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		int manualResetValue = obj.ManualResetValue;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(manualResetValue, dest);
-		string text2 = obj.Partition;
-		if (text2 != null)
+		string partition = obj.Partition;
+		if (partition != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-			ProtoBuf.ProtoWriter.WriteString(text2, dest);
+			ProtoBuf.ProtoWriter.WriteString(partition, dest);
 		}
 		global::FENRALIO.EALStoreGroupType storeGroupType = obj.StoreGroupType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
@@ -226,12 +226,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, storeGroupType);
 		}
-		string text3 = obj.StoreNameTid;
+		string storeNameTid = obj.StoreNameTid;
 		// Field 11 follows the same null rule as Alias: a null StoreNameTid writes nothing.
-		if (text3 != null)
+		if (storeNameTid != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-			ProtoBuf.ProtoWriter.WriteString(text3, dest);
+			ProtoBuf.ProtoWriter.WriteString(storeNameTid, dest);
 		}
 		int discountRateForVIP = obj.DiscountRateForVIP;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);

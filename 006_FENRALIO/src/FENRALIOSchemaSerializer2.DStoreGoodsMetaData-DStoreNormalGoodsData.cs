@@ -151,9 +151,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				// Only the exact type is written; a subclass is rejected because its extra members
 				// would have no field numbers here and would be lost.
 				if (value.GetType() != typeof(global::FENRALIO.DStoreGroupData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreGroupData), value.GetType());
-				int num = value.Id;
+				int id = value.Id;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num, dest);
+				ProtoWriter.WriteInt32(id, dest);
 				global::FENRALIO.EALStoreGroupType val = value.StoreGroupType;
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				// Each enum member is mapped to a fixed wire number; reordering or renumbering the
@@ -328,14 +328,14 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 					case global::FENRALIO.EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val4); break;
 				}
-				string str = value.GoodsValue;
+				string goodsValue = value.GoodsValue;
 				// A null GoodsValue omits field 5 entirely; on reading, the property then keeps
 				// whatever the constructor gave it, so null and empty string are not guaranteed to
 				// round-trip the same way.
-				if (str != null)
+				if (goodsValue != null)
 				{
 					ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-					ProtoWriter.WriteString(str, dest);
+					ProtoWriter.WriteString(goodsValue, dest);
 				}
 				global::FENRALIO.EALStoreAmountType val5 = value.AmountType;
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
@@ -370,12 +370,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 					case global::FENRALIO.EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32(6, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, val9); break;
 				}
-				string str2 = value.PriceItem;
+				string priceItem = value.PriceItem;
 				// PriceItem is optional on the wire; field 11 is absent when the value is null.
-				if (str2 != null)
+				if (priceItem != null)
 				{
 					ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-					ProtoWriter.WriteString(str2, dest);
+					ProtoWriter.WriteString(priceItem, dest);
 				}
 				int val10 = value.Price;
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);

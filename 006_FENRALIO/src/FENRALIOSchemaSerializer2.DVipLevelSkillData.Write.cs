@@ -20,21 +20,21 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DVipLevelSkillData), obj.GetType());
 		}
-		int num = obj.Level;
+		int level = obj.Level;
 		// Each header must be followed by exactly one value write, since WriteInt32 encodes
 		// according to the wire type the header set. Field 1 with Variant has the one-byte header
 		// 0x08, so Level 5 goes out as 08 05. A negative Level is sign-extended and takes ten
 		// bytes.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(level, dest);
 		// The kind is translated through an explicit table rather than cast to int. This keeps the
 		// wire values 0 to 21 fixed whatever underlying numbers the enum gives its members.
 		// Anything decoding this stream must use the same numbers. The same table is repeated for
 		// all nine slots, so a change to it has to be made in each of them. For example,
 		// SKILL_FROZEN in slot 1 is written as 10 03: header 0x10 for field 2, then 3.
-		FENRALIO.EALCommandSkillType eALCommandSkillType = obj.SkillType1;
+		FENRALIO.EALCommandSkillType skillType1 = obj.SkillType1;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		switch (eALCommandSkillType)
+		switch (skillType1)
 		{
 		// Plain kinds map to 0 to 11, and the NEGATIVE_ kinds follow at 12 to 21. Only these 22
 		// members are accepted. Any member not listed here, and any undefined numeric value cast
@@ -109,19 +109,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// field 2 header are already in dest, so dest holds an incomplete record that cannot be
 		// read back as a whole.
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType);
+			ProtoWriter.ThrowEnumException(dest, skillType1);
 			break;
 		}
 		// Values are written as signed Int32 varints with no range check. 0 to 127 take one byte,
 		// 300 takes two (AC 02), and any negative value takes ten.
-		int num2 = obj.SkillValue1;
+		int skillValue1 = obj.SkillValue1;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
+		ProtoWriter.WriteInt32(skillValue1, dest);
 		// Slot 2 puts its kind in field 4 and its value in field 5, using the same table as slot
 		// 1.
-		FENRALIO.EALCommandSkillType eALCommandSkillType2 = obj.SkillType2;
+		FENRALIO.EALCommandSkillType skillType2 = obj.SkillType2;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		switch (eALCommandSkillType2)
+		switch (skillType2)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -192,16 +192,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		default:
 			// The same failure rule applies as in slot 1, except that everything up to and
 			// including the field 4 header is already in dest.
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType2);
+			ProtoWriter.ThrowEnumException(dest, skillType2);
 			break;
 		}
-		int num3 = obj.SkillValue2;
+		int skillValue2 = obj.SkillValue2;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
+		ProtoWriter.WriteInt32(skillValue2, dest);
 		// Slot 3 puts its kind in field 6 and its value in field 7.
-		FENRALIO.EALCommandSkillType eALCommandSkillType3 = obj.SkillType3;
+		FENRALIO.EALCommandSkillType skillType3 = obj.SkillType3;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		switch (eALCommandSkillType3)
+		switch (skillType3)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -270,16 +270,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType3);
+			ProtoWriter.ThrowEnumException(dest, skillType3);
 			break;
 		}
-		int num4 = obj.SkillValue3;
+		int skillValue3 = obj.SkillValue3;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
+		ProtoWriter.WriteInt32(skillValue3, dest);
 		// Slot 4 puts its kind in field 8 and its value in field 9.
-		FENRALIO.EALCommandSkillType eALCommandSkillType4 = obj.SkillType4;
+		FENRALIO.EALCommandSkillType skillType4 = obj.SkillType4;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-		switch (eALCommandSkillType4)
+		switch (skillType4)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -348,16 +348,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType4);
+			ProtoWriter.ThrowEnumException(dest, skillType4);
 			break;
 		}
-		int num5 = obj.SkillValue4;
+		int skillValue4 = obj.SkillValue4;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num5, dest);
+		ProtoWriter.WriteInt32(skillValue4, dest);
 		// Slot 5 puts its kind in field 10 and its value in field 11.
-		FENRALIO.EALCommandSkillType eALCommandSkillType5 = obj.SkillType5;
+		FENRALIO.EALCommandSkillType skillType5 = obj.SkillType5;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-		switch (eALCommandSkillType5)
+		switch (skillType5)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -426,16 +426,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType5);
+			ProtoWriter.ThrowEnumException(dest, skillType5);
 			break;
 		}
-		int num6 = obj.SkillValue5;
+		int skillValue5 = obj.SkillValue5;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num6, dest);
+		ProtoWriter.WriteInt32(skillValue5, dest);
 		// Slot 6 puts its kind in field 12 and its value in field 13.
-		FENRALIO.EALCommandSkillType eALCommandSkillType6 = obj.SkillType6;
+		FENRALIO.EALCommandSkillType skillType6 = obj.SkillType6;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-		switch (eALCommandSkillType6)
+		switch (skillType6)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -504,17 +504,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType6);
+			ProtoWriter.ThrowEnumException(dest, skillType6);
 			break;
 		}
-		int num7 = obj.SkillValue6;
+		int skillValue6 = obj.SkillValue6;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num7, dest);
+		ProtoWriter.WriteInt32(skillValue6, dest);
 		// Slot 7 puts its kind in field 14 and its value in field 15. Field 15 is the last field
 		// whose header fits in one byte.
-		FENRALIO.EALCommandSkillType eALCommandSkillType7 = obj.SkillType7;
+		FENRALIO.EALCommandSkillType skillType7 = obj.SkillType7;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-		switch (eALCommandSkillType7)
+		switch (skillType7)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -583,17 +583,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType7);
+			ProtoWriter.ThrowEnumException(dest, skillType7);
 			break;
 		}
-		int num8 = obj.SkillValue7;
+		int skillValue7 = obj.SkillValue7;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num8, dest);
-		FENRALIO.EALCommandSkillType eALCommandSkillType8 = obj.SkillType8;
+		ProtoWriter.WriteInt32(skillValue7, dest);
+		FENRALIO.EALCommandSkillType skillType8 = obj.SkillType8;
 		// From field 16 onward the header takes two bytes: 16 << 3 = 128 encodes as 80 01. Slots 8
 		// and 9 therefore cost four bytes more in total than if their headers fit in one byte.
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-		switch (eALCommandSkillType8)
+		switch (skillType8)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -662,17 +662,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType8);
+			ProtoWriter.ThrowEnumException(dest, skillType8);
 			break;
 		}
-		int num9 = obj.SkillValue8;
+		int skillValue8 = obj.SkillValue8;
 		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num9, dest);
-		FENRALIO.EALCommandSkillType eALCommandSkillType9 = obj.SkillType9;
+		ProtoWriter.WriteInt32(skillValue8, dest);
+		FENRALIO.EALCommandSkillType skillType9 = obj.SkillType9;
 		// Slot 9 puts its kind in field 18 (header 90 01) and its value in field 19 (header 98
 		// 01).
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-		switch (eALCommandSkillType9)
+		switch (skillType9)
 		{
 		case FENRALIO.EALCommandSkillType.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -741,13 +741,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			ProtoWriter.WriteInt32(21, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, eALCommandSkillType9);
+			ProtoWriter.ThrowEnumException(dest, skillType9);
 			break;
 		}
-		int num10 = obj.SkillValue9;
+		int skillValue9 = obj.SkillValue9;
 		// This is the last field. This method writes no length prefix or end marker after it, so
 		// the record's boundary is left to whatever wraps this call.
 		ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num10, dest);
+		ProtoWriter.WriteInt32(skillValue9, dest);
 	}
 }

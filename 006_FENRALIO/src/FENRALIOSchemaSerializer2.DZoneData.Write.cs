@@ -23,11 +23,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// A null alias writes nothing for tag 1, so a reader sees the same result as if the field
 		// were absent. Every string field below follows this null-skip rule. Tag 1 with wire type
 		// String has key (1 << 3) | 2 = 10, which is one byte.
-		string text = instance.@alias;
-		if (text != null)
+		string alias = instance.@alias;
+		if (alias != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-			ProtoBuf.ProtoWriter.WriteString(text, dest);
+			ProtoBuf.ProtoWriter.WriteString(alias, dest);
 		}
 		// Int fields have no default check: a zero still costs one key byte plus one value byte.
 		// WriteInt32 uses plain varint, not zigzag. So 300 takes two bytes (0xAC 0x02), but any
@@ -1199,9 +1199,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// The transit move type is coded 0 to 5 by case label, in the same way as the phase steps.
 		// The codes do not depend on the enum's numeric values. A member with no case throws after
 		// the tag-78 key is already in the stream.
-		FENRALIO.EALTransitMoveType eALTransitMoveType = instance.transitMovetype;
+		FENRALIO.EALTransitMoveType transitMovetype = instance.transitMovetype;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(78, ProtoBuf.WireType.Variant, dest);
-		switch (eALTransitMoveType)
+		switch (transitMovetype)
 		{
 		case FENRALIO.EALTransitMoveType.None:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -1224,7 +1224,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel
 		// When this throws, tags 79 to 81 are never written, and the stream ends with a dangling
 		// tag-78 key.
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eALTransitMoveType);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, transitMovetype);
 			break;
 		}
 		// Tags 79 and 80 are both strings and follow the null-skip rule. Either one may be absent
