@@ -1,5 +1,5 @@
 public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.TypeModel {
-	private static global::FENRALIO.DNpcAwakenStat2Data Read(global::FENRALIO.DNpcAwakenStat2Data @this, global::ProtoBuf.ProtoReader source) {
+	private static global::FENRALIO.DNpcAwakenStat2Data Read(global::FENRALIO.DNpcAwakenStat2Data obj, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		// ReadFieldHeader returns zero or less at the end of this record, which ends the loop.
 		while((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -10,216 +10,216 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Each case allocates the target lazily and registers it through NoteObject before
 				// assigning, so the reader can track the new instance; the same guard is repeated
 				// in every case because any field may come first.
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Alias = value;
+				obj.Alias = value;
 				continue;
 			}
 			// Fields 2 to 25 come in groups of three per bonus: ability kind, flat value, percent
 			// value. Bonus n uses field 3n-1 for Stat, 3n for Diff and 3n+1 for Percent; bonus 8
 			// uses fields 23, 24 and 25.
 			case 2: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				// Ability kinds are accepted only in 0..100 inclusive; 101 or -1 makes the reader
 				// throw before the cast, so an out-of-range number never lands in a Stat field.
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat1 = (global::FENRALIO.EALAbility)value;
+				obj.Stat1 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 3: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				// Flat and percent values take any Int32 without a range check, including
 				// negatives and zero.
-				@this.Diff1 = value;
+				obj.Diff1 = value;
 				continue;
 			}
 			case 4: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent1 = value;
+				obj.Percent1 = value;
 				continue;
 			}
 			case 5: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat2 = (global::FENRALIO.EALAbility)value;
+				obj.Stat2 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 6: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Diff2 = value;
+				obj.Diff2 = value;
 				continue;
 			}
 			case 7: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent2 = value;
+				obj.Percent2 = value;
 				continue;
 			}
 			case 8: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat3 = (global::FENRALIO.EALAbility)value;
+				obj.Stat3 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 9: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Diff3 = value;
+				obj.Diff3 = value;
 				continue;
 			}
 			case 10: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent3 = value;
+				obj.Percent3 = value;
 				continue;
 			}
 			case 11: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat4 = (global::FENRALIO.EALAbility)value;
+				obj.Stat4 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 12: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Diff4 = value;
+				obj.Diff4 = value;
 				continue;
 			}
 			case 13: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent4 = value;
+				obj.Percent4 = value;
 				continue;
 			}
 			case 14: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat5 = (global::FENRALIO.EALAbility)value;
+				obj.Stat5 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 15: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Diff5 = value;
+				obj.Diff5 = value;
 				continue;
 			}
 			case 16: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent5 = value;
+				obj.Percent5 = value;
 				continue;
 			}
 			case 17: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat6 = (global::FENRALIO.EALAbility)value;
+				obj.Stat6 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 18: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Diff6 = value;
+				obj.Diff6 = value;
 				continue;
 			}
 			case 19: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent6 = value;
+				obj.Percent6 = value;
 				continue;
 			}
 			case 20: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat7 = (global::FENRALIO.EALAbility)value;
+				obj.Stat7 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 21: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Diff7 = value;
+				obj.Diff7 = value;
 				continue;
 			}
 			case 22: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent7 = value;
+				obj.Percent7 = value;
 				continue;
 			}
 			case 23: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
 				if(value < 0 || value > 100)
 					source.ThrowEnumException(typeof(global::FENRALIO.EALAbility), value);
-				@this.Stat8 = (global::FENRALIO.EALAbility)value;
+				obj.Stat8 = (global::FENRALIO.EALAbility)value;
 				continue;
 			}
 			case 24: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Diff8 = value;
+				obj.Diff8 = value;
 				continue;
 			}
 			case 25: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				var value = source.ReadInt32();
-				@this.Percent8 = value;
+				obj.Percent8 = value;
 				continue;
 			}
 			// Unknown field numbers are skipped rather than rejected, so records carrying fields
 			// beyond 25 still load; the instance is still created so the result is never null.
 			default: {
-				if(@this == default)
-					global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+				if(obj == default)
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
 				source.SkipField();
 				continue;
 			}
 		}
 		// Runs when the record has no fields at all, so an empty record still yields an instance
 		// with every member at its default rather than null.
-		if(@this == default)
-			global::ProtoBuf.ProtoReader.NoteObject(@this = new global::FENRALIO.DNpcAwakenStat2Data(), source);
-		return @this;
+		if(obj == default)
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::FENRALIO.DNpcAwakenStat2Data(), source);
+		return obj;
 	}
 }

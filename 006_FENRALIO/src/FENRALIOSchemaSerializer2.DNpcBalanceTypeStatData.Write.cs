@@ -9,18 +9,18 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
     /// fields are negative at ten value bytes each. Nothing here writes a length prefix or an end
     /// marker around those fields.
     /// </summary>
-    private static void Write(global::FENRALIO.DNpcBalanceTypeStatData Instance, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::FENRALIO.DNpcBalanceTypeStatData instance, global::ProtoBuf.ProtoWriter writer)
     {
         // The check wants this exact type, not a derived one. The method writes only the 27
         // members declared on DNpcBalanceTypeStatData, so members added by a subclass would never
         // be written. It throws instead of emitting that partial record. The check runs before the
-        // first header, so a rejected instance leaves the writer as it found it. A null Instance
+        // first header, so a rejected instance leaves the writer as it found it. A null instance
         // fails here with a NullReferenceException from GetType, also before any byte is written.
-        if (Instance.GetType() != typeof(global::FENRALIO.DNpcBalanceTypeStatData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DNpcBalanceTypeStatData), Instance.GetType());
+        if (instance.GetType() != typeof(global::FENRALIO.DNpcBalanceTypeStatData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DNpcBalanceTypeStatData), instance.GetType());
         {
             // The property is read once into tmp, so the switch and the exception in the default
             // branch both see the same value even if the getter computes it.
-            global::FENRALIO.EALNpcBalanceType tmp = Instance.BalanceType;
+            global::FENRALIO.EALNpcBalanceType tmp = instance.BalanceType;
             // The field header goes out before the value is checked. If BalanceType is not one of
             // the nine listed members, the default branch throws after tag byte 0x08 is already in
             // the writer. A caller that catches the exception then holds output that ends in a
@@ -66,7 +66,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         {
             // Grade has no range check. Every int, including zero and negative values, is written
             // unchanged.
-            int tmp = Instance.Grade;
+            int tmp = instance.Grade;
             // Field 2 with wire type Variant, which is 0, gives tag byte (2 << 3) | 0 = 0x10.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // WriteInt32 on a Variant field uses plain varint, not zigzag. Grade 5 becomes 0x10
@@ -77,7 +77,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Dungeon is written even when false, like every other field in this record.
-            bool tmp = Instance.Dungeon;
+            bool tmp = instance.Dungeon;
             // Field 3 has tag byte 0x18.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // A bool is written as a one-byte varint. True gives 0x18 0x01 and false gives 0x18
@@ -89,7 +89,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
             // Percent n is 3n + 3. Slot 1 takes fields 4, 5 and 6; slot 8 takes 25, 26 and 27.
             // Field numbers 1 to 3 belong to BalanceType, Grade and Dungeon. Changing any number
             // here changes where that value sits on the wire.
-            global::FENRALIO.EALAbility tmp = Instance.Stat1;
+            global::FENRALIO.EALAbility tmp = instance.Stat1;
             // Field 4 has tag byte 0x20. Tags for fields 1 to 15 fit in one byte, so Stat1 to
             // Stat4 are always two bytes each.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
@@ -319,7 +319,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Diff values are not range-checked; any int goes out as is.
-            int tmp = Instance.Diff1;
+            int tmp = instance.Diff1;
             // Field 5 has tag byte 0x28.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             // Diff1 = 300 becomes 0x28 0xAC 0x02. 300 = 2 × 128 + 44; the low group 44 (0x2C) with
@@ -329,7 +329,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         {
             // Percent values have no clamp. Values below 0 or above 100 are written exactly as
             // given.
-            int tmp = Instance.Percent1;
+            int tmp = instance.Percent1;
             // Field 6 has tag byte 0x30.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             // Percent1 = 100 becomes 0x30 0x64. Values from 0 to 127 take one value byte, and 128
@@ -338,7 +338,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Slot 2 begins at field 7 = 3 × 2 + 1.
-            global::FENRALIO.EALAbility tmp = Instance.Stat2;
+            global::FENRALIO.EALAbility tmp = instance.Stat2;
             // Field 7 has tag byte 0x38, so Stat2 is always two bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp)
@@ -553,7 +553,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 8 has tag byte 0x40.
-            int tmp = Instance.Diff2;
+            int tmp = instance.Diff2;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             // A negative Diff always takes ten value bytes. Diff2 = -100 becomes 0x40 9C FF FF FF
             // FF FF FF FF FF 01. The low group is -100 mod 128 = 28 (0x1C, 0x9C with the
@@ -562,14 +562,14 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 9 has tag byte 0x48.
-            int tmp = Instance.Percent2;
+            int tmp = instance.Percent2;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             // Percent2 = 0 still goes out as 0x48 0x00; zero is written, never omitted.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             // Slot 3 begins at field 10 = 3 × 3 + 1.
-            global::FENRALIO.EALAbility tmp = Instance.Stat3;
+            global::FENRALIO.EALAbility tmp = instance.Stat3;
             // Field 10 has tag byte 0x50.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp)
@@ -784,14 +784,14 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 11 has tag byte 0x58.
-            int tmp = Instance.Diff3;
+            int tmp = instance.Diff3;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             // Diff3 = 128 is the first value that needs two bytes: 0x58 0x80 0x01.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             // Field 12 has tag byte 0x60.
-            int tmp = Instance.Percent3;
+            int tmp = instance.Percent3;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             // The largest positive int takes five value bytes: Percent3 = int.MaxValue becomes
             // 0x60 FF FF FF FF 07. Only negative values reach ten bytes.
@@ -800,7 +800,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         {
             // Slot 4 begins at field 13 = 3 × 4 + 1. It is the last slot whose fields all have
             // one-byte tags.
-            global::FENRALIO.EALAbility tmp = Instance.Stat4;
+            global::FENRALIO.EALAbility tmp = instance.Stat4;
             // Field 13 has tag byte 0x68.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp)
@@ -1014,7 +1014,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 14 has tag byte 0x70.
-            int tmp = Instance.Diff4;
+            int tmp = instance.Diff4;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             // The smallest int also costs ten bytes. Diff4 = int.MinValue becomes 0x70 80 80 80 80
             // F8 FF FF FF FF 01, the same length as -1.
@@ -1022,7 +1022,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 15 has tag byte 0x78. It is the last field whose tag fits in a single byte.
-            int tmp = Instance.Percent4;
+            int tmp = instance.Percent4;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             // Percent4 = 50 becomes 0x78 0x32.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
@@ -1030,7 +1030,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         {
             // Slot 5 begins at field 16 = 3 × 5 + 1, so every field of slots 5 to 8 has a two-byte
             // tag.
-            global::FENRALIO.EALAbility tmp = Instance.Stat5;
+            global::FENRALIO.EALAbility tmp = instance.Stat5;
             // Field 16 is the first that needs a two-byte tag. (16 << 3) | 0 = 128, which as a
             // varint is 0x80 0x01. From here to field 27, each field costs one byte more than the
             // same value did in fields 1 to 15. So Stat5 to Stat8 are always three bytes each.
@@ -1246,7 +1246,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 17 gives tag value 136, encoded 0x88 0x01.
-            int tmp = Instance.Diff5;
+            int tmp = instance.Diff5;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             // Diff5 = 1 becomes 0x88 0x01 0x01: three bytes for a one-byte value because of the
             // longer tag.
@@ -1254,7 +1254,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 18 gives tag value 144, encoded 0x90 0x01.
-            int tmp = Instance.Percent5;
+            int tmp = instance.Percent5;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             // A negative Percent here costs twelve bytes: two for the tag and ten for the value.
             // That is the largest size any single field in this record can reach.
@@ -1262,7 +1262,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Slot 6 begins at field 19 = 3 × 6 + 1.
-            global::FENRALIO.EALAbility tmp = Instance.Stat6;
+            global::FENRALIO.EALAbility tmp = instance.Stat6;
             // Field 19 gives tag value 152, encoded 0x98 0x01.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp)
@@ -1476,14 +1476,14 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 20 gives tag value 160, encoded 0xA0 0x01.
-            int tmp = Instance.Diff6;
+            int tmp = instance.Diff6;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             // Diff6 = 127 is the largest value that still takes one byte: 0xA0 0x01 0x7F.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             // Field 21 gives tag value 168, encoded 0xA8 0x01.
-            int tmp = Instance.Percent6;
+            int tmp = instance.Percent6;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
             // Percent6 = 16384 is the first value to take three value bytes: 0xA8 0x01 0x80 0x80
             // 0x01.
@@ -1491,7 +1491,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Slot 7 begins at field 22 = 3 × 7 + 1.
-            global::FENRALIO.EALAbility tmp = Instance.Stat7;
+            global::FENRALIO.EALAbility tmp = instance.Stat7;
             // Field 22 gives tag value 176, encoded 0xB0 0x01.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp)
@@ -1705,20 +1705,20 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 23 gives tag value 184, encoded 0xB8 0x01.
-            int tmp = Instance.Diff7;
+            int tmp = instance.Diff7;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
             // Diff7 = 0 becomes 0xB8 0x01 0x00; written, not skipped.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             // Field 24 gives tag value 192, encoded 0xC0 0x01.
-            int tmp = Instance.Percent7;
+            int tmp = instance.Percent7;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             // Slot 8 begins at field 25 = 3 × 8 + 1, the last Stat field.
-            global::FENRALIO.EALAbility tmp = Instance.Stat8;
+            global::FENRALIO.EALAbility tmp = instance.Stat8;
             // Field 25 gives tag value 200, encoded 0xC8 0x01.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp)
@@ -1936,7 +1936,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         }
         {
             // Field 26 gives tag value 208, encoded 0xD0 0x01.
-            int tmp = Instance.Diff8;
+            int tmp = instance.Diff8;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
             // Diff8 = 300 becomes 0xD0 0x01 0xAC 0x02. The value bytes match Diff1's; only the tag
             // is one byte longer.
@@ -1945,7 +1945,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
         {
             // Field 27 gives tag value 216, encoded 0xD8 0x01. It is the highest field number in
             // the record.
-            int tmp = Instance.Percent8;
+            int tmp = instance.Percent8;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
             // This is the last write. The record ends with Percent8's value, and nothing else is
             // written.

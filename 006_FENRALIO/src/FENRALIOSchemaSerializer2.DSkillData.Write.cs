@@ -14,16 +14,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 			/// reader built from the same schema depends on them, so renumbering a field or
 			/// recoding a choice changes how existing data is read.
 			/// </summary>
-			private static void Write(global::FENRALIO.DSkillData actor, ProtoWriter dest)
+			private static void Write(global::FENRALIO.DSkillData skillData, ProtoWriter dest)
 			{
 				// Only the exact DSkillData type is accepted. A derived type is refused before
 				// anything is written, because this writer knows none of a subtype's extra members
 				// and would otherwise drop them silently.
-				if ((object)(actor.GetType()) != typeof(global::FENRALIO.DSkillData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DSkillData), actor.GetType());
+				if ((object)(skillData.GetType()) != typeof(global::FENRALIO.DSkillData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DSkillData), skillData.GetType());
 				string var_Alias = default(string);
 				// A null Alias leaves field 1 out of the record entirely. An empty string is not
 				// null, so it is still written as a header followed by a zero length.
-				if ((object)(var_Alias = actor.Alias) != null)
+				if ((object)(var_Alias = skillData.Alias) != null)
 				{
 					// Field numbers 1 to 15 take a one-byte tag. For field 1 with the string wire
 					// type, (1 << 3) | 2 = 10, which fits in a single byte.
@@ -31,22 +31,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 					ProtoWriter.WriteString(var_Alias, dest);
 				}
 				global::System.Int32 var_ID = default(global::System.Int32);
-				var_ID = actor.ID;
+				var_ID = skillData.ID;
 				// Int32 values go out as varints. Small non-negative numbers are short: 300
 				// becomes the two bytes AC 02. A negative int32 is sign-extended to 64 bits and
 				// always takes 10 bytes, so -1 costs ten bytes plus its header.
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(var_ID, dest);
 				global::System.Int32 var_Level = default(global::System.Int32);
-				var_Level = actor.Level;
+				var_Level = skillData.Level;
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(var_Level, dest);
 				global::System.Int32 var_MaxLevel = default(global::System.Int32);
-				var_MaxLevel = actor.MaxLevel;
+				var_MaxLevel = skillData.MaxLevel;
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(var_MaxLevel, dest);
 				global::System.Int32 var_Name = default(global::System.Int32);
-				var_Name = actor.Name;
+				var_Name = skillData.Name;
 				// Name is stored as a number, not text. Its field number is 6 because 5 is left
 				// unused. Reusing 5 for a new member would clash with any reader that still
 				// assigns 5 a meaning.
@@ -61,7 +61,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Reordering or renumbering the C# enum leaves the output unchanged. A new member,
 				// however, has no case here and makes the write throw until a matching case and
 				// code are added.
-				switch (var_SkillCategory = actor.SkillCategory)
+				switch (var_SkillCategory = skillData.SkillCategory)
 				{
 					case global::FENRALIO.EALSkillCategory.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -114,7 +114,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// SkillBaseType only accepts three codes, 0 to 2. Any other value stops the whole
 				// record.
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-				switch (var_BaseType = actor.BaseType)
+				switch (var_BaseType = skillData.BaseType)
 				{
 					case global::FENRALIO.EALSkillBaseType.Active:
 						ProtoWriter.WriteInt32(0, dest);
@@ -131,7 +131,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALPassiveSkillType var_PassiveSkillType = default(global::FENRALIO.EALPassiveSkillType);
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-				switch (var_PassiveSkillType = actor.PassiveSkillType)
+				switch (var_PassiveSkillType = skillData.PassiveSkillType)
 				{
 					case global::FENRALIO.EALPassiveSkillType.Personal:
 						ProtoWriter.WriteInt32(0, dest);
@@ -147,11 +147,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Booleans are written as a one-byte varint, 0 or 1, and are written even when
 				// false.
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-				var_bRaidManualSkill = actor.bRaidManualSkill;
+				var_bRaidManualSkill = skillData.bRaidManualSkill;
 				ProtoWriter.WriteBoolean(var_bRaidManualSkill, dest);
 				global::FENRALIO.EALAvailableMode var_AvailableMode = default(global::FENRALIO.EALAvailableMode);
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-				switch (var_AvailableMode = actor.AvailableMode)
+				switch (var_AvailableMode = skillData.AvailableMode)
 				{
 					case global::FENRALIO.EALAvailableMode.All:
 						ProtoWriter.WriteInt32(0, dest);
@@ -165,7 +165,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillFlowType var_FlowType = default(global::FENRALIO.EALSkillFlowType);
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-				switch (var_FlowType = actor.FlowType)
+				switch (var_FlowType = skillData.FlowType)
 				{
 					case global::FENRALIO.EALSkillFlowType.KeepMainslot:
 						ProtoWriter.WriteInt32(0, dest);
@@ -179,7 +179,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillType var_SkillType = default(global::FENRALIO.EALSkillType);
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-				switch (var_SkillType = actor.SkillType)
+				switch (var_SkillType = skillData.SkillType)
 				{
 					case global::FENRALIO.EALSkillType.Typical:
 						ProtoWriter.WriteInt32(0, dest);
@@ -204,7 +204,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				// The stage entry kinds are coded 0 to 8 in the order listed. The underscore names
 				// SE_Idle_Wait and SE_Arrive_Wait get their own codes, 5 and 8.
-				switch (var_StageType = actor.StageType)
+				switch (var_StageType = skillData.StageType)
 				{
 					case global::FENRALIO.EALStageEnterType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -238,7 +238,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 						break;
 				}
 				global::System.Int32 var_Priority = default(global::System.Int32);
-				var_Priority = actor.Priority;
+				var_Priority = skillData.Priority;
 				ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(var_Priority, dest);
 				global::FENRALIO.EALTargetTeamType var_TargetTeamType = default(global::FENRALIO.EALTargetTeamType);
@@ -248,7 +248,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// This TT_ mapping (Self 0, Ally 1, Enemy 2, AllHostile 3) is repeated for Gather1
 				// to Gather5 team types (fields 50, 64, 78, 92, 106). All six switches must stay
 				// in step, or the same choice would be coded differently per field.
-				switch (var_TargetTeamType = actor.TargetTeamType)
+				switch (var_TargetTeamType = skillData.TargetTeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32(0, dest);
@@ -268,22 +268,22 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bCheckTeamTypePerExec = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-				var_bCheckTeamTypePerExec = actor.bCheckTeamTypePerExec;
+				var_bCheckTeamTypePerExec = skillData.bCheckTeamTypePerExec;
 				ProtoWriter.WriteBoolean(var_bCheckTeamTypePerExec, dest);
 				global::System.Boolean var_bUseUnaquiredSkill = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-				var_bUseUnaquiredSkill = actor.bUseUnaquiredSkill;
+				var_bUseUnaquiredSkill = skillData.bUseUnaquiredSkill;
 				ProtoWriter.WriteBoolean(var_bUseUnaquiredSkill, dest);
 				global::System.Int32 var_MinimumCastCondition = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-				var_MinimumCastCondition = actor.MinimumCastCondition;
+				var_MinimumCastCondition = skillData.MinimumCastCondition;
 				ProtoWriter.WriteInt32(var_MinimumCastCondition, dest);
 				global::FENRALIO.EALSkillAITarget var_MinimumSkillAITarget = default(global::FENRALIO.EALSkillAITarget);
 				ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 				// The AT_ mapping from 0 to 18 appears three times: MinimumSkillAITarget (20),
 				// SkillAITarget (23) and DashTarget (138). Adding a member means adding the same
 				// case and code to all three.
-				switch (var_MinimumSkillAITarget = actor.MinimumSkillAITarget)
+				switch (var_MinimumSkillAITarget = skillData.MinimumSkillAITarget)
 				{
 					case global::FENRALIO.EALSkillAITarget.Self:
 						ProtoWriter.WriteInt32(0, dest);
@@ -350,16 +350,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bCheckCastCondition = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-				var_bCheckCastCondition = actor.bCheckCastCondition;
+				var_bCheckCastCondition = skillData.bCheckCastCondition;
 				ProtoWriter.WriteBoolean(var_bCheckCastCondition, dest);
 				global::System.Int32 var_CastCondition = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-				var_CastCondition = actor.CastCondition;
+				var_CastCondition = skillData.CastCondition;
 				ProtoWriter.WriteInt32(var_CastCondition, dest);
 				global::FENRALIO.EALSkillAITarget var_SkillAITarget = default(global::FENRALIO.EALSkillAITarget);
 				ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 				// Same AT_ code table as field 20. Keep the two lists identical.
-				switch (var_SkillAITarget = actor.SkillAITarget)
+				switch (var_SkillAITarget = skillData.SkillAITarget)
 				{
 					case global::FENRALIO.EALSkillAITarget.Self:
 						ProtoWriter.WriteInt32(0, dest);
@@ -424,17 +424,17 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_EnableUsingBlockSkill = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-				var_EnableUsingBlockSkill = actor.EnableUsingBlockSkill;
+				var_EnableUsingBlockSkill = skillData.EnableUsingBlockSkill;
 				ProtoWriter.WriteBoolean(var_EnableUsingBlockSkill, dest);
 				global::System.Boolean var_bNormalAttack = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-				var_bNormalAttack = actor.bNormalAttack;
+				var_bNormalAttack = skillData.bNormalAttack;
 				ProtoWriter.WriteBoolean(var_bNormalAttack, dest);
 				global::FENRALIO.EALSkillUsingResource var_UsingResource = default(global::FENRALIO.EALSkillUsingResource);
 				ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 				// Resource kinds are coded 0 to 5. RT_UltimateGauge takes 0, so a skill left at
 				// that member writes a zero here.
-				switch (var_UsingResource = actor.UsingResource)
+				switch (var_UsingResource = skillData.UsingResource)
 				{
 					case global::FENRALIO.EALSkillUsingResource.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -460,73 +460,73 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_UsingResourceAmount = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-				var_UsingResourceAmount = actor.UsingResourceAmount;
+				var_UsingResourceAmount = skillData.UsingResourceAmount;
 				ProtoWriter.WriteInt32(var_UsingResourceAmount, dest);
 				global::System.Int32 var_UsingResourceRate = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
-				var_UsingResourceRate = actor.UsingResourceRate;
+				var_UsingResourceRate = skillData.UsingResourceRate;
 				ProtoWriter.WriteInt32(var_UsingResourceRate, dest);
 				global::System.Int32 var_UseCount = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
-				var_UseCount = actor.UseCount;
+				var_UseCount = skillData.UseCount;
 				ProtoWriter.WriteInt32(var_UseCount, dest);
 				global::System.Int32 var_StartCoolTime = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-				var_StartCoolTime = actor.StartCoolTime;
+				var_StartCoolTime = skillData.StartCoolTime;
 				ProtoWriter.WriteInt32(var_StartCoolTime, dest);
 				global::System.Int32 var_CoolTime = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-				var_CoolTime = actor.CoolTime;
+				var_CoolTime = skillData.CoolTime;
 				ProtoWriter.WriteInt32(var_CoolTime, dest);
 				global::System.Int32 var_AutoGlobalCooltime = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-				var_AutoGlobalCooltime = actor.AutoGlobalCooltime;
+				var_AutoGlobalCooltime = skillData.AutoGlobalCooltime;
 				ProtoWriter.WriteInt32(var_AutoGlobalCooltime, dest);
 				global::System.Int32 var_ManualGlobalCoolTime = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-				var_ManualGlobalCoolTime = actor.ManualGlobalCoolTime;
+				var_ManualGlobalCoolTime = skillData.ManualGlobalCoolTime;
 				ProtoWriter.WriteInt32(var_ManualGlobalCoolTime, dest);
 				global::System.Int32 var_CategoryCoolTime = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
-				var_CategoryCoolTime = actor.CategoryCoolTime;
+				var_CategoryCoolTime = skillData.CategoryCoolTime;
 				ProtoWriter.WriteInt32(var_CategoryCoolTime, dest);
 				global::System.Boolean var_bOverride = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
-				var_bOverride = actor.bOverride;
+				var_bOverride = skillData.bOverride;
 				ProtoWriter.WriteBoolean(var_bOverride, dest);
 				global::System.Boolean var_bAutoSkill = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
-				var_bAutoSkill = actor.bAutoSkill;
+				var_bAutoSkill = skillData.bAutoSkill;
 				ProtoWriter.WriteBoolean(var_bAutoSkill, dest);
 				global::System.Boolean var_IgnoreBounce = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
-				var_IgnoreBounce = actor.IgnoreBounce;
+				var_IgnoreBounce = skillData.IgnoreBounce;
 				ProtoWriter.WriteBoolean(var_IgnoreBounce, dest);
 				global::System.Boolean var_IgnoreParry = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
-				var_IgnoreParry = actor.IgnoreParry;
+				var_IgnoreParry = skillData.IgnoreParry;
 				ProtoWriter.WriteBoolean(var_IgnoreParry, dest);
 				global::System.Boolean var_IgnoreResist = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
-				var_IgnoreResist = actor.IgnoreResist;
+				var_IgnoreResist = skillData.IgnoreResist;
 				ProtoWriter.WriteBoolean(var_IgnoreResist, dest);
 				global::System.Boolean var_IgnoreDodge = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
-				var_IgnoreDodge = actor.IgnoreDodge;
+				var_IgnoreDodge = skillData.IgnoreDodge;
 				ProtoWriter.WriteBoolean(var_IgnoreDodge, dest);
 				global::System.Boolean var_bProceedRemainStepsIgnoreInterrupt = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-				var_bProceedRemainStepsIgnoreInterrupt = actor.bProceedRemainStepsIgnoreInterrupt;
+				var_bProceedRemainStepsIgnoreInterrupt = skillData.bProceedRemainStepsIgnoreInterrupt;
 				ProtoWriter.WriteBoolean(var_bProceedRemainStepsIgnoreInterrupt, dest);
 				global::System.Boolean var_bIgnoreLookTarget = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-				var_bIgnoreLookTarget = actor.bIgnoreLookTarget;
+				var_bIgnoreLookTarget = skillData.bIgnoreLookTarget;
 				ProtoWriter.WriteBoolean(var_bIgnoreLookTarget, dest);
 				global::FENRALIO.EALSkillResultRule var_SkillResultRule = default(global::FENRALIO.EALSkillResultRule);
 				// Result rule and the target-shape fields that follow (43 to 46) each accept only
 				// their listed members. The first unknown one aborts the record.
 				ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-				switch (var_SkillResultRule = actor.SkillResultRule)
+				switch (var_SkillResultRule = skillData.SkillResultRule)
 				{
 					case global::FENRALIO.EALSkillResultRule.ShareAllExec:
 						ProtoWriter.WriteInt32(0, dest);
@@ -540,7 +540,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillTarget var_SkillTarget = default(global::FENRALIO.EALSkillTarget);
 				ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
-				switch (var_SkillTarget = actor.SkillTarget)
+				switch (var_SkillTarget = skillData.SkillTarget)
 				{
 					case global::FENRALIO.EALSkillTarget.Caster:
 						ProtoWriter.WriteInt32(0, dest);
@@ -554,7 +554,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillTargetCenter var_SkillTargetCenter = default(global::FENRALIO.EALSkillTargetCenter);
 				ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
-				switch (var_SkillTargetCenter = actor.SkillTargetCenter)
+				switch (var_SkillTargetCenter = skillData.SkillTargetCenter)
 				{
 					case global::FENRALIO.EALSkillTargetCenter.Actor:
 						ProtoWriter.WriteInt32(0, dest);
@@ -568,7 +568,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillTargetCenterPhase var_SkillTargetCenterPhase = default(global::FENRALIO.EALSkillTargetCenterPhase);
 				ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
-				switch (var_SkillTargetCenterPhase = actor.SkillTargetCenterPhase)
+				switch (var_SkillTargetCenterPhase = skillData.SkillTargetCenterPhase)
 				{
 					case global::FENRALIO.EALSkillTargetCenterPhase.CastStep:
 						ProtoWriter.WriteInt32(0, dest);
@@ -592,19 +592,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// ExecNFailDistanceFromTargetActor.
 				global::System.Int32 var_Gather1Filter1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
-				var_Gather1Filter1 = actor.Gather1Filter1;
+				var_Gather1Filter1 = skillData.Gather1Filter1;
 				ProtoWriter.WriteInt32(var_Gather1Filter1, dest);
 				global::System.Int32 var_Gather1Filter2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
-				var_Gather1Filter2 = actor.Gather1Filter2;
+				var_Gather1Filter2 = skillData.Gather1Filter2;
 				ProtoWriter.WriteInt32(var_Gather1Filter2, dest);
 				global::System.Int32 var_GatherCountMax1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
-				var_GatherCountMax1 = actor.GatherCountMax1;
+				var_GatherCountMax1 = skillData.GatherCountMax1;
 				ProtoWriter.WriteInt32(var_GatherCountMax1, dest);
 				global::FENRALIO.EALTargetTeamType var_Gather1TeamType = default(global::FENRALIO.EALTargetTeamType);
 				ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
-				switch (var_Gather1TeamType = actor.Gather1TeamType)
+				switch (var_Gather1TeamType = skillData.Gather1TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32(0, dest);
@@ -626,7 +626,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
 				// Gathering shape codes are Sphere 0, Cylinder 1, Quad 2 and Fan 3. The same table
 				// is used for Gather2 to Gather5 range types (65, 79, 93, 107).
-				switch (var_Gather1RangeType = actor.Gather1RangeType)
+				switch (var_Gather1RangeType = skillData.Gather1RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32(0, dest);
@@ -648,56 +648,56 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Negative numbers take the full ten-byte varint.
 				global::System.Int32 var_Gather1RangeDistanceCenter = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
-				var_Gather1RangeDistanceCenter = actor.Gather1RangeDistanceCenter;
+				var_Gather1RangeDistanceCenter = skillData.Gather1RangeDistanceCenter;
 				ProtoWriter.WriteInt32(var_Gather1RangeDistanceCenter, dest);
 				global::System.Int32 var_Gather1RangeDistanceMin = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
-				var_Gather1RangeDistanceMin = actor.Gather1RangeDistanceMin;
+				var_Gather1RangeDistanceMin = skillData.Gather1RangeDistanceMin;
 				ProtoWriter.WriteInt32(var_Gather1RangeDistanceMin, dest);
 				global::System.Int32 var_Gather1RangeDistanceMax = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
-				var_Gather1RangeDistanceMax = actor.Gather1RangeDistanceMax;
+				var_Gather1RangeDistanceMax = skillData.Gather1RangeDistanceMax;
 				ProtoWriter.WriteInt32(var_Gather1RangeDistanceMax, dest);
 				global::System.Int32 var_Gather1RangeDegree = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(55, WireType.Variant, dest);
-				var_Gather1RangeDegree = actor.Gather1RangeDegree;
+				var_Gather1RangeDegree = skillData.Gather1RangeDegree;
 				ProtoWriter.WriteInt32(var_Gather1RangeDegree, dest);
 				global::System.Int32 var_Gather1RangeQuadHalfWidth = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
-				var_Gather1RangeQuadHalfWidth = actor.Gather1RangeQuadHalfWidth;
+				var_Gather1RangeQuadHalfWidth = skillData.Gather1RangeQuadHalfWidth;
 				ProtoWriter.WriteInt32(var_Gather1RangeQuadHalfWidth, dest);
 				global::System.Int32 var_Gather1RangeQuadHalfHeight = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
-				var_Gather1RangeQuadHalfHeight = actor.Gather1RangeQuadHalfHeight;
+				var_Gather1RangeQuadHalfHeight = skillData.Gather1RangeQuadHalfHeight;
 				ProtoWriter.WriteInt32(var_Gather1RangeQuadHalfHeight, dest);
 				global::System.Int32 var_Gather1RangeHeightTop = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
-				var_Gather1RangeHeightTop = actor.Gather1RangeHeightTop;
+				var_Gather1RangeHeightTop = skillData.Gather1RangeHeightTop;
 				ProtoWriter.WriteInt32(var_Gather1RangeHeightTop, dest);
 				global::System.Int32 var_Gather1RangeHeightBottom = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(59, WireType.Variant, dest);
-				var_Gather1RangeHeightBottom = actor.Gather1RangeHeightBottom;
+				var_Gather1RangeHeightBottom = skillData.Gather1RangeHeightBottom;
 				ProtoWriter.WriteInt32(var_Gather1RangeHeightBottom, dest);
 				global::System.Int32 var_Exec1FailDistanceFromTargetActor = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(60, WireType.Variant, dest);
-				var_Exec1FailDistanceFromTargetActor = actor.Exec1FailDistanceFromTargetActor;
+				var_Exec1FailDistanceFromTargetActor = skillData.Exec1FailDistanceFromTargetActor;
 				ProtoWriter.WriteInt32(var_Exec1FailDistanceFromTargetActor, dest);
 				// Gather2 block, 61 to 74, with the same layout as the Gather1 block at 47 to 60.
 				global::System.Int32 var_Gather2Filter1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
-				var_Gather2Filter1 = actor.Gather2Filter1;
+				var_Gather2Filter1 = skillData.Gather2Filter1;
 				ProtoWriter.WriteInt32(var_Gather2Filter1, dest);
 				global::System.Int32 var_Gather2Filter2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
-				var_Gather2Filter2 = actor.Gather2Filter2;
+				var_Gather2Filter2 = skillData.Gather2Filter2;
 				ProtoWriter.WriteInt32(var_Gather2Filter2, dest);
 				global::System.Int32 var_GatherCountMax2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(63, WireType.Variant, dest);
-				var_GatherCountMax2 = actor.GatherCountMax2;
+				var_GatherCountMax2 = skillData.GatherCountMax2;
 				ProtoWriter.WriteInt32(var_GatherCountMax2, dest);
 				global::FENRALIO.EALTargetTeamType var_Gather2TeamType = default(global::FENRALIO.EALTargetTeamType);
 				ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
-				switch (var_Gather2TeamType = actor.Gather2TeamType)
+				switch (var_Gather2TeamType = skillData.Gather2TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32(0, dest);
@@ -717,7 +717,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillGatheringType var_Gather2RangeType = default(global::FENRALIO.EALSkillGatheringType);
 				ProtoWriter.WriteFieldHeader(65, WireType.Variant, dest);
-				switch (var_Gather2RangeType = actor.Gather2RangeType)
+				switch (var_Gather2RangeType = skillData.Gather2RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32(0, dest);
@@ -737,56 +737,56 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_Gather2RangeDistanceCenter = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
-				var_Gather2RangeDistanceCenter = actor.Gather2RangeDistanceCenter;
+				var_Gather2RangeDistanceCenter = skillData.Gather2RangeDistanceCenter;
 				ProtoWriter.WriteInt32(var_Gather2RangeDistanceCenter, dest);
 				global::System.Int32 var_Gather2RangeDistanceMin = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
-				var_Gather2RangeDistanceMin = actor.Gather2RangeDistanceMin;
+				var_Gather2RangeDistanceMin = skillData.Gather2RangeDistanceMin;
 				ProtoWriter.WriteInt32(var_Gather2RangeDistanceMin, dest);
 				global::System.Int32 var_Gather2RangeDistanceMax = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
-				var_Gather2RangeDistanceMax = actor.Gather2RangeDistanceMax;
+				var_Gather2RangeDistanceMax = skillData.Gather2RangeDistanceMax;
 				ProtoWriter.WriteInt32(var_Gather2RangeDistanceMax, dest);
 				global::System.Int32 var_Gather2RangeDegree = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
-				var_Gather2RangeDegree = actor.Gather2RangeDegree;
+				var_Gather2RangeDegree = skillData.Gather2RangeDegree;
 				ProtoWriter.WriteInt32(var_Gather2RangeDegree, dest);
 				global::System.Int32 var_Gather2RangeQuadHalfWidth = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
-				var_Gather2RangeQuadHalfWidth = actor.Gather2RangeQuadHalfWidth;
+				var_Gather2RangeQuadHalfWidth = skillData.Gather2RangeQuadHalfWidth;
 				ProtoWriter.WriteInt32(var_Gather2RangeQuadHalfWidth, dest);
 				global::System.Int32 var_Gather2RangeQuadHalfHeight = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(71, WireType.Variant, dest);
-				var_Gather2RangeQuadHalfHeight = actor.Gather2RangeQuadHalfHeight;
+				var_Gather2RangeQuadHalfHeight = skillData.Gather2RangeQuadHalfHeight;
 				ProtoWriter.WriteInt32(var_Gather2RangeQuadHalfHeight, dest);
 				global::System.Int32 var_Gather2RangeHeightTop = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(72, WireType.Variant, dest);
-				var_Gather2RangeHeightTop = actor.Gather2RangeHeightTop;
+				var_Gather2RangeHeightTop = skillData.Gather2RangeHeightTop;
 				ProtoWriter.WriteInt32(var_Gather2RangeHeightTop, dest);
 				global::System.Int32 var_Gather2RangeHeightBottom = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(73, WireType.Variant, dest);
-				var_Gather2RangeHeightBottom = actor.Gather2RangeHeightBottom;
+				var_Gather2RangeHeightBottom = skillData.Gather2RangeHeightBottom;
 				ProtoWriter.WriteInt32(var_Gather2RangeHeightBottom, dest);
 				global::System.Int32 var_Exec2FailDistanceFromTargetActor = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
-				var_Exec2FailDistanceFromTargetActor = actor.Exec2FailDistanceFromTargetActor;
+				var_Exec2FailDistanceFromTargetActor = skillData.Exec2FailDistanceFromTargetActor;
 				ProtoWriter.WriteInt32(var_Exec2FailDistanceFromTargetActor, dest);
 				// Gather3 block, 75 to 88.
 				global::System.Int32 var_Gather3Filter1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(75, WireType.Variant, dest);
-				var_Gather3Filter1 = actor.Gather3Filter1;
+				var_Gather3Filter1 = skillData.Gather3Filter1;
 				ProtoWriter.WriteInt32(var_Gather3Filter1, dest);
 				global::System.Int32 var_Gather3Filter2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
-				var_Gather3Filter2 = actor.Gather3Filter2;
+				var_Gather3Filter2 = skillData.Gather3Filter2;
 				ProtoWriter.WriteInt32(var_Gather3Filter2, dest);
 				global::System.Int32 var_GatherCountMax3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
-				var_GatherCountMax3 = actor.GatherCountMax3;
+				var_GatherCountMax3 = skillData.GatherCountMax3;
 				ProtoWriter.WriteInt32(var_GatherCountMax3, dest);
 				global::FENRALIO.EALTargetTeamType var_Gather3TeamType = default(global::FENRALIO.EALTargetTeamType);
 				ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
-				switch (var_Gather3TeamType = actor.Gather3TeamType)
+				switch (var_Gather3TeamType = skillData.Gather3TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32(0, dest);
@@ -806,7 +806,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillGatheringType var_Gather3RangeType = default(global::FENRALIO.EALSkillGatheringType);
 				ProtoWriter.WriteFieldHeader(79, WireType.Variant, dest);
-				switch (var_Gather3RangeType = actor.Gather3RangeType)
+				switch (var_Gather3RangeType = skillData.Gather3RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32(0, dest);
@@ -826,56 +826,56 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_Gather3RangeDistanceCenter = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(80, WireType.Variant, dest);
-				var_Gather3RangeDistanceCenter = actor.Gather3RangeDistanceCenter;
+				var_Gather3RangeDistanceCenter = skillData.Gather3RangeDistanceCenter;
 				ProtoWriter.WriteInt32(var_Gather3RangeDistanceCenter, dest);
 				global::System.Int32 var_Gather3RangeDistanceMin = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(81, WireType.Variant, dest);
-				var_Gather3RangeDistanceMin = actor.Gather3RangeDistanceMin;
+				var_Gather3RangeDistanceMin = skillData.Gather3RangeDistanceMin;
 				ProtoWriter.WriteInt32(var_Gather3RangeDistanceMin, dest);
 				global::System.Int32 var_Gather3RangeDistanceMax = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(82, WireType.Variant, dest);
-				var_Gather3RangeDistanceMax = actor.Gather3RangeDistanceMax;
+				var_Gather3RangeDistanceMax = skillData.Gather3RangeDistanceMax;
 				ProtoWriter.WriteInt32(var_Gather3RangeDistanceMax, dest);
 				global::System.Int32 var_Gather3RangeDegree = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
-				var_Gather3RangeDegree = actor.Gather3RangeDegree;
+				var_Gather3RangeDegree = skillData.Gather3RangeDegree;
 				ProtoWriter.WriteInt32(var_Gather3RangeDegree, dest);
 				global::System.Int32 var_Gather3RangeQuadHalfWidth = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
-				var_Gather3RangeQuadHalfWidth = actor.Gather3RangeQuadHalfWidth;
+				var_Gather3RangeQuadHalfWidth = skillData.Gather3RangeQuadHalfWidth;
 				ProtoWriter.WriteInt32(var_Gather3RangeQuadHalfWidth, dest);
 				global::System.Int32 var_Gather3RangeQuadHalfHeight = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(85, WireType.Variant, dest);
-				var_Gather3RangeQuadHalfHeight = actor.Gather3RangeQuadHalfHeight;
+				var_Gather3RangeQuadHalfHeight = skillData.Gather3RangeQuadHalfHeight;
 				ProtoWriter.WriteInt32(var_Gather3RangeQuadHalfHeight, dest);
 				global::System.Int32 var_Gather3RangeHeightTop = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(86, WireType.Variant, dest);
-				var_Gather3RangeHeightTop = actor.Gather3RangeHeightTop;
+				var_Gather3RangeHeightTop = skillData.Gather3RangeHeightTop;
 				ProtoWriter.WriteInt32(var_Gather3RangeHeightTop, dest);
 				global::System.Int32 var_Gather3RangeHeightBottom = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
-				var_Gather3RangeHeightBottom = actor.Gather3RangeHeightBottom;
+				var_Gather3RangeHeightBottom = skillData.Gather3RangeHeightBottom;
 				ProtoWriter.WriteInt32(var_Gather3RangeHeightBottom, dest);
 				global::System.Int32 var_Exec3FailDistanceFromTargetActor = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(88, WireType.Variant, dest);
-				var_Exec3FailDistanceFromTargetActor = actor.Exec3FailDistanceFromTargetActor;
+				var_Exec3FailDistanceFromTargetActor = skillData.Exec3FailDistanceFromTargetActor;
 				ProtoWriter.WriteInt32(var_Exec3FailDistanceFromTargetActor, dest);
 				// Gather4 block, 89 to 102.
 				global::System.Int32 var_Gather4Filter1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(89, WireType.Variant, dest);
-				var_Gather4Filter1 = actor.Gather4Filter1;
+				var_Gather4Filter1 = skillData.Gather4Filter1;
 				ProtoWriter.WriteInt32(var_Gather4Filter1, dest);
 				global::System.Int32 var_Gather4Filter2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(90, WireType.Variant, dest);
-				var_Gather4Filter2 = actor.Gather4Filter2;
+				var_Gather4Filter2 = skillData.Gather4Filter2;
 				ProtoWriter.WriteInt32(var_Gather4Filter2, dest);
 				global::System.Int32 var_GatherCountMax4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(91, WireType.Variant, dest);
-				var_GatherCountMax4 = actor.GatherCountMax4;
+				var_GatherCountMax4 = skillData.GatherCountMax4;
 				ProtoWriter.WriteInt32(var_GatherCountMax4, dest);
 				global::FENRALIO.EALTargetTeamType var_Gather4TeamType = default(global::FENRALIO.EALTargetTeamType);
 				ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
-				switch (var_Gather4TeamType = actor.Gather4TeamType)
+				switch (var_Gather4TeamType = skillData.Gather4TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32(0, dest);
@@ -895,7 +895,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillGatheringType var_Gather4RangeType = default(global::FENRALIO.EALSkillGatheringType);
 				ProtoWriter.WriteFieldHeader(93, WireType.Variant, dest);
-				switch (var_Gather4RangeType = actor.Gather4RangeType)
+				switch (var_Gather4RangeType = skillData.Gather4RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32(0, dest);
@@ -915,57 +915,57 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_Gather4RangeDistanceCenter = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(94, WireType.Variant, dest);
-				var_Gather4RangeDistanceCenter = actor.Gather4RangeDistanceCenter;
+				var_Gather4RangeDistanceCenter = skillData.Gather4RangeDistanceCenter;
 				ProtoWriter.WriteInt32(var_Gather4RangeDistanceCenter, dest);
 				global::System.Int32 var_Gather4RangeDistanceMin = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(95, WireType.Variant, dest);
-				var_Gather4RangeDistanceMin = actor.Gather4RangeDistanceMin;
+				var_Gather4RangeDistanceMin = skillData.Gather4RangeDistanceMin;
 				ProtoWriter.WriteInt32(var_Gather4RangeDistanceMin, dest);
 				global::System.Int32 var_Gather4RangeDistanceMax = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(96, WireType.Variant, dest);
-				var_Gather4RangeDistanceMax = actor.Gather4RangeDistanceMax;
+				var_Gather4RangeDistanceMax = skillData.Gather4RangeDistanceMax;
 				ProtoWriter.WriteInt32(var_Gather4RangeDistanceMax, dest);
 				global::System.Int32 var_Gather4RangeDegree = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(97, WireType.Variant, dest);
-				var_Gather4RangeDegree = actor.Gather4RangeDegree;
+				var_Gather4RangeDegree = skillData.Gather4RangeDegree;
 				ProtoWriter.WriteInt32(var_Gather4RangeDegree, dest);
 				global::System.Int32 var_Gather4RangeQuadHalfWidth = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(98, WireType.Variant, dest);
-				var_Gather4RangeQuadHalfWidth = actor.Gather4RangeQuadHalfWidth;
+				var_Gather4RangeQuadHalfWidth = skillData.Gather4RangeQuadHalfWidth;
 				ProtoWriter.WriteInt32(var_Gather4RangeQuadHalfWidth, dest);
 				global::System.Int32 var_Gather4RangeQuadHalfHeight = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(99, WireType.Variant, dest);
-				var_Gather4RangeQuadHalfHeight = actor.Gather4RangeQuadHalfHeight;
+				var_Gather4RangeQuadHalfHeight = skillData.Gather4RangeQuadHalfHeight;
 				ProtoWriter.WriteInt32(var_Gather4RangeQuadHalfHeight, dest);
 				global::System.Int32 var_Gather4RangeHeightTop = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(100, WireType.Variant, dest);
-				var_Gather4RangeHeightTop = actor.Gather4RangeHeightTop;
+				var_Gather4RangeHeightTop = skillData.Gather4RangeHeightTop;
 				ProtoWriter.WriteInt32(var_Gather4RangeHeightTop, dest);
 				global::System.Int32 var_Gather4RangeHeightBottom = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(101, WireType.Variant, dest);
-				var_Gather4RangeHeightBottom = actor.Gather4RangeHeightBottom;
+				var_Gather4RangeHeightBottom = skillData.Gather4RangeHeightBottom;
 				ProtoWriter.WriteInt32(var_Gather4RangeHeightBottom, dest);
 				global::System.Int32 var_Exec4FailDistanceFromTargetActor = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(102, WireType.Variant, dest);
-				var_Exec4FailDistanceFromTargetActor = actor.Exec4FailDistanceFromTargetActor;
+				var_Exec4FailDistanceFromTargetActor = skillData.Exec4FailDistanceFromTargetActor;
 				ProtoWriter.WriteInt32(var_Exec4FailDistanceFromTargetActor, dest);
 				// Gather5 block, 103 to 116. Field 116 is the last gather field, and 117 follows
 				// with WorldHoldDuration.
 				global::System.Int32 var_Gather5Filter1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(103, WireType.Variant, dest);
-				var_Gather5Filter1 = actor.Gather5Filter1;
+				var_Gather5Filter1 = skillData.Gather5Filter1;
 				ProtoWriter.WriteInt32(var_Gather5Filter1, dest);
 				global::System.Int32 var_Gather5Filter2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(104, WireType.Variant, dest);
-				var_Gather5Filter2 = actor.Gather5Filter2;
+				var_Gather5Filter2 = skillData.Gather5Filter2;
 				ProtoWriter.WriteInt32(var_Gather5Filter2, dest);
 				global::System.Int32 var_GatherCountMax5 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(105, WireType.Variant, dest);
-				var_GatherCountMax5 = actor.GatherCountMax5;
+				var_GatherCountMax5 = skillData.GatherCountMax5;
 				ProtoWriter.WriteInt32(var_GatherCountMax5, dest);
 				global::FENRALIO.EALTargetTeamType var_Gather5TeamType = default(global::FENRALIO.EALTargetTeamType);
 				ProtoWriter.WriteFieldHeader(106, WireType.Variant, dest);
-				switch (var_Gather5TeamType = actor.Gather5TeamType)
+				switch (var_Gather5TeamType = skillData.Gather5TeamType)
 				{
 					case global::FENRALIO.EALTargetTeamType.Enemy:
 						ProtoWriter.WriteInt32(0, dest);
@@ -985,7 +985,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillGatheringType var_Gather5RangeType = default(global::FENRALIO.EALSkillGatheringType);
 				ProtoWriter.WriteFieldHeader(107, WireType.Variant, dest);
-				switch (var_Gather5RangeType = actor.Gather5RangeType)
+				switch (var_Gather5RangeType = skillData.Gather5RangeType)
 				{
 					case global::FENRALIO.EALSkillGatheringType.Target:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1005,52 +1005,52 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_Gather5RangeDistanceCenter = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(108, WireType.Variant, dest);
-				var_Gather5RangeDistanceCenter = actor.Gather5RangeDistanceCenter;
+				var_Gather5RangeDistanceCenter = skillData.Gather5RangeDistanceCenter;
 				ProtoWriter.WriteInt32(var_Gather5RangeDistanceCenter, dest);
 				global::System.Int32 var_Gather5RangeDistanceMin = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(109, WireType.Variant, dest);
-				var_Gather5RangeDistanceMin = actor.Gather5RangeDistanceMin;
+				var_Gather5RangeDistanceMin = skillData.Gather5RangeDistanceMin;
 				ProtoWriter.WriteInt32(var_Gather5RangeDistanceMin, dest);
 				global::System.Int32 var_Gather5RangeDistanceMax = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(110, WireType.Variant, dest);
-				var_Gather5RangeDistanceMax = actor.Gather5RangeDistanceMax;
+				var_Gather5RangeDistanceMax = skillData.Gather5RangeDistanceMax;
 				ProtoWriter.WriteInt32(var_Gather5RangeDistanceMax, dest);
 				global::System.Int32 var_Gather5RangeDegree = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(111, WireType.Variant, dest);
-				var_Gather5RangeDegree = actor.Gather5RangeDegree;
+				var_Gather5RangeDegree = skillData.Gather5RangeDegree;
 				ProtoWriter.WriteInt32(var_Gather5RangeDegree, dest);
 				global::System.Int32 var_Gather5RangeQuadHalfWidth = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(112, WireType.Variant, dest);
-				var_Gather5RangeQuadHalfWidth = actor.Gather5RangeQuadHalfWidth;
+				var_Gather5RangeQuadHalfWidth = skillData.Gather5RangeQuadHalfWidth;
 				ProtoWriter.WriteInt32(var_Gather5RangeQuadHalfWidth, dest);
 				global::System.Int32 var_Gather5RangeQuadHalfHeight = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(113, WireType.Variant, dest);
-				var_Gather5RangeQuadHalfHeight = actor.Gather5RangeQuadHalfHeight;
+				var_Gather5RangeQuadHalfHeight = skillData.Gather5RangeQuadHalfHeight;
 				ProtoWriter.WriteInt32(var_Gather5RangeQuadHalfHeight, dest);
 				global::System.Int32 var_Gather5RangeHeightTop = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(114, WireType.Variant, dest);
-				var_Gather5RangeHeightTop = actor.Gather5RangeHeightTop;
+				var_Gather5RangeHeightTop = skillData.Gather5RangeHeightTop;
 				ProtoWriter.WriteInt32(var_Gather5RangeHeightTop, dest);
 				global::System.Int32 var_Gather5RangeHeightBottom = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(115, WireType.Variant, dest);
-				var_Gather5RangeHeightBottom = actor.Gather5RangeHeightBottom;
+				var_Gather5RangeHeightBottom = skillData.Gather5RangeHeightBottom;
 				ProtoWriter.WriteInt32(var_Gather5RangeHeightBottom, dest);
 				global::System.Int32 var_Exec5FailDistanceFromTargetActor = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(116, WireType.Variant, dest);
-				var_Exec5FailDistanceFromTargetActor = actor.Exec5FailDistanceFromTargetActor;
+				var_Exec5FailDistanceFromTargetActor = skillData.Exec5FailDistanceFromTargetActor;
 				ProtoWriter.WriteInt32(var_Exec5FailDistanceFromTargetActor, dest);
 				global::System.Int32 var_WorldHoldDuration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(117, WireType.Variant, dest);
-				var_WorldHoldDuration = actor.WorldHoldDuration;
+				var_WorldHoldDuration = skillData.WorldHoldDuration;
 				ProtoWriter.WriteInt32(var_WorldHoldDuration, dest);
 				global::System.Boolean var_bAutoAttachCastingFlag = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(118, WireType.Variant, dest);
-				var_bAutoAttachCastingFlag = actor.bAutoAttachCastingFlag;
+				var_bAutoAttachCastingFlag = skillData.bAutoAttachCastingFlag;
 				ProtoWriter.WriteBoolean(var_bAutoAttachCastingFlag, dest);
 				global::FENRALIO.EALCasterInterruptTypeOnCasting var_CasterInterruptTypeOnCasting = default(global::FENRALIO.EALCasterInterruptTypeOnCasting);
 				ProtoWriter.WriteFieldHeader(119, WireType.Variant, dest);
 				// Interrupt kinds are coded None 0, CastInterrupt 1 and SkillInterrupt 2.
-				switch (var_CasterInterruptTypeOnCasting = actor.CasterInterruptTypeOnCasting)
+				switch (var_CasterInterruptTypeOnCasting = skillData.CasterInterruptTypeOnCasting)
 				{
 					case global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1067,37 +1067,37 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_CastDuration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(120, WireType.Variant, dest);
-				var_CastDuration = actor.CastDuration;
+				var_CastDuration = skillData.CastDuration;
 				ProtoWriter.WriteInt32(var_CastDuration, dest);
 				global::System.Int32 var_CastEffect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(121, WireType.Variant, dest);
-				var_CastEffect1 = actor.CastEffect1;
+				var_CastEffect1 = skillData.CastEffect1;
 				ProtoWriter.WriteInt32(var_CastEffect1, dest);
 				global::System.Int32 var_CastEffect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(122, WireType.Variant, dest);
-				var_CastEffect2 = actor.CastEffect2;
+				var_CastEffect2 = skillData.CastEffect2;
 				ProtoWriter.WriteInt32(var_CastEffect2, dest);
 				global::System.Int32 var_CastEffect3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(123, WireType.Variant, dest);
-				var_CastEffect3 = actor.CastEffect3;
+				var_CastEffect3 = skillData.CastEffect3;
 				ProtoWriter.WriteInt32(var_CastEffect3, dest);
 				global::System.Int32 var_CastEffect4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(124, WireType.Variant, dest);
-				var_CastEffect4 = actor.CastEffect4;
+				var_CastEffect4 = skillData.CastEffect4;
 				ProtoWriter.WriteInt32(var_CastEffect4, dest);
 				global::System.Boolean var_bFly = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(125, WireType.Variant, dest);
-				var_bFly = actor.bFly;
+				var_bFly = skillData.bFly;
 				ProtoWriter.WriteBoolean(var_bFly, dest);
 				global::System.Boolean var_bDash = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(126, WireType.Variant, dest);
-				var_bDash = actor.bDash;
+				var_bDash = skillData.bDash;
 				ProtoWriter.WriteBoolean(var_bDash, dest);
 				global::FENRALIO.EALThrowType var_DashMoveType = default(global::FENRALIO.EALThrowType);
 				ProtoWriter.WriteFieldHeader(127, WireType.Variant, dest);
 				// DashMoveType uses the EALThrowType enum, so its codes come from the throw table:
 				// Target 0, MyDirForward 1, TargetDirForward 2 and TargetDirBack 3.
-				switch (var_DashMoveType = actor.DashMoveType)
+				switch (var_DashMoveType = skillData.DashMoveType)
 				{
 					case global::FENRALIO.EALThrowType.Throw:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1117,7 +1117,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALDashType var_DashType = default(global::FENRALIO.EALDashType);
 				ProtoWriter.WriteFieldHeader(128, WireType.Variant, dest);
-				switch (var_DashType = actor.DashType)
+				switch (var_DashType = skillData.DashType)
 				{
 					case global::FENRALIO.EALDashType.Front:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1140,7 +1140,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALDashDirectionType var_DashDirectionType = default(global::FENRALIO.EALDashDirectionType);
 				ProtoWriter.WriteFieldHeader(129, WireType.Variant, dest);
-				switch (var_DashDirectionType = actor.DashDirectionType)
+				switch (var_DashDirectionType = skillData.DashDirectionType)
 				{
 					case global::FENRALIO.EALDashDirectionType.Fixed:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1160,11 +1160,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bDashRotation = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(130, WireType.Variant, dest);
-				var_bDashRotation = actor.bDashRotation;
+				var_bDashRotation = skillData.bDashRotation;
 				ProtoWriter.WriteBoolean(var_bDashRotation, dest);
 				global::FENRALIO.EALDashingPhase var_DashingPhase = default(global::FENRALIO.EALDashingPhase);
 				ProtoWriter.WriteFieldHeader(131, WireType.Variant, dest);
-				switch (var_DashingPhase = actor.DashingPhase)
+				switch (var_DashingPhase = skillData.DashingPhase)
 				{
 					case global::FENRALIO.EALDashingPhase.Swing:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1181,32 +1181,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bDashBackToOriginalPos = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(132, WireType.Variant, dest);
-				var_bDashBackToOriginalPos = actor.bDashBackToOriginalPos;
+				var_bDashBackToOriginalPos = skillData.bDashBackToOriginalPos;
 				ProtoWriter.WriteBoolean(var_bDashBackToOriginalPos, dest);
 				global::System.Int32 var_DashToOriginalPosDuration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(133, WireType.Variant, dest);
-				var_DashToOriginalPosDuration = actor.DashToOriginalPosDuration;
+				var_DashToOriginalPosDuration = skillData.DashToOriginalPosDuration;
 				ProtoWriter.WriteInt32(var_DashToOriginalPosDuration, dest);
 				global::System.Boolean var_bDashBackInitialRotation = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(134, WireType.Variant, dest);
-				var_bDashBackInitialRotation = actor.bDashBackInitialRotation;
+				var_bDashBackInitialRotation = skillData.bDashBackInitialRotation;
 				ProtoWriter.WriteBoolean(var_bDashBackInitialRotation, dest);
 				global::System.Int32 var_DashDistance = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(135, WireType.Variant, dest);
-				var_DashDistance = actor.DashDistance;
+				var_DashDistance = skillData.DashDistance;
 				ProtoWriter.WriteInt32(var_DashDistance, dest);
 				global::System.Int32 var_DashDuration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(136, WireType.Variant, dest);
-				var_DashDuration = actor.DashDuration;
+				var_DashDuration = skillData.DashDuration;
 				ProtoWriter.WriteInt32(var_DashDuration, dest);
 				global::System.Boolean var_bUseDashTarget = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(137, WireType.Variant, dest);
-				var_bUseDashTarget = actor.bUseDashTarget;
+				var_bUseDashTarget = skillData.bUseDashTarget;
 				ProtoWriter.WriteBoolean(var_bUseDashTarget, dest);
 				global::FENRALIO.EALSkillAITarget var_DashTarget = default(global::FENRALIO.EALSkillAITarget);
 				ProtoWriter.WriteFieldHeader(138, WireType.Variant, dest);
 				// Third copy of the AT_ table, matching fields 20 and 23.
-				switch (var_DashTarget = actor.DashTarget)
+				switch (var_DashTarget = skillData.DashTarget)
 				{
 					case global::FENRALIO.EALSkillAITarget.Self:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1271,7 +1271,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALRepetitionType var_RepetitionType = default(global::FENRALIO.EALRepetitionType);
 				ProtoWriter.WriteFieldHeader(139, WireType.Variant, dest);
-				switch (var_RepetitionType = actor.RepetitionType)
+				switch (var_RepetitionType = skillData.RepetitionType)
 				{
 					case global::FENRALIO.EALRepetitionType.AllowRepeat:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1285,19 +1285,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_NextTargetDistance = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(140, WireType.Variant, dest);
-				var_NextTargetDistance = actor.NextTargetDistance;
+				var_NextTargetDistance = skillData.NextTargetDistance;
 				ProtoWriter.WriteInt32(var_NextTargetDistance, dest);
 				global::System.Boolean var_IgnoreNextStepChainFail = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(141, WireType.Variant, dest);
-				var_IgnoreNextStepChainFail = actor.IgnoreNextStepChainFail;
+				var_IgnoreNextStepChainFail = skillData.IgnoreNextStepChainFail;
 				ProtoWriter.WriteBoolean(var_IgnoreNextStepChainFail, dest);
 				global::System.Int32 var_RepeatCount = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(142, WireType.Variant, dest);
-				var_RepeatCount = actor.RepeatCount;
+				var_RepeatCount = skillData.RepeatCount;
 				ProtoWriter.WriteInt32(var_RepeatCount, dest);
 				global::System.Boolean var_IgnoreNextStepTargetKilled = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(143, WireType.Variant, dest);
-				var_IgnoreNextStepTargetKilled = actor.IgnoreNextStepTargetKilled;
+				var_IgnoreNextStepTargetKilled = skillData.IgnoreNextStepTargetKilled;
 				ProtoWriter.WriteBoolean(var_IgnoreNextStepTargetKilled, dest);
 				// Swing and exec settings come in five blocks of 15 fields. Block n starts at
 				// field 144 + 15 × (n − 1): Swing1 uses 144 to 158, Swing2 159 to 173, Swing3 174
@@ -1306,356 +1306,356 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// effect groups, the ignore-result flag, then two self effects.
 				global::System.Int32 var_Swing1Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(144, WireType.Variant, dest);
-				var_Swing1Duration = actor.Swing1Duration;
+				var_Swing1Duration = skillData.Swing1Duration;
 				ProtoWriter.WriteInt32(var_Swing1Duration, dest);
 				global::System.Int32 var_Swing1Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(145, WireType.Variant, dest);
-				var_Swing1Effect1 = actor.Swing1Effect1;
+				var_Swing1Effect1 = skillData.Swing1Effect1;
 				ProtoWriter.WriteInt32(var_Swing1Effect1, dest);
 				global::System.Int32 var_Swing1Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(146, WireType.Variant, dest);
-				var_Swing1Effect2 = actor.Swing1Effect2;
+				var_Swing1Effect2 = skillData.Swing1Effect2;
 				ProtoWriter.WriteInt32(var_Swing1Effect2, dest);
 				global::System.Int32 var_Swing1Effect3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(147, WireType.Variant, dest);
-				var_Swing1Effect3 = actor.Swing1Effect3;
+				var_Swing1Effect3 = skillData.Swing1Effect3;
 				ProtoWriter.WriteInt32(var_Swing1Effect3, dest);
 				global::System.Int32 var_Swing1Effect4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(148, WireType.Variant, dest);
-				var_Swing1Effect4 = actor.Swing1Effect4;
+				var_Swing1Effect4 = skillData.Swing1Effect4;
 				ProtoWriter.WriteInt32(var_Swing1Effect4, dest);
 				global::System.Int32 var_Fly1Time = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(149, WireType.Variant, dest);
-				var_Fly1Time = actor.Fly1Time;
+				var_Fly1Time = skillData.Fly1Time;
 				ProtoWriter.WriteInt32(var_Fly1Time, dest);
 				global::System.Int32 var_Fly1Speed = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(150, WireType.Variant, dest);
-				var_Fly1Speed = actor.Fly1Speed;
+				var_Fly1Speed = skillData.Fly1Speed;
 				ProtoWriter.WriteInt32(var_Fly1Speed, dest);
 				global::System.Int32 var_Exec1Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(151, WireType.Variant, dest);
-				var_Exec1Duration = actor.Exec1Duration;
+				var_Exec1Duration = skillData.Exec1Duration;
 				ProtoWriter.WriteInt32(var_Exec1Duration, dest);
 				global::System.Int32 var_Exec1EffectGroup1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(152, WireType.Variant, dest);
-				var_Exec1EffectGroup1 = actor.Exec1EffectGroup1;
+				var_Exec1EffectGroup1 = skillData.Exec1EffectGroup1;
 				ProtoWriter.WriteInt32(var_Exec1EffectGroup1, dest);
 				global::System.Int32 var_Exec1EffectGroup2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(153, WireType.Variant, dest);
-				var_Exec1EffectGroup2 = actor.Exec1EffectGroup2;
+				var_Exec1EffectGroup2 = skillData.Exec1EffectGroup2;
 				ProtoWriter.WriteInt32(var_Exec1EffectGroup2, dest);
 				global::System.Int32 var_Exec1EffectGroup3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(154, WireType.Variant, dest);
-				var_Exec1EffectGroup3 = actor.Exec1EffectGroup3;
+				var_Exec1EffectGroup3 = skillData.Exec1EffectGroup3;
 				ProtoWriter.WriteInt32(var_Exec1EffectGroup3, dest);
 				global::System.Int32 var_Exec1EffectGroup4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(155, WireType.Variant, dest);
-				var_Exec1EffectGroup4 = actor.Exec1EffectGroup4;
+				var_Exec1EffectGroup4 = skillData.Exec1EffectGroup4;
 				ProtoWriter.WriteInt32(var_Exec1EffectGroup4, dest);
 				global::System.Boolean var_IgnoreExec1Result = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(156, WireType.Variant, dest);
-				var_IgnoreExec1Result = actor.IgnoreExec1Result;
+				var_IgnoreExec1Result = skillData.IgnoreExec1Result;
 				ProtoWriter.WriteBoolean(var_IgnoreExec1Result, dest);
 				global::System.Int32 var_SelfExec1Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(157, WireType.Variant, dest);
-				var_SelfExec1Effect1 = actor.SelfExec1Effect1;
+				var_SelfExec1Effect1 = skillData.SelfExec1Effect1;
 				ProtoWriter.WriteInt32(var_SelfExec1Effect1, dest);
 				global::System.Int32 var_SelfExec1Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(158, WireType.Variant, dest);
-				var_SelfExec1Effect2 = actor.SelfExec1Effect2;
+				var_SelfExec1Effect2 = skillData.SelfExec1Effect2;
 				ProtoWriter.WriteInt32(var_SelfExec1Effect2, dest);
 				// Swing2 block, 159 to 173.
 				global::System.Int32 var_Swing2Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(159, WireType.Variant, dest);
-				var_Swing2Duration = actor.Swing2Duration;
+				var_Swing2Duration = skillData.Swing2Duration;
 				ProtoWriter.WriteInt32(var_Swing2Duration, dest);
 				global::System.Int32 var_Swing2Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(160, WireType.Variant, dest);
-				var_Swing2Effect1 = actor.Swing2Effect1;
+				var_Swing2Effect1 = skillData.Swing2Effect1;
 				ProtoWriter.WriteInt32(var_Swing2Effect1, dest);
 				global::System.Int32 var_Swing2Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(161, WireType.Variant, dest);
-				var_Swing2Effect2 = actor.Swing2Effect2;
+				var_Swing2Effect2 = skillData.Swing2Effect2;
 				ProtoWriter.WriteInt32(var_Swing2Effect2, dest);
 				global::System.Int32 var_Swing2Effect3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(162, WireType.Variant, dest);
-				var_Swing2Effect3 = actor.Swing2Effect3;
+				var_Swing2Effect3 = skillData.Swing2Effect3;
 				ProtoWriter.WriteInt32(var_Swing2Effect3, dest);
 				global::System.Int32 var_Swing2Effect4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(163, WireType.Variant, dest);
-				var_Swing2Effect4 = actor.Swing2Effect4;
+				var_Swing2Effect4 = skillData.Swing2Effect4;
 				ProtoWriter.WriteInt32(var_Swing2Effect4, dest);
 				global::System.Int32 var_Fly2Time = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(164, WireType.Variant, dest);
-				var_Fly2Time = actor.Fly2Time;
+				var_Fly2Time = skillData.Fly2Time;
 				ProtoWriter.WriteInt32(var_Fly2Time, dest);
 				global::System.Int32 var_Fly2Speed = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(165, WireType.Variant, dest);
-				var_Fly2Speed = actor.Fly2Speed;
+				var_Fly2Speed = skillData.Fly2Speed;
 				ProtoWriter.WriteInt32(var_Fly2Speed, dest);
 				global::System.Int32 var_Exec2Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(166, WireType.Variant, dest);
-				var_Exec2Duration = actor.Exec2Duration;
+				var_Exec2Duration = skillData.Exec2Duration;
 				ProtoWriter.WriteInt32(var_Exec2Duration, dest);
 				global::System.Int32 var_Exec2EffectGroup1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(167, WireType.Variant, dest);
-				var_Exec2EffectGroup1 = actor.Exec2EffectGroup1;
+				var_Exec2EffectGroup1 = skillData.Exec2EffectGroup1;
 				ProtoWriter.WriteInt32(var_Exec2EffectGroup1, dest);
 				global::System.Int32 var_Exec2EffectGroup2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(168, WireType.Variant, dest);
-				var_Exec2EffectGroup2 = actor.Exec2EffectGroup2;
+				var_Exec2EffectGroup2 = skillData.Exec2EffectGroup2;
 				ProtoWriter.WriteInt32(var_Exec2EffectGroup2, dest);
 				global::System.Int32 var_Exec2EffectGroup3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(169, WireType.Variant, dest);
-				var_Exec2EffectGroup3 = actor.Exec2EffectGroup3;
+				var_Exec2EffectGroup3 = skillData.Exec2EffectGroup3;
 				ProtoWriter.WriteInt32(var_Exec2EffectGroup3, dest);
 				global::System.Int32 var_Exec2EffectGroup4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(170, WireType.Variant, dest);
-				var_Exec2EffectGroup4 = actor.Exec2EffectGroup4;
+				var_Exec2EffectGroup4 = skillData.Exec2EffectGroup4;
 				ProtoWriter.WriteInt32(var_Exec2EffectGroup4, dest);
 				global::System.Boolean var_IgnoreExec2Result = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(171, WireType.Variant, dest);
-				var_IgnoreExec2Result = actor.IgnoreExec2Result;
+				var_IgnoreExec2Result = skillData.IgnoreExec2Result;
 				ProtoWriter.WriteBoolean(var_IgnoreExec2Result, dest);
 				global::System.Int32 var_SelfExec2Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(172, WireType.Variant, dest);
-				var_SelfExec2Effect1 = actor.SelfExec2Effect1;
+				var_SelfExec2Effect1 = skillData.SelfExec2Effect1;
 				ProtoWriter.WriteInt32(var_SelfExec2Effect1, dest);
 				global::System.Int32 var_SelfExec2Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(173, WireType.Variant, dest);
-				var_SelfExec2Effect2 = actor.SelfExec2Effect2;
+				var_SelfExec2Effect2 = skillData.SelfExec2Effect2;
 				ProtoWriter.WriteInt32(var_SelfExec2Effect2, dest);
 				// Swing3 block, 174 to 188.
 				global::System.Int32 var_Swing3Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(174, WireType.Variant, dest);
-				var_Swing3Duration = actor.Swing3Duration;
+				var_Swing3Duration = skillData.Swing3Duration;
 				ProtoWriter.WriteInt32(var_Swing3Duration, dest);
 				global::System.Int32 var_Swing3Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(175, WireType.Variant, dest);
-				var_Swing3Effect1 = actor.Swing3Effect1;
+				var_Swing3Effect1 = skillData.Swing3Effect1;
 				ProtoWriter.WriteInt32(var_Swing3Effect1, dest);
 				global::System.Int32 var_Swing3Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(176, WireType.Variant, dest);
-				var_Swing3Effect2 = actor.Swing3Effect2;
+				var_Swing3Effect2 = skillData.Swing3Effect2;
 				ProtoWriter.WriteInt32(var_Swing3Effect2, dest);
 				global::System.Int32 var_Swing3Effect3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(177, WireType.Variant, dest);
-				var_Swing3Effect3 = actor.Swing3Effect3;
+				var_Swing3Effect3 = skillData.Swing3Effect3;
 				ProtoWriter.WriteInt32(var_Swing3Effect3, dest);
 				global::System.Int32 var_Swing3Effect4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(178, WireType.Variant, dest);
-				var_Swing3Effect4 = actor.Swing3Effect4;
+				var_Swing3Effect4 = skillData.Swing3Effect4;
 				ProtoWriter.WriteInt32(var_Swing3Effect4, dest);
 				global::System.Int32 var_Fly3Time = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(179, WireType.Variant, dest);
-				var_Fly3Time = actor.Fly3Time;
+				var_Fly3Time = skillData.Fly3Time;
 				ProtoWriter.WriteInt32(var_Fly3Time, dest);
 				global::System.Int32 var_Fly3Speed = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(180, WireType.Variant, dest);
-				var_Fly3Speed = actor.Fly3Speed;
+				var_Fly3Speed = skillData.Fly3Speed;
 				ProtoWriter.WriteInt32(var_Fly3Speed, dest);
 				global::System.Int32 var_Exec3Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(181, WireType.Variant, dest);
-				var_Exec3Duration = actor.Exec3Duration;
+				var_Exec3Duration = skillData.Exec3Duration;
 				ProtoWriter.WriteInt32(var_Exec3Duration, dest);
 				global::System.Int32 var_Exec3EffectGroup1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(182, WireType.Variant, dest);
-				var_Exec3EffectGroup1 = actor.Exec3EffectGroup1;
+				var_Exec3EffectGroup1 = skillData.Exec3EffectGroup1;
 				ProtoWriter.WriteInt32(var_Exec3EffectGroup1, dest);
 				global::System.Int32 var_Exec3EffectGroup2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(183, WireType.Variant, dest);
-				var_Exec3EffectGroup2 = actor.Exec3EffectGroup2;
+				var_Exec3EffectGroup2 = skillData.Exec3EffectGroup2;
 				ProtoWriter.WriteInt32(var_Exec3EffectGroup2, dest);
 				global::System.Int32 var_Exec3EffectGroup3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(184, WireType.Variant, dest);
-				var_Exec3EffectGroup3 = actor.Exec3EffectGroup3;
+				var_Exec3EffectGroup3 = skillData.Exec3EffectGroup3;
 				ProtoWriter.WriteInt32(var_Exec3EffectGroup3, dest);
 				global::System.Int32 var_Exec3EffectGroup4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(185, WireType.Variant, dest);
-				var_Exec3EffectGroup4 = actor.Exec3EffectGroup4;
+				var_Exec3EffectGroup4 = skillData.Exec3EffectGroup4;
 				ProtoWriter.WriteInt32(var_Exec3EffectGroup4, dest);
 				global::System.Boolean var_IgnoreExec3Result = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(186, WireType.Variant, dest);
-				var_IgnoreExec3Result = actor.IgnoreExec3Result;
+				var_IgnoreExec3Result = skillData.IgnoreExec3Result;
 				ProtoWriter.WriteBoolean(var_IgnoreExec3Result, dest);
 				global::System.Int32 var_SelfExec3Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(187, WireType.Variant, dest);
-				var_SelfExec3Effect1 = actor.SelfExec3Effect1;
+				var_SelfExec3Effect1 = skillData.SelfExec3Effect1;
 				ProtoWriter.WriteInt32(var_SelfExec3Effect1, dest);
 				global::System.Int32 var_SelfExec3Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(188, WireType.Variant, dest);
-				var_SelfExec3Effect2 = actor.SelfExec3Effect2;
+				var_SelfExec3Effect2 = skillData.SelfExec3Effect2;
 				ProtoWriter.WriteInt32(var_SelfExec3Effect2, dest);
 				// Swing4 block, 189 to 203.
 				global::System.Int32 var_Swing4Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(189, WireType.Variant, dest);
-				var_Swing4Duration = actor.Swing4Duration;
+				var_Swing4Duration = skillData.Swing4Duration;
 				ProtoWriter.WriteInt32(var_Swing4Duration, dest);
 				global::System.Int32 var_Swing4Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(190, WireType.Variant, dest);
-				var_Swing4Effect1 = actor.Swing4Effect1;
+				var_Swing4Effect1 = skillData.Swing4Effect1;
 				ProtoWriter.WriteInt32(var_Swing4Effect1, dest);
 				global::System.Int32 var_Swing4Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(191, WireType.Variant, dest);
-				var_Swing4Effect2 = actor.Swing4Effect2;
+				var_Swing4Effect2 = skillData.Swing4Effect2;
 				ProtoWriter.WriteInt32(var_Swing4Effect2, dest);
 				global::System.Int32 var_Swing4Effect3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(192, WireType.Variant, dest);
-				var_Swing4Effect3 = actor.Swing4Effect3;
+				var_Swing4Effect3 = skillData.Swing4Effect3;
 				ProtoWriter.WriteInt32(var_Swing4Effect3, dest);
 				global::System.Int32 var_Swing4Effect4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(193, WireType.Variant, dest);
-				var_Swing4Effect4 = actor.Swing4Effect4;
+				var_Swing4Effect4 = skillData.Swing4Effect4;
 				ProtoWriter.WriteInt32(var_Swing4Effect4, dest);
 				global::System.Int32 var_Fly4Time = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(194, WireType.Variant, dest);
-				var_Fly4Time = actor.Fly4Time;
+				var_Fly4Time = skillData.Fly4Time;
 				ProtoWriter.WriteInt32(var_Fly4Time, dest);
 				global::System.Int32 var_Fly4Speed = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(195, WireType.Variant, dest);
-				var_Fly4Speed = actor.Fly4Speed;
+				var_Fly4Speed = skillData.Fly4Speed;
 				ProtoWriter.WriteInt32(var_Fly4Speed, dest);
 				global::System.Int32 var_Exec4Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(196, WireType.Variant, dest);
-				var_Exec4Duration = actor.Exec4Duration;
+				var_Exec4Duration = skillData.Exec4Duration;
 				ProtoWriter.WriteInt32(var_Exec4Duration, dest);
 				global::System.Int32 var_Exec4EffectGroup1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(197, WireType.Variant, dest);
-				var_Exec4EffectGroup1 = actor.Exec4EffectGroup1;
+				var_Exec4EffectGroup1 = skillData.Exec4EffectGroup1;
 				ProtoWriter.WriteInt32(var_Exec4EffectGroup1, dest);
 				global::System.Int32 var_Exec4EffectGroup2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(198, WireType.Variant, dest);
-				var_Exec4EffectGroup2 = actor.Exec4EffectGroup2;
+				var_Exec4EffectGroup2 = skillData.Exec4EffectGroup2;
 				ProtoWriter.WriteInt32(var_Exec4EffectGroup2, dest);
 				global::System.Int32 var_Exec4EffectGroup3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(199, WireType.Variant, dest);
-				var_Exec4EffectGroup3 = actor.Exec4EffectGroup3;
+				var_Exec4EffectGroup3 = skillData.Exec4EffectGroup3;
 				ProtoWriter.WriteInt32(var_Exec4EffectGroup3, dest);
 				global::System.Int32 var_Exec4EffectGroup4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(200, WireType.Variant, dest);
-				var_Exec4EffectGroup4 = actor.Exec4EffectGroup4;
+				var_Exec4EffectGroup4 = skillData.Exec4EffectGroup4;
 				ProtoWriter.WriteInt32(var_Exec4EffectGroup4, dest);
 				global::System.Boolean var_IgnoreExec4Result = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(201, WireType.Variant, dest);
-				var_IgnoreExec4Result = actor.IgnoreExec4Result;
+				var_IgnoreExec4Result = skillData.IgnoreExec4Result;
 				ProtoWriter.WriteBoolean(var_IgnoreExec4Result, dest);
 				global::System.Int32 var_SelfExec4Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(202, WireType.Variant, dest);
-				var_SelfExec4Effect1 = actor.SelfExec4Effect1;
+				var_SelfExec4Effect1 = skillData.SelfExec4Effect1;
 				ProtoWriter.WriteInt32(var_SelfExec4Effect1, dest);
 				global::System.Int32 var_SelfExec4Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(203, WireType.Variant, dest);
-				var_SelfExec4Effect2 = actor.SelfExec4Effect2;
+				var_SelfExec4Effect2 = skillData.SelfExec4Effect2;
 				ProtoWriter.WriteInt32(var_SelfExec4Effect2, dest);
 				// Swing5 block, 204 to 218. FinishDuration follows at 219.
 				global::System.Int32 var_Swing5Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(204, WireType.Variant, dest);
-				var_Swing5Duration = actor.Swing5Duration;
+				var_Swing5Duration = skillData.Swing5Duration;
 				ProtoWriter.WriteInt32(var_Swing5Duration, dest);
 				global::System.Int32 var_Swing5Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(205, WireType.Variant, dest);
-				var_Swing5Effect1 = actor.Swing5Effect1;
+				var_Swing5Effect1 = skillData.Swing5Effect1;
 				ProtoWriter.WriteInt32(var_Swing5Effect1, dest);
 				global::System.Int32 var_Swing5Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(206, WireType.Variant, dest);
-				var_Swing5Effect2 = actor.Swing5Effect2;
+				var_Swing5Effect2 = skillData.Swing5Effect2;
 				ProtoWriter.WriteInt32(var_Swing5Effect2, dest);
 				global::System.Int32 var_Swing5Effect3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(207, WireType.Variant, dest);
-				var_Swing5Effect3 = actor.Swing5Effect3;
+				var_Swing5Effect3 = skillData.Swing5Effect3;
 				ProtoWriter.WriteInt32(var_Swing5Effect3, dest);
 				global::System.Int32 var_Swing5Effect4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(208, WireType.Variant, dest);
-				var_Swing5Effect4 = actor.Swing5Effect4;
+				var_Swing5Effect4 = skillData.Swing5Effect4;
 				ProtoWriter.WriteInt32(var_Swing5Effect4, dest);
 				global::System.Int32 var_Fly5Time = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(209, WireType.Variant, dest);
-				var_Fly5Time = actor.Fly5Time;
+				var_Fly5Time = skillData.Fly5Time;
 				ProtoWriter.WriteInt32(var_Fly5Time, dest);
 				global::System.Int32 var_Fly5Speed = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(210, WireType.Variant, dest);
-				var_Fly5Speed = actor.Fly5Speed;
+				var_Fly5Speed = skillData.Fly5Speed;
 				ProtoWriter.WriteInt32(var_Fly5Speed, dest);
 				global::System.Int32 var_Exec5Duration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(211, WireType.Variant, dest);
-				var_Exec5Duration = actor.Exec5Duration;
+				var_Exec5Duration = skillData.Exec5Duration;
 				ProtoWriter.WriteInt32(var_Exec5Duration, dest);
 				global::System.Int32 var_Exec5EffectGroup1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(212, WireType.Variant, dest);
-				var_Exec5EffectGroup1 = actor.Exec5EffectGroup1;
+				var_Exec5EffectGroup1 = skillData.Exec5EffectGroup1;
 				ProtoWriter.WriteInt32(var_Exec5EffectGroup1, dest);
 				global::System.Int32 var_Exec5EffectGroup2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(213, WireType.Variant, dest);
-				var_Exec5EffectGroup2 = actor.Exec5EffectGroup2;
+				var_Exec5EffectGroup2 = skillData.Exec5EffectGroup2;
 				ProtoWriter.WriteInt32(var_Exec5EffectGroup2, dest);
 				global::System.Int32 var_Exec5EffectGroup3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(214, WireType.Variant, dest);
-				var_Exec5EffectGroup3 = actor.Exec5EffectGroup3;
+				var_Exec5EffectGroup3 = skillData.Exec5EffectGroup3;
 				ProtoWriter.WriteInt32(var_Exec5EffectGroup3, dest);
 				global::System.Int32 var_Exec5EffectGroup4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(215, WireType.Variant, dest);
-				var_Exec5EffectGroup4 = actor.Exec5EffectGroup4;
+				var_Exec5EffectGroup4 = skillData.Exec5EffectGroup4;
 				ProtoWriter.WriteInt32(var_Exec5EffectGroup4, dest);
 				global::System.Boolean var_IgnoreExec5Result = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(216, WireType.Variant, dest);
-				var_IgnoreExec5Result = actor.IgnoreExec5Result;
+				var_IgnoreExec5Result = skillData.IgnoreExec5Result;
 				ProtoWriter.WriteBoolean(var_IgnoreExec5Result, dest);
 				global::System.Int32 var_SelfExec5Effect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(217, WireType.Variant, dest);
-				var_SelfExec5Effect1 = actor.SelfExec5Effect1;
+				var_SelfExec5Effect1 = skillData.SelfExec5Effect1;
 				ProtoWriter.WriteInt32(var_SelfExec5Effect1, dest);
 				global::System.Int32 var_SelfExec5Effect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(218, WireType.Variant, dest);
-				var_SelfExec5Effect2 = actor.SelfExec5Effect2;
+				var_SelfExec5Effect2 = skillData.SelfExec5Effect2;
 				ProtoWriter.WriteInt32(var_SelfExec5Effect2, dest);
 				global::System.Int32 var_FinishDuration = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(219, WireType.Variant, dest);
-				var_FinishDuration = actor.FinishDuration;
+				var_FinishDuration = skillData.FinishDuration;
 				ProtoWriter.WriteInt32(var_FinishDuration, dest);
 				global::System.Int32 var_FinishDurationBoss = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(220, WireType.Variant, dest);
-				var_FinishDurationBoss = actor.FinishDurationBoss;
+				var_FinishDurationBoss = skillData.FinishDurationBoss;
 				ProtoWriter.WriteInt32(var_FinishDurationBoss, dest);
 				global::System.Int32 var_FinishEffect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(221, WireType.Variant, dest);
-				var_FinishEffect1 = actor.FinishEffect1;
+				var_FinishEffect1 = skillData.FinishEffect1;
 				ProtoWriter.WriteInt32(var_FinishEffect1, dest);
 				global::System.Int32 var_FinishEffect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(222, WireType.Variant, dest);
-				var_FinishEffect2 = actor.FinishEffect2;
+				var_FinishEffect2 = skillData.FinishEffect2;
 				ProtoWriter.WriteInt32(var_FinishEffect2, dest);
 				global::System.Int32 var_FinishEffect3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(223, WireType.Variant, dest);
-				var_FinishEffect3 = actor.FinishEffect3;
+				var_FinishEffect3 = skillData.FinishEffect3;
 				ProtoWriter.WriteInt32(var_FinishEffect3, dest);
 				global::System.Int32 var_FinishEffect4 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(224, WireType.Variant, dest);
-				var_FinishEffect4 = actor.FinishEffect4;
+				var_FinishEffect4 = skillData.FinishEffect4;
 				ProtoWriter.WriteInt32(var_FinishEffect4, dest);
 				global::System.Int32 var_TargetKillEffect1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(225, WireType.Variant, dest);
-				var_TargetKillEffect1 = actor.TargetKillEffect1;
+				var_TargetKillEffect1 = skillData.TargetKillEffect1;
 				ProtoWriter.WriteInt32(var_TargetKillEffect1, dest);
 				global::System.Int32 var_TargetKillEffect2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(226, WireType.Variant, dest);
-				var_TargetKillEffect2 = actor.TargetKillEffect2;
+				var_TargetKillEffect2 = skillData.TargetKillEffect2;
 				ProtoWriter.WriteInt32(var_TargetKillEffect2, dest);
 				global::System.Int32 var_IconTextureAlias = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(227, WireType.Variant, dest);
-				var_IconTextureAlias = actor.IconTextureAlias;
+				var_IconTextureAlias = skillData.IconTextureAlias;
 				ProtoWriter.WriteInt32(var_IconTextureAlias, dest);
 				global::System.Boolean var_AllyDecalUse = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(228, WireType.Variant, dest);
-				var_AllyDecalUse = actor.AllyDecalUse;
+				var_AllyDecalUse = skillData.AllyDecalUse;
 				ProtoWriter.WriteBoolean(var_AllyDecalUse, dest);
 				global::System.Boolean var_EnemyDecalUse = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(229, WireType.Variant, dest);
-				var_EnemyDecalUse = actor.EnemyDecalUse;
+				var_EnemyDecalUse = skillData.EnemyDecalUse;
 				ProtoWriter.WriteBoolean(var_EnemyDecalUse, dest);
 				global::FENRALIO.EALDecalGatherRepeat var_DecalGatherRepeat = default(global::FENRALIO.EALDecalGatherRepeat);
 				ProtoWriter.WriteFieldHeader(230, WireType.Variant, dest);
 				// The DGR_OnlyGatherN codes equal N, from 1 to 5, and DGR_None is 0.
-				switch (var_DecalGatherRepeat = actor.DecalGatherRepeat)
+				switch (var_DecalGatherRepeat = skillData.DecalGatherRepeat)
 				{
 					case global::FENRALIO.EALDecalGatherRepeat.Repeat1:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1681,7 +1681,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALDecalEndPhase var_DecalEndPhase = default(global::FENRALIO.EALDecalEndPhase);
 				ProtoWriter.WriteFieldHeader(231, WireType.Variant, dest);
-				switch (var_DecalEndPhase = actor.DecalEndPhase)
+				switch (var_DecalEndPhase = skillData.DecalEndPhase)
 				{
 					case global::FENRALIO.EALDecalEndPhase.Cast:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1698,11 +1698,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bDecalSum = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(232, WireType.Variant, dest);
-				var_bDecalSum = actor.bDecalSum;
+				var_bDecalSum = skillData.bDecalSum;
 				ProtoWriter.WriteBoolean(var_bDecalSum, dest);
 				global::FENRALIO.EALAimingType var_AimingType = default(global::FENRALIO.EALAimingType);
 				ProtoWriter.WriteFieldHeader(233, WireType.Variant, dest);
-				switch (var_AimingType = actor.AimingType)
+				switch (var_AimingType = skillData.AimingType)
 				{
 					case global::FENRALIO.EALAimingType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1719,11 +1719,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Int32 var_AimingResource = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(234, WireType.Variant, dest);
-				var_AimingResource = actor.AimingResource;
+				var_AimingResource = skillData.AimingResource;
 				ProtoWriter.WriteInt32(var_AimingResource, dest);
 				global::FENRALIO.EALLinkAttachType var_LinkAttachType = default(global::FENRALIO.EALLinkAttachType);
 				ProtoWriter.WriteFieldHeader(235, WireType.Variant, dest);
-				switch (var_LinkAttachType = actor.LinkAttachType)
+				switch (var_LinkAttachType = skillData.LinkAttachType)
 				{
 					case global::FENRALIO.EALLinkAttachType.ToTarget_TargetOrient:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1743,7 +1743,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALLinkAttachStep var_LinkAttachStep = default(global::FENRALIO.EALLinkAttachStep);
 				ProtoWriter.WriteFieldHeader(236, WireType.Variant, dest);
-				switch (var_LinkAttachStep = actor.LinkAttachStep)
+				switch (var_LinkAttachStep = skillData.LinkAttachStep)
 				{
 					case global::FENRALIO.EALLinkAttachStep.Swing1:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1757,7 +1757,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALLinkerAttachBone var_LinkerAttachBone = default(global::FENRALIO.EALLinkerAttachBone);
 				ProtoWriter.WriteFieldHeader(237, WireType.Variant, dest);
-				switch (var_LinkerAttachBone = actor.LinkerAttachBone)
+				switch (var_LinkerAttachBone = skillData.LinkerAttachBone)
 				{
 					case global::FENRALIO.EALLinkerAttachBone.Spine:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1777,7 +1777,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALLinkedAttachBone var_LinkedAttachBone = default(global::FENRALIO.EALLinkedAttachBone);
 				ProtoWriter.WriteFieldHeader(238, WireType.Variant, dest);
-				switch (var_LinkedAttachBone = actor.LinkedAttachBone)
+				switch (var_LinkedAttachBone = skillData.LinkedAttachBone)
 				{
 					case global::FENRALIO.EALLinkedAttachBone.Neck:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1794,13 +1794,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bLinkedPosOnly = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(239, WireType.Variant, dest);
-				var_bLinkedPosOnly = actor.bLinkedPosOnly;
+				var_bLinkedPosOnly = skillData.bLinkedPosOnly;
 				ProtoWriter.WriteBoolean(var_bLinkedPosOnly, dest);
 				global::FENRALIO.EALRaidFlagType var_RaidRequireFlag1 = default(global::FENRALIO.EALRaidFlagType);
 				ProtoWriter.WriteFieldHeader(240, WireType.Variant, dest);
 				// The RFT_ table (None 0 to Hide 5) is shared by the three required flags and
 				// RaidHaveFlag (240 to 243). All four switches must match.
-				switch (var_RaidRequireFlag1 = actor.RaidRequireFlag1)
+				switch (var_RaidRequireFlag1 = skillData.RaidRequireFlag1)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1826,7 +1826,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALRaidFlagType var_RaidRequireFlag2 = default(global::FENRALIO.EALRaidFlagType);
 				ProtoWriter.WriteFieldHeader(241, WireType.Variant, dest);
-				switch (var_RaidRequireFlag2 = actor.RaidRequireFlag2)
+				switch (var_RaidRequireFlag2 = skillData.RaidRequireFlag2)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1852,7 +1852,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALRaidFlagType var_RaidRequireFlag3 = default(global::FENRALIO.EALRaidFlagType);
 				ProtoWriter.WriteFieldHeader(242, WireType.Variant, dest);
-				switch (var_RaidRequireFlag3 = actor.RaidRequireFlag3)
+				switch (var_RaidRequireFlag3 = skillData.RaidRequireFlag3)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1878,7 +1878,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALRaidFlagType var_RaidHaveFlag = default(global::FENRALIO.EALRaidFlagType);
 				ProtoWriter.WriteFieldHeader(243, WireType.Variant, dest);
-				switch (var_RaidHaveFlag = actor.RaidHaveFlag)
+				switch (var_RaidHaveFlag = skillData.RaidHaveFlag)
 				{
 					case global::FENRALIO.EALRaidFlagType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1904,33 +1904,33 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bPoppingDead = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(244, WireType.Variant, dest);
-				var_bPoppingDead = actor.bPoppingDead;
+				var_bPoppingDead = skillData.bPoppingDead;
 				ProtoWriter.WriteBoolean(var_bPoppingDead, dest);
 				global::System.Int32 var_RootSkill = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(245, WireType.Variant, dest);
-				var_RootSkill = actor.RootSkill;
+				var_RootSkill = skillData.RootSkill;
 				ProtoWriter.WriteInt32(var_RootSkill, dest);
 				global::System.Boolean var_bShareRootSkillCool = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(246, WireType.Variant, dest);
-				var_bShareRootSkillCool = actor.bShareRootSkillCool;
+				var_bShareRootSkillCool = skillData.bShareRootSkillCool;
 				ProtoWriter.WriteBoolean(var_bShareRootSkillCool, dest);
 				global::System.Int32 var_SkillContextTypeAlly = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(247, WireType.Variant, dest);
-				var_SkillContextTypeAlly = actor.SkillContextTypeAlly;
+				var_SkillContextTypeAlly = skillData.SkillContextTypeAlly;
 				ProtoWriter.WriteInt32(var_SkillContextTypeAlly, dest);
 				global::System.Int32 var_SkillContextTypeEnemy = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(248, WireType.Variant, dest);
-				var_SkillContextTypeEnemy = actor.SkillContextTypeEnemy;
+				var_SkillContextTypeEnemy = skillData.SkillContextTypeEnemy;
 				ProtoWriter.WriteInt32(var_SkillContextTypeEnemy, dest);
 				global::System.Int32 var_SkillContextCameraTime = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(249, WireType.Variant, dest);
-				var_SkillContextCameraTime = actor.SkillContextCameraTime;
+				var_SkillContextCameraTime = skillData.SkillContextCameraTime;
 				ProtoWriter.WriteInt32(var_SkillContextCameraTime, dest);
 				global::FENRALIO.EALSkillCameraType var_AllySkillCameraType = default(global::FENRALIO.EALSkillCameraType);
 				ProtoWriter.WriteFieldHeader(250, WireType.Variant, dest);
 				// Ally and enemy camera types (250, 251) use the EALSkillCameraType enum and the
 				// same four codes.
-				switch (var_AllySkillCameraType = actor.AllySkillCameraType)
+				switch (var_AllySkillCameraType = skillData.AllySkillCameraType)
 				{
 					case global::FENRALIO.EALSkillCameraType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1950,7 +1950,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillCameraType var_EnemySkillCameraType = default(global::FENRALIO.EALSkillCameraType);
 				ProtoWriter.WriteFieldHeader(251, WireType.Variant, dest);
-				switch (var_EnemySkillCameraType = actor.EnemySkillCameraType)
+				switch (var_EnemySkillCameraType = skillData.EnemySkillCameraType)
 				{
 					case global::FENRALIO.EALSkillCameraType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -1970,18 +1970,18 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bUseLogicCamAtTactics = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(252, WireType.Variant, dest);
-				var_bUseLogicCamAtTactics = actor.bUseLogicCamAtTactics;
+				var_bUseLogicCamAtTactics = skillData.bUseLogicCamAtTactics;
 				ProtoWriter.WriteBoolean(var_bUseLogicCamAtTactics, dest);
 				global::System.Int32 var_SkillLogicCameraTime = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(253, WireType.Variant, dest);
-				var_SkillLogicCameraTime = actor.SkillLogicCameraTime;
+				var_SkillLogicCameraTime = skillData.SkillLogicCameraTime;
 				ProtoWriter.WriteInt32(var_SkillLogicCameraTime, dest);
 				global::FENRALIO.EALSkillLogicCameraType var_SkillLogicCameraType = default(global::FENRALIO.EALSkillLogicCameraType);
 				ProtoWriter.WriteFieldHeader(254, WireType.Variant, dest);
 				// SkillLogicCameraType is a different enum, EALSkillLogicCameraType, but its
 				// members carry the same names and codes 0 to 3 as the camera types above.
 				// Changing one table does not change the other.
-				switch (var_SkillLogicCameraType = actor.SkillLogicCameraType)
+				switch (var_SkillLogicCameraType = skillData.SkillLogicCameraType)
 				{
 					case global::FENRALIO.EALSkillLogicCameraType.CasterRange:
 						ProtoWriter.WriteInt32(0, dest);
@@ -2002,7 +2002,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// A null list leaves field 255 out. A non-null empty list still writes the field
 				// header and a zero length.
 				global::System.Collections.Generic.List<global::System.Int32> var_TooltipPresentGartherRepeat = default(global::System.Collections.Generic.List<global::System.Int32>);
-				if ((var_TooltipPresentGartherRepeat = actor.TooltipPresentGartherRepeat) != null)
+				if ((var_TooltipPresentGartherRepeat = skillData.TooltipPresentGartherRepeat) != null)
 				{
 					// The packed form is one length-delimited field holding all values back to
 					// back. Its tag is (255 << 3) | 2 = 2042, which takes two bytes.
@@ -2030,97 +2030,97 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bAutoAttachComboFlag = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-				var_bAutoAttachComboFlag = actor.bAutoAttachComboFlag;
+				var_bAutoAttachComboFlag = skillData.bAutoAttachComboFlag;
 				ProtoWriter.WriteBoolean(var_bAutoAttachComboFlag, dest);
 				global::System.Int32 var_BossAutoEffect = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
-				var_BossAutoEffect = actor.BossAutoEffect;
+				var_BossAutoEffect = skillData.BossAutoEffect;
 				ProtoWriter.WriteInt32(var_BossAutoEffect, dest);
 				// The per-exec boss attach flags for Exec1 to Exec5 sit at 258 to 262, apart from
 				// the Swing/Exec blocks at 144 to 218.
 				global::System.Boolean var_Exec1BossAttachEffect = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
-				var_Exec1BossAttachEffect = actor.Exec1BossAttachEffect;
+				var_Exec1BossAttachEffect = skillData.Exec1BossAttachEffect;
 				ProtoWriter.WriteBoolean(var_Exec1BossAttachEffect, dest);
 				global::System.Boolean var_Exec2BossAttachEffect = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
-				var_Exec2BossAttachEffect = actor.Exec2BossAttachEffect;
+				var_Exec2BossAttachEffect = skillData.Exec2BossAttachEffect;
 				ProtoWriter.WriteBoolean(var_Exec2BossAttachEffect, dest);
 				global::System.Boolean var_Exec3BossAttachEffect = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(260, WireType.Variant, dest);
-				var_Exec3BossAttachEffect = actor.Exec3BossAttachEffect;
+				var_Exec3BossAttachEffect = skillData.Exec3BossAttachEffect;
 				ProtoWriter.WriteBoolean(var_Exec3BossAttachEffect, dest);
 				global::System.Boolean var_Exec4BossAttachEffect = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
-				var_Exec4BossAttachEffect = actor.Exec4BossAttachEffect;
+				var_Exec4BossAttachEffect = skillData.Exec4BossAttachEffect;
 				ProtoWriter.WriteBoolean(var_Exec4BossAttachEffect, dest);
 				global::System.Boolean var_Exec5BossAttachEffect = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);
-				var_Exec5BossAttachEffect = actor.Exec5BossAttachEffect;
+				var_Exec5BossAttachEffect = skillData.Exec5BossAttachEffect;
 				ProtoWriter.WriteBoolean(var_Exec5BossAttachEffect, dest);
 				global::System.Int32 var_PoppingDeadPowerRate = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
-				var_PoppingDeadPowerRate = actor.PoppingDeadPowerRate;
+				var_PoppingDeadPowerRate = skillData.PoppingDeadPowerRate;
 				ProtoWriter.WriteInt32(var_PoppingDeadPowerRate, dest);
 				global::System.Boolean var_bFilterAITargetRaidParty = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
-				var_bFilterAITargetRaidParty = actor.bFilterAITargetRaidParty;
+				var_bFilterAITargetRaidParty = skillData.bFilterAITargetRaidParty;
 				ProtoWriter.WriteBoolean(var_bFilterAITargetRaidParty, dest);
 				global::System.Int32 var_TargetCenterObjectName = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(265, WireType.Variant, dest);
-				var_TargetCenterObjectName = actor.TargetCenterObjectName;
+				var_TargetCenterObjectName = skillData.TargetCenterObjectName;
 				ProtoWriter.WriteInt32(var_TargetCenterObjectName, dest);
 				global::System.Int32 var_AbsoluteLookDegree = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(266, WireType.Variant, dest);
-				var_AbsoluteLookDegree = actor.AbsoluteLookDegree;
+				var_AbsoluteLookDegree = skillData.AbsoluteLookDegree;
 				ProtoWriter.WriteInt32(var_AbsoluteLookDegree, dest);
 				global::System.Int32 var_TriggerSkillAlias = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
-				var_TriggerSkillAlias = actor.TriggerSkillAlias;
+				var_TriggerSkillAlias = skillData.TriggerSkillAlias;
 				ProtoWriter.WriteInt32(var_TriggerSkillAlias, dest);
 				global::System.Int32 var_TriggerEffectGroup = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(268, WireType.Variant, dest);
-				var_TriggerEffectGroup = actor.TriggerEffectGroup;
+				var_TriggerEffectGroup = skillData.TriggerEffectGroup;
 				ProtoWriter.WriteInt32(var_TriggerEffectGroup, dest);
 				global::System.Boolean var_bUseAbsoluteLookDegree = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(269, WireType.Variant, dest);
-				var_bUseAbsoluteLookDegree = actor.bUseAbsoluteLookDegree;
+				var_bUseAbsoluteLookDegree = skillData.bUseAbsoluteLookDegree;
 				ProtoWriter.WriteBoolean(var_bUseAbsoluteLookDegree, dest);
 				global::System.Boolean var_bUseInDead = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(270, WireType.Variant, dest);
-				var_bUseInDead = actor.bUseInDead;
+				var_bUseInDead = skillData.bUseInDead;
 				ProtoWriter.WriteBoolean(var_bUseInDead, dest);
 				global::System.Int32 var_ModifyAPRate = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
-				var_ModifyAPRate = actor.ModifyAPRate;
+				var_ModifyAPRate = skillData.ModifyAPRate;
 				ProtoWriter.WriteInt32(var_ModifyAPRate, dest);
 				global::System.Int32 var_ModifyAPDiff = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(272, WireType.Variant, dest);
-				var_ModifyAPDiff = actor.ModifyAPDiff;
+				var_ModifyAPDiff = skillData.ModifyAPDiff;
 				ProtoWriter.WriteInt32(var_ModifyAPDiff, dest);
 				global::System.Int32 var_ModifyDPRate = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
-				var_ModifyDPRate = actor.ModifyDPRate;
+				var_ModifyDPRate = skillData.ModifyDPRate;
 				ProtoWriter.WriteInt32(var_ModifyDPRate, dest);
 				global::System.Int32 var_ModifyDPDiff = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(274, WireType.Variant, dest);
-				var_ModifyDPDiff = actor.ModifyDPDiff;
+				var_ModifyDPDiff = skillData.ModifyDPDiff;
 				ProtoWriter.WriteInt32(var_ModifyDPDiff, dest);
 				global::System.Boolean var_bUseTransitCamera = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
-				var_bUseTransitCamera = actor.bUseTransitCamera;
+				var_bUseTransitCamera = skillData.bUseTransitCamera;
 				ProtoWriter.WriteBoolean(var_bUseTransitCamera, dest);
 				global::System.Boolean var_bUseSkillLingering = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
-				var_bUseSkillLingering = actor.bUseSkillLingering;
+				var_bUseSkillLingering = skillData.bUseSkillLingering;
 				ProtoWriter.WriteBoolean(var_bUseSkillLingering, dest);
 				global::System.Boolean var_bActiveUI = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(277, WireType.Variant, dest);
-				var_bActiveUI = actor.bActiveUI;
+				var_bActiveUI = skillData.bActiveUI;
 				ProtoWriter.WriteBoolean(var_bActiveUI, dest);
 				global::FENRALIO.EALHudHideType var_HudHideType = default(global::FENRALIO.EALHudHideType);
 				ProtoWriter.WriteFieldHeader(278, WireType.Variant, dest);
-				switch (var_HudHideType = actor.HudHideType)
+				switch (var_HudHideType = skillData.HudHideType)
 				{
 					case global::FENRALIO.EALHudHideType.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -2137,19 +2137,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::System.Boolean var_bShowCastingBar = default(global::System.Boolean);
 				ProtoWriter.WriteFieldHeader(279, WireType.Variant, dest);
-				var_bShowCastingBar = actor.bShowCastingBar;
+				var_bShowCastingBar = skillData.bShowCastingBar;
 				ProtoWriter.WriteBoolean(var_bShowCastingBar, dest);
 				global::System.Int32 var_UIActionEvent1 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(280, WireType.Variant, dest);
-				var_UIActionEvent1 = actor.UIActionEvent1;
+				var_UIActionEvent1 = skillData.UIActionEvent1;
 				ProtoWriter.WriteInt32(var_UIActionEvent1, dest);
 				global::System.Int32 var_UIActionEvent2 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(281, WireType.Variant, dest);
-				var_UIActionEvent2 = actor.UIActionEvent2;
+				var_UIActionEvent2 = skillData.UIActionEvent2;
 				ProtoWriter.WriteInt32(var_UIActionEvent2, dest);
 				global::System.Int32 var_UIActionEvent3 = default(global::System.Int32);
 				ProtoWriter.WriteFieldHeader(282, WireType.Variant, dest);
-				var_UIActionEvent3 = actor.UIActionEvent3;
+				var_UIActionEvent3 = skillData.UIActionEvent3;
 				ProtoWriter.WriteInt32(var_UIActionEvent3, dest);
 				global::FENRALIO.EALSkillTag var_Tag1 = default(global::FENRALIO.EALSkillTag);
 				ProtoWriter.WriteFieldHeader(283, WireType.Variant, dest);
@@ -2157,7 +2157,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Tag4 (283 to 286). All four switches must match. These ST_ members belong to
 				// EALSkillTag and are separate from the ST_ members of EALSkillType and
 				// EALSkillTarget.
-				switch (var_Tag1 = actor.Tag1)
+				switch (var_Tag1 = skillData.Tag1)
 				{
 					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -2183,7 +2183,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillTag var_Tag2 = default(global::FENRALIO.EALSkillTag);
 				ProtoWriter.WriteFieldHeader(284, WireType.Variant, dest);
-				switch (var_Tag2 = actor.Tag2)
+				switch (var_Tag2 = skillData.Tag2)
 				{
 					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -2209,7 +2209,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillTag var_Tag3 = default(global::FENRALIO.EALSkillTag);
 				ProtoWriter.WriteFieldHeader(285, WireType.Variant, dest);
-				switch (var_Tag3 = actor.Tag3)
+				switch (var_Tag3 = skillData.Tag3)
 				{
 					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -2235,7 +2235,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillTag var_Tag4 = default(global::FENRALIO.EALSkillTag);
 				ProtoWriter.WriteFieldHeader(286, WireType.Variant, dest);
-				switch (var_Tag4 = actor.Tag4)
+				switch (var_Tag4 = skillData.Tag4)
 				{
 					case global::FENRALIO.EALSkillTag.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -2261,7 +2261,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				}
 				global::FENRALIO.EALSkillIconMark var_SkillIconMark = default(global::FENRALIO.EALSkillIconMark);
 				ProtoWriter.WriteFieldHeader(287, WireType.Variant, dest);
-				switch (var_SkillIconMark = actor.SkillIconMark)
+				switch (var_SkillIconMark = skillData.SkillIconMark)
 				{
 					case global::FENRALIO.EALSkillIconMark.None:
 						ProtoWriter.WriteInt32(0, dest);
@@ -2286,7 +2286,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : global::ProtoBuf.Meta.Ty
 				// Field 288 is the last one written, and nothing closes the record here. The
 				// caller ends or length-prefixes it.
 				ProtoWriter.WriteFieldHeader(288, WireType.Variant, dest);
-				var_RimIntensity = actor.RimIntensity;
+				var_RimIntensity = skillData.RimIntensity;
 				ProtoWriter.WriteInt32(var_RimIntensity, dest);
 			}
 		}

@@ -11,7 +11,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	/// supplies. Fields not present in the stream keep whatever value the incoming instance already
 	/// had.
 	/// </summary>
-	private static global::FENRALIO.DStoreData Read(global::FENRALIO.DStoreData ___inst, global::ProtoBuf.ProtoReader source)
+	private static global::FENRALIO.DStoreData Read(global::FENRALIO.DStoreData instance, global::ProtoBuf.ProtoReader source)
 	{
 		// These locals hold decoded enum values across the whole loop. A field that repeats in the
 		// stream overwrites the earlier value, so the last occurrence wins.
@@ -31,37 +31,37 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
+					instance = new global::FENRALIO.DStoreData();
 					// NoteObject registers the new instance with the reader before any field is
 					// assigned. Reference tracking can then resolve back-references to this object
 					// while it is still being filled.
-					ProtoReader.NoteObject(___inst, source);
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.StoreId = source.ReadInt32();
+				instance.StoreId = source.ReadInt32();
 				continue;
 			case 2:
 			{
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				string text3 = source.ReadString();
 				// A null string leaves the property at its current value instead of clearing it.
 				// An empty string is still assigned.
 				if (text3 != null)
 				{
-					___inst.Alias = text3;
+					instance.Alias = text3;
 				}
 				continue;
 			}
 			case 3:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				num2 = source.ReadInt32();
 				// Wire values map to enum members by position rather than by casting the raw
@@ -84,13 +84,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALStoreType = global::FENRALIO.EALStoreType.Random;
 					break;
 				}
-				___inst.StoreType = eALStoreType;
+				instance.StoreType = eALStoreType;
 				continue;
 			case 4:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				num2 = source.ReadInt32();
 				switch (num2)
@@ -105,29 +105,29 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALStoreOpenType = global::FENRALIO.EALStoreOpenType.Period;
 					break;
 				}
-				___inst.OpenType = eALStoreOpenType;
+				instance.OpenType = eALStoreOpenType;
 				continue;
 			case 5:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.OpeningTimeSec = source.ReadInt32();
+				instance.OpeningTimeSec = source.ReadInt32();
 				continue;
 			case 6:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.AutoResetInterval = source.ReadInt32();
+				instance.AutoResetInterval = source.ReadInt32();
 				continue;
 			case 7:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// This field carries an EALCurrencyType and is stored in ManualResetType. Accepted
 				// wire values are 0..6, which match the values the extend-data writer emits for
@@ -160,35 +160,35 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildCoin;
 					break;
 				}
-				___inst.ManualResetType = eALCurrencyType;
+				instance.ManualResetType = eALCurrencyType;
 				continue;
 			case 8:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.ManualResetValue = source.ReadInt32();
+				instance.ManualResetValue = source.ReadInt32();
 				continue;
 			case 9:
 			{
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				string text2 = source.ReadString();
 				if (text2 != null)
 				{
-					___inst.Partition = text2;
+					instance.Partition = text2;
 				}
 				continue;
 			}
 			case 10:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				num2 = source.ReadInt32();
 				// Accepted wire values are 0..15. Adding a group member means adding a case here
@@ -248,35 +248,35 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALStoreGroupType = global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend;
 					break;
 				}
-				___inst.StoreGroupType = eALStoreGroupType;
+				instance.StoreGroupType = eALStoreGroupType;
 				continue;
 			case 11:
 			{
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
 				{
-					___inst.StoreNameTid = text;
+					instance.StoreNameTid = text;
 				}
 				continue;
 			}
 			case 12:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.DiscountRateForVIP = source.ReadInt32();
+				instance.DiscountRateForVIP = source.ReadInt32();
 				continue;
 			case 13:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				num2 = source.ReadInt32();
 				switch (num2)
@@ -297,13 +297,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALStoreTagType = global::FENRALIO.EALStoreTagType.New;
 					break;
 				}
-				___inst.StoreTagType = eALStoreTagType;
+				instance.StoreTagType = eALStoreTagType;
 				continue;
 			case 14:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// Fields 14, 15 and 16 decode the same EALItemType table. All three share one
 				// local, so each one assigns only the value it has just decoded. The MAX member is
@@ -363,13 +363,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALItemType = global::FENRALIO.EALItemType.VipExp;
 					break;
 				}
-				___inst.ShowCurrencyType1 = eALItemType;
+				instance.ShowCurrencyType1 = eALItemType;
 				continue;
 			case 15:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				num2 = source.ReadInt32();
 				switch (num2)
@@ -426,13 +426,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALItemType = global::FENRALIO.EALItemType.VipExp;
 					break;
 				}
-				___inst.ShowCurrencyType2 = eALItemType;
+				instance.ShowCurrencyType2 = eALItemType;
 				continue;
 			case 16:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// This decoding must stay identical to the cases for fields 14 and 15. If only one
 				// of them is changed, the three displayed currencies would accept different sets
@@ -492,13 +492,13 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALItemType = global::FENRALIO.EALItemType.VipExp;
 					break;
 				}
-				___inst.ShowCurrencyType3 = eALItemType;
+				instance.ShowCurrencyType3 = eALItemType;
 				continue;
 			case 17:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				num2 = source.ReadInt32();
 				// Accepted wire values are 0..19, with MAX as 19. A value of 20 or more throws.
@@ -568,30 +568,30 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALBuildingType = global::FENRALIO.EALBuildingType.SecretStore;
 					break;
 				}
-				___inst.ConditionBuildingType = eALBuildingType;
+				instance.ConditionBuildingType = eALBuildingType;
 				continue;
 			case 18:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// A protobuf bool is a varint, and ReadBoolean treats any non-zero value as true.
-				___inst.bAlwaysOpenWhenLogin = source.ReadBoolean();
+				instance.bAlwaysOpenWhenLogin = source.ReadBoolean();
 				continue;
 			case 19:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.BGTextureAlias = source.ReadInt32();
+				instance.BGTextureAlias = source.ReadInt32();
 				continue;
 			default:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// An unknown field number is skipped rather than rejected. Newer writers can
 				// therefore add fields without breaking this reader, whereas unknown enum values
@@ -602,12 +602,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		}
 		// This covers an empty message, where no case ran. The caller always receives a non-null
 		// instance.
-		if (___inst == null)
+		if (instance == null)
 		{
-			___inst = new global::FENRALIO.DStoreData();
-			ProtoReader.NoteObject(___inst, source);
+			instance = new global::FENRALIO.DStoreData();
+			ProtoReader.NoteObject(instance, source);
 		}
-		return ___inst;
+		return instance;
 	}
 
 	/// <summary>
@@ -667,7 +667,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	/// input yields a new DStoreExtendData, and fields absent from the stream keep the values
 	/// already in the instance.
 	/// </summary>
-	private static global::FENRALIO.DStoreExtendData Read(global::FENRALIO.DStoreExtendData ___inst, global::ProtoBuf.ProtoReader source)
+	private static global::FENRALIO.DStoreExtendData Read(global::FENRALIO.DStoreExtendData instance, global::ProtoBuf.ProtoReader source)
 	{
 		global::FENRALIO.EALCurrencyType eALCurrencyType = default(global::FENRALIO.EALCurrencyType);
 		int num;
@@ -677,26 +677,26 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreExtendData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.StoreId = source.ReadInt32();
+				instance.StoreId = source.ReadInt32();
 				continue;
 			case 2:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreExtendData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.Order = source.ReadInt32();
+				instance.Order = source.ReadInt32();
 				continue;
 			case 3:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreExtendData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// The 0..6 table must mirror the writer above, so that a record survives a write
 				// followed by a read with the same ExtendType.
@@ -728,32 +728,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					eALCurrencyType = global::FENRALIO.EALCurrencyType.GuildCoin;
 					break;
 				}
-				___inst.ExtendType = eALCurrencyType;
+				instance.ExtendType = eALCurrencyType;
 				continue;
 			case 4:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreExtendData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(instance, source);
 				}
-				___inst.ExtendValue = source.ReadInt32();
+				instance.ExtendValue = source.ReadInt32();
 				continue;
 			default:
-				if (___inst == null)
+				if (instance == null)
 				{
-					___inst = new global::FENRALIO.DStoreExtendData();
-					ProtoReader.NoteObject(___inst, source);
+					instance = new global::FENRALIO.DStoreExtendData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.SkipField();
 				continue;
 			}
 		}
-		if (___inst == null)
+		if (instance == null)
 		{
-			___inst = new global::FENRALIO.DStoreExtendData();
-			ProtoReader.NoteObject(___inst, source);
+			instance = new global::FENRALIO.DStoreExtendData();
+			ProtoReader.NoteObject(instance, source);
 		}
-		return ___inst;
+		return instance;
 	}
 
 	/// <summary>
