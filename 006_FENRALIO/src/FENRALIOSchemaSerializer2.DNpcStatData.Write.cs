@@ -19,19 +19,19 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
             // Alias is the only field that can be skipped. A null string has no protobuf encoding,
             // so field 1 is omitted entirely and a reader sees it as absent; an empty string is
             // still written as a zero-length field.
-            string val1 = obj.Alias;
-            if(val1 != null)
+            string alias = obj.Alias;
+            if(alias != null)
             {
                 // Field 1 uses the length-delimited wire type, so the header is followed by a byte
                 // length and then the UTF-8 bytes of the string.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(val1, dest);
+                ProtoWriter.WriteString(alias, dest);
             }
 {
                 // Each int field from here on is written unconditionally, including zero. A zero
                 // value still costs a header byte plus one value byte, and the reader receives an
                 // explicit 0 rather than an absent field.
-                int val2 = obj.Str;
+                int str = obj.Str;
                 // Variant is the varint wire type. WriteInt32 stores non-negative values in 1 to 5
                 // bytes by magnitude, for example 100 takes one byte and 300 takes two, while a
                 // negative value is sign-extended to 10 bytes because int32 uses plain varint
@@ -40,594 +40,594 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 // The header must be written immediately before its value; ProtoWriter pairs each
                 // WriteFieldHeader with the next value call, so inserting another write between
                 // them corrupts the stream.
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(str, dest);
             }
 {
-                // Each block reuses the name val2 in its own brace scope; the braces keep the
+                // Each block declares its local in its own brace scope; the braces keep the
                 // locals from colliding, so copying a block keeps it compiling as long as the
                 // scope is copied with it.
-                int val2 = obj.Int;
+                int intValue = obj.Int;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(intValue, dest);
             }
 {
-                int val2 = obj.Dex;
+                int dex = obj.Dex;
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(dex, dest);
             }
 {
-                int val2 = obj.Will;
+                int will = obj.Will;
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(will, dest);
             }
 {
-                int val2 = obj.MaxSP;
+                int maxSP = obj.MaxSP;
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(maxSP, dest);
             }
 {
-                int val2 = obj.InitialSP;
+                int initialSP = obj.InitialSP;
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(initialSP, dest);
             }
 {
-                int val2 = obj.InitHPRate;
+                int initHPRate = obj.InitHPRate;
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(initHPRate, dest);
             }
 {
-                int val2 = obj.MaxHP;
+                int maxHP = obj.MaxHP;
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(maxHP, dest);
             }
 {
-                int val2 = obj.HPRegen;
+                int hpRegen = obj.HPRegen;
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(hpRegen, dest);
             }
 {
                 // Fields 11 onward mix flat values and rates for the same stat under separate
                 // numbers, for example AttackPowerValue is 11 while AttackPowerValueRate is 71, so
                 // the two are independent wire fields and not a pair a reader can derive from one
                 // another.
-                int val2 = obj.AttackPowerValue;
+                int attackPowerValue = obj.AttackPowerValue;
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackPowerValue, dest);
             }
 {
-                int val2 = obj.SpellPowerValue;
+                int spellPowerValue = obj.SpellPowerValue;
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(spellPowerValue, dest);
             }
 {
-                int val2 = obj.PhysicalDefenseValue;
+                int physicalDefenseValue = obj.PhysicalDefenseValue;
                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(physicalDefenseValue, dest);
             }
 {
-                int val2 = obj.PhysicalDefenseRate;
+                int physicalDefenseRate = obj.PhysicalDefenseRate;
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(physicalDefenseRate, dest);
             }
 {
-                int val2 = obj.PhysicalDefenseValueRate;
+                int physicalDefenseValueRate = obj.PhysicalDefenseValueRate;
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(physicalDefenseValueRate, dest);
             }
 {
-                int val2 = obj.ResistPowerValue;
+                int resistPowerValue = obj.ResistPowerValue;
                 ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(resistPowerValue, dest);
             }
 {
-                int val2 = obj.ResistPowerRate;
+                int resistPowerRate = obj.ResistPowerRate;
                 ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(resistPowerRate, dest);
             }
 {
-                int val2 = obj.AbnormalPierceRate;
+                int abnormalPierceRate = obj.AbnormalPierceRate;
                 ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(abnormalPierceRate, dest);
             }
 {
-                int val2 = obj.HealModifyRate;
+                int healModifyRate = obj.HealModifyRate;
                 ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(healModifyRate, dest);
             }
 {
-                int val2 = obj.HealTakenModifyRate;
+                int healTakenModifyRate = obj.HealTakenModifyRate;
                 ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(healTakenModifyRate, dest);
             }
 {
-                int val2 = obj.DamageModifyRate;
+                int damageModifyRate = obj.DamageModifyRate;
                 ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(damageModifyRate, dest);
             }
 {
-                int val2 = obj.DamageTakenModifyRate;
+                int damageTakenModifyRate = obj.DamageTakenModifyRate;
                 ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(damageTakenModifyRate, dest);
             }
 {
-                int val2 = obj.CriticalValue;
+                int criticalValue = obj.CriticalValue;
                 // Field numbers 1 to 15 fit the header in one byte and 16 to 2047 take two, so
                 // from field 16 onward each written int costs at least three bytes on the wire,
                 // even for a zero value.
                 ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(criticalValue, dest);
             }
 {
-                int val2 = obj.CriticalRate;
+                int criticalRate = obj.CriticalRate;
                 ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(criticalRate, dest);
             }
 {
-                int val2 = obj.CriticalScaleRate;
+                int criticalScaleRate = obj.CriticalScaleRate;
                 ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(criticalScaleRate, dest);
             }
 {
-                int val2 = obj.DodgeValue;
+                int dodgeValue = obj.DodgeValue;
                 ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(dodgeValue, dest);
             }
 {
-                int val2 = obj.DodgeRate;
+                int dodgeRate = obj.DodgeRate;
                 ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(dodgeRate, dest);
             }
 {
-                int val2 = obj.ParryValue;
+                int parryValue = obj.ParryValue;
                 ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(parryValue, dest);
             }
 {
-                int val2 = obj.ParryRate;
+                int parryRate = obj.ParryRate;
                 ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(parryRate, dest);
             }
 {
-                int val2 = obj.PParryRate;
+                int pParryRate = obj.PParryRate;
                 ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(pParryRate, dest);
             }
 {
-                int val2 = obj.BounceRate;
+                int bounceRate = obj.BounceRate;
                 ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(bounceRate, dest);
             }
 {
-                int val2 = obj.ParryDamageReduceRate;
+                int parryDamageReduceRate = obj.ParryDamageReduceRate;
                 ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(parryDamageReduceRate, dest);
             }
 {
-                int val2 = obj.ImmuneRate;
+                int immuneRate = obj.ImmuneRate;
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(immuneRate, dest);
             }
 {
-                int val2 = obj.PParryDamageReduceRate;
+                int pParryDamageReduceRate = obj.PParryDamageReduceRate;
                 ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(pParryDamageReduceRate, dest);
             }
 {
-                int val2 = obj.HitValue;
+                int hitValue = obj.HitValue;
                 ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(hitValue, dest);
             }
 {
-                int val2 = obj.HitRate;
+                int hitRate = obj.HitRate;
                 ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(hitRate, dest);
             }
 {
-                int val2 = obj.DefencePierceValue;
+                int defencePierceValue = obj.DefencePierceValue;
                 ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(defencePierceValue, dest);
             }
 {
-                int val2 = obj.DefencePierceRate;
+                int defencePierceRate = obj.DefencePierceRate;
                 ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(defencePierceRate, dest);
             }
 {
-                int val2 = obj.ResistPierceValue;
+                int resistPierceValue = obj.ResistPierceValue;
                 ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(resistPierceValue, dest);
             }
 {
-                int val2 = obj.ResistPierceRate;
+                int resistPierceRate = obj.ResistPierceRate;
                 ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(resistPierceRate, dest);
             }
 {
-                int val2 = obj.AttackDrainRate;
+                int attackDrainRate = obj.AttackDrainRate;
                 ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackDrainRate, dest);
             }
 {
-                int val2 = obj.SpellDrainRate;
+                int spellDrainRate = obj.SpellDrainRate;
                 ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(spellDrainRate, dest);
             }
 {
-                int val2 = obj.SPRegenByEnemyKill;
+                int spRegenByEnemyKill = obj.SPRegenByEnemyKill;
                 ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(spRegenByEnemyKill, dest);
             }
 {
-                int val2 = obj.SPRegenForEnemy;
+                int spRegenForEnemy = obj.SPRegenForEnemy;
                 ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(spRegenForEnemy, dest);
             }
 {
-                int val2 = obj.PPRegenByEnemyKill;
+                int ppRegenByEnemyKill = obj.PPRegenByEnemyKill;
                 ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(ppRegenByEnemyKill, dest);
             }
 {
-                int val2 = obj.PPRegenForEnemy;
+                int ppRegenForEnemy = obj.PPRegenForEnemy;
                 ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(ppRegenForEnemy, dest);
             }
 {
-                int val2 = obj.PPRegenRateBySkillUse;
+                int ppRegenRateBySkillUse = obj.PPRegenRateBySkillUse;
                 ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(ppRegenRateBySkillUse, dest);
             }
 {
-                int val2 = obj.PPRegenRateByEnemyKill;
+                int ppRegenRateByEnemyKill = obj.PPRegenRateByEnemyKill;
                 ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(ppRegenRateByEnemyKill, dest);
             }
 {
-                int val2 = obj.SPRegenValue;
+                int spRegenValue = obj.SPRegenValue;
                 ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(spRegenValue, dest);
             }
 {
-                int val2 = obj.SPRegenValueRate;
+                int spRegenValueRate = obj.SPRegenValueRate;
                 ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(spRegenValueRate, dest);
             }
 {
-                int val2 = obj.SPRegenRate;
+                int spRegenRate = obj.SPRegenRate;
                 ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(spRegenRate, dest);
             }
 {
-                int val2 = obj.AttackSPRegenBySkillUse;
+                int attackSPRegenBySkillUse = obj.AttackSPRegenBySkillUse;
                 ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackSPRegenBySkillUse, dest);
             }
 {
-                int val2 = obj.AttackSPRegenByHit;
+                int attackSPRegenByHit = obj.AttackSPRegenByHit;
                 ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackSPRegenByHit, dest);
             }
 {
-                int val2 = obj.AttackSPRegenByCritical;
+                int attackSPRegenByCritical = obj.AttackSPRegenByCritical;
                 ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackSPRegenByCritical, dest);
             }
 {
-                int val2 = obj.AttackedSPRegenByHit;
+                int attackedSPRegenByHit = obj.AttackedSPRegenByHit;
                 ProtoWriter.WriteFieldHeader(55, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackedSPRegenByHit, dest);
             }
 {
-                int val2 = obj.AttackedSPRegenByParry;
+                int attackedSPRegenByParry = obj.AttackedSPRegenByParry;
                 ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackedSPRegenByParry, dest);
             }
 {
-                int val2 = obj.AttackedSPRegenByResist;
+                int attackedSPRegenByResist = obj.AttackedSPRegenByResist;
                 ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackedSPRegenByResist, dest);
             }
 {
-                int val2 = obj.AttackedSPRegenByDodge;
+                int attackedSPRegenByDodge = obj.AttackedSPRegenByDodge;
                 ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackedSPRegenByDodge, dest);
             }
 {
-                int val2 = obj.StunResistRate;
+                int stunResistRate = obj.StunResistRate;
                 ProtoWriter.WriteFieldHeader(59, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(stunResistRate, dest);
             }
 {
-                int val2 = obj.DownResistRate;
+                int downResistRate = obj.DownResistRate;
                 ProtoWriter.WriteFieldHeader(60, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(downResistRate, dest);
             }
 {
                 // The property name AirBorneReistRate is written as it stands; only field number
                 // 61 appears on the wire, so the property name can be changed in code without
                 // affecting the encoded bytes.
-                int val2 = obj.AirBorneReistRate;
+                int airBorneReistRate = obj.AirBorneReistRate;
                 ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(airBorneReistRate, dest);
             }
 {
-                int val2 = obj.MezResistRate;
+                int mezResistRate = obj.MezResistRate;
                 ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(mezResistRate, dest);
             }
 {
-                int val2 = obj.SmiteRate;
+                int smiteRate = obj.SmiteRate;
                 ProtoWriter.WriteFieldHeader(63, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(smiteRate, dest);
             }
 {
-                int val2 = obj.ResistValue;
+                int resistValue = obj.ResistValue;
                 ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(resistValue, dest);
             }
 {
-                int val2 = obj.AccuracyValue;
+                int accuracyValue = obj.AccuracyValue;
                 ProtoWriter.WriteFieldHeader(65, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(accuracyValue, dest);
             }
 {
-                int val2 = obj.AntiCriticalValue;
+                int antiCriticalValue = obj.AntiCriticalValue;
                 ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(antiCriticalValue, dest);
             }
 {
-                int val2 = obj.AntiCriticalRate;
+                int antiCriticalRate = obj.AntiCriticalRate;
                 ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(antiCriticalRate, dest);
             }
 {
-                int val2 = obj.AntiCriticalScaleRate;
+                int antiCriticalScaleRate = obj.AntiCriticalScaleRate;
                 ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(antiCriticalScaleRate, dest);
             }
 {
-                int val2 = obj.AccuracyRate;
+                int accuracyRate = obj.AccuracyRate;
                 ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(accuracyRate, dest);
             }
 {
-                int val2 = obj.ResistRate;
+                int resistRate = obj.ResistRate;
                 ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(resistRate, dest);
             }
 {
-                int val2 = obj.AttackPowerValueRate;
+                int attackPowerValueRate = obj.AttackPowerValueRate;
                 ProtoWriter.WriteFieldHeader(71, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackPowerValueRate, dest);
             }
 {
-                int val2 = obj.MaxHPRate;
+                int maxHPRate = obj.MaxHPRate;
                 ProtoWriter.WriteFieldHeader(72, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(maxHPRate, dest);
             }
 {
-                int val2 = obj.CriticalValueRate;
+                int criticalValueRate = obj.CriticalValueRate;
                 ProtoWriter.WriteFieldHeader(73, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(criticalValueRate, dest);
             }
 {
-                int val2 = obj.DodgeValueRate;
+                int dodgeValueRate = obj.DodgeValueRate;
                 ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(dodgeValueRate, dest);
             }
 {
-                int val2 = obj.HitValueRate;
+                int hitValueRate = obj.HitValueRate;
                 ProtoWriter.WriteFieldHeader(75, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(hitValueRate, dest);
             }
 {
-                int val2 = obj.StunResistPierceRate;
+                int stunResistPierceRate = obj.StunResistPierceRate;
                 ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(stunResistPierceRate, dest);
             }
 {
-                int val2 = obj.DownResistPierceRate;
+                int downResistPierceRate = obj.DownResistPierceRate;
                 ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(downResistPierceRate, dest);
             }
 {
-                int val2 = obj.AirBorneResistPierceRate;
+                int airBorneResistPierceRate = obj.AirBorneResistPierceRate;
                 ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(airBorneResistPierceRate, dest);
             }
 {
-                int val2 = obj.MezResistPierceRate;
+                int mezResistPierceRate = obj.MezResistPierceRate;
                 ProtoWriter.WriteFieldHeader(79, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(mezResistPierceRate, dest);
             }
 {
-                int val2 = obj.ConcentrateValue;
+                int concentrateValue = obj.ConcentrateValue;
                 ProtoWriter.WriteFieldHeader(80, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(concentrateValue, dest);
             }
 {
-                int val2 = obj.ConcentrateValueRate;
+                int concentrateValueRate = obj.ConcentrateValueRate;
                 ProtoWriter.WriteFieldHeader(81, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(concentrateValueRate, dest);
             }
 {
-                int val2 = obj.ConcentrateRate;
+                int concentrateRate = obj.ConcentrateRate;
                 ProtoWriter.WriteFieldHeader(82, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(concentrateRate, dest);
             }
 {
-                int val2 = obj.ParryValueRate;
+                int parryValueRate = obj.ParryValueRate;
                 ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(parryValueRate, dest);
             }
 {
-                int val2 = obj.AntiCriticalValueRate;
+                int antiCriticalValueRate = obj.AntiCriticalValueRate;
                 ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(antiCriticalValueRate, dest);
             }
 {
-                int val2 = obj.PhysicalDefensePierceValue;
+                int physicalDefensePierceValue = obj.PhysicalDefensePierceValue;
                 ProtoWriter.WriteFieldHeader(85, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(physicalDefensePierceValue, dest);
             }
 {
-                int val2 = obj.PhysicalDefensePierceRate;
+                int physicalDefensePierceRate = obj.PhysicalDefensePierceRate;
                 ProtoWriter.WriteFieldHeader(86, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(physicalDefensePierceRate, dest);
             }
 {
-                int val2 = obj.PhysicalDefensePierceValueRate;
+                int physicalDefensePierceValueRate = obj.PhysicalDefensePierceValueRate;
                 ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(physicalDefensePierceValueRate, dest);
             }
 {
-                int val2 = obj.MagicalDefenseValue;
+                int magicalDefenseValue = obj.MagicalDefenseValue;
                 ProtoWriter.WriteFieldHeader(88, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(magicalDefenseValue, dest);
             }
 {
-                int val2 = obj.MagicalDefenseValueRate;
+                int magicalDefenseValueRate = obj.MagicalDefenseValueRate;
                 ProtoWriter.WriteFieldHeader(89, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(magicalDefenseValueRate, dest);
             }
 {
-                int val2 = obj.MagicalDefenseRate;
+                int magicalDefenseRate = obj.MagicalDefenseRate;
                 ProtoWriter.WriteFieldHeader(90, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(magicalDefenseRate, dest);
             }
 {
-                int val2 = obj.MagicalDefensePierceValue;
+                int magicalDefensePierceValue = obj.MagicalDefensePierceValue;
                 ProtoWriter.WriteFieldHeader(91, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(magicalDefensePierceValue, dest);
             }
 {
-                int val2 = obj.MagicalDefensePierceValueRate;
+                int magicalDefensePierceValueRate = obj.MagicalDefensePierceValueRate;
                 ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(magicalDefensePierceValueRate, dest);
             }
 {
-                int val2 = obj.MagicalDefensePierceRate;
+                int magicalDefensePierceRate = obj.MagicalDefensePierceRate;
                 ProtoWriter.WriteFieldHeader(93, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(magicalDefensePierceRate, dest);
             }
 {
-                int val2 = obj.PersistPowerValue;
+                int persistPowerValue = obj.PersistPowerValue;
                 ProtoWriter.WriteFieldHeader(94, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(persistPowerValue, dest);
             }
 {
-                int val2 = obj.PersistPowerValueRate;
+                int persistPowerValueRate = obj.PersistPowerValueRate;
                 ProtoWriter.WriteFieldHeader(95, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(persistPowerValueRate, dest);
             }
 {
-                int val2 = obj.PersistPowerRate;
+                int persistPowerRate = obj.PersistPowerRate;
                 ProtoWriter.WriteFieldHeader(96, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(persistPowerRate, dest);
             }
 {
-                int val2 = obj.PersistDefenseValue;
+                int persistDefenseValue = obj.PersistDefenseValue;
                 ProtoWriter.WriteFieldHeader(97, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(persistDefenseValue, dest);
             }
 {
-                int val2 = obj.PersistDefenseValueRate;
+                int persistDefenseValueRate = obj.PersistDefenseValueRate;
                 ProtoWriter.WriteFieldHeader(98, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(persistDefenseValueRate, dest);
             }
 {
-                int val2 = obj.PersistDefenseRate;
+                int persistDefenseRate = obj.PersistDefenseRate;
                 ProtoWriter.WriteFieldHeader(99, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(persistDefenseRate, dest);
             }
 {
-                int val2 = obj.AttackDrainValue;
+                int attackDrainValue = obj.AttackDrainValue;
                 ProtoWriter.WriteFieldHeader(100, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(attackDrainValue, dest);
             }
 {
-                int val2 = obj.ResistValueRate;
+                int resistValueRate = obj.ResistValueRate;
                 ProtoWriter.WriteFieldHeader(101, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(resistValueRate, dest);
             }
 {
-                int val2 = obj.AccuracyValueRate;
+                int accuracyValueRate = obj.AccuracyValueRate;
                 ProtoWriter.WriteFieldHeader(102, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(accuracyValueRate, dest);
             }
 {
-                int val2 = obj.DefencePowerValue;
+                int defencePowerValue = obj.DefencePowerValue;
                 ProtoWriter.WriteFieldHeader(103, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(defencePowerValue, dest);
             }
 {
-                int val2 = obj.DefencePowerRate;
+                int defencePowerRate = obj.DefencePowerRate;
                 ProtoWriter.WriteFieldHeader(104, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(defencePowerRate, dest);
             }
 {
-                int val2 = obj.AggroMultiplyRate;
+                int aggroMultiplyRate = obj.AggroMultiplyRate;
                 ProtoWriter.WriteFieldHeader(105, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(aggroMultiplyRate, dest);
             }
 {
                 // The ten elemental fields 106 to 115 use lowercase property names but are encoded
                 // the same way as every other int field; only their numbers matter to a reader.
-                int val2 = obj.waterattackrate;
+                int waterattackrate = obj.waterattackrate;
                 ProtoWriter.WriteFieldHeader(106, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(waterattackrate, dest);
             }
 {
-                int val2 = obj.fireattackrate;
+                int fireattackrate = obj.fireattackrate;
                 ProtoWriter.WriteFieldHeader(107, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(fireattackrate, dest);
             }
 {
-                int val2 = obj.treeattackrate;
+                int treeattackrate = obj.treeattackrate;
                 ProtoWriter.WriteFieldHeader(108, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(treeattackrate, dest);
             }
 {
-                int val2 = obj.lightattackrate;
+                int lightattackrate = obj.lightattackrate;
                 ProtoWriter.WriteFieldHeader(109, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(lightattackrate, dest);
             }
 {
-                int val2 = obj.darkattackrate;
+                int darkattackrate = obj.darkattackrate;
                 ProtoWriter.WriteFieldHeader(110, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(darkattackrate, dest);
             }
 {
-                int val2 = obj.waterdefenserate;
+                int waterdefenserate = obj.waterdefenserate;
                 ProtoWriter.WriteFieldHeader(111, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(waterdefenserate, dest);
             }
 {
-                int val2 = obj.firedefenserate;
+                int firedefenserate = obj.firedefenserate;
                 ProtoWriter.WriteFieldHeader(112, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(firedefenserate, dest);
             }
 {
-                int val2 = obj.treedefenserate;
+                int treedefenserate = obj.treedefenserate;
                 ProtoWriter.WriteFieldHeader(113, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(treedefenserate, dest);
             }
 {
-                int val2 = obj.lightdefenserate;
+                int lightdefenserate = obj.lightdefenserate;
                 ProtoWriter.WriteFieldHeader(114, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(lightdefenserate, dest);
             }
 {
-                int val2 = obj.darkdefenserate;
+                int darkdefenserate = obj.darkdefenserate;
                 ProtoWriter.WriteFieldHeader(115, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(darkdefenserate, dest);
             }
 {
                 // AP is the last field at number 116. Any field appended after it should take 117
                 // or higher so that data already written keeps its meaning.
-                int val2 = obj.AP;
+                int ap = obj.AP;
                 ProtoWriter.WriteFieldHeader(116, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(ap, dest);
             }
         }
 }

@@ -217,32 +217,32 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
     // Only the exact type is accepted. A derived instance throws here, because this writer would
     // emit only the base fields and silently drop the subtype's data.
     if((object)instance.GetType() != typeof(global::FENRALIO.DRewardInfoData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DRewardInfoData), instance.GetType());
-    string prop0 = instance.Alias;
-    if(prop0 != null)
+    string alias = instance.Alias;
+    if(alias != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-      ProtoWriter.WriteString(prop0, dest);
+      ProtoWriter.WriteString(alias, dest);
     }
-    int prop1 = instance.IconTextureAlias;
+    int iconTextureAlias = instance.IconTextureAlias;
       // The header is written before the value each time, and both the field number and the wire
       // type must match what the reader expects. Renumbering any field breaks previously written
       // data.
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop1, dest);
-    int prop2 = instance.CategoryDesc;
+      ProtoWriter.WriteInt32(iconTextureAlias, dest);
+    int categoryDesc = instance.CategoryDesc;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop2, dest);
-    int prop3 = instance.Name;
+      ProtoWriter.WriteInt32(categoryDesc, dest);
+    int name = instance.Name;
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop3, dest);
-    int prop4 = instance.RewardDesc;
+      ProtoWriter.WriteInt32(name, dest);
+    int rewardDesc = instance.RewardDesc;
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop4, dest);
-    global::FENRALIO.EALRewardPopupType prop5 = instance.RewardPopupType;
+      ProtoWriter.WriteInt32(rewardDesc, dest);
+    global::FENRALIO.EALRewardPopupType rewardPopupType = instance.RewardPopupType;
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       // The enum is mapped to its wire number by explicit cases instead of a cast, so the stored
       // numbers stay fixed even if the enum's underlying values are reordered.
-      switch (prop5) {
+      switch (rewardPopupType) {
         case global::FENRALIO.EALRewardPopupType.Default:
           ProtoWriter.WriteInt32(0, dest);
           break;
@@ -255,80 +255,80 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
         default:
           // An enum value outside the mapped cases throws instead of writing an unknown number.
           // Note that the field 6 header has already been written by this point.
-          ProtoWriter.ThrowEnumException(dest, prop5);
+          ProtoWriter.ThrowEnumException(dest, rewardPopupType);
           break;
       }
-    bool prop6 = instance.bHeroConfinitePiece;
+    bool bHeroConfinitePiece = instance.bHeroConfinitePiece;
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       // Booleans are written as varints, so true becomes 1 and false becomes 0.
-      ProtoWriter.WriteBoolean(prop6, dest);
-    bool prop7 = instance.bAccessory;
+      ProtoWriter.WriteBoolean(bHeroConfinitePiece, dest);
+    bool bAccessory = instance.bAccessory;
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-      ProtoWriter.WriteBoolean(prop7, dest);
-    int prop8 = instance.ItemAlias;
+      ProtoWriter.WriteBoolean(bAccessory, dest);
+    int itemAlias = instance.ItemAlias;
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop8, dest);
-    string prop9 = instance.SetItem1Alias;
-    if(prop9 != null)
+      ProtoWriter.WriteInt32(itemAlias, dest);
+    string setItem1Alias = instance.SetItem1Alias;
+    if(setItem1Alias != null)
     {
       ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
       // Set items 1 to 4 take fields 10 to 13, so set item n is field 9+n, and each is emitted
       // only when its string is non-null.
-      ProtoWriter.WriteString(prop9, dest);
+      ProtoWriter.WriteString(setItem1Alias, dest);
     }
-    string prop10 = instance.SetItem2Alias;
-    if(prop10 != null)
+    string setItem2Alias = instance.SetItem2Alias;
+    if(setItem2Alias != null)
     {
       ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-      ProtoWriter.WriteString(prop10, dest);
+      ProtoWriter.WriteString(setItem2Alias, dest);
     }
-    string prop11 = instance.SetItem3Alias;
-    if(prop11 != null)
+    string setItem3Alias = instance.SetItem3Alias;
+    if(setItem3Alias != null)
     {
       ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-      ProtoWriter.WriteString(prop11, dest);
+      ProtoWriter.WriteString(setItem3Alias, dest);
     }
-    string prop12 = instance.SetItem4Alias;
-    if(prop12 != null)
+    string setItem4Alias = instance.SetItem4Alias;
+    if(setItem4Alias != null)
     {
       ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-      ProtoWriter.WriteString(prop12, dest);
+      ProtoWriter.WriteString(setItem4Alias, dest);
     }
-    int prop13 = instance.DefaultGradeValue;
+    int defaultGradeValue = instance.DefaultGradeValue;
       ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop13, dest);
-    int prop14 = instance.MaxGradeValue;
+      ProtoWriter.WriteInt32(defaultGradeValue, dest);
+    int maxGradeValue = instance.MaxGradeValue;
       ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop14, dest);
-    int prop15 = instance.DefaultRarity;
+      ProtoWriter.WriteInt32(maxGradeValue, dest);
+    int defaultRarity = instance.DefaultRarity;
       ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop15, dest);
-    int prop16 = instance.MaxRarity;
+      ProtoWriter.WriteInt32(defaultRarity, dest);
+    int maxRarity = instance.MaxRarity;
       ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop16, dest);
-    int prop17 = instance.HeroLevel;
+      ProtoWriter.WriteInt32(maxRarity, dest);
+    int heroLevel = instance.HeroLevel;
       ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop17, dest);
-    string prop18 = instance.HeroAlias;
-    if(prop18 != null)
+      ProtoWriter.WriteInt32(heroLevel, dest);
+    string heroAlias = instance.HeroAlias;
+    if(heroAlias != null)
     {
       ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
-      ProtoWriter.WriteString(prop18, dest);
+      ProtoWriter.WriteString(heroAlias, dest);
     }
-    int prop19 = instance.SetDataId;
+    int setDataId = instance.SetDataId;
       ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop19, dest);
-    int prop20 = instance.Count;
+      ProtoWriter.WriteInt32(setDataId, dest);
+    int count = instance.Count;
       ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop20, dest);
-    int prop21 = instance.AcquireAlias;
+      ProtoWriter.WriteInt32(count, dest);
+    int acquireAlias = instance.AcquireAlias;
       ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(prop21, dest);
-    global::FENRALIO.EALAdventureTier prop22 = instance.UnlockAdventureTier;
+      ProtoWriter.WriteInt32(acquireAlias, dest);
+    global::FENRALIO.EALAdventureTier unlockAdventureTier = instance.UnlockAdventureTier;
       ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
       // The adventure tiers map INVALID through INFERNO to 0 through 6. A new tier needs its own
       // case here, otherwise writing it throws.
-      switch (prop22) {
+      switch (unlockAdventureTier) {
         case global::FENRALIO.EALAdventureTier.None:
           ProtoWriter.WriteInt32(0, dest);
           break;
@@ -352,16 +352,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel {
           break;
         default:
           // As with the popup type, the header for field 23 already precedes this throw.
-          ProtoWriter.ThrowEnumException(dest, prop22);
+          ProtoWriter.ThrowEnumException(dest, unlockAdventureTier);
           break;
       }
-    string prop23 = instance.RewardInfoGroupAlias;
-    if(prop23 != null)
+    string rewardInfoGroupAlias = instance.RewardInfoGroupAlias;
+    if(rewardInfoGroupAlias != null)
     {
       ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
       // Field 24 is the last field, and when RewardInfoGroupAlias is null the message ends at
       // field 23.
-      ProtoWriter.WriteString(prop23, dest);
+      ProtoWriter.WriteString(rewardInfoGroupAlias, dest);
     }
   }
 }

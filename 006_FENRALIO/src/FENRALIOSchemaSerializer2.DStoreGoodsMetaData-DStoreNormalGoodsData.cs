@@ -154,12 +154,12 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 				int id = value.Id;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(id, dest);
-				global::FENRALIO.EALStoreGroupType val = value.StoreGroupType;
+				global::FENRALIO.EALStoreGroupType storeGroupType = value.StoreGroupType;
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				// Each enum member is mapped to a fixed wire number; reordering or renumbering the
 				// enum in code does not change the wire value, but these numbers must stay in step
 				// with the matching Read cases.
-				switch( val )
+				switch( storeGroupType )
 				{
 					case global::FENRALIO.EALStoreGroupType.None: ProtoWriter.WriteInt32(0, dest); break;
 					case global::FENRALIO.EALStoreGroupType.Luxury: ProtoWriter.WriteInt32(1, dest); break;
@@ -179,11 +179,11 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 					case global::FENRALIO.EALStoreGroupType.PromotionEvent_Legend: ProtoWriter.WriteInt32(15, dest); break;
 					// A StoreGroupType value outside the listed members throws instead of writing
 					// an unknown number the reader would later reject.
-					default: ProtoWriter.ThrowEnumException(dest, val); break;
+					default: ProtoWriter.ThrowEnumException(dest, storeGroupType); break;
 				}
-				global::FENRALIO.EALStoreLayoutType val2 = value.StoreLayoutType;
+				global::FENRALIO.EALStoreLayoutType storeLayoutType = value.StoreLayoutType;
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-				switch( val2 )
+				switch( storeLayoutType )
 				{
 					case global::FENRALIO.EALStoreLayoutType.None: ProtoWriter.WriteInt32(0, dest); break;
 					case global::FENRALIO.EALStoreLayoutType.General: ProtoWriter.WriteInt32(1, dest); break;
@@ -196,23 +196,23 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 					case global::FENRALIO.EALStoreLayoutType.Package_Type3_Fire: ProtoWriter.WriteInt32(8, dest); break;
 					// Same rule for layout types: only the nine listed values, 0 to 8, can be
 					// written.
-					default: ProtoWriter.ThrowEnumException(dest, val2); break;
+					default: ProtoWriter.ThrowEnumException(dest, storeLayoutType); break;
 				}
-				int val3 = value.StoreGroupNameTid;
+				int storeGroupNameTid = value.StoreGroupNameTid;
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val3, dest);
-				int val4 = value.StoreGroupDescTid;
+				ProtoWriter.WriteInt32(storeGroupNameTid, dest);
+				int storeGroupDescTid = value.StoreGroupDescTid;
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val4, dest);
-				int val5 = value.ShortcutGroup;
+				ProtoWriter.WriteInt32(storeGroupDescTid, dest);
+				int shortcutGroup = value.ShortcutGroup;
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val5, dest);
-				int val6 = value.ShortcutPriority;
+				ProtoWriter.WriteInt32(shortcutGroup, dest);
+				int shortcutPriority = value.ShortcutPriority;
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val6, dest);
-				bool val7 = value.bHideShortcutWhenLocked;
+				ProtoWriter.WriteInt32(shortcutPriority, dest);
+				bool bHideShortcutWhenLocked = value.bHideShortcutWhenLocked;
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-				ProtoWriter.WriteBoolean(val7, dest);
+				ProtoWriter.WriteBoolean(bHideShortcutWhenLocked, dest);
 		}
 
 		/// <summary>
@@ -308,25 +308,25 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 		private static void Write(global::FENRALIO.DStoreNormalGoodsData value, ProtoBuf.ProtoWriter dest) {
 				// As with groups, subclasses are refused so no data silently goes unwritten.
 				if (value.GetType() != typeof(global::FENRALIO.DStoreNormalGoodsData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DStoreNormalGoodsData), value.GetType());
-				int val = value.GoodsId;
+				int goodsId = value.GoodsId;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val, dest);
-				int val2 = value.StoreId;
+				ProtoWriter.WriteInt32(goodsId, dest);
+				int storeId = value.StoreId;
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val2, dest);
-				int val3 = value.Priority;
+				ProtoWriter.WriteInt32(storeId, dest);
+				int priority = value.Priority;
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val3, dest);
-				global::FENRALIO.EALRewardMemberType val4 = value.GoodsType;
+				ProtoWriter.WriteInt32(priority, dest);
+				global::FENRALIO.EALRewardMemberType goodsType = value.GoodsType;
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				// GoodsType has no NONE member: ITEM is wire 0, so a default-valued entry is
 				// written as ITEM.
-				switch( val4 )
+				switch( goodsType )
 				{
 					case global::FENRALIO.EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
 					case global::FENRALIO.EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
 					case global::FENRALIO.EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
-					default: ProtoWriter.ThrowEnumException(dest, val4); break;
+					default: ProtoWriter.ThrowEnumException(dest, goodsType); break;
 				}
 				string goodsValue = value.GoodsValue;
 				// A null GoodsValue omits field 5 entirely; on reading, the property then keeps
@@ -337,29 +337,29 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 					ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 					ProtoWriter.WriteString(goodsValue, dest);
 				}
-				global::FENRALIO.EALStoreAmountType val5 = value.AmountType;
+				global::FENRALIO.EALStoreAmountType amountType = value.AmountType;
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				// AmountType is only COUNT (0) or TIME (1); anything else throws.
-				switch( val5 )
+				switch( amountType )
 				{
 					case global::FENRALIO.EALStoreAmountType.Count: ProtoWriter.WriteInt32(0, dest); break;
 					case global::FENRALIO.EALStoreAmountType.Max: ProtoWriter.WriteInt32(1, dest); break;
-					default: ProtoWriter.ThrowEnumException(dest, val5); break;
+					default: ProtoWriter.ThrowEnumException(dest, amountType); break;
 				}
-				int val6 = value.Count;
+				int count = value.Count;
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val6, dest);
-				int val7 = value.Attendance;
+				ProtoWriter.WriteInt32(count, dest);
+				int attendance = value.Attendance;
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val7, dest);
-				int val8 = value.Payment;
+				ProtoWriter.WriteInt32(attendance, dest);
+				int payment = value.Payment;
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val8, dest);
-				global::FENRALIO.EALCurrencyType val9 = value.PriceType;
+				ProtoWriter.WriteInt32(payment, dest);
+				global::FENRALIO.EALCurrencyType priceType = value.PriceType;
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				// Currency wire numbers run 0 to 6 with GEM as 0, so an unset price type is
 				// written as GEM.
-				switch( val9 )
+				switch( priceType )
 				{
 					case global::FENRALIO.EALCurrencyType.None: ProtoWriter.WriteInt32(0, dest); break;
 					case global::FENRALIO.EALCurrencyType.Gold: ProtoWriter.WriteInt32(1, dest); break;
@@ -368,7 +368,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 					case global::FENRALIO.EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32(4, dest); break;
 					case global::FENRALIO.EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32(5, dest); break;
 					case global::FENRALIO.EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32(6, dest); break;
-					default: ProtoWriter.ThrowEnumException(dest, val9); break;
+					default: ProtoWriter.ThrowEnumException(dest, priceType); break;
 				}
 				string priceItem = value.PriceItem;
 				// PriceItem is optional on the wire; field 11 is absent when the value is null.
@@ -377,71 +377,71 @@ public sealed partial class FENRALIOSchemaSerializer2 : ProtoBuf.Meta.TypeModel 
 					ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
 					ProtoWriter.WriteString(priceItem, dest);
 				}
-				int val10 = value.Price;
+				int price = value.Price;
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val10, dest);
-				int val11 = value.SalePrice;
+				ProtoWriter.WriteInt32(price, dest);
+				int salePrice = value.SalePrice;
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val11, dest);
+				ProtoWriter.WriteInt32(salePrice, dest);
 				// Sale dates are stored as strings and written as given; no date format is checked
 				// here, and each is omitted when null.
-				string val12 = value.SaleStartDate;
-				if (val12 != null)
+				string saleStartDate = value.SaleStartDate;
+				if (saleStartDate != null)
 				{
 					ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-					ProtoWriter.WriteString(val12, dest);
+					ProtoWriter.WriteString(saleStartDate, dest);
 				}
-				string val13 = value.SaleEndDate;
-				if (val13 != null)
+				string saleEndDate = value.SaleEndDate;
+				if (saleEndDate != null)
 				{
 					ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
-					ProtoWriter.WriteString(val13, dest);
+					ProtoWriter.WriteString(saleEndDate, dest);
 				}
 				// Purchase limit and its reset interval are plain ints; zero or negative values
 				// pass through unchanged.
-				int val14 = value.GoodsCount;
+				int goodsCount = value.GoodsCount;
 				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val14, dest);
-				int val15 = value.GoodsCountResetInterval;
+				ProtoWriter.WriteInt32(goodsCount, dest);
+				int goodsCountResetInterval = value.GoodsCountResetInterval;
 				ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val15, dest);
+				ProtoWriter.WriteInt32(goodsCountResetInterval, dest);
 				// The min/max pairs for account and VIP ranges are written independently; nothing
 				// here requires min not to exceed max.
-				int val16 = value.ExposeAccountMin;
+				int exposeAccountMin = value.ExposeAccountMin;
 				ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val16, dest);
-				int val17 = value.ExposeAccountMax;
+				ProtoWriter.WriteInt32(exposeAccountMin, dest);
+				int exposeAccountMax = value.ExposeAccountMax;
 				ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val17, dest);
-				int val18 = value.BuyAccountMin;
+				ProtoWriter.WriteInt32(exposeAccountMax, dest);
+				int buyAccountMin = value.BuyAccountMin;
 				ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val18, dest);
-				int val19 = value.BuyAccountMax;
+				ProtoWriter.WriteInt32(buyAccountMin, dest);
+				int buyAccountMax = value.BuyAccountMax;
 				ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val19, dest);
-				int val20 = value.ExposeVipMin;
+				ProtoWriter.WriteInt32(buyAccountMax, dest);
+				int exposeVipMin = value.ExposeVipMin;
 				ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val20, dest);
-				int val21 = value.ExposeVipMax;
+				ProtoWriter.WriteInt32(exposeVipMin, dest);
+				int exposeVipMax = value.ExposeVipMax;
 				ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val21, dest);
-				int val22 = value.BuyVipMin;
+				ProtoWriter.WriteInt32(exposeVipMax, dest);
+				int buyVipMin = value.BuyVipMin;
 				ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val22, dest);
-				int val23 = value.BuyVipMax;
+				ProtoWriter.WriteInt32(buyVipMin, dest);
+				int buyVipMax = value.BuyVipMax;
 				ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val23, dest);
-				global::FENRALIO.EALStoreGoodsTagType val24 = value.StoreGoodsTagType;
+				ProtoWriter.WriteInt32(buyVipMax, dest);
+				global::FENRALIO.EALStoreGoodsTagType storeGoodsTagType = value.StoreGoodsTagType;
 				ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 				// Tag type accepts only NONE, LIMITED, RECOMMEND and NEW, wire 0 to 3; any other
 				// value throws.
-				switch( val24 )
+				switch( storeGoodsTagType )
 				{
 					case global::FENRALIO.EALStoreGoodsTagType.None: ProtoWriter.WriteInt32(0, dest); break;
 					case global::FENRALIO.EALStoreGoodsTagType.Discount: ProtoWriter.WriteInt32(1, dest); break;
 					case global::FENRALIO.EALStoreGoodsTagType.Hot: ProtoWriter.WriteInt32(2, dest); break;
 					case global::FENRALIO.EALStoreGoodsTagType.New: ProtoWriter.WriteInt32(3, dest); break;
-					default: ProtoWriter.ThrowEnumException(dest, val24); break;
+					default: ProtoWriter.ThrowEnumException(dest, storeGoodsTagType); break;
 				}
 		}
 }

@@ -11,66 +11,66 @@ private static void Write(global::FENRALIO.DTrialHeroData obj, global::ProtoBuf.
             // Every field is always written, even when it is zero. A record therefore costs at
             // least 12 headers plus 12 varints, one byte each for small values. A negative int
             // written as a varint takes ten bytes.
-            int val0 = obj.Id;
+            int id = obj.Id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
       {
             // Fields 2 to 6 all go through the same mapping, so each of the five modes is checked
             // independently.
-            global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType1;
+            global::FENRALIO.EALStageEnterType useStageEnterType1 = obj.UseStageEnterType1;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            WriteStageEnterType(val0, dest);
+            WriteStageEnterType(useStageEnterType1, dest);
         }
       {
-            global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType2;
+            global::FENRALIO.EALStageEnterType useStageEnterType2 = obj.UseStageEnterType2;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            WriteStageEnterType(val0, dest);
+            WriteStageEnterType(useStageEnterType2, dest);
         }
       {
-            global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType3;
+            global::FENRALIO.EALStageEnterType useStageEnterType3 = obj.UseStageEnterType3;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            WriteStageEnterType(val0, dest);
+            WriteStageEnterType(useStageEnterType3, dest);
         }
       {
-            global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType4;
+            global::FENRALIO.EALStageEnterType useStageEnterType4 = obj.UseStageEnterType4;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            WriteStageEnterType(val0, dest);
+            WriteStageEnterType(useStageEnterType4, dest);
         }
       {
-            global::FENRALIO.EALStageEnterType val0 = obj.UseStageEnterType5;
+            global::FENRALIO.EALStageEnterType useStageEnterType5 = obj.UseStageEnterType5;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            WriteStageEnterType(val0, dest);
+            WriteStageEnterType(useStageEnterType5, dest);
         }
       {
-            int val0 = obj.TrialLevelMin;
+            int trialLevelMin = obj.TrialLevelMin;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(trialLevelMin, dest);
         }
       {
-            int val0 = obj.TrialLevelMax;
+            int trialLevelMax = obj.TrialLevelMax;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(trialLevelMax, dest);
         }
       {
-            int val0 = obj.Npc_1;
+            int npc_1 = obj.Npc_1;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npc_1, dest);
         }
       {
-            int val0 = obj.Npc_2;
+            int npc_2 = obj.Npc_2;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npc_2, dest);
         }
       {
-            int val0 = obj.Npc_3;
+            int npc_3 = obj.Npc_3;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npc_3, dest);
         }
       {
-            int val0 = obj.Npc_4;
+            int npc_4 = obj.Npc_4;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npc_4, dest);
         }
     }
 /// <summary>
@@ -78,9 +78,9 @@ private static void Write(global::FENRALIO.DTrialHeroData obj, global::ProtoBuf.
 /// stored bytes therefore depend only on this table. Reordering or renumbering the enum members
 /// leaves the format unchanged, but changing a number here breaks existing data.
 /// </summary>
-private static void WriteStageEnterType(global::FENRALIO.EALStageEnterType val0, global::ProtoBuf.ProtoWriter dest)
+private static void WriteStageEnterType(global::FENRALIO.EALStageEnterType value, global::ProtoBuf.ProtoWriter dest)
         {
-            switch(val0) {
+            switch(value) {
                   case global::FENRALIO.EALStageEnterType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                   case global::FENRALIO.EALStageEnterType.General: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                   case global::FENRALIO.EALStageEnterType.Dungeon: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
@@ -92,7 +92,7 @@ private static void WriteStageEnterType(global::FENRALIO.EALStageEnterType val0,
                   case global::FENRALIO.EALStageEnterType.Rival: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                 // A value outside the nine listed members fails the whole write. It is never
                 // stored as a raw number.
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
 /// <summary>
