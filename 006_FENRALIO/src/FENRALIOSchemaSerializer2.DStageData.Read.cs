@@ -247,13 +247,13 @@ using FENRALIO;
                             // here, but the numbers in these arms must stay fixed. Any value other
                             // than 0 or 1, including a negative one, goes to the enum error.
                             // StageZoneRule is then left as it was.
-                            FENRALIO.EALStageZoneRule x0 = source.ReadInt32() switch
+                            FENRALIO.EALStageZoneRule stageZoneRule = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageZoneRule.Static,
                                 1 => FENRALIO.EALStageZoneRule.Random,
-                                var bla => ThrowEnumException<FENRALIO.EALStageZoneRule>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageZoneRule>(unknown)
                             };
-                            instance.StageZoneRule = x0;
+                            instance.StageZoneRule = stageZoneRule;
                             continue;
                         }
                     case 34:
@@ -294,14 +294,14 @@ using FENRALIO;
                             // is assigned. Value 0 maps to Count, not to a None member. An absent
                             // field and an explicit 0 therefore differ only if the member's
                             // declared default is not Count.
-                            FENRALIO.EALBattleInfoType x1 = source.ReadInt32() switch
+                            FENRALIO.EALBattleInfoType battleInfo = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALBattleInfoType.None,
                                 1 => FENRALIO.EALBattleInfoType.Default,
                                 2 => FENRALIO.EALBattleInfoType.TitleOnly,
-                                var bla => ThrowEnumException<FENRALIO.EALBattleInfoType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALBattleInfoType>(unknown)
                             };
-                            instance.battleInfo = x1;
+                            instance.battleInfo = battleInfo;
                             continue;
                         }
                     case 39:
@@ -309,14 +309,14 @@ using FENRALIO;
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Accepts 0 to 2 only. A failed read leaves finishNextStage unchanged,
                             // because the assignment comes after the switch.
-                            FENRALIO.EALFinishNextStageType x2 = source.ReadInt32() switch
+                            FENRALIO.EALFinishNextStageType finishNextStage = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALFinishNextStageType.None,
                                 1 => FENRALIO.EALFinishNextStageType.Fortress,
                                 2 => FENRALIO.EALFinishNextStageType.AdventureWorld,
-                                var bla => ThrowEnumException<FENRALIO.EALFinishNextStageType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALFinishNextStageType>(unknown)
                             };
-                            instance.finishNextStage = x2;
+                            instance.finishNextStage = finishNextStage;
                             continue;
                         }
                     case 40:
@@ -326,7 +326,7 @@ using FENRALIO;
                             // Battle, Boss, Evolve, Count1, Count2, Count3. Both switches must be
                             // edited together when EALStageUIType gains a wire value. Otherwise
                             // resultStepType and hudType would accept different ranges.
-                            FENRALIO.EALStageUIType x3 = source.ReadInt32() switch
+                            FENRALIO.EALStageUIType resultStepType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageUIType.None,
                                 1 => FENRALIO.EALStageUIType.PVE,
@@ -335,9 +335,9 @@ using FENRALIO;
                                 4 => FENRALIO.EALStageUIType.PVE_TWIN,
                                 5 => FENRALIO.EALStageUIType.PVP,
                                 6 => FENRALIO.EALStageUIType.RAID,
-                                var bla => ThrowEnumException<FENRALIO.EALStageUIType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageUIType>(unknown)
                             };
-                            instance.resultStepType = x3;
+                            instance.resultStepType = resultStepType;
                             continue;
                         }
                     case 41:
@@ -352,7 +352,7 @@ using FENRALIO;
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Same enum and same seven-value table as field 40, but stored into
                             // hudType. For example, wire value 3 gives Evolve in both members.
-                            FENRALIO.EALStageUIType x4 = source.ReadInt32() switch
+                            FENRALIO.EALStageUIType hudType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageUIType.None,
                                 1 => FENRALIO.EALStageUIType.PVE,
@@ -361,9 +361,9 @@ using FENRALIO;
                                 4 => FENRALIO.EALStageUIType.PVE_TWIN,
                                 5 => FENRALIO.EALStageUIType.PVP,
                                 6 => FENRALIO.EALStageUIType.RAID,
-                                var bla => ThrowEnumException<FENRALIO.EALStageUIType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageUIType>(unknown)
                             };
-                            instance.hudType = x4;
+                            instance.hudType = hudType;
                             continue;
                         }
                     case 43:
@@ -371,15 +371,15 @@ using FENRALIO;
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Values 0 to 3 are accepted, with 0 meaning None. A stored 4 or above
                             // raises and stops the whole record.
-                            FENRALIO.EALHudTopAllyType x5 = source.ReadInt32() switch
+                            FENRALIO.EALHudTopAllyType hudTopAllyType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALHudTopAllyType.None,
                                 1 => FENRALIO.EALHudTopAllyType.ProtectingTarget,
                                 2 => FENRALIO.EALHudTopAllyType.MainTanker,
                                 3 => FENRALIO.EALHudTopAllyType.AssignPhase,
-                                var bla => ThrowEnumException<FENRALIO.EALHudTopAllyType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALHudTopAllyType>(unknown)
                             };
-                            instance.hudTopAllyType = x5;
+                            instance.hudTopAllyType = hudTopAllyType;
                             continue;
                         }
                     case 44:
@@ -387,15 +387,15 @@ using FENRALIO;
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Values 0 to 3 are accepted, with 0 meaning None. The member it sets
                             // is spelled hudTopEnemytype, with a lower-case t.
-                            FENRALIO.EALHudTopEnemyType x6 = source.ReadInt32() switch
+                            FENRALIO.EALHudTopEnemyType hudTopEnemytype = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALHudTopEnemyType.None,
                                 1 => FENRALIO.EALHudTopEnemyType.NotHero,
                                 2 => FENRALIO.EALHudTopEnemyType.PriorityBattleGroup,
                                 3 => FENRALIO.EALHudTopEnemyType.PriorityStage,
-                                var bla => ThrowEnumException<FENRALIO.EALHudTopEnemyType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALHudTopEnemyType>(unknown)
                             };
-                            instance.hudTopEnemytype = x6;
+                            instance.hudTopEnemytype = hudTopEnemytype;
                             continue;
                         }
                     case 45:
@@ -411,7 +411,7 @@ using FENRALIO;
                             // Accepts wire values 0 to 8, with 8 mapping to Memorial. A new
                             // EALStageEnterType member needs its own arm here. Otherwise records
                             // using it fail to load.
-                            FENRALIO.EALStageEnterType x7 = source.ReadInt32() switch
+                            FENRALIO.EALStageEnterType stageType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageEnterType.None,
                                 1 => FENRALIO.EALStageEnterType.General,
@@ -422,9 +422,9 @@ using FENRALIO;
                                 6 => FENRALIO.EALStageEnterType.Arena,
                                 7 => FENRALIO.EALStageEnterType.EternityTower,
                                 8 => FENRALIO.EALStageEnterType.Rival,
-                                var bla => ThrowEnumException<FENRALIO.EALStageEnterType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageEnterType>(unknown)
                             };
-                            instance.StageType = x7;
+                            instance.StageType = stageType;
                             continue;
                         }
                     case 47:
@@ -433,7 +433,7 @@ using FENRALIO;
                             // This is the largest table, accepting values 0 to 16. For example,
                             // wire 16 gives AncientDungeon and wire 17 raises. The numbers follow
                             // the arm order, not the enum's own ordering.
-                            FENRALIO.EALStageContentsType x8 = source.ReadInt32() switch
+                            FENRALIO.EALStageContentsType contentsType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageContentsType.None,
                                 1 => FENRALIO.EALStageContentsType.Raid,
@@ -452,9 +452,9 @@ using FENRALIO;
                                 14 => FENRALIO.EALStageContentsType.ArenaDefense,
                                 15 => FENRALIO.EALStageContentsType.ArenaAttack,
                                 16 => FENRALIO.EALStageContentsType.Tower,
-                                var bla => ThrowEnumException<FENRALIO.EALStageContentsType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageContentsType>(unknown)
                             };
-                            instance.ContentsType = x8;
+                            instance.ContentsType = contentsType;
                             continue;
                         }
                     case 48:
@@ -462,27 +462,27 @@ using FENRALIO;
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Only 0 (Normal) and 1 (Rage) are accepted. This is separate from the
                             // RageMode flag in field 52; both are read independently.
-                            FENRALIO.EALStageMod x9 = source.ReadInt32() switch
+                            FENRALIO.EALStageMod stageMod = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageMod.Normal,
                                 1 => FENRALIO.EALStageMod.Encounter,
-                                var bla => ThrowEnumException<FENRALIO.EALStageMod>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageMod>(unknown)
                             };
-                            instance.StageMod = x9;
+                            instance.StageMod = stageMod;
                             continue;
                         }
                     case 49:
                         {
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Values 0 to 2 map to Total, One, Two; anything else raises.
-                            FENRALIO.EALStageSpawnType x10 = source.ReadInt32() switch
+                            FENRALIO.EALStageSpawnType heroSpawnType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageSpawnType.Formation,
                                 1 => FENRALIO.EALStageSpawnType.Pivot,
                                 2 => FENRALIO.EALStageSpawnType.Raid,
-                                var bla => ThrowEnumException<FENRALIO.EALStageSpawnType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageSpawnType>(unknown)
                             };
-                            instance.HeroSpawnType = x10;
+                            instance.HeroSpawnType = heroSpawnType;
                             continue;
                         }
                     case 50:
@@ -523,13 +523,13 @@ using FENRALIO;
                         {
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Value 0 is Npc and 1 is User; anything else raises.
-                            FENRALIO.EALWildCardType x11 = source.ReadInt32() switch
+                            FENRALIO.EALWildCardType wildcardType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALWildCardType.FriendOrTrialHero,
                                 1 => FENRALIO.EALWildCardType.MyHero,
-                                var bla => ThrowEnumException<FENRALIO.EALWildCardType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALWildCardType>(unknown)
                             };
-                            instance.wildcardType = x11;
+                            instance.wildcardType = wildcardType;
                             continue;
                         }
                     case 56:
@@ -593,7 +593,7 @@ using FENRALIO;
                         {
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Values 0 to 6 are accepted, from None up to Destroy.
-                            FENRALIO.EALUIStartLogicType x12 = source.ReadInt32() switch
+                            FENRALIO.EALUIStartLogicType uiLogic = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALUIStartLogicType.Auth,
                                 1 => FENRALIO.EALUIStartLogicType.Lobby,
@@ -602,9 +602,9 @@ using FENRALIO;
                                 4 => FENRALIO.EALUIStartLogicType.BattleStagePortrait,
                                 5 => FENRALIO.EALUIStartLogicType.PreviewStage,
                                 6 => FENRALIO.EALUIStartLogicType.MaxCount,
-                                var bla => ThrowEnumException<FENRALIO.EALUIStartLogicType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALUIStartLogicType>(unknown)
                             };
-                            instance.uiLogic = x12;
+                            instance.uiLogic = uiLogic;
                             continue;
                         }
                     case 65:
@@ -667,13 +667,13 @@ using FENRALIO;
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Value 0 is Vertical and 1 is Horizon. Any other value raises rather
                             // than falling back to a default orientation.
-                            FENRALIO.EALScreenOrientation x13 = source.ReadInt32() switch
+                            FENRALIO.EALScreenOrientation screenOrientation = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALScreenOrientation.Portrait,
                                 1 => FENRALIO.EALScreenOrientation.LandScape,
-                                var bla => ThrowEnumException<FENRALIO.EALScreenOrientation>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALScreenOrientation>(unknown)
                             };
-                            instance.screenOrientation = x13;
+                            instance.screenOrientation = screenOrientation;
                             continue;
                         }
                     case 74:
@@ -761,14 +761,14 @@ using FENRALIO;
                             // Values 0 to 2 map to NotOccur, BossClear and StageClear. The two
                             // clear-condition members that follow are plain integers with no range
                             // check.
-                            FENRALIO.EALStageClearRuleType x14 = source.ReadInt32() switch
+                            FENRALIO.EALStageClearRuleType stageClearRuleType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageClearRuleType.RemainHeroPercent,
                                 1 => FENRALIO.EALStageClearRuleType.TimeAttackSeconds,
                                 2 => FENRALIO.EALStageClearRuleType.TargetHpRemainPercent,
-                                var bla => ThrowEnumException<FENRALIO.EALStageClearRuleType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageClearRuleType>(unknown)
                             };
-                            instance.StageClearRuleType = x14;
+                            instance.StageClearRuleType = stageClearRuleType;
                             continue;
                         }
                     case 87:
@@ -849,13 +849,13 @@ using FENRALIO;
                             // Value 0 is Crystal and 1 is Item; anything else raises.
                             // EnterResourceValue in field 98 is read separately, so either may be
                             // present without the other.
-                            FENRALIO.EALEnterResourceType x15 = source.ReadInt32() switch
+                            FENRALIO.EALEnterResourceType enterResourceType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALEnterResourceType.Energy,
                                 1 => FENRALIO.EALEnterResourceType.Valor,
-                                var bla => ThrowEnumException<FENRALIO.EALEnterResourceType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALEnterResourceType>(unknown)
                             };
-                            instance.EnterResourceType = x15;
+                            instance.EnterResourceType = enterResourceType;
                             continue;
                         }
                     case 98:
@@ -896,13 +896,13 @@ using FENRALIO;
                         {
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Value 0 is Mass and 1 is Guard; anything else raises.
-                            FENRALIO.EALStageFailType x16 = source.ReadInt32() switch
+                            FENRALIO.EALStageFailType stageFailType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALStageFailType.ClearDuration,
                                 1 => FENRALIO.EALStageFailType.RequiredNpcKill,
-                                var bla => ThrowEnumException<FENRALIO.EALStageFailType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALStageFailType>(unknown)
                             };
-                            instance.StageFailType = x16;
+                            instance.StageFailType = stageFailType;
                             continue;
                         }
                     case 104:
@@ -1118,14 +1118,14 @@ using FENRALIO;
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new FENRALIO.DStageData(), source);
                             // Values 0 to 2 map to Assault, Rage and Nightmare; anything else
                             // raises.
-                            FENRALIO.EALSocialPublishType x17 = source.ReadInt32() switch
+                            FENRALIO.EALSocialPublishType socialPublishType = source.ReadInt32() switch
                             {
                                 0 => FENRALIO.EALSocialPublishType.None,
                                 1 => FENRALIO.EALSocialPublishType.HeroAlias,
                                 2 => FENRALIO.EALSocialPublishType.NpcAlias,
-                                var bla => ThrowEnumException<FENRALIO.EALSocialPublishType>(bla)
+                                var unknown => ThrowEnumException<FENRALIO.EALSocialPublishType>(unknown)
                             };
-                            instance.SocialPublishType = x17;
+                            instance.SocialPublishType = socialPublishType;
                             continue;
                         }
                     case 137:
