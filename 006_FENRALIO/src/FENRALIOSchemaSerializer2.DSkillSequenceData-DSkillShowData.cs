@@ -41,9 +41,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result2 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result2, source);
-                        obj = result2;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     int sequenceValue = source.ReadInt32();
                     // Only 0 and 1 are accepted for EALSequenceType. Any other number throws
@@ -62,9 +62,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result3 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result3, source);
-                        obj = result3;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     // num is reused to hold the field value. This is harmless because the loop
                     // condition reassigns num from the next header before it is checked again.
@@ -74,9 +74,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 4:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result4 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result4, source);
-                        obj = result4;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     num = source.ReadInt32(); obj.rangeMax = num;
                     break;
@@ -84,9 +84,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 5:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result5 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result5, source);
-                        obj = result5;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup1 = text; }
@@ -95,9 +95,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 6:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result6 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result6, source);
-                        obj = result6;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup2 = text; }
@@ -106,9 +106,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 7:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result7 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result7, source);
-                        obj = result7;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup3 = text; }
@@ -117,9 +117,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 8:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result8 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result8, source);
-                        obj = result8;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup4 = text; }
@@ -128,9 +128,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 9:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result9 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result9, source);
-                        obj = result9;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup5 = text; }
@@ -139,9 +139,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 10:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result10 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result10, source);
-                        obj = result10;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup6 = text; }
@@ -150,9 +150,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 11:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result11 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result11, source);
-                        obj = result11;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup7 = text; }
@@ -161,9 +161,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 12:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result12 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result12, source);
-                        obj = result12;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup8 = text; }
@@ -172,9 +172,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 13:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result13 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result13, source);
-                        obj = result13;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup9 = text; }
@@ -183,9 +183,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 14:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result14 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result14, source);
-                        obj = result14;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.skillGroup10 = text; }
@@ -194,9 +194,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 15:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result15 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result15, source);
-                        obj = result15;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     text = source.ReadString();
                     if (text != null) { obj.changeBrainSpecial = text; }
@@ -205,9 +205,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 case 16:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result16 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result16, source);
-                        obj = result16;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     num = source.ReadInt32(); obj.skillSpecial = num;
                     break;
@@ -217,9 +217,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
                 default:
                     if (obj == null)
                     {
-                        FENRALIO.DSkillSequenceData result17 = new FENRALIO.DSkillSequenceData();
-                        ProtoReader.NoteObject(result17, source);
-                        obj = result17;
+                        FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+                        ProtoReader.NoteObject(result, source);
+                        obj = result;
                     }
                     source.SkipField();
                     break;
@@ -229,9 +229,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
         // callers never get null back.
         if (obj == null)
         {
-            FENRALIO.DSkillSequenceData result18 = new FENRALIO.DSkillSequenceData();
-            ProtoReader.NoteObject(result18, source);
-            obj = result18;
+            FENRALIO.DSkillSequenceData result = new FENRALIO.DSkillSequenceData();
+            ProtoReader.NoteObject(result, source);
+            obj = result;
         }
         return obj;
     }

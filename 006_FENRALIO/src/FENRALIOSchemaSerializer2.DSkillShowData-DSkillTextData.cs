@@ -32,13 +32,13 @@ using FENRALIO;
                             // after the loop covers a stream with no fields at all.
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object1 = new global::FENRALIO.DSkillShowData();
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
                                 // NoteObject registers the new instance with the reader before any
                                 // of its fields are filled. This keeps the reader's object
                                 // tracking in step with the object being built. It has to happen
                                 // right after construction and before the assignment below.
-                                ProtoBuf.ProtoReader.NoteObject(object1, reader);
-                                obj = object1;
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             // The field number alone picks the property. The wire type is not
                             // checked here, so a field stored with a different wire type than a
@@ -51,9 +51,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object2 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object2, reader);
-                                obj = object2;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num3 = reader.ReadInt32();
                             // Field numbers 2 to 49 follow a fixed layout. Field 2 is the cast
@@ -69,9 +69,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object3 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object3, reader);
-                                obj = object3;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num4 = reader.ReadInt32();
                             // First group of stage fields, fields 3 to 11. Any change to these
@@ -84,9 +84,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object4 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object4, reader);
-                                obj = object4;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num5 = reader.ReadInt32();
                             obj.Fly1Show = num5;
@@ -96,9 +96,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object5 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object5, reader);
-                                obj = object5;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num6 = reader.ReadInt32();
                             obj.Exec1Show = num6;
@@ -108,9 +108,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object6 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object6, reader);
-                                obj = object6;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num7 = reader.ReadInt32();
                             obj.Hit1Show = num7;
@@ -120,9 +120,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object7 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object7, reader);
-                                obj = object7;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num8 = reader.ReadInt32();
                             obj.Critical1Show = num8;
@@ -132,9 +132,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object8 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object8, reader);
-                                obj = object8;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num9 = reader.ReadInt32();
                             obj.Dodge1Show = num9;
@@ -144,9 +144,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object9 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object9, reader);
-                                obj = object9;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num10 = reader.ReadInt32();
                             obj.Parry1Show = num10;
@@ -156,9 +156,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object10 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object10, reader);
-                                obj = object10;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num11 = reader.ReadInt32();
                             obj.Bounce1Show = num11;
@@ -168,9 +168,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object11 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object11, reader);
-                                obj = object11;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num12 = reader.ReadInt32();
                             obj.Resist1Show = num12;
@@ -180,9 +180,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object12 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object12, reader);
-                                obj = object12;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num13 = reader.ReadInt32();
                             // Second group, fields 12 to 20. Each entry is the first-group field
@@ -194,9 +194,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object13 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object13, reader);
-                                obj = object13;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num14 = reader.ReadInt32();
                             obj.Fly2Show = num14;
@@ -206,9 +206,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object14 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object14, reader);
-                                obj = object14;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num15 = reader.ReadInt32();
                             obj.Exec2Show = num15;
@@ -218,9 +218,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object15 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object15, reader);
-                                obj = object15;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num16 = reader.ReadInt32();
                             obj.Hit2Show = num16;
@@ -230,9 +230,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object16 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object16, reader);
-                                obj = object16;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num17 = reader.ReadInt32();
                             obj.Critical2Show = num17;
@@ -242,9 +242,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object17 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object17, reader);
-                                obj = object17;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num18 = reader.ReadInt32();
                             obj.Dodge2Show = num18;
@@ -254,9 +254,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object18 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object18, reader);
-                                obj = object18;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num19 = reader.ReadInt32();
                             obj.Parry2Show = num19;
@@ -266,9 +266,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object19 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object19, reader);
-                                obj = object19;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num20 = reader.ReadInt32();
                             obj.Bounce2Show = num20;
@@ -278,9 +278,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object20 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object20, reader);
-                                obj = object20;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num21 = reader.ReadInt32();
                             obj.Resist2Show = num21;
@@ -290,9 +290,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object21 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object21, reader);
-                                obj = object21;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num22 = reader.ReadInt32();
                             // Third group, fields 21 to 29. Each entry is the first-group field
@@ -304,9 +304,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object22 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object22, reader);
-                                obj = object22;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num23 = reader.ReadInt32();
                             obj.Fly3Show = num23;
@@ -316,9 +316,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object23 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object23, reader);
-                                obj = object23;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num24 = reader.ReadInt32();
                             obj.Exec3Show = num24;
@@ -328,9 +328,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object24 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object24, reader);
-                                obj = object24;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num25 = reader.ReadInt32();
                             obj.Hit3Show = num25;
@@ -340,9 +340,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object25 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object25, reader);
-                                obj = object25;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num26 = reader.ReadInt32();
                             obj.Critical3Show = num26;
@@ -352,9 +352,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object26 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object26, reader);
-                                obj = object26;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num27 = reader.ReadInt32();
                             obj.Dodge3Show = num27;
@@ -364,9 +364,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object27 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object27, reader);
-                                obj = object27;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num28 = reader.ReadInt32();
                             obj.Parry3Show = num28;
@@ -376,9 +376,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object28 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object28, reader);
-                                obj = object28;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num29 = reader.ReadInt32();
                             obj.Bounce3Show = num29;
@@ -388,9 +388,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object29 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object29, reader);
-                                obj = object29;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num30 = reader.ReadInt32();
                             obj.Resist3Show = num30;
@@ -400,9 +400,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object30 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object30, reader);
-                                obj = object30;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num31 = reader.ReadInt32();
                             // Fourth group, fields 30 to 38. Each entry is the first-group field
@@ -414,9 +414,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object31 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object31, reader);
-                                obj = object31;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num32 = reader.ReadInt32();
                             obj.Fly4Show = num32;
@@ -426,9 +426,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object32 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object32, reader);
-                                obj = object32;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num33 = reader.ReadInt32();
                             obj.Exec4Show = num33;
@@ -438,9 +438,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object33 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object33, reader);
-                                obj = object33;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num34 = reader.ReadInt32();
                             obj.Hit4Show = num34;
@@ -450,9 +450,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object34 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object34, reader);
-                                obj = object34;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num35 = reader.ReadInt32();
                             obj.Critical4Show = num35;
@@ -462,9 +462,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object35 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object35, reader);
-                                obj = object35;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num36 = reader.ReadInt32();
                             obj.Dodge4Show = num36;
@@ -474,9 +474,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object36 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object36, reader);
-                                obj = object36;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num37 = reader.ReadInt32();
                             obj.Parry4Show = num37;
@@ -486,9 +486,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object37 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object37, reader);
-                                obj = object37;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num38 = reader.ReadInt32();
                             obj.Bounce4Show = num38;
@@ -498,9 +498,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object38 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object38, reader);
-                                obj = object38;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num39 = reader.ReadInt32();
                             obj.Resist4Show = num39;
@@ -510,9 +510,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object39 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object39, reader);
-                                obj = object39;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num40 = reader.ReadInt32();
                             // Fifth group, fields 39 to 47. Each entry is the first-group field
@@ -524,9 +524,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object40 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object40, reader);
-                                obj = object40;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num41 = reader.ReadInt32();
                             obj.Fly5Show = num41;
@@ -536,9 +536,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object41 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object41, reader);
-                                obj = object41;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num42 = reader.ReadInt32();
                             obj.Exec5Show = num42;
@@ -548,9 +548,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object42 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object42, reader);
-                                obj = object42;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num43 = reader.ReadInt32();
                             obj.Hit5Show = num43;
@@ -560,9 +560,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object43 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object43, reader);
-                                obj = object43;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num44 = reader.ReadInt32();
                             obj.Critical5Show = num44;
@@ -572,9 +572,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object44 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object44, reader);
-                                obj = object44;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num45 = reader.ReadInt32();
                             obj.Dodge5Show = num45;
@@ -584,9 +584,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object45 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object45, reader);
-                                obj = object45;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num46 = reader.ReadInt32();
                             obj.Parry5Show = num46;
@@ -596,9 +596,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object46 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object46, reader);
-                                obj = object46;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num47 = reader.ReadInt32();
                             obj.Bounce5Show = num47;
@@ -608,9 +608,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object47 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object47, reader);
-                                obj = object47;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num48 = reader.ReadInt32();
                             obj.Resist5Show = num48;
@@ -620,9 +620,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object48 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object48, reader);
-                                obj = object48;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num49 = reader.ReadInt32();
                             // Field 48 comes right after the last stage group. It is not part of
@@ -634,9 +634,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object49 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object49, reader);
-                                obj = object49;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num50 = reader.ReadInt32();
                             obj.TriggerShow = num50;
@@ -650,9 +650,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillShowData object51 = new global::FENRALIO.DSkillShowData();
-                                ProtoBuf.ProtoReader.NoteObject(object51, reader);
-                                obj = object51;
+                                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             // SkipField uses the wire type from the header just read to move past
                             // the payload. Without it, the next ReadFieldHeader would read from
@@ -666,9 +666,9 @@ using FENRALIO;
             // null always gets a non-null instance back, with every property left at its default.
             if (obj == null)
             {
-                global::FENRALIO.DSkillShowData object53 = new global::FENRALIO.DSkillShowData();
-                ProtoBuf.ProtoReader.NoteObject(object53, reader);
-                obj = object53;
+                global::FENRALIO.DSkillShowData result = new global::FENRALIO.DSkillShowData();
+                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                obj = result;
             }
             return obj;
         }
@@ -843,9 +843,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object1 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object1, reader);
-                                obj = object1;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num2 = reader.ReadInt32();
                             obj.Id = num2;
@@ -855,9 +855,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object2 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object2, reader);
-                                obj = object2;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num3 = reader.ReadInt32();
                             obj.Level = num3;
@@ -867,9 +867,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object3 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object3, reader);
-                                obj = object3;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num4 = reader.ReadInt32();
                             // This is the reverse of the category table in Write: 0 is Default, 1
@@ -915,9 +915,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object4 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object4, reader);
-                                obj = object4;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num5 = reader.ReadInt32();
                             obj.Line = num5;
@@ -927,9 +927,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object5 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object5, reader);
-                                obj = object5;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num6 = reader.ReadInt32();
                             obj.TextID = num6;
@@ -939,9 +939,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object6 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object6, reader);
-                                obj = object6;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num7 = reader.ReadInt32();
                             // This is the reverse of the icon table in Write: 0 to 5 map to
@@ -991,9 +991,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object7 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object7, reader);
-                                obj = object7;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num8 = reader.ReadInt32();
                             obj.TextIconCount = num8;
@@ -1003,9 +1003,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object8 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object8, reader);
-                                obj = object8;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num9 = reader.ReadInt32();
                             obj.Arg1 = num9;
@@ -1015,9 +1015,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object9 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object9, reader);
-                                obj = object9;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num10 = reader.ReadInt32();
                             obj.Arg2 = num10;
@@ -1027,9 +1027,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object10 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object10, reader);
-                                obj = object10;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num11 = reader.ReadInt32();
                             obj.Arg3 = num11;
@@ -1039,9 +1039,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object11 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object11, reader);
-                                obj = object11;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num12 = reader.ReadInt32();
                             obj.Arg4 = num12;
@@ -1051,9 +1051,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object12 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object12, reader);
-                                obj = object12;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num13 = reader.ReadInt32();
                             obj.Arg5 = num13;
@@ -1063,9 +1063,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object13 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object13, reader);
-                                obj = object13;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num14 = reader.ReadInt32();
                             obj.Arg6 = num14;
@@ -1075,9 +1075,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object14 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object14, reader);
-                                obj = object14;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num15 = reader.ReadInt32();
                             obj.Arg7 = num15;
@@ -1087,9 +1087,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object15 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object15, reader);
-                                obj = object15;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             bool flag1 = reader.ReadBoolean();
                             obj.bDamage = flag1;
@@ -1099,9 +1099,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object16 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object16, reader);
-                                obj = object16;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             bool flag2 = reader.ReadBoolean();
                             obj.bHeal = flag2;
@@ -1111,9 +1111,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object17 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object17, reader);
-                                obj = object17;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num16 = reader.ReadInt32();
                             obj.ChildID1 = num16;
@@ -1123,9 +1123,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object18 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object18, reader);
-                                obj = object18;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             int num17 = reader.ReadInt32();
                             obj.ChildID2 = num17;
@@ -1137,9 +1137,9 @@ using FENRALIO;
                         {
                             if (obj == null)
                             {
-                                global::FENRALIO.DSkillTextData object19 = new global::FENRALIO.DSkillTextData();
-                                ProtoBuf.ProtoReader.NoteObject(object19, reader);
-                                obj = object19;
+                                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                                obj = result;
                             }
                             reader.SkipField();
                             break;
@@ -1150,9 +1150,9 @@ using FENRALIO;
             // are then whatever the class leaves them at, not a value taken from the stream.
             if (obj == null)
             {
-                global::FENRALIO.DSkillTextData object20 = new global::FENRALIO.DSkillTextData();
-                ProtoBuf.ProtoReader.NoteObject(object20, reader);
-                obj = object20;
+                global::FENRALIO.DSkillTextData result = new global::FENRALIO.DSkillTextData();
+                ProtoBuf.ProtoReader.NoteObject(result, reader);
+                obj = result;
             }
             return obj;
         }
