@@ -16,7 +16,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	{
 		// Holds the decoded flag between the switch and the assignment. Every case either sets it
 		// or throws, so the default value is never stored for an unknown wire number.
-		global::FENRALIO.EALFlag val6 = default(global::FENRALIO.EALFlag);
+		global::FENRALIO.EALFlag flag = default(global::FENRALIO.EALFlag);
 		int fieldNumber;
 		// ReadFieldHeader returns zero at the end of the current message, which ends the loop.
 		// Fields may arrive in any order, and a repeated field number simply overwrites the
@@ -46,9 +46,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSkillUIActionEventData val2 = new global::FENRALIO.DSkillUIActionEventData();
-					ProtoReader.NoteObject(val2, source);
-					instance = val2;
+					global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.MaxCount = num;
@@ -58,9 +58,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSkillUIActionEventData val3 = new global::FENRALIO.DSkillUIActionEventData();
-					ProtoReader.NoteObject(val3, source);
-					instance = val3;
+					global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Prob = num;
@@ -70,9 +70,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSkillUIActionEventData val4 = new global::FENRALIO.DSkillUIActionEventData();
-					ProtoReader.NoteObject(val4, source);
-					instance = val4;
+					global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				// Wire numbers 0 to 109 map one to one onto EALFlag members in declaration order.
@@ -82,334 +82,334 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 				switch (num)
 				{
 				case 0:
-					val6 = global::FENRALIO.EALFlag.None;
+					flag = global::FENRALIO.EALFlag.None;
 					break;
 				case 1:
-					val6 = global::FENRALIO.EALFlag.Buff;
+					flag = global::FENRALIO.EALFlag.Buff;
 					break;
 				case 2:
-					val6 = global::FENRALIO.EALFlag.Debuff;
+					flag = global::FENRALIO.EALFlag.Debuff;
 					break;
 				case 3:
-					val6 = global::FENRALIO.EALFlag.Casting;
+					flag = global::FENRALIO.EALFlag.Casting;
 					break;
 				case 4:
-					val6 = global::FENRALIO.EALFlag.Channeling;
+					flag = global::FENRALIO.EALFlag.Channeling;
 					break;
 				case 5:
-					val6 = global::FENRALIO.EALFlag.Knockback;
+					flag = global::FENRALIO.EALFlag.Knockback;
 					break;
 				case 6:
-					val6 = global::FENRALIO.EALFlag.Stun;
+					flag = global::FENRALIO.EALFlag.Stun;
 					break;
 				case 7:
-					val6 = global::FENRALIO.EALFlag.Down;
+					flag = global::FENRALIO.EALFlag.Down;
 					break;
 				case 8:
-					val6 = global::FENRALIO.EALFlag.Swoon;
+					flag = global::FENRALIO.EALFlag.Swoon;
 					break;
 				case 9:
-					val6 = global::FENRALIO.EALFlag.Confuse;
+					flag = global::FENRALIO.EALFlag.Confuse;
 					break;
 				case 10:
-					val6 = global::FENRALIO.EALFlag.Kneel;
+					flag = global::FENRALIO.EALFlag.Kneel;
 					break;
 				case 11:
-					val6 = global::FENRALIO.EALFlag.Air;
+					flag = global::FENRALIO.EALFlag.Air;
 					break;
 				case 12:
-					val6 = global::FENRALIO.EALFlag.Air2;
+					flag = global::FENRALIO.EALFlag.Air2;
 					break;
 				case 13:
-					val6 = global::FENRALIO.EALFlag.AirBind;
+					flag = global::FENRALIO.EALFlag.AirBind;
 					break;
 				case 14:
-					val6 = global::FENRALIO.EALFlag.Silence;
+					flag = global::FENRALIO.EALFlag.Silence;
 					break;
 				case 15:
-					val6 = global::FENRALIO.EALFlag.Sleep;
+					flag = global::FENRALIO.EALFlag.Sleep;
 					break;
 				case 16:
-					val6 = global::FENRALIO.EALFlag.Snare;
+					flag = global::FENRALIO.EALFlag.Snare;
 					break;
 				case 17:
-					val6 = global::FENRALIO.EALFlag.Bleeding;
+					flag = global::FENRALIO.EALFlag.Bleeding;
 					break;
 				case 18:
-					val6 = global::FENRALIO.EALFlag.Frozen;
+					flag = global::FENRALIO.EALFlag.Frozen;
 					break;
 				case 19:
-					val6 = global::FENRALIO.EALFlag.Berserk;
+					flag = global::FENRALIO.EALFlag.Berserk;
 					break;
 				case 20:
-					val6 = global::FENRALIO.EALFlag.Defend;
+					flag = global::FENRALIO.EALFlag.Defend;
 					break;
 				case 21:
-					val6 = global::FENRALIO.EALFlag.Fire;
+					flag = global::FENRALIO.EALFlag.Fire;
 					break;
 				case 22:
-					val6 = global::FENRALIO.EALFlag.Ice;
+					flag = global::FENRALIO.EALFlag.Ice;
 					break;
 				case 23:
-					val6 = global::FENRALIO.EALFlag.Wind;
+					flag = global::FENRALIO.EALFlag.Wind;
 					break;
 				case 24:
-					val6 = global::FENRALIO.EALFlag.Earth;
+					flag = global::FENRALIO.EALFlag.Earth;
 					break;
 				case 25:
-					val6 = global::FENRALIO.EALFlag.Caster1;
+					flag = global::FENRALIO.EALFlag.Caster1;
 					break;
 				case 26:
-					val6 = global::FENRALIO.EALFlag.Caster2;
+					flag = global::FENRALIO.EALFlag.Caster2;
 					break;
 				case 27:
-					val6 = global::FENRALIO.EALFlag.Caster3;
+					flag = global::FENRALIO.EALFlag.Caster3;
 					break;
 				case 28:
-					val6 = global::FENRALIO.EALFlag.Caster4;
+					flag = global::FENRALIO.EALFlag.Caster4;
 					break;
 				case 29:
-					val6 = global::FENRALIO.EALFlag.Caster5;
+					flag = global::FENRALIO.EALFlag.Caster5;
 					break;
 				case 30:
-					val6 = global::FENRALIO.EALFlag.Caster6;
+					flag = global::FENRALIO.EALFlag.Caster6;
 					break;
 				case 31:
-					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType1;
+					flag = global::FENRALIO.EALFlag.Dungeon_MinionUnitType1;
 					break;
 				case 32:
-					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType2;
+					flag = global::FENRALIO.EALFlag.Dungeon_MinionUnitType2;
 					break;
 				case 33:
-					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType3;
+					flag = global::FENRALIO.EALFlag.Dungeon_MinionUnitType3;
 					break;
 				case 34:
-					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType4;
+					flag = global::FENRALIO.EALFlag.Dungeon_MinionUnitType4;
 					break;
 				case 35:
-					val6 = global::FENRALIO.EALFlag.Dungeon_MinionUnitType5;
+					flag = global::FENRALIO.EALFlag.Dungeon_MinionUnitType5;
 					break;
 				case 36:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag1;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag1;
 					break;
 				case 37:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag2;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag2;
 					break;
 				case 38:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag3;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag3;
 					break;
 				case 39:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag4;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag4;
 					break;
 				case 40:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag5;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag5;
 					break;
 				case 41:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag6;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag6;
 					break;
 				case 42:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag7;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag7;
 					break;
 				case 43:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag8;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag8;
 					break;
 				case 44:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag9;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag9;
 					break;
 				case 45:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag10;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag10;
 					break;
 				case 46:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag11;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag11;
 					break;
 				case 47:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag12;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag12;
 					break;
 				case 48:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag13;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag13;
 					break;
 				case 49:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag14;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag14;
 					break;
 				case 50:
-					val6 = global::FENRALIO.EALFlag.Raid_TriggerFlag15;
+					flag = global::FENRALIO.EALFlag.Raid_TriggerFlag15;
 					break;
 				case 51:
-					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child1;
+					flag = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child1;
 					break;
 				case 52:
-					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child2;
+					flag = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child2;
 					break;
 				case 53:
-					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child3;
+					flag = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child3;
 					break;
 				case 54:
-					val6 = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child4;
+					flag = global::FENRALIO.EALFlag.Raid_SubUITrigger_Child4;
 					break;
 				case 55:
-					val6 = global::FENRALIO.EALFlag.Linker;
+					flag = global::FENRALIO.EALFlag.Linker;
 					break;
 				case 56:
-					val6 = global::FENRALIO.EALFlag.Linked;
+					flag = global::FENRALIO.EALFlag.Linked;
 					break;
 				case 57:
-					val6 = global::FENRALIO.EALFlag.BlockUseSkill;
+					flag = global::FENRALIO.EALFlag.BlockUseSkill;
 					break;
 				case 58:
-					val6 = global::FENRALIO.EALFlag.Unlink;
+					flag = global::FENRALIO.EALFlag.Unlink;
 					break;
 				case 59:
-					val6 = global::FENRALIO.EALFlag.System_BlockMove;
+					flag = global::FENRALIO.EALFlag.System_BlockMove;
 					break;
 				case 60:
-					val6 = global::FENRALIO.EALFlag.TutorialFlag1;
+					flag = global::FENRALIO.EALFlag.TutorialFlag1;
 					break;
 				case 61:
-					val6 = global::FENRALIO.EALFlag.TriggerFlag1;
+					flag = global::FENRALIO.EALFlag.TriggerFlag1;
 					break;
 				case 62:
-					val6 = global::FENRALIO.EALFlag.Mod_Defense_Flag1;
+					flag = global::FENRALIO.EALFlag.Mod_Defense_Flag1;
 					break;
 				case 63:
-					val6 = global::FENRALIO.EALFlag.Explosion1;
+					flag = global::FENRALIO.EALFlag.Explosion1;
 					break;
 				case 64:
-					val6 = global::FENRALIO.EALFlag.Explosion2;
+					flag = global::FENRALIO.EALFlag.Explosion2;
 					break;
 				case 65:
-					val6 = global::FENRALIO.EALFlag.Explosion3;
+					flag = global::FENRALIO.EALFlag.Explosion3;
 					break;
 				case 66:
-					val6 = global::FENRALIO.EALFlag.Cloak;
+					flag = global::FENRALIO.EALFlag.Cloak;
 					break;
 				case 67:
-					val6 = global::FENRALIO.EALFlag.CloakDetected;
+					flag = global::FENRALIO.EALFlag.CloakDetected;
 					break;
 				case 68:
-					val6 = global::FENRALIO.EALFlag.Combo;
+					flag = global::FENRALIO.EALFlag.Combo;
 					break;
 				case 69:
-					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag1;
+					flag = global::FENRALIO.EALFlag.Text_TriggerFlag1;
 					break;
 				case 70:
-					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag2;
+					flag = global::FENRALIO.EALFlag.Text_TriggerFlag2;
 					break;
 				case 71:
-					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag3;
+					flag = global::FENRALIO.EALFlag.Text_TriggerFlag3;
 					break;
 				case 72:
-					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag4;
+					flag = global::FENRALIO.EALFlag.Text_TriggerFlag4;
 					break;
 				case 73:
-					val6 = global::FENRALIO.EALFlag.Text_TriggerFlag5;
+					flag = global::FENRALIO.EALFlag.Text_TriggerFlag5;
 					break;
 				case 74:
-					val6 = global::FENRALIO.EALFlag.Epic_Trigger1;
+					flag = global::FENRALIO.EALFlag.Epic_Trigger1;
 					break;
 				case 75:
-					val6 = global::FENRALIO.EALFlag.Epic_Trigger2;
+					flag = global::FENRALIO.EALFlag.Epic_Trigger2;
 					break;
 				case 76:
-					val6 = global::FENRALIO.EALFlag.Epic_Trigger3;
+					flag = global::FENRALIO.EALFlag.Epic_Trigger3;
 					break;
 				case 77:
-					val6 = global::FENRALIO.EALFlag.Epic_Trigger4;
+					flag = global::FENRALIO.EALFlag.Epic_Trigger4;
 					break;
 				case 78:
-					val6 = global::FENRALIO.EALFlag.Epic_Trigger5;
+					flag = global::FENRALIO.EALFlag.Epic_Trigger5;
 					break;
 				case 79:
-					val6 = global::FENRALIO.EALFlag.Mode_Trigger1;
+					flag = global::FENRALIO.EALFlag.Mode_Trigger1;
 					break;
 				case 80:
-					val6 = global::FENRALIO.EALFlag.Mode_Trigger2;
+					flag = global::FENRALIO.EALFlag.Mode_Trigger2;
 					break;
 				case 81:
-					val6 = global::FENRALIO.EALFlag.Mode_Trigger3;
+					flag = global::FENRALIO.EALFlag.Mode_Trigger3;
 					break;
 				case 82:
-					val6 = global::FENRALIO.EALFlag.Mode_Trigger4;
+					flag = global::FENRALIO.EALFlag.Mode_Trigger4;
 					break;
 				case 83:
-					val6 = global::FENRALIO.EALFlag.Mode_Trigger5;
+					flag = global::FENRALIO.EALFlag.Mode_Trigger5;
 					break;
 				case 84:
-					val6 = global::FENRALIO.EALFlag.Bomb;
+					flag = global::FENRALIO.EALFlag.Bomb;
 					break;
 				case 85:
-					val6 = global::FENRALIO.EALFlag.Barrier;
+					flag = global::FENRALIO.EALFlag.Barrier;
 					break;
 				case 86:
-					val6 = global::FENRALIO.EALFlag.Barrier2;
+					flag = global::FENRALIO.EALFlag.Barrier2;
 					break;
 				case 87:
-					val6 = global::FENRALIO.EALFlag.Barrier3;
+					flag = global::FENRALIO.EALFlag.Barrier3;
 					break;
 				case 88:
-					val6 = global::FENRALIO.EALFlag.Patience;
+					flag = global::FENRALIO.EALFlag.Patience;
 					break;
 				case 89:
-					val6 = global::FENRALIO.EALFlag.Reflect;
+					flag = global::FENRALIO.EALFlag.Reflect;
 					break;
 				case 90:
-					val6 = global::FENRALIO.EALFlag.Stigma;
+					flag = global::FENRALIO.EALFlag.Stigma;
 					break;
 				case 91:
-					val6 = global::FENRALIO.EALFlag.Mark;
+					flag = global::FENRALIO.EALFlag.Mark;
 					break;
 				case 92:
-					val6 = global::FENRALIO.EALFlag.Injury;
+					flag = global::FENRALIO.EALFlag.Injury;
 					break;
 				case 93:
-					val6 = global::FENRALIO.EALFlag.Spell;
+					flag = global::FENRALIO.EALFlag.Spell;
 					break;
 				case 94:
-					val6 = global::FENRALIO.EALFlag.Curse;
+					flag = global::FENRALIO.EALFlag.Curse;
 					break;
 				case 95:
-					val6 = global::FENRALIO.EALFlag.Pain;
+					flag = global::FENRALIO.EALFlag.Pain;
 					break;
 				case 96:
-					val6 = global::FENRALIO.EALFlag.AfterGlow;
+					flag = global::FENRALIO.EALFlag.AfterGlow;
 					break;
 				case 97:
-					val6 = global::FENRALIO.EALFlag.Variation;
+					flag = global::FENRALIO.EALFlag.Variation;
 					break;
 				case 98:
-					val6 = global::FENRALIO.EALFlag.InRaidStage;
+					flag = global::FENRALIO.EALFlag.InRaidStage;
 					break;
 				case 99:
-					val6 = global::FENRALIO.EALFlag.Taunt;
+					flag = global::FENRALIO.EALFlag.Taunt;
 					break;
 				case 100:
-					val6 = global::FENRALIO.EALFlag.DOT;
+					flag = global::FENRALIO.EALFlag.DOT;
 					break;
 				case 101:
-					val6 = global::FENRALIO.EALFlag.Stone;
+					flag = global::FENRALIO.EALFlag.Stone;
 					break;
 				case 102:
-					val6 = global::FENRALIO.EALFlag.RaidBoss;
+					flag = global::FENRALIO.EALFlag.RaidBoss;
 					break;
 				case 103:
-					val6 = global::FENRALIO.EALFlag.Raid_PartBreakUI_Popup;
+					flag = global::FENRALIO.EALFlag.Raid_PartBreakUI_Popup;
 					break;
 				case 104:
-					val6 = global::FENRALIO.EALFlag.Provoked;
+					flag = global::FENRALIO.EALFlag.Provoked;
 					break;
 				case 105:
-					val6 = global::FENRALIO.EALFlag.CalltoArms;
+					flag = global::FENRALIO.EALFlag.CalltoArms;
 					break;
 				case 106:
-					val6 = global::FENRALIO.EALFlag.Spawn;
+					flag = global::FENRALIO.EALFlag.Spawn;
 					break;
 				case 107:
-					val6 = global::FENRALIO.EALFlag.LimitRevived;
+					flag = global::FENRALIO.EALFlag.LimitRevived;
 					break;
 				case 108:
-					val6 = global::FENRALIO.EALFlag.Region;
+					flag = global::FENRALIO.EALFlag.Region;
 					break;
 				case 109:
-					val6 = global::FENRALIO.EALFlag.Sidekick;
+					flag = global::FENRALIO.EALFlag.Sidekick;
 					break;
 				// Any number outside 0 to 109, including negative values, raises an enum exception
 				// rather than storing an undefined flag, so one bad entry aborts the whole read.
@@ -417,15 +417,15 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 					source.ThrowEnumException(typeof(global::FENRALIO.EALFlag), num);
 					break;
 				}
-				instance.Flag = val6;
+				instance.Flag = flag;
 				continue;
 			}
 			case 5:
 				if (instance == null)
 				{
-					global::FENRALIO.DSkillUIActionEventData val5 = new global::FENRALIO.DSkillUIActionEventData();
-					ProtoReader.NoteObject(val5, source);
-					instance = val5;
+					global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				string text2 = source.ReadString();
 				// As with Alias, a null string leaves the previous UIAction in place.
@@ -437,9 +437,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			case 6:
 				if (instance == null)
 				{
-					global::FENRALIO.DSkillUIActionEventData val7 = new global::FENRALIO.DSkillUIActionEventData();
-					ProtoReader.NoteObject(val7, source);
-					instance = val7;
+					global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				string text3 = source.ReadString();
 				if (text3 != null)
@@ -451,9 +451,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSkillUIActionEventData val8 = new global::FENRALIO.DSkillUIActionEventData();
-					ProtoReader.NoteObject(val8, source);
-					instance = val8;
+					global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num2 = source.ReadInt32();
 				instance.AutoKey = num2;
@@ -465,9 +465,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			// that the returned instance is never null.
 			if (instance == null)
 			{
-				global::FENRALIO.DSkillUIActionEventData val9 = new global::FENRALIO.DSkillUIActionEventData();
-				ProtoReader.NoteObject(val9, source);
-				instance = val9;
+				global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+				ProtoReader.NoteObject(val, source);
+				instance = val;
 			}
 			source.SkipField();
 		}
@@ -475,9 +475,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// Creating the object here guarantees a non-null result for an empty message.
 		if (instance == null)
 		{
-			global::FENRALIO.DSkillUIActionEventData val10 = new global::FENRALIO.DSkillUIActionEventData();
-			ProtoReader.NoteObject(val10, source);
-			instance = val10;
+			global::FENRALIO.DSkillUIActionEventData val = new global::FENRALIO.DSkillUIActionEventData();
+			ProtoReader.NoteObject(val, source);
+			instance = val;
 		}
 		return instance;
 	}
@@ -599,7 +599,7 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 	{
 		// The decoded type is assigned only after the switch. An out-of-range number throws first,
 		// so instance.SocialDungeonType is never set to an undefined value.
-		global::FENRALIO.EALSocialDungeonType val4 = default(global::FENRALIO.EALSocialDungeonType);
+		global::FENRALIO.EALSocialDungeonType socialDungeonType = default(global::FENRALIO.EALSocialDungeonType);
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
@@ -623,9 +623,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val2 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val2, source);
-					instance = val2;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Id = num;
@@ -635,9 +635,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val3 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val3, source);
-					instance = val3;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				// The accepted numbers must stay in step with the writer's mapping. 0 decodes to
@@ -645,16 +645,16 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 				switch (num)
 				{
 				case 0:
-					val4 = global::FENRALIO.EALSocialDungeonType.SocialDungeon;
+					socialDungeonType = global::FENRALIO.EALSocialDungeonType.SocialDungeon;
 					break;
 				case 1:
-					val4 = global::FENRALIO.EALSocialDungeonType.Raid;
+					socialDungeonType = global::FENRALIO.EALSocialDungeonType.Raid;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::FENRALIO.EALSocialDungeonType), num);
 					break;
 				}
-				instance.SocialDungeonType = val4;
+				instance.SocialDungeonType = socialDungeonType;
 				continue;
 			}
 			// Fields 4 to 23 alternate between a dungeon and its weight, matching the writer.
@@ -664,9 +664,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val5 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val5, source);
-					instance = val5;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_01 = num;
@@ -676,9 +676,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val6 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val6, source);
-					instance = val6;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_01 = num;
@@ -688,9 +688,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val7 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val7, source);
-					instance = val7;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_02 = num;
@@ -700,9 +700,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val8 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val8, source);
-					instance = val8;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_02 = num;
@@ -712,9 +712,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val9 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val9, source);
-					instance = val9;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_03 = num;
@@ -724,9 +724,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val10 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val10, source);
-					instance = val10;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_03 = num;
@@ -736,9 +736,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val11 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val11, source);
-					instance = val11;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_04 = num;
@@ -748,9 +748,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val12 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val12, source);
-					instance = val12;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_04 = num;
@@ -760,9 +760,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val13 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val13, source);
-					instance = val13;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_05 = num;
@@ -772,9 +772,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val14 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val14, source);
-					instance = val14;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_05 = num;
@@ -784,9 +784,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val15 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val15, source);
-					instance = val15;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_06 = num;
@@ -796,9 +796,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val16 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val16, source);
-					instance = val16;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_06 = num;
@@ -808,9 +808,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val17 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val17, source);
-					instance = val17;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_07 = num;
@@ -820,9 +820,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val18 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val18, source);
-					instance = val18;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_07 = num;
@@ -832,9 +832,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val19 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val19, source);
-					instance = val19;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_08 = num;
@@ -844,9 +844,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val20 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val20, source);
-					instance = val20;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_08 = num;
@@ -856,9 +856,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val21 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val21, source);
-					instance = val21;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_09 = num;
@@ -868,9 +868,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val22 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val22, source);
-					instance = val22;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_09 = num;
@@ -880,9 +880,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val23 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val23, source);
-					instance = val23;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Dungeon_10 = num;
@@ -892,9 +892,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::FENRALIO.DSocialDungeonData val24 = new global::FENRALIO.DSocialDungeonData();
-					ProtoReader.NoteObject(val24, source);
-					instance = val24;
+					global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+					ProtoReader.NoteObject(val, source);
+					instance = val;
 				}
 				int num = source.ReadInt32();
 				instance.Weight_10 = num;
@@ -906,9 +906,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 			// null.
 			if (instance == null)
 			{
-				global::FENRALIO.DSocialDungeonData val25 = new global::FENRALIO.DSocialDungeonData();
-				ProtoReader.NoteObject(val25, source);
-				instance = val25;
+				global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+				ProtoReader.NoteObject(val, source);
+				instance = val;
 			}
 			source.SkipField();
 		}
@@ -916,9 +916,9 @@ public sealed partial class FENRALIOSchemaSerializer2 : TypeModel
 		// would return null even though a valid, empty entry was read.
 		if (instance == null)
 		{
-			global::FENRALIO.DSocialDungeonData val26 = new global::FENRALIO.DSocialDungeonData();
-			ProtoReader.NoteObject(val26, source);
-			instance = val26;
+			global::FENRALIO.DSocialDungeonData val = new global::FENRALIO.DSocialDungeonData();
+			ProtoReader.NoteObject(val, source);
+			instance = val;
 		}
 		return instance;
 	}
