@@ -4,7 +4,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// Writes one S2CSetAccountPortrait in field order: field 1 is the result code, field 2 repeats
   /// once per alarm, and field 3 is the portrait. Any extension data goes last.
   /// </summary>
-  private static void Write0PROTO_S2CSetAccountPortrait(global::PROTO.S2CSetAccountPortrait obj, global::ProtoBuf.ProtoWriter dest) {
+  private static void Write(global::PROTO.S2CSetAccountPortrait obj, global::ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted. A subtype would carry members this writer knows nothing
     // about, so it is rejected before any bytes are written.
     if(obj.GetType() != typeof(global::PROTO.S2CSetAccountPortrait)) ThrowUnexpectedSubtype(typeof(global::PROTO.S2CSetAccountPortrait), obj.GetType());
