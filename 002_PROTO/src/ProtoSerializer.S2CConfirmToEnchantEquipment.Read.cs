@@ -570,7 +570,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 // break after it is never reached.
                 default: reader.ThrowEnumException(typeof(PROTO.Enums.ResultCode), value); break;
                 }
-                Code = Code;
                 // If field 1 appears more than once, each occurrence overwrites the last, so the
                 // final one in the stream wins.
                 instance.Code = Code;

@@ -573,7 +573,6 @@ public sealed partial class ProtoSerializer : TypeModel
                         // code fails to decode at all instead of producing an unnamed enum value.
                         default: reader.ThrowEnumException(typeof(global::PROTO.Enums.ResultCode), tmp); break;
                     }
-                    _result = _result;
                     // If field 1 is repeated, each occurrence overwrites Code, so the last one on
                     // the wire wins.
                     obj.Code = _result;

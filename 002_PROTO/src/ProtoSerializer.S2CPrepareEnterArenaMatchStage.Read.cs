@@ -1125,7 +1125,6 @@ public sealed partial class ProtoSerializer : TypeModel {
               default:
                 source.ThrowEnumException(typeof(PROTO.Enums.ResultCode), enumValue); break;
             }
-            tmp0 = tmp0;
             // If field 1 appears more than once, each later occurrence overwrites the earlier one,
             // so the last code in the stream wins.
             value.Code = tmp0;
@@ -1199,7 +1198,6 @@ public sealed partial class ProtoSerializer : TypeModel {
             // EndSubItem must be paired with the token from StartSubItem before the outer loop
             // reads its next header.
             ProtoReader.EndSubItem(tk_1, source);
-            tmp3 = tmp3;
             // Response is assigned only when the nested read returned an object, so a null result
             // never clears an existing Response.
             if (tmp3 != null) { value.Response = tmp3; }

@@ -574,7 +574,6 @@ public sealed partial class ProtoSerializer : TypeModel {
                             // ResultCode; otherwise a reply carrying it fails to deserialize.
                             default: reader.ThrowEnumException(typeof(PROTO.Enums.ResultCode), enumValue); break;
                         }
-                        ResultCodetmp = ResultCodetmp;
                         // The code is stored only after validation succeeds.
                         obj.Code = ResultCodetmp;
                         continue;

@@ -575,7 +575,6 @@ namespace AL.Protocol.Serializer {
                             // than fall back to a default.
                             default: reader.ThrowEnumException(typeof(PROTO.Enums.ResultCode), read1567); break;
                           }
-                          val11 = val11;
                           // If field 1 appears more than once, each occurrence overwrites Code, so
                           // the last one on the wire wins.
                           value.Code = val11;
