@@ -5,88 +5,88 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : TypeModel
     {
-        private static void Write(PROTO.Common.ArenaDefense a, ProtoWriter b)
+        private static void Write(PROTO.Common.ArenaDefense obj, ProtoWriter writer)
         {
             // Only the exact type is accepted; a derived instance would lose its extra members on
             // the wire, so it is rejected instead of being written as the base type.
-            if (a.GetType() != (typeof(PROTO.Common.ArenaDefense)))
+            if (obj.GetType() != (typeof(PROTO.Common.ArenaDefense)))
             {
-                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaDefense), a.GetType());
+                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaDefense), obj.GetType());
             }
 
             // Field numbers 1 to 6 here must match the numbers handled by the Read overload below
             // and by the peer; renumbering breaks old payloads.
-            long num = a.ArenaMatchId;
+            long num = obj.ArenaMatchId;
 
             // Zero is skipped, so a reader sees zero and "absent" as the same value.
             if(num != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
 
-            int num2 = a.Battle;
+            int num2 = obj.Battle;
 
             if(num2 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
-            PROTO.Common.ArenaRanker propertyValue = a.Ranker;
+            PROTO.Common.ArenaRanker propertyValue = obj.Ranker;
 
             if(propertyValue != null)
             {
                 // Nested messages are length-prefixed; StartSubItem reserves the prefix and
                 // EndSubItem fills it in, so every Start needs its own matching End with the same
                 // token.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, b);
-                ProtoSerializer.Write(propertyValue, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, writer);
+                ProtoSerializer.Write(propertyValue, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-            int num3 = a.Score;
+            int num3 = obj.Score;
 
             if(num3 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
 
-            int num4 = a.Honor;
+            int num4 = obj.Honor;
 
             if(num4 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             }
 
-            int num5 = a.ReturnMatchBattle;
+            int num5 = obj.ReturnMatchBattle;
 
             if(num5 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
 
             // Writes back fields this build did not recognise, which were kept on the object when
             // it was read, so relaying a newer message does not drop them. It comes last so known
             // fields keep their order.
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Merges into a when it is not null; otherwise a new instance is created on the first
         /// field seen. The result is never null, even for an empty message.
         /// </summary>
-        private static PROTO.Common.ArenaDefense Read(PROTO.Common.ArenaDefense a, ProtoReader b)
+        private static PROTO.Common.ArenaDefense Read(PROTO.Common.ArenaDefense obj, ProtoReader reader)
         {
             int num;
 
             // A header of zero means the end of the current message or sub-item, which ends the
             // loop.
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             {
                 if(num != 1)
                 {
@@ -102,81 +102,81 @@ public sealed partial class ProtoSerializer : TypeModel
                                     {
                                         // Unknown field numbers are kept as extension data instead
                                         // of failing, so newer peers can add fields.
-                                        if(a == null)
+                                        if(obj == null)
                                         {
                                             PROTO.Common.ArenaDefense x7 = new PROTO.Common.ArenaDefense();
 
                                             // The new object is registered with the reader before
                                             // any of its fields are filled, which lets the library
                                             // track references to it.
-                                            ProtoBuf.ProtoReader.NoteObject(x7, b);
+                                            ProtoBuf.ProtoReader.NoteObject(x7, reader);
 
-                                            a = x7;
+                                            obj = x7;
                                         }
 
-                                        b.AppendExtensionData(a);
+                                        reader.AppendExtensionData(obj);
                                     }
                                     else
                                     {
-                                        if(a == null)
+                                        if(obj == null)
                                         {
                                             PROTO.Common.ArenaDefense x6 = new PROTO.Common.ArenaDefense();
 
-                                            ProtoBuf.ProtoReader.NoteObject(x6, b);
+                                            ProtoBuf.ProtoReader.NoteObject(x6, reader);
 
-                                            a = x6;
+                                            obj = x6;
                                         }
 
-                                        a.ReturnMatchBattle = b.ReadInt32();
+                                        obj.ReturnMatchBattle = reader.ReadInt32();
                                     }
                                 }
                                 else
                                 {
-                                    if(a == null)
+                                    if(obj == null)
                                     {
                                         PROTO.Common.ArenaDefense x5 = new PROTO.Common.ArenaDefense();
 
-                                        ProtoBuf.ProtoReader.NoteObject(x5, b);
+                                        ProtoBuf.ProtoReader.NoteObject(x5, reader);
 
-                                        a = x5;
+                                        obj = x5;
                                     }
 
-                                    a.Honor = b.ReadInt32();
+                                    obj.Honor = reader.ReadInt32();
                                 }
                             }
                             else
                             {
-                                if(a == null)
+                                if(obj == null)
                                 {
                                     PROTO.Common.ArenaDefense x4 = new PROTO.Common.ArenaDefense();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, b);
+                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
 
-                                    a = x4;
+                                    obj = x4;
                                 }
 
-                                a.Score = b.ReadInt32();
+                                obj.Score = reader.ReadInt32();
                             }
                         }
                         else
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaDefense x3 = new PROTO.Common.ArenaDefense();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, b);
+                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
 
-                                a = x3;
+                                obj = x3;
                             }
 
                             // The existing Ranker is passed in, so a repeated field 3 merges into
                             // the same object instead of replacing it, following protobuf merge
                             // rules.
-                            PROTO.Common.ArenaRanker x2 = a.Ranker;
-                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                            PROTO.Common.ArenaRanker x = ProtoSerializer.Read(x2, b);
+                            PROTO.Common.ArenaRanker x2 = obj.Ranker;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            PROTO.Common.ArenaRanker x = ProtoSerializer.Read(x2, reader);
 
-                            ProtoBuf.ProtoReader.EndSubItem(token, b);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                             PROTO.Common.ArenaRanker intoValue = x;
 
@@ -184,108 +184,108 @@ public sealed partial class ProtoSerializer : TypeModel
                             // the assignment only matters when Ranker started as null.
                             if(intoValue != null)
                             {
-                                a.Ranker = intoValue;
+                                obj.Ranker = intoValue;
                             }
                         }
                     }
                     else
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             PROTO.Common.ArenaDefense x1 = new PROTO.Common.ArenaDefense();
 
-                            ProtoBuf.ProtoReader.NoteObject(x1, b);
+                            ProtoBuf.ProtoReader.NoteObject(x1, reader);
 
-                            a = x1;
+                            obj = x1;
                         }
 
-                        a.Battle = b.ReadInt32();
+                        obj.Battle = reader.ReadInt32();
                     }
                 }
                 else
                 {
-                    if(a == null)
+                    if(obj == null)
                     {
                         PROTO.Common.ArenaDefense x = new PROTO.Common.ArenaDefense();
 
-                        ProtoBuf.ProtoReader.NoteObject(x, b);
+                        ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                        a = x;
+                        obj = x;
                     }
 
-                    a.ArenaMatchId = b.ReadInt64();
+                    obj.ArenaMatchId = reader.ReadInt64();
                 }
             }
 
             // Reached when the payload held no fields at all, so the caller still gets an instance
             // with every member at its default.
-            if(a == null)
+            if(obj == null)
             {
                 PROTO.Common.ArenaDefense x = new PROTO.Common.ArenaDefense();
 
-                ProtoBuf.ProtoReader.NoteObject(x, b);
+                ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                a = x;
+                obj = x;
             }
 
-            return a;
+            return obj;
         }
 
-        private static void Write(PROTO.Common.ArenaMatch a, ProtoWriter b)
+        private static void Write(PROTO.Common.ArenaMatch obj, ProtoWriter writer)
         {
-            if (a.GetType() != (typeof(PROTO.Common.ArenaMatch)))
+            if (obj.GetType() != (typeof(PROTO.Common.ArenaMatch)))
             {
-                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaMatch), a.GetType());
+                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaMatch), obj.GetType());
             }
 
-            long num = a.ArenaMatchId;
+            long num = obj.ArenaMatchId;
 
             if(num != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
 
-            int num2 = a.Difficult;
+            int num2 = obj.Difficult;
 
             if(num2 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
-            int num3 = a.Battle;
+            int num3 = obj.Battle;
 
             if(num3 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
 
-            PROTO.Common.ArenaRanker propertyValue = a.Ranker;
+            PROTO.Common.ArenaRanker propertyValue = obj.Ranker;
 
             ProtoBuf.SubItemToken token;
 
             if(propertyValue != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-                token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, b);
-                ProtoSerializer.Write(propertyValue, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, writer);
+                ProtoSerializer.Write(propertyValue, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
             // Skipped when zero, so zero and "not set" can't be told apart after a round trip.
-            int num4 = a.DummyUserId;
+            int num4 = obj.DummyUserId;
 
             if(num4 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             }
 
             // Each reward is written as its own field 6 entry, with no packed array; an empty or
             // null list writes nothing, so the two read back the same.
-            List<PROTO.Common.RewardObject> propertyValue2 = a.RewardList;
+            List<PROTO.Common.RewardObject> propertyValue2 = obj.RewardList;
 
             if(propertyValue2 != null)
             {
@@ -298,10 +298,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         PROTO.Common.RewardObject item2 = enumerator.Current;
                         // The header is repeated per item, which is what lets the reader pick up
                         // consecutive entries with TryReadFieldHeader.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-                        token = ProtoBuf.ProtoWriter.StartSubItem(item2, b);
-                        ProtoSerializer.Write(item2, b);
-                        ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                        token = ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
+                        ProtoSerializer.Write(item2, writer);
+                        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
                 finally
@@ -312,14 +312,14 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static PROTO.Common.ArenaMatch Read(PROTO.Common.ArenaMatch a, ProtoReader b)
+        private static PROTO.Common.ArenaMatch Read(PROTO.Common.ArenaMatch obj, ProtoReader reader)
         {
             int num;
 
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             {
                 if(num != 1)
                 {
@@ -333,31 +333,31 @@ public sealed partial class ProtoSerializer : TypeModel
                                 {
                                     if(num != 6)
                                     {
-                                        if(a == null)
+                                        if(obj == null)
                                         {
                                             PROTO.Common.ArenaMatch x7 = new PROTO.Common.ArenaMatch();
 
-                                            ProtoBuf.ProtoReader.NoteObject(x7, b);
+                                            ProtoBuf.ProtoReader.NoteObject(x7, reader);
 
-                                            a = x7;
+                                            obj = x7;
                                         }
 
-                                        b.AppendExtensionData(a);
+                                        reader.AppendExtensionData(obj);
                                     }
                                     else
                                     {
-                                        if(a == null)
+                                        if(obj == null)
                                         {
                                             PROTO.Common.ArenaMatch x6 = new PROTO.Common.ArenaMatch();
 
-                                            ProtoBuf.ProtoReader.NoteObject(x6, b);
+                                            ProtoBuf.ProtoReader.NoteObject(x6, reader);
 
-                                            a = x6;
+                                            obj = x6;
                                         }
 
                                         // Decoded items are appended to any list already on the
                                         // object; an existing list is extended, not cleared.
-                                        List<PROTO.Common.RewardObject> x = a.RewardList;
+                                        List<PROTO.Common.RewardObject> x = obj.RewardList;
                                         List<PROTO.Common.RewardObject> intoValue = x;
 
                                         if(x == null)
@@ -368,22 +368,22 @@ public sealed partial class ProtoSerializer : TypeModel
                                         // The field number is saved so the loop below keeps
                                         // consuming entries only while the next header repeats
                                         // that number.
-                                        int num2 = b.FieldNumber;
+                                        int num2 = reader.FieldNumber;
 
                                         do
                                         {
                                             List<PROTO.Common.RewardObject> x2 = x;
-                                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                             // Each entry is read with null so every reward becomes
                                             // a fresh object instead of merging into an earlier
                                             // one.
-                                            PROTO.Common.RewardObject x3 = ProtoSerializer.Read(null, b);
+                                            PROTO.Common.RewardObject x3 = ProtoSerializer.Read(null, reader);
 
-                                            ProtoBuf.ProtoReader.EndSubItem(token, b);
+                                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                                             x2.Add(x3);
                                         }
-                                        while(b.TryReadFieldHeader(num2));
+                                        while(reader.TryReadFieldHeader(num2));
 
                                         // If the list already existed it was filled in place and
                                         // needs no assignment; only a newly created list is stored
@@ -394,157 +394,157 @@ public sealed partial class ProtoSerializer : TypeModel
 
                                         if(intoValue != null)
                                         {
-                                            a.RewardList = intoValue;
+                                            obj.RewardList = intoValue;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    if(a == null)
+                                    if(obj == null)
                                     {
                                         PROTO.Common.ArenaMatch x5 = new PROTO.Common.ArenaMatch();
 
-                                        ProtoBuf.ProtoReader.NoteObject(x5, b);
+                                        ProtoBuf.ProtoReader.NoteObject(x5, reader);
 
-                                        a = x5;
+                                        obj = x5;
                                     }
 
-                                    a.DummyUserId = b.ReadInt32();
+                                    obj.DummyUserId = reader.ReadInt32();
                                 }
                             }
                             else
                             {
-                                if(a == null)
+                                if(obj == null)
                                 {
                                     PROTO.Common.ArenaMatch x4 = new PROTO.Common.ArenaMatch();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, b);
+                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
 
-                                    a = x4;
+                                    obj = x4;
                                 }
 
-                                PROTO.Common.ArenaRanker x9 = a.Ranker;
-                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                                PROTO.Common.ArenaRanker x8 = ProtoSerializer.Read(x9, b);
+                                PROTO.Common.ArenaRanker x9 = obj.Ranker;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                PROTO.Common.ArenaRanker x8 = ProtoSerializer.Read(x9, reader);
 
-                                ProtoBuf.ProtoReader.EndSubItem(token, b);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                                 PROTO.Common.ArenaRanker intoValue = x8;
 
                                 if(intoValue != null)
                                 {
-                                    a.Ranker = intoValue;
+                                    obj.Ranker = intoValue;
                                 }
                             }
                         }
                         else
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaMatch x3 = new PROTO.Common.ArenaMatch();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, b);
+                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
 
-                                a = x3;
+                                obj = x3;
                             }
 
-                            a.Battle = b.ReadInt32();
+                            obj.Battle = reader.ReadInt32();
                         }
                     }
                     else
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             PROTO.Common.ArenaMatch x2 = new PROTO.Common.ArenaMatch();
 
-                            ProtoBuf.ProtoReader.NoteObject(x2, b);
+                            ProtoBuf.ProtoReader.NoteObject(x2, reader);
 
-                            a = x2;
+                            obj = x2;
                         }
 
-                        a.Difficult = b.ReadInt32();
+                        obj.Difficult = reader.ReadInt32();
                     }
                 }
                 else
                 {
-                    if(a == null)
+                    if(obj == null)
                     {
                         PROTO.Common.ArenaMatch x = new PROTO.Common.ArenaMatch();
 
-                        ProtoBuf.ProtoReader.NoteObject(x, b);
+                        ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                        a = x;
+                        obj = x;
                     }
 
-                    a.ArenaMatchId = b.ReadInt64();
+                    obj.ArenaMatchId = reader.ReadInt64();
                 }
             }
 
-            if(a == null)
+            if(obj == null)
             {
                 PROTO.Common.ArenaMatch x = new PROTO.Common.ArenaMatch();
 
-                ProtoBuf.ProtoReader.NoteObject(x, b);
+                ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                a = x;
+                obj = x;
             }
 
-            return a;
+            return obj;
         }
 
-        private static void Write(PROTO.Common.ArenaRanker a, ProtoWriter b)
+        private static void Write(PROTO.Common.ArenaRanker obj, ProtoWriter writer)
         {
-            if (a.GetType() != (typeof(PROTO.Common.ArenaRanker)))
+            if (obj.GetType() != (typeof(PROTO.Common.ArenaRanker)))
             {
-                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaRanker), a.GetType());
+                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaRanker), obj.GetType());
             }
 
-            PROTO.Common.TinyUser propertyValue = a.User;
+            PROTO.Common.TinyUser propertyValue = obj.User;
 
             ProtoBuf.SubItemToken token;
 
             if(propertyValue != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, b);
-                ProtoSerializer.Write(propertyValue, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, writer);
+                ProtoSerializer.Write(propertyValue, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
             // Rank and Score are written even when zero, unlike the optional fields in this class,
             // so readers always see them on the wire.
-            long num = a.Rank;
+            long num = obj.Rank;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-            int num2 = a.Score;
+            int num2 = obj.Score;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
-            PROTO.Common.HeroDeck propertyValue2 = a.HeroDeck;
+            PROTO.Common.HeroDeck propertyValue2 = obj.HeroDeck;
 
             if(propertyValue2 != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-                token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue2, b);
-                ProtoSerializer.Write(propertyValue2, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue2, writer);
+                ProtoSerializer.Write(propertyValue2, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Merges into a when given, otherwise creates on the first field; an empty payload still
         /// returns a new instance.
         /// </summary>
-        private static PROTO.Common.ArenaRanker Read(PROTO.Common.ArenaRanker a, ProtoReader b)
+        private static PROTO.Common.ArenaRanker Read(PROTO.Common.ArenaRanker obj, ProtoReader reader)
         {
             int num;
 
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             {
                 if(num != 1)
                 {
@@ -554,142 +554,142 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(num != 4)
                             {
-                                if(a == null)
+                                if(obj == null)
                                 {
                                     PROTO.Common.ArenaRanker x5 = new PROTO.Common.ArenaRanker();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x5, b);
+                                    ProtoBuf.ProtoReader.NoteObject(x5, reader);
 
-                                    a = x5;
+                                    obj = x5;
                                 }
 
-                                b.AppendExtensionData(a);
+                                reader.AppendExtensionData(obj);
                             }
                             else
                             {
-                                if(a == null)
+                                if(obj == null)
                                 {
                                     PROTO.Common.ArenaRanker x4 = new PROTO.Common.ArenaRanker();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, b);
+                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
 
-                                    a = x4;
+                                    obj = x4;
                                 }
 
-                                PROTO.Common.HeroDeck x2 = a.HeroDeck;
-                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                                PROTO.Common.HeroDeck x = ProtoSerializer.Read(x2, b);
+                                PROTO.Common.HeroDeck x2 = obj.HeroDeck;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                PROTO.Common.HeroDeck x = ProtoSerializer.Read(x2, reader);
 
-                                ProtoBuf.ProtoReader.EndSubItem(token, b);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                                 PROTO.Common.HeroDeck intoValue = x;
 
                                 if(intoValue != null)
                                 {
-                                    a.HeroDeck = intoValue;
+                                    obj.HeroDeck = intoValue;
                                 }
                             }
                         }
                         else
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaRanker x3 = new PROTO.Common.ArenaRanker();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, b);
+                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
 
-                                a = x3;
+                                obj = x3;
                             }
 
-                            a.Score = b.ReadInt32();
+                            obj.Score = reader.ReadInt32();
                         }
                     }
                     else
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             PROTO.Common.ArenaRanker x2 = new PROTO.Common.ArenaRanker();
 
-                            ProtoBuf.ProtoReader.NoteObject(x2, b);
+                            ProtoBuf.ProtoReader.NoteObject(x2, reader);
 
-                            a = x2;
+                            obj = x2;
                         }
 
-                        a.Rank = b.ReadInt64();
+                        obj.Rank = reader.ReadInt64();
                     }
                 }
                 else
                 {
-                    if(a == null)
+                    if(obj == null)
                     {
                         PROTO.Common.ArenaRanker x1 = new PROTO.Common.ArenaRanker();
 
-                        ProtoBuf.ProtoReader.NoteObject(x1, b);
+                        ProtoBuf.ProtoReader.NoteObject(x1, reader);
 
-                        a = x1;
+                        obj = x1;
                     }
 
                     // The existing User is passed in so repeated occurrences of field 1 merge into
                     // one object.
-                    PROTO.Common.TinyUser x2 = a.User;
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                    PROTO.Common.TinyUser x = ProtoSerializer.Read(x2, b);
+                    PROTO.Common.TinyUser x2 = obj.User;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    PROTO.Common.TinyUser x = ProtoSerializer.Read(x2, reader);
 
-                    ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                     PROTO.Common.TinyUser intoValue = x;
 
                     if(intoValue != null)
                     {
-                        a.User = intoValue;
+                        obj.User = intoValue;
                     }
                 }
             }
 
-            if(a == null)
+            if(obj == null)
             {
                 PROTO.Common.ArenaRanker x = new PROTO.Common.ArenaRanker();
 
-                ProtoBuf.ProtoReader.NoteObject(x, b);
+                ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                a = x;
+                obj = x;
             }
 
-            return a;
+            return obj;
         }
 
-        private static void Write(PROTO.Common.ArenaRival a, ProtoWriter b)
+        private static void Write(PROTO.Common.ArenaRival obj, ProtoWriter writer)
         {
-            if (a.GetType() != (typeof(PROTO.Common.ArenaRival)))
+            if (obj.GetType() != (typeof(PROTO.Common.ArenaRival)))
             {
-                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaRival), a.GetType());
+                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaRival), obj.GetType());
             }
 
             // All three fields are always written, zero included, so each rival costs at least one
             // header byte and one value byte per field.
-            int num = a.RivalId;
+            int num = obj.RivalId;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
-            int num2 = a.RivalLevel;
+            int num2 = obj.RivalLevel;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
-            long num3 = a.WinTime;
+            long num3 = obj.WinTime;
 
             // WinTime goes out as a 64-bit varint; a negative value takes the full 10 bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num3, b);
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static PROTO.Common.ArenaRival Read(PROTO.Common.ArenaRival a, ProtoReader b)
+        private static PROTO.Common.ArenaRival Read(PROTO.Common.ArenaRival obj, ProtoReader reader)
         {
             int num;
 
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             {
                 if(num != 1)
                 {
@@ -697,109 +697,109 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if(num != 3)
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaRival x4 = new PROTO.Common.ArenaRival();
 
-                                ProtoBuf.ProtoReader.NoteObject(x4, b);
+                                ProtoBuf.ProtoReader.NoteObject(x4, reader);
 
-                                a = x4;
+                                obj = x4;
                             }
 
-                            b.AppendExtensionData(a);
+                            reader.AppendExtensionData(obj);
                         }
                         else
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaRival x3 = new PROTO.Common.ArenaRival();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, b);
+                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
 
-                                a = x3;
+                                obj = x3;
                             }
 
-                            a.WinTime = b.ReadInt64();
+                            obj.WinTime = reader.ReadInt64();
                         }
                     }
                     else
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             PROTO.Common.ArenaRival x2 = new PROTO.Common.ArenaRival();
 
-                            ProtoBuf.ProtoReader.NoteObject(x2, b);
+                            ProtoBuf.ProtoReader.NoteObject(x2, reader);
 
-                            a = x2;
+                            obj = x2;
                         }
 
-                        a.RivalLevel = b.ReadInt32();
+                        obj.RivalLevel = reader.ReadInt32();
                     }
                 }
                 else
                 {
-                    if(a == null)
+                    if(obj == null)
                     {
                         PROTO.Common.ArenaRival x = new PROTO.Common.ArenaRival();
 
-                        ProtoBuf.ProtoReader.NoteObject(x, b);
+                        ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                        a = x;
+                        obj = x;
                     }
 
-                    a.RivalId = b.ReadInt32();
+                    obj.RivalId = reader.ReadInt32();
                 }
             }
 
-            if(a == null)
+            if(obj == null)
             {
                 PROTO.Common.ArenaRival x = new PROTO.Common.ArenaRival();
 
-                ProtoBuf.ProtoReader.NoteObject(x, b);
+                ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                a = x;
+                obj = x;
             }
 
-            return a;
+            return obj;
         }
 
-        private static void Write(PROTO.Common.ArenaSeasonRecord a, ProtoWriter b)
+        private static void Write(PROTO.Common.ArenaSeasonRecord obj, ProtoWriter writer)
         {
-            if (a.GetType() != (typeof(PROTO.Common.ArenaSeasonRecord)))
+            if (obj.GetType() != (typeof(PROTO.Common.ArenaSeasonRecord)))
             {
-                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaSeasonRecord), a.GetType());
+                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaSeasonRecord), obj.GetType());
             }
 
             // Rank and Score are written unconditionally; only Stats is optional and is left out
             // when null.
-            long num = a.Rank;
+            long num = obj.Rank;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-            int num2 = a.Score;
+            int num2 = obj.Score;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
-            PROTO.Common.ArenaStats propertyValue = a.Stats;
+            PROTO.Common.ArenaStats propertyValue = obj.Stats;
 
             if(propertyValue != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, b);
-                ProtoSerializer.Write(propertyValue, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyValue, writer);
+                ProtoSerializer.Write(propertyValue, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static PROTO.Common.ArenaSeasonRecord Read(PROTO.Common.ArenaSeasonRecord a, ProtoReader b)
+        private static PROTO.Common.ArenaSeasonRecord Read(PROTO.Common.ArenaSeasonRecord obj, ProtoReader reader)
         {
             int num;
 
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             {
                 if(num != 1)
                 {
@@ -807,120 +807,120 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if(num != 3)
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaSeasonRecord x4 = new PROTO.Common.ArenaSeasonRecord();
 
-                                ProtoBuf.ProtoReader.NoteObject(x4, b);
+                                ProtoBuf.ProtoReader.NoteObject(x4, reader);
 
-                                a = x4;
+                                obj = x4;
                             }
 
-                            b.AppendExtensionData(a);
+                            reader.AppendExtensionData(obj);
                         }
                         else
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaSeasonRecord x3 = new PROTO.Common.ArenaSeasonRecord();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, b);
+                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
 
-                                a = x3;
+                                obj = x3;
                             }
 
                             // A second Stats field merges into the Stats read earlier instead of
                             // replacing it.
-                            PROTO.Common.ArenaStats x2 = a.Stats;
-                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                            PROTO.Common.ArenaStats x = ProtoSerializer.Read(x2, b);
+                            PROTO.Common.ArenaStats x2 = obj.Stats;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            PROTO.Common.ArenaStats x = ProtoSerializer.Read(x2, reader);
 
-                            ProtoBuf.ProtoReader.EndSubItem(token, b);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                             PROTO.Common.ArenaStats intoValue = x;
 
                             if(intoValue != null)
                             {
-                                a.Stats = intoValue;
+                                obj.Stats = intoValue;
                             }
                         }
                     }
                     else
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             PROTO.Common.ArenaSeasonRecord x2 = new PROTO.Common.ArenaSeasonRecord();
 
-                            ProtoBuf.ProtoReader.NoteObject(x2, b);
+                            ProtoBuf.ProtoReader.NoteObject(x2, reader);
 
-                            a = x2;
+                            obj = x2;
                         }
 
-                        a.Score = b.ReadInt32();
+                        obj.Score = reader.ReadInt32();
                     }
                 }
                 else
                 {
-                    if(a == null)
+                    if(obj == null)
                     {
                         PROTO.Common.ArenaSeasonRecord x = new PROTO.Common.ArenaSeasonRecord();
 
-                        ProtoBuf.ProtoReader.NoteObject(x, b);
+                        ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                        a = x;
+                        obj = x;
                     }
 
-                    a.Rank = b.ReadInt64();
+                    obj.Rank = reader.ReadInt64();
                 }
             }
 
-            if(a == null)
+            if(obj == null)
             {
                 PROTO.Common.ArenaSeasonRecord x = new PROTO.Common.ArenaSeasonRecord();
 
-                ProtoBuf.ProtoReader.NoteObject(x, b);
+                ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                a = x;
+                obj = x;
             }
 
-            return a;
+            return obj;
         }
 
-        private static void Write(PROTO.Common.ArenaStats a, ProtoWriter b)
+        private static void Write(PROTO.Common.ArenaStats obj, ProtoWriter writer)
         {
-            if (a.GetType() != (typeof(PROTO.Common.ArenaStats)))
+            if (obj.GetType() != (typeof(PROTO.Common.ArenaStats)))
             {
-                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaStats), a.GetType());
+                ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaStats), obj.GetType());
             }
 
             // Every counter is written even when zero, so the four fields are always present.
-            int num = a.WinCount;
+            int num = obj.WinCount;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
-            int num2 = a.LoseCount;
+            int num2 = obj.LoseCount;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
-            int num3 = a.DefenseWinCount;
+            int num3 = obj.DefenseWinCount;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
-            int num4 = a.DefenseLoseCount;
+            int num4 = obj.DefenseLoseCount;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, b);
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static PROTO.Common.ArenaStats Read(PROTO.Common.ArenaStats a, ProtoReader b)
+        private static PROTO.Common.ArenaStats Read(PROTO.Common.ArenaStats obj, ProtoReader reader)
         {
             int num;
 
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             {
                 if(num != 1)
                 {
@@ -930,143 +930,143 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(num != 4)
                             {
-                                if(a == null)
+                                if(obj == null)
                                 {
                                     PROTO.Common.ArenaStats x5 = new PROTO.Common.ArenaStats();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x5, b);
+                                    ProtoBuf.ProtoReader.NoteObject(x5, reader);
 
-                                    a = x5;
+                                    obj = x5;
                                 }
 
-                                b.AppendExtensionData(a);
+                                reader.AppendExtensionData(obj);
                             }
                             else
                             {
-                                if(a == null)
+                                if(obj == null)
                                 {
                                     PROTO.Common.ArenaStats x4 = new PROTO.Common.ArenaStats();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, b);
+                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
 
-                                    a = x4;
+                                    obj = x4;
                                 }
 
-                                a.DefenseLoseCount = b.ReadInt32();
+                                obj.DefenseLoseCount = reader.ReadInt32();
                             }
                         }
                         else
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 PROTO.Common.ArenaStats x3 = new PROTO.Common.ArenaStats();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, b);
+                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
 
-                                a = x3;
+                                obj = x3;
                             }
 
-                            a.DefenseWinCount = b.ReadInt32();
+                            obj.DefenseWinCount = reader.ReadInt32();
                         }
                     }
                     else
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             PROTO.Common.ArenaStats x2 = new PROTO.Common.ArenaStats();
 
-                            ProtoBuf.ProtoReader.NoteObject(x2, b);
+                            ProtoBuf.ProtoReader.NoteObject(x2, reader);
 
-                            a = x2;
+                            obj = x2;
                         }
 
-                        a.LoseCount = b.ReadInt32();
+                        obj.LoseCount = reader.ReadInt32();
                     }
                 }
                 else
                 {
-                    if(a == null)
+                    if(obj == null)
                     {
                         PROTO.Common.ArenaStats x = new PROTO.Common.ArenaStats();
 
-                        ProtoBuf.ProtoReader.NoteObject(x, b);
+                        ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                        a = x;
+                        obj = x;
                     }
 
-                    a.WinCount = b.ReadInt32();
+                    obj.WinCount = reader.ReadInt32();
                 }
             }
 
-            if(a == null)
+            if(obj == null)
             {
                 PROTO.Common.ArenaStats x = new PROTO.Common.ArenaStats();
 
-                ProtoBuf.ProtoReader.NoteObject(x, b);
+                ProtoBuf.ProtoReader.NoteObject(x, reader);
 
-                a = x;
+                obj = x;
             }
 
-            return a;
+            return obj;
         }
 
-        private static void Write(PROTO.Common.AttendanceInfo a, ProtoWriter b)
+        private static void Write(PROTO.Common.AttendanceInfo obj, ProtoWriter writer)
         {
-            if (a.GetType() != (typeof(PROTO.Common.AttendanceInfo)))
+            if (obj.GetType() != (typeof(PROTO.Common.AttendanceInfo)))
             {
-                ThrowUnexpectedSubtype(typeof(PROTO.Common.AttendanceInfo), a.GetType());
+                ThrowUnexpectedSubtype(typeof(PROTO.Common.AttendanceInfo), obj.GetType());
             }
 
             // AttendanceId and AttendanceDataId are always written; the remaining fields are
             // skipped at their defaults.
-            long num = a.AttendanceId;
+            long num = obj.AttendanceId;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-            int num2 = a.AttendanceDataId;
+            int num2 = obj.AttendanceDataId;
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
-            long num3 = a.AttendanceStartDate;
+            long num3 = obj.AttendanceStartDate;
 
             if(num3 != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(num3, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
             }
 
-            long num4 = a.AttendanceLastCheckDate;
+            long num4 = obj.AttendanceLastCheckDate;
 
             if(num4 != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(num4, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
             }
 
-            int num5 = a.AttendanceCount;
+            int num5 = obj.AttendanceCount;
 
             if(num5 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
 
-            int num6 = a.AttendanceSupplyCount;
+            int num6 = obj.AttendanceSupplyCount;
 
             if(num6 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num6, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             }
 
-            PROTO.Common.AttendanceInfo.RewardState enum2 = a.AttendanceRewardState;
+            PROTO.Common.AttendanceInfo.RewardState enum2 = obj.AttendanceRewardState;
 
             // State 0 is the default and is not written, so a reader without field 7 gets state 0.
             if(enum2 != ((PROTO.Common.AttendanceInfo.RewardState)(0)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 
                 PROTO.Common.AttendanceInfo.RewardState rewardState_value = enum2;
 
@@ -1078,25 +1078,25 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if(rewardState_value != ((PROTO.Common.AttendanceInfo.RewardState)(2)))
                         {
-                            ProtoBuf.ProtoWriter.ThrowEnumException(b, rewardState_value);
+                            ProtoBuf.ProtoWriter.ThrowEnumException(writer, rewardState_value);
                         }
                         else
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                            ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         }
                     }
                     else
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     }
                 }
                 else
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 }
             }
 
-            string str = a.ExtraData;
+            string str = obj.ExtraData;
 
             // Both null and an empty string are left off the wire, so neither can be told apart
             // from the other after a round trip.
@@ -1104,11 +1104,11 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 if(str != "")
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
-                    ProtoBuf.ProtoWriter.WriteString(str, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(str, writer);
                 }
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 }

@@ -7,20 +7,20 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// <summary>
     /// Writes one AuthS2CName as protobuf fields 1, 2 and 3 in ascending order, then any extension
     /// data kept on the object. The bytes go straight into protoWriter and nothing is returned, so
-    /// an exception part-way through leaves a partial message in the writer. a must not be null,
-    /// because a.GetType() below throws before anything is written.
+    /// an exception part-way through leaves a partial message in the writer. obj must not be null,
+    /// because obj.GetType() below throws before anything is written.
     /// </summary>
-    private static void Write(PROTO.AuthS2CName a, ProtoWriter protoWriter){
+    private static void Write(PROTO.AuthS2CName obj, ProtoWriter protoWriter){
         // Only the exact type AuthS2CName is handled here. For an instance of a derived type both
         // tests are true, so it is refused. This method knows only the three fields below and
         // would drop anything a subtype adds.
-        bool runTimeType = (a.GetType() != typeof(PROTO.AuthS2CName));
-        if(runTimeType && a.GetType() != typeof(PROTO.AuthS2CName)){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.AuthS2CName), a.GetType());
+        bool runTimeType = (obj.GetType() != typeof(PROTO.AuthS2CName));
+        if(runTimeType && obj.GetType() != typeof(PROTO.AuthS2CName)){
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.AuthS2CName), obj.GetType());
         }
 
         // The code is read once into a local, so the value switched on is the value that goes out.
-        PROTO.Enums.ResultCode code = a.Code;
+        PROTO.Enums.ResultCode code = obj.Code;
         // Field 1 is always written, also for SUCCESS, so a reader always finds a code. The tag
         // byte is (1 << 3) | 0 = 0x08. The header goes out before the switch. If the default
         // branch throws, the tag is already in the buffer with no value behind it, and the caller
@@ -1124,7 +1124,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 ProtoWriter.ThrowEnumException(protoWriter, code); break; }
         // Field 2 is optional. A null User writes nothing at all, and a reader then sees the field
         // as absent, not as an empty record.
-        PROTO.Common.CompactUser user = a.User;
+        PROTO.Common.CompactUser user = obj.User;
         if(user != null){
             // The tag byte is (2 << 3) | 2 = 0x12. Wire type String marks a length-delimited body,
             // which is how a nested message is carried.
@@ -1141,7 +1141,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 
         // Field 3 is skipped only for null. An empty string is still written as 1A 00, so a reader
         // can tell an empty name from a missing one.
-        string name = a.Name;
+        string name = obj.Name;
         if(name != null){
             // The tag byte is (3 << 3) | 2 = 0x1A.
             ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
@@ -1154,6 +1154,6 @@ public sealed partial class ProtoSerializer : TypeModel {
         // Fields that were kept on a when it was read, and that this class has no member for, are
         // written out again. This lets them pass through unchanged. The call sits after the known
         // fields, so fields 1 to 3 keep ascending order ahead of any appended data.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, protoWriter);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, protoWriter);
     }
 }

@@ -6,14 +6,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// Reads a Mail message field by field. If no target is given, one is created lazily on the
 	/// first field, or after the loop when the stream holds no fields, so the result is never null.
 	/// </summary>
-	private static PROTO.Common.Mail Read(PROTO.Common.Mail a, ProtoBuf.ProtoReader b)
+	private static PROTO.Common.Mail Read(PROTO.Common.Mail obj, ProtoBuf.ProtoReader reader)
 	{
 		PROTO.Enums.RewardSource.Type type = default(PROTO.Enums.RewardSource.Type);
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
 		// Fields may arrive in any order, and a repeated scalar field simply overwrites the
 		// earlier value.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -40,40 +40,40 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 														// Unknown field numbers are kept as extension data
 														// rather than dropped, so a later Write of this
 														// object can pass them back on unchanged.
-														bool flag21 = a == null;
+														bool flag21 = obj == null;
 														if (flag21)
 														{
-															a = new PROTO.Common.Mail();
+															obj = new PROTO.Common.Mail();
 															// NoteObject registers the new instance with the
 															// reader as soon as it exists, which matters for
 															// reference tracking in the library.
-															ProtoBuf.ProtoReader.NoteObject(a, b);
+															ProtoBuf.ProtoReader.NoteObject(obj, reader);
 														}
-														b.AppendExtensionData(a);
+														reader.AppendExtensionData(obj);
 													}
 													else
 													{
-														if (a == null)
+														if (obj == null)
 														{
-															a = new PROTO.Common.Mail();
-															ProtoBuf.ProtoReader.NoteObject(a, b);
+															obj = new PROTO.Common.Mail();
+															ProtoBuf.ProtoReader.NoteObject(obj, reader);
 														}
-														a.ExtraData = b.ReadInt64();
+														obj.ExtraData = reader.ReadInt64();
 													}
 												}
 												else
 												{
-													bool flag = a == null;
+													bool flag = obj == null;
 													if (flag)
 													{
-														a = new PROTO.Common.Mail();
-														ProtoBuf.ProtoReader.NoteObject(a, b);
+														obj = new PROTO.Common.Mail();
+														ProtoBuf.ProtoReader.NoteObject(obj, reader);
 													}
 													// The wire value is mapped case by case instead of
 													// cast, so a number outside 0–16 raises an enum
 													// exception instead of yielding an undefined enum
 													// value.
-													int num2 = b.ReadInt32();
+													int num2 = reader.ReadInt32();
 													switch (num2)
 													{
 														case 0:
@@ -133,161 +133,161 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 															// If ThrowEnumException returns instead of throwing,
 															// the earlier value of the local is still stored
 															// below.
-															b.ThrowEnumException(typeof(PROTO.Enums.RewardSource.Type), num2);
+															reader.ThrowEnumException(typeof(PROTO.Enums.RewardSource.Type), num2);
 															break;
 													}
-													a.Source = type;
+													obj.Source = type;
 												}
 											}
 											else
 											{
-												if (a == null)
+												if (obj == null)
 												{
-													a = new PROTO.Common.Mail();
-													ProtoBuf.ProtoReader.NoteObject(a, b);
+													obj = new PROTO.Common.Mail();
+													ProtoBuf.ProtoReader.NoteObject(obj, reader);
 												}
-												PROTO.Common.RewardObject attachment = a.Attachment;
+												PROTO.Common.RewardObject attachment = obj.Attachment;
 												// A nested message is length-prefixed. The start and
 												// end calls must stay paired, or the reader loses
 												// its place in the outer message.
-												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 												// The existing attachment is passed in, so a
 												// repeated field 9 merges into it instead of
 												// replacing it.
-												PROTO.Common.RewardObject value = ProtoSerializer.Read(attachment, b);
-												ProtoBuf.ProtoReader.EndSubItem(token, b);
+												PROTO.Common.RewardObject value = ProtoSerializer.Read(attachment, reader);
+												ProtoBuf.ProtoReader.EndSubItem(token, reader);
 												// A null result leaves the current attachment in
 												// place.
 												bool flag23 = value != null;
 												if (flag23)
 												{
-													a.Attachment = value;
+													obj.Attachment = value;
 												}
 											}
 										}
 										else
 										{
-											if (a == null)
+											if (obj == null)
 											{
-												a = new PROTO.Common.Mail();
-												ProtoBuf.ProtoReader.NoteObject(a, b);
+												obj = new PROTO.Common.Mail();
+												ProtoBuf.ProtoReader.NoteObject(obj, reader);
 											}
-											a.ReservedTime = b.ReadInt64();
+											obj.ReservedTime = reader.ReadInt64();
 										}
 									}
 									else
 									{
-										if (a == null)
+										if (obj == null)
 										{
-											a = new PROTO.Common.Mail();
-											ProtoBuf.ProtoReader.NoteObject(a, b);
+											obj = new PROTO.Common.Mail();
+											ProtoBuf.ProtoReader.NoteObject(obj, reader);
 										}
-										a.ExpiredTime = b.ReadInt64();
+										obj.ExpiredTime = reader.ReadInt64();
 									}
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
-										a = new PROTO.Common.Mail();
-										ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new PROTO.Common.Mail();
+										ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									}
-									a.SendTime = b.ReadInt64();
+									obj.SendTime = reader.ReadInt64();
 								}
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
-									a = new PROTO.Common.Mail();
-									ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new PROTO.Common.Mail();
+									ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								}
-								string s = b.ReadString();
+								string s = reader.ReadString();
 								// A null string leaves the previous contents untouched, while an
 								// empty string replaces them.
 								bool flag19 = s != null;
 								if (flag19)
 								{
-									a.Contents = s;
+									obj.Contents = s;
 								}
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								a = new PROTO.Common.Mail();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new PROTO.Common.Mail();
+								ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							string s2 = b.ReadString();
+							string s2 = reader.ReadString();
 							bool flag20 = s2 != null;
 							if (flag20)
 							{
-								a.SenderUserName = s2;
+								obj.SenderUserName = s2;
 							}
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							a = new PROTO.Common.Mail();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new PROTO.Common.Mail();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						a.SenderUserId = b.ReadInt64();
+						obj.SenderUserId = reader.ReadInt64();
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						a = new PROTO.Common.Mail();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new PROTO.Common.Mail();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.MailType = b.ReadInt32();
+					obj.MailType = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new PROTO.Common.Mail();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new PROTO.Common.Mail();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.Id = b.ReadInt64();
+				obj.Id = reader.ReadInt64();
 			}
 		}
 		// An empty message still yields a new Mail with default values, never null.
-		bool flag22 = a == null;
+		bool flag22 = obj == null;
 		if (flag22)
 		{
-			a = new PROTO.Common.Mail();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new PROTO.Common.Mail();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(PROTO.Common.PrepareEnterStageResponse a, ProtoBuf.ProtoWriter b)
+	private static void Write(PROTO.Common.PrepareEnterStageResponse obj, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted; a subclass would lose its extra fields on the wire, so
 		// it is rejected before anything is written.
-		bool flag = a.GetType() != typeof(PROTO.Common.PrepareEnterStageResponse);
+		bool flag = obj.GetType() != typeof(PROTO.Common.PrepareEnterStageResponse);
 		if (flag)
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.PrepareEnterStageResponse), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.PrepareEnterStageResponse), obj.GetType());
 		}
-		PROTO.Common.TinyUser enemyUser = a.EnemyUser;
+		PROTO.Common.TinyUser enemyUser = obj.EnemyUser;
 		bool flag2 = enemyUser != null;
 		if (flag2)
 		{
 			// Sub-messages use the length-delimited wire type. Each one is written between
 			// StartSubItem and EndSubItem, so its length prefix is filled in after the body.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(enemyUser, b);
-			ProtoSerializer.Write(enemyUser, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(enemyUser, writer);
+			ProtoSerializer.Write(enemyUser, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		List<PROTO.Common.Hero> list = a.EnemyHeroList;
+		List<PROTO.Common.Hero> list = obj.EnemyHeroList;
 		bool flag3 = list != null;
 		if (flag3)
 		{
@@ -300,14 +300,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			while (i < count)
 			{
 				PROTO.Common.Hero a2 = list2[i];
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(a2, b);
-				ProtoSerializer.Write(a2, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(a2, writer);
+				ProtoSerializer.Write(a2, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 				i++;
 			}
 		}
-		List<PROTO.Common.Item> enemyEquipmentList = a.EnemyEquipmentList;
+		List<PROTO.Common.Item> enemyEquipmentList = obj.EnemyEquipmentList;
 		bool flag4 = enemyEquipmentList != null;
 		if (flag4)
 		{
@@ -317,14 +317,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			while (j < count2)
 			{
 				PROTO.Common.Item a3 = list3[j];
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(a3, b);
-				ProtoSerializer.Write(a3, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(a3, writer);
+				ProtoSerializer.Write(a3, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
 				j++;
 			}
 		}
-		List<PROTO.Common.InstageObject> instageObjectList = a.InstageObjectList;
+		List<PROTO.Common.InstageObject> instageObjectList = obj.InstageObjectList;
 		bool flag5 = instageObjectList != null;
 		if (flag5)
 		{
@@ -334,21 +334,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			while (k < count3)
 			{
 				PROTO.Common.InstageObject a4 = list4[k];
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(a4, b);
-				ProtoSerializer.Write(a4, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token4, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(a4, writer);
+				ProtoSerializer.Write(a4, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
 				k++;
 			}
 		}
 		// Unknown fields that were kept during reading are written after the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static PROTO.Common.PrepareEnterStageResponse Read(PROTO.Common.PrepareEnterStageResponse a, ProtoBuf.ProtoReader b)
+	private static PROTO.Common.PrepareEnterStageResponse Read(PROTO.Common.PrepareEnterStageResponse obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			bool flag = num != 1;
 			if (flag)
@@ -362,25 +362,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 						bool flag4 = num != 4;
 						if (flag4)
 						{
-							bool flag5 = a == null;
+							bool flag5 = obj == null;
 							if (flag5)
 							{
-								a = new PROTO.Common.PrepareEnterStageResponse();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new PROTO.Common.PrepareEnterStageResponse();
+								ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							b.AppendExtensionData(a);
+							reader.AppendExtensionData(obj);
 						}
 						else
 						{
-							bool flag6 = a == null;
+							bool flag6 = obj == null;
 							if (flag6)
 							{
-								a = new PROTO.Common.PrepareEnterStageResponse();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new PROTO.Common.PrepareEnterStageResponse();
+								ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
 							// New items are appended to any list the object already holds. A fresh
 							// list is made only when the property is null.
-							List<PROTO.Common.InstageObject> list = a.InstageObjectList;
+							List<PROTO.Common.InstageObject> list = obj.InstageObjectList;
 							List<PROTO.Common.InstageObject> value = list;
 							bool flag7 = list == null;
 							if (flag7)
@@ -390,18 +390,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 							// The current field number is kept so the loop can read every directly
 							// following entry of the same field in one pass. TryReadFieldHeader
 							// consumes the header only when it matches.
-							int fieldNumber = b.FieldNumber;
+							int fieldNumber = reader.FieldNumber;
 							do
 							{
 								List<PROTO.Common.InstageObject> list2 = list;
-								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 								// Each element is read into a new instance, and elements are never
 								// merged into existing ones.
-								PROTO.Common.InstageObject item = ProtoSerializer.Read((PROTO.Common.InstageObject)null, b);
-								ProtoBuf.ProtoReader.EndSubItem(token, b);
+								PROTO.Common.InstageObject item = ProtoSerializer.Read((PROTO.Common.InstageObject)null, reader);
+								ProtoBuf.ProtoReader.EndSubItem(token, reader);
 								list2.Add(item);
 							}
-							while (b.TryReadFieldHeader(fieldNumber));
+							while (reader.TryReadFieldHeader(fieldNumber));
 							// The property is assigned only when a new list was created. An
 							// existing list was already changed in place, so assigning it again is
 							// skipped.
@@ -409,129 +409,129 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 							bool flag8 = value != null;
 							if (flag8)
 							{
-								a.InstageObjectList = value;
+								obj.InstageObjectList = value;
 							}
 						}
 					}
 					else
 					{
-						bool flag9 = a == null;
+						bool flag9 = obj == null;
 						if (flag9)
 						{
-							a = new PROTO.Common.PrepareEnterStageResponse();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new PROTO.Common.PrepareEnterStageResponse();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						List<PROTO.Common.Item> list3 = a.EnemyEquipmentList;
+						List<PROTO.Common.Item> list3 = obj.EnemyEquipmentList;
 						List<PROTO.Common.Item> value2 = list3;
 						bool flag10 = list3 == null;
 						if (flag10)
 						{
 							list3 = new List<PROTO.Common.Item>();
 						}
-						int fieldNumber2 = b.FieldNumber;
+						int fieldNumber2 = reader.FieldNumber;
 						do
 						{
 							List<PROTO.Common.Item> list4 = list3;
-							ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-							PROTO.Common.Item item2 = ProtoSerializer.Read((PROTO.Common.Item)null, b);
-							ProtoBuf.ProtoReader.EndSubItem(token2, b);
+							ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+							PROTO.Common.Item item2 = ProtoSerializer.Read((PROTO.Common.Item)null, reader);
+							ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 							list4.Add(item2);
 						}
-						while (b.TryReadFieldHeader(fieldNumber2));
+						while (reader.TryReadFieldHeader(fieldNumber2));
 						value2 = ((list3 == value2) ? null : list3);
 						bool flag11 = value2 != null;
 						if (flag11)
 						{
-							a.EnemyEquipmentList = value2;
+							obj.EnemyEquipmentList = value2;
 						}
 					}
 				}
 				else
 				{
-					bool flag12 = a == null;
+					bool flag12 = obj == null;
 					if (flag12)
 					{
-						a = new PROTO.Common.PrepareEnterStageResponse();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new PROTO.Common.PrepareEnterStageResponse();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					List<PROTO.Common.Hero> list5 = a.EnemyHeroList;
+					List<PROTO.Common.Hero> list5 = obj.EnemyHeroList;
 					List<PROTO.Common.Hero> value3 = list5;
 					bool flag13 = list5 == null;
 					if (flag13)
 					{
 						list5 = new List<PROTO.Common.Hero>();
 					}
-					int fieldNumber3 = b.FieldNumber;
+					int fieldNumber3 = reader.FieldNumber;
 					do
 					{
 						List<PROTO.Common.Hero> list6 = list5;
-						ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
-						PROTO.Common.Hero item3 = ProtoSerializer.Read((PROTO.Common.Hero)null, b);
-						ProtoBuf.ProtoReader.EndSubItem(token3, b);
+						ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+						PROTO.Common.Hero item3 = ProtoSerializer.Read((PROTO.Common.Hero)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 						list6.Add(item3);
 					}
-					while (b.TryReadFieldHeader(fieldNumber3));
+					while (reader.TryReadFieldHeader(fieldNumber3));
 					value3 = ((list5 == value3) ? null : list5);
 					bool flag14 = value3 != null;
 					if (flag14)
 					{
-						a.EnemyHeroList = value3;
+						obj.EnemyHeroList = value3;
 					}
 				}
 			}
 			else
 			{
-				bool flag15 = a == null;
+				bool flag15 = obj == null;
 				if (flag15)
 				{
-					a = new PROTO.Common.PrepareEnterStageResponse();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new PROTO.Common.PrepareEnterStageResponse();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				PROTO.Common.TinyUser enemyUser = a.EnemyUser;
-				ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-				PROTO.Common.TinyUser value4 = ProtoSerializer.Read(enemyUser, b);
-				ProtoBuf.ProtoReader.EndSubItem(token4, b);
+				PROTO.Common.TinyUser enemyUser = obj.EnemyUser;
+				ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				PROTO.Common.TinyUser value4 = ProtoSerializer.Read(enemyUser, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token4, reader);
 				bool flag16 = value4 != null;
 				if (flag16)
 				{
-					a.EnemyUser = value4;
+					obj.EnemyUser = value4;
 				}
 			}
 		}
-		bool flag17 = a == null;
+		bool flag17 = obj == null;
 		if (flag17)
 		{
-			a = new PROTO.Common.PrepareEnterStageResponse();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new PROTO.Common.PrepareEnterStageResponse();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(PROTO.Common.QuestInfo a, ProtoBuf.ProtoWriter b)
+	private static void Write(PROTO.Common.QuestInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		bool flag = a.GetType() != typeof(PROTO.Common.QuestInfo);
+		bool flag = obj.GetType() != typeof(PROTO.Common.QuestInfo);
 		if (flag)
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.QuestInfo), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.QuestInfo), obj.GetType());
 		}
-		int id = a.Id;
+		int id = obj.Id;
 		// Id, progress and the reward flag are always written, even when zero or false. Only
 		// fields with explicit checks below are skipped at defaults.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(id, b);
-		int progressValue = a.ProgressValue;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(progressValue, b);
-		bool recievedReward = a.RecievedReward;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteBoolean(recievedReward, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+		int progressValue = obj.ProgressValue;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(progressValue, writer);
+		bool recievedReward = obj.RecievedReward;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(recievedReward, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static PROTO.Common.QuestInfo Read(PROTO.Common.QuestInfo a, ProtoBuf.ProtoReader b)
+	private static PROTO.Common.QuestInfo Read(PROTO.Common.QuestInfo obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			bool flag = num != 1;
 			if (flag)
@@ -542,108 +542,108 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					bool flag3 = num != 3;
 					if (flag3)
 					{
-						bool flag4 = a == null;
+						bool flag4 = obj == null;
 						if (flag4)
 						{
-							a = new PROTO.Common.QuestInfo();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new PROTO.Common.QuestInfo();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						bool flag5 = a == null;
+						bool flag5 = obj == null;
 						if (flag5)
 						{
-							a = new PROTO.Common.QuestInfo();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new PROTO.Common.QuestInfo();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						// Booleans travel as varints. The property name is kept as spelled, since
 						// renaming it would change the member the serializer binds to.
-						a.RecievedReward = b.ReadBoolean();
+						obj.RecievedReward = reader.ReadBoolean();
 					}
 				}
 				else
 				{
-					bool flag6 = a == null;
+					bool flag6 = obj == null;
 					if (flag6)
 					{
-						a = new PROTO.Common.QuestInfo();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new PROTO.Common.QuestInfo();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.ProgressValue = b.ReadInt32();
+					obj.ProgressValue = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				bool flag7 = a == null;
+				bool flag7 = obj == null;
 				if (flag7)
 				{
-					a = new PROTO.Common.QuestInfo();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new PROTO.Common.QuestInfo();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.Id = b.ReadInt32();
+				obj.Id = reader.ReadInt32();
 			}
 		}
-		bool flag8 = a == null;
+		bool flag8 = obj == null;
 		if (flag8)
 		{
-			a = new PROTO.Common.QuestInfo();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new PROTO.Common.QuestInfo();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes the enum as field 1 with fixed wire numbers 0–5, which must match the mapping in the
 	/// matching Read. Any other value throws instead of being written.
 	/// </summary>
-	private static void Write(PROTO.Common.QuestInfo.AchievementRequestType a, ProtoBuf.ProtoWriter b)
+	private static void Write(PROTO.Common.QuestInfo.AchievementRequestType obj, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		bool flag = a == PROTO.Common.QuestInfo.AchievementRequestType.CombatPower;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		bool flag = obj == PROTO.Common.QuestInfo.AchievementRequestType.CombatPower;
 		if (flag)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32(0, b);
+			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
 		else
 		{
-			bool flag2 = a == PROTO.Common.QuestInfo.AchievementRequestType.UseCash;
+			bool flag2 = obj == PROTO.Common.QuestInfo.AchievementRequestType.UseCash;
 			if (flag2)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			else
 			{
-				bool flag3 = a == PROTO.Common.QuestInfo.AchievementRequestType.BuySalary;
+				bool flag3 = obj == PROTO.Common.QuestInfo.AchievementRequestType.BuySalary;
 				if (flag3)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(2, b);
+					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				}
 				else
 				{
-					bool flag4 = a == PROTO.Common.QuestInfo.AchievementRequestType.Stage;
+					bool flag4 = obj == PROTO.Common.QuestInfo.AchievementRequestType.Stage;
 					if (flag4)
 					{
-						ProtoBuf.ProtoWriter.WriteInt32(3, b);
+						ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					}
 					else
 					{
-						bool flag5 = a == PROTO.Common.QuestInfo.AchievementRequestType.Rank;
+						bool flag5 = obj == PROTO.Common.QuestInfo.AchievementRequestType.Rank;
 						if (flag5)
 						{
-							ProtoBuf.ProtoWriter.WriteInt32(4, b);
+							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						}
 						else
 						{
-							bool flag6 = a == PROTO.Common.QuestInfo.AchievementRequestType.Victory;
+							bool flag6 = obj == PROTO.Common.QuestInfo.AchievementRequestType.Victory;
 							if (flag6)
 							{
-								ProtoBuf.ProtoWriter.WriteInt32(5, b);
+								ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 							}
 							else
 							{
-								ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+								ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 							}
 						}
 					}
@@ -654,12 +654,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
 	/// <summary>
 	/// Returns CombatPower when the wire value is 0. An unknown wire value raises an enum
-	/// exception; the parameter a is not used.
+	/// exception; the parameter obj is not used.
 	/// </summary>
-	private static PROTO.Common.QuestInfo.AchievementRequestType Read(PROTO.Common.QuestInfo.AchievementRequestType a, ProtoBuf.ProtoReader b)
+	private static PROTO.Common.QuestInfo.AchievementRequestType Read(PROTO.Common.QuestInfo.AchievementRequestType obj, ProtoBuf.ProtoReader reader)
 	{
 		PROTO.Common.QuestInfo.AchievementRequestType result = PROTO.Common.QuestInfo.AchievementRequestType.CombatPower;
-		int num = b.ReadInt32();
+		int num = reader.ReadInt32();
 		bool flag = num == 0;
 		if (flag)
 		{
@@ -702,7 +702,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 							}
 							else
 							{
-								b.ThrowEnumException(typeof(PROTO.Common.QuestInfo.AchievementRequestType), num);
+								reader.ThrowEnumException(typeof(PROTO.Common.QuestInfo.AchievementRequestType), num);
 							}
 						}
 					}
@@ -716,48 +716,48 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// Wire numbers 0–3 must stay in line with the Read below. The member named Reveived is used as
 	/// declared.
 	/// </summary>
-	private static void Write(PROTO.Common.QuestInfo.DailyQuestState a, ProtoBuf.ProtoWriter b)
+	private static void Write(PROTO.Common.QuestInfo.DailyQuestState obj, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		bool flag = a == PROTO.Common.QuestInfo.DailyQuestState.Invalid;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		bool flag = obj == PROTO.Common.QuestInfo.DailyQuestState.Invalid;
 		if (flag)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32(0, b);
+			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
 		else
 		{
-			bool flag2 = a == PROTO.Common.QuestInfo.DailyQuestState.Progress;
+			bool flag2 = obj == PROTO.Common.QuestInfo.DailyQuestState.Progress;
 			if (flag2)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			else
 			{
-				bool flag3 = a == PROTO.Common.QuestInfo.DailyQuestState.Completed;
+				bool flag3 = obj == PROTO.Common.QuestInfo.DailyQuestState.Completed;
 				if (flag3)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(2, b);
+					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				}
 				else
 				{
-					bool flag4 = a == PROTO.Common.QuestInfo.DailyQuestState.Reveived;
+					bool flag4 = obj == PROTO.Common.QuestInfo.DailyQuestState.Reveived;
 					if (flag4)
 					{
-						ProtoBuf.ProtoWriter.WriteInt32(3, b);
+						ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					}
 					else
 					{
-						ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+						ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 					}
 				}
 			}
 		}
 	}
 
-	private static PROTO.Common.QuestInfo.DailyQuestState Read(PROTO.Common.QuestInfo.DailyQuestState a, ProtoBuf.ProtoReader b)
+	private static PROTO.Common.QuestInfo.DailyQuestState Read(PROTO.Common.QuestInfo.DailyQuestState obj, ProtoBuf.ProtoReader reader)
 	{
 		PROTO.Common.QuestInfo.DailyQuestState result = PROTO.Common.QuestInfo.DailyQuestState.Invalid;
-		int num = b.ReadInt32();
+		int num = reader.ReadInt32();
 		bool flag = num == 0;
 		if (flag)
 		{
@@ -786,7 +786,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					}
 					else
 					{
-						b.ThrowEnumException(typeof(PROTO.Common.QuestInfo.DailyQuestState), num);
+						reader.ThrowEnumException(typeof(PROTO.Common.QuestInfo.DailyQuestState), num);
 					}
 				}
 			}
@@ -794,51 +794,51 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		return result;
 	}
 
-	private static void Write(PROTO.Common.RandomStoreGoods a, ProtoBuf.ProtoWriter b)
+	private static void Write(PROTO.Common.RandomStoreGoods obj, ProtoBuf.ProtoWriter writer)
 	{
-		bool flag = a.GetType() != typeof(PROTO.Common.RandomStoreGoods);
+		bool flag = obj.GetType() != typeof(PROTO.Common.RandomStoreGoods);
 		if (flag)
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.RandomStoreGoods), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.RandomStoreGoods), obj.GetType());
 		}
-		int order = a.Order;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(order, b);
-		bool @lock = a.Lock;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteBoolean(@lock, b);
-		int goodsId = a.GoodsId;
+		int order = obj.Order;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(order, writer);
+		bool @lock = obj.Lock;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(@lock, writer);
+		int goodsId = obj.GoodsId;
 		// GoodsId and BuyQty are left out when zero, so a reader sees 0 either way. Order and
 		// Lock, by contrast, are always written.
 		bool flag2 = goodsId != 0;
 		if (flag2)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(goodsId, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
 		}
-		int buyQty = a.BuyQty;
+		int buyQty = obj.BuyQty;
 		bool flag3 = buyQty != 0;
 		if (flag3)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(buyQty, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(buyQty, writer);
 		}
-		PROTO.Common.RewardObject info = a.Info;
+		PROTO.Common.RewardObject info = obj.Info;
 		bool flag4 = info != null;
 		if (flag4)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, b);
-			ProtoSerializer.Write(info, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, writer);
+			ProtoSerializer.Write(info, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static PROTO.Common.RandomStoreGoods Read(PROTO.Common.RandomStoreGoods a, ProtoBuf.ProtoReader b)
+	private static PROTO.Common.RandomStoreGoods Read(PROTO.Common.RandomStoreGoods obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			bool flag = num != 1;
 			if (flag)
@@ -855,119 +855,119 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 							bool flag5 = num != 5;
 							if (flag5)
 							{
-								bool flag6 = a == null;
+								bool flag6 = obj == null;
 								if (flag6)
 								{
-									a = new PROTO.Common.RandomStoreGoods();
-									ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new PROTO.Common.RandomStoreGoods();
+									ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								}
-								b.AppendExtensionData(a);
+								reader.AppendExtensionData(obj);
 							}
 							else
 							{
-								bool flag7 = a == null;
+								bool flag7 = obj == null;
 								if (flag7)
 								{
-									a = new PROTO.Common.RandomStoreGoods();
-									ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new PROTO.Common.RandomStoreGoods();
+									ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								}
-								PROTO.Common.RewardObject info = a.Info;
-								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+								PROTO.Common.RewardObject info = obj.Info;
+								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 								// The Info object is merged into the existing one if present,
 								// which matches how Mail attachments are read.
-								PROTO.Common.RewardObject value = ProtoSerializer.Read(info, b);
-								ProtoBuf.ProtoReader.EndSubItem(token, b);
+								PROTO.Common.RewardObject value = ProtoSerializer.Read(info, reader);
+								ProtoBuf.ProtoReader.EndSubItem(token, reader);
 								bool flag8 = value != null;
 								if (flag8)
 								{
-									a.Info = value;
+									obj.Info = value;
 								}
 							}
 						}
 						else
 						{
-							bool flag9 = a == null;
+							bool flag9 = obj == null;
 							if (flag9)
 							{
-								a = new PROTO.Common.RandomStoreGoods();
-								ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new PROTO.Common.RandomStoreGoods();
+								ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							a.BuyQty = b.ReadInt32();
+							obj.BuyQty = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						bool flag10 = a == null;
+						bool flag10 = obj == null;
 						if (flag10)
 						{
-							a = new PROTO.Common.RandomStoreGoods();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new PROTO.Common.RandomStoreGoods();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						a.GoodsId = b.ReadInt32();
+						obj.GoodsId = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					bool flag11 = a == null;
+					bool flag11 = obj == null;
 					if (flag11)
 					{
-						a = new PROTO.Common.RandomStoreGoods();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new PROTO.Common.RandomStoreGoods();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.Lock = b.ReadBoolean();
+					obj.Lock = reader.ReadBoolean();
 				}
 			}
 			else
 			{
-				bool flag12 = a == null;
+				bool flag12 = obj == null;
 				if (flag12)
 				{
-					a = new PROTO.Common.RandomStoreGoods();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new PROTO.Common.RandomStoreGoods();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.Order = b.ReadInt32();
+				obj.Order = reader.ReadInt32();
 			}
 		}
-		bool flag13 = a == null;
+		bool flag13 = obj == null;
 		if (flag13)
 		{
-			a = new PROTO.Common.RandomStoreGoods();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new PROTO.Common.RandomStoreGoods();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(PROTO.Common.Ranker a, ProtoBuf.ProtoWriter b)
+	private static void Write(PROTO.Common.Ranker obj, ProtoBuf.ProtoWriter writer)
 	{
-		bool flag = a.GetType() != typeof(PROTO.Common.Ranker);
+		bool flag = obj.GetType() != typeof(PROTO.Common.Ranker);
 		if (flag)
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.Ranker), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.Ranker), obj.GetType());
 		}
 		// Rank is a 64-bit varint while Score is 32-bit. Changing either width on one side only
 		// breaks decoding on the other.
-		long rank = a.Rank;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(rank, b);
-		int score = a.Score;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(score, b);
-		PROTO.Common.TinyUser user = a.User;
+		long rank = obj.Rank;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(rank, writer);
+		int score = obj.Score;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(score, writer);
+		PROTO.Common.TinyUser user = obj.User;
 		bool flag2 = user != null;
 		if (flag2)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, b);
-			ProtoSerializer.Write(user, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, writer);
+			ProtoSerializer.Write(user, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static PROTO.Common.Ranker Read(PROTO.Common.Ranker a, ProtoBuf.ProtoReader b)
+	private static PROTO.Common.Ranker Read(PROTO.Common.Ranker obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			bool flag = num != 1;
 			if (flag)
@@ -978,102 +978,102 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					bool flag3 = num != 3;
 					if (flag3)
 					{
-						bool flag4 = a == null;
+						bool flag4 = obj == null;
 						if (flag4)
 						{
-							a = new PROTO.Common.Ranker();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new PROTO.Common.Ranker();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						bool flag5 = a == null;
+						bool flag5 = obj == null;
 						if (flag5)
 						{
-							a = new PROTO.Common.Ranker();
-							ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new PROTO.Common.Ranker();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						PROTO.Common.TinyUser user = a.User;
-						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-						PROTO.Common.TinyUser value = ProtoSerializer.Read(user, b);
-						ProtoBuf.ProtoReader.EndSubItem(token, b);
+						PROTO.Common.TinyUser user = obj.User;
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						PROTO.Common.TinyUser value = ProtoSerializer.Read(user, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						bool flag6 = value != null;
 						if (flag6)
 						{
-							a.User = value;
+							obj.User = value;
 						}
 					}
 				}
 				else
 				{
-					bool flag7 = a == null;
+					bool flag7 = obj == null;
 					if (flag7)
 					{
-						a = new PROTO.Common.Ranker();
-						ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new PROTO.Common.Ranker();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.Score = b.ReadInt32();
+					obj.Score = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				bool flag8 = a == null;
+				bool flag8 = obj == null;
 				if (flag8)
 				{
-					a = new PROTO.Common.Ranker();
-					ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new PROTO.Common.Ranker();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.Rank = b.ReadInt64();
+				obj.Rank = reader.ReadInt64();
 			}
 		}
-		bool flag9 = a == null;
+		bool flag9 = obj == null;
 		if (flag9)
 		{
-			a = new PROTO.Common.Ranker();
-			ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new PROTO.Common.Ranker();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(PROTO.Common.Review a, ProtoBuf.ProtoWriter b)
+	private static void Write(PROTO.Common.Review obj, ProtoBuf.ProtoWriter writer)
 	{
-		bool flag = a.GetType() != typeof(PROTO.Common.Review);
+		bool flag = obj.GetType() != typeof(PROTO.Common.Review);
 		if (flag)
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.Review), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.Review), obj.GetType());
 		}
-		long id = a.Id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(id, b);
-		float rating = a.Rating;
+		long id = obj.Id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+		float rating = obj.Rating;
 		// Rating is written as a fixed 4-byte float, so the field must use the Fixed32 wire type
 		// to be read back correctly.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
-		ProtoBuf.ProtoWriter.WriteSingle(rating, b);
-		int like = a.Like;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(like, b);
-		long time = a.Time;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(time, b);
-		PROTO.Common.TinyUser user = a.User;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+		ProtoBuf.ProtoWriter.WriteSingle(rating, writer);
+		int like = obj.Like;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(like, writer);
+		long time = obj.Time;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(time, writer);
+		PROTO.Common.TinyUser user = obj.User;
 		bool flag2 = user != null;
 		if (flag2)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, b);
-			ProtoSerializer.Write(user, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, writer);
+			ProtoSerializer.Write(user, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		string comment = a.Comment;
+		string comment = obj.Comment;
 		// A null comment is omitted, but an empty comment is written as a zero-length string.
 		bool flag3 = comment != null;
 		if (flag3)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(comment, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(comment, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

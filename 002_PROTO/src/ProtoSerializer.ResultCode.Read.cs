@@ -6,10 +6,10 @@ public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
     /// Reads one ResultCode value from the stream as a plain int32 and maps it to the enum member
-    /// for that wire number. The incoming value 'a' is never used: the result depends only on the
+    /// for that wire number. The incoming value 'obj' is never used: the result depends only on the
     /// number read, so any earlier value of the field is replaced rather than merged.
     /// </summary>
-    private static PROTO.Enums.ResultCode Read(PROTO.Enums.ResultCode a, ProtoReader b)
+    private static PROTO.Enums.ResultCode Read(PROTO.Enums.ResultCode obj, ProtoReader reader)
     {
         // Assigned by every case before the return. The default branch throws instead of
         // assigning, so this initial value is never what gets returned.
@@ -18,7 +18,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // reach this switch. In the protobuf wire format, a negative int32 is written as a
         // ten-byte varint, so a field holding -1 through -7 takes more bytes than a small positive
         // code.
-        int d = b.ReadInt32();
+        int d = reader.ReadInt32();
         // Wire numbers are matched by name, not by casting the int to the enum. Renumbering an
         // enum member therefore does not change which wire number selects it, but a new member is
         // never decoded until its own case is added here. C# rejects duplicate case labels at
@@ -594,7 +594,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // it throws, control never comes back to this branch, so nothing is assigned to c and
             // nothing is returned. The break is there only because C# requires every switch
             // section to end in a jump, and the compiler cannot tell that this call never returns.
-            default: b.ThrowEnumException(typeof(PROTO.Enums.ResultCode), d); break;
+            default: reader.ThrowEnumException(typeof(PROTO.Enums.ResultCode), d); break;
         }
         // Reached only from one of the explicit cases above, so c always holds the member that
         // matches the number that was read.

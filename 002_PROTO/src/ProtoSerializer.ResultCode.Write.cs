@@ -4,13 +4,13 @@ using NM = PROTO.Enums;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
-  private static void Write(NM.ResultCode a, ProtoWriter b)
+  private static void Write(NM.ResultCode obj, ProtoWriter writer)
   {
     // Field number 1 with varint wire type; a reader must expect the result code in field 1.
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // The check runs on the numeric value, so a value cast into ResultCode from an int outside
     // this list fails here instead of reaching the wire.
-    int value = (int)a;
+    int value = (int)obj;
     // Only these values are written. The gaps are rejected too: for example 1729, 1740, 2259 and
     // 3805 all throw, even though their neighbours are accepted.
     bool known =
@@ -77,12 +77,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
       // Negative codes from -7 to -1 are allowed, and as a varint int32 each takes ten bytes,
       // while 1 takes one byte.
-      ProtoWriter.WriteInt32(value, b);
+      ProtoWriter.WriteInt32(value, writer);
     }
     else
     {
       // An unknown code raises an error, so nothing is written for the value.
-      ProtoWriter.ThrowEnumException(b, (object)a);
+      ProtoWriter.ThrowEnumException(writer, (object)obj);
     }
   }
 }

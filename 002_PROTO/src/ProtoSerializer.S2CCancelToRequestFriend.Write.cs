@@ -44,32 +44,32 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         return codes;
     }
 
-    private static void Write(global::PROTO.S2CCancelToRequestFriend a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::PROTO.S2CCancelToRequestFriend obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::PROTO.S2CCancelToRequestFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.S2CCancelToRequestFriend), ((object)a).GetType());
+        if ((object)((object)obj).GetType() != (object)typeof(global::PROTO.S2CCancelToRequestFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.S2CCancelToRequestFriend), ((object)obj).GetType());
         
-        global::PROTO.Enums.ResultCode f = a.Code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        global::PROTO.Enums.ResultCode f = obj.Code;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         if (CancelToRequestFriendCodes.Contains((int)f))
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)f, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)f, writer);
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(b, f);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, f);
         }
         
-        List<int> g = a.AlarmList;
+        List<int> g = obj.AlarmList;
         if (g != null)
         {
             List<int>.Enumerator d = g.GetEnumerator();
             while (d.MoveNext())
             {
                 int h = d.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(h, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(h, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
 }

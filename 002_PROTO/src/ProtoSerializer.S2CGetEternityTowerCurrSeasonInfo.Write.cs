@@ -5,18 +5,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
     /// Serializes the season reply as protobuf fields 1 to 6 in ascending order, then any extension
     /// data kept from reading.
     /// </summary>
-    private static void Write(PROTO.S2CGetEternityTowerCurrSeasonInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(PROTO.S2CGetEternityTowerCurrSeasonInfo obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is handled here; a subclass would carry members this writer knows
         // nothing about, so it is rejected.
-        if ((object)a.GetType() != (object)typeof(PROTO.S2CGetEternityTowerCurrSeasonInfo))
+        if ((object)obj.GetType() != (object)typeof(PROTO.S2CGetEternityTowerCurrSeasonInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetEternityTowerCurrSeasonInfo), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetEternityTowerCurrSeasonInfo), obj.GetType());
         }
-        ResultCode c = a.Code;
+        ResultCode c = obj.Code;
         // The code field is always written, even when zero, unlike the time fields below; its
         // header goes out before the value is checked, so an unknown code fails mid-write.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         int num3 = (int)c;
         // Whitelist of defined result codes; a value outside these ranges, for example 8 or 1729,
         // makes serialization throw instead of sending an unknown number.
@@ -79,53 +79,53 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
             || (num3 >= 1182001 && num3 <= 1182006);
         if (known)
         {
-            ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, c);
         }
         // A null alarm list writes nothing, and an empty list writes nothing either.
-        List<int> h = a.AlarmList;
+        List<int> h = obj.AlarmList;
         if (h != null)
         {
             foreach (int num5 in h)
             {
                 // Each alarm gets its own field-2 header (unpacked repeated), so three alarms
                 // produce three header-value pairs.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
-        long num6 = a.NowTime;
+        long num6 = obj.NowTime;
         // Zero is the protobuf default and is skipped, so a reader sees a time of 0 as absent.
         if (num6 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num6, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num6, writer);
         }
-        long num7 = a.StartTime;
+        long num7 = obj.StartTime;
         if (num7 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num7, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num7, writer);
         }
-        long num8 = a.EndTime;
+        long num8 = obj.EndTime;
         if (num8 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num8, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num8, writer);
         }
-        PROTO.Common.EternityTowerSeasonInfo e = a.CurrSeason;
+        PROTO.Common.EternityTowerSeasonInfo e = obj.CurrSeason;
         if (e != null)
         {
             // Length-delimited nested message; StartSubItem and EndSubItem must bracket the inner
             // Write so its length prefix is filled in.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            ProtoBuf.ProtoWriter.EndSubItem(f, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(e, writer);
+            Write(e, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(f, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -5,17 +5,17 @@ using ProtoBuf.Meta;
 
 namespace PROTO{
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
-    private static void Write(PROTO.S2CGetAdventureZoneList a, ProtoBuf.ProtoWriter b) {
+    private static void Write(PROTO.S2CGetAdventureZoneList obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted; a subclass instance is refused rather than written with
         // this layout.
-        if (((object) a.GetType()) != (typeof(PROTO.S2CGetAdventureZoneList))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetAdventureZoneList), a.GetType());
+        if (((object) obj.GetType()) != (typeof(PROTO.S2CGetAdventureZoneList))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetAdventureZoneList), obj.GetType());
         }
         PROTO.Enums.ResultCode i;
-        i = a.Code;
+        i = obj.Code;
         // The header for field 1 is written before the code is checked, so a refused code leaves
         // this header already in the writer when the exception propagates.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
         PROTO.Enums.ResultCode c;
         c = i;
         int value = (int) c;
@@ -83,41 +83,41 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (known) {
             // Negative codes such as -7 are valid. As int32 varints they take ten bytes on the
             // wire.
-            ProtoBuf.ProtoWriter.WriteInt32(value, b);
+            ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         } else {
-            ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, c);
         }
         System.Collections.Generic.List<int> j;
-        j = a.AlarmList;
+        j = obj.AlarmList;
         if ((j != null)) {
             System.Collections.Generic.List<int> d;
             d = j;
             // Each alarm gets its own field 2 header (unpacked). A null list and an empty list
             // both write nothing.
             foreach (int k  in  d) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
-                ProtoBuf.ProtoWriter.WriteInt32(k, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(k, writer);
             }
         }
         System.Collections.Generic.List<PROTO.Common.AdventureZoneInfo> l;
-        l = a.AdventureZoneList;
+        l = obj.AdventureZoneList;
         if ((l != null)) {
             System.Collections.Generic.List<PROTO.Common.AdventureZoneInfo> f;
             f = l;
             foreach (PROTO.Common.AdventureZoneInfo m  in  f) {
                 // Each zone is length-prefixed. The header, StartSubItem and EndSubItem must stay
                 // paired in this order so the nested length is written correctly.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken h;
-                h = ProtoBuf.ProtoWriter.StartSubItem(m, b);
+                h = ProtoBuf.ProtoWriter.StartSubItem(m, writer);
                 // This calls the AdventureZoneInfo overload of Write, not this method.
-                Write(m, b);
-                ProtoBuf.ProtoWriter.EndSubItem(h, b);
+                Write(m, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(h, writer);
             }
         }
         // Unknown fields kept on the message are written after all known fields, so the message
         // type must implement IExtensible for this cast.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) a), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) obj), writer);
     }
 }
 
