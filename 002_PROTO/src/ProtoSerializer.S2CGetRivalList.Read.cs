@@ -7,11 +7,11 @@ public sealed partial class ProtoSerializer : TypeModel
 {
     #region Read methods
     /// <summary>
-    /// Reads one S2CGetRivalList message from the reader. If object0 is null, an instance is
-    /// created the first time a field needs it. If object0 is already populated, this merges into
+    /// Reads one S2CGetRivalList message from the reader. If obj is null, an instance is
+    /// created the first time a field needs it. If obj is already populated, this merges into
     /// it: scalar fields are overwritten and the two lists are appended to, never cleared.
     /// </summary>
-    private static PROTO.S2CGetRivalList Read(PROTO.S2CGetRivalList object0, ProtoReader reader0)
+    private static PROTO.S2CGetRivalList Read(PROTO.S2CGetRivalList obj, ProtoReader reader0)
     {
         int num0;
         // This is declared outside the loop and starts at the enum's zero value. If field 1
@@ -32,7 +32,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // The instance is created and registered with NoteObject before the value is
                     // read. This keeps the reader's object tracking aligned with the order of
                     // creation.
-                    if (object0 == null) ProtoReader.NoteObject(object0 = new PROTO.S2CGetRivalList(), reader0);
+                    if (obj == null) ProtoReader.NoteObject(obj = new PROTO.S2CGetRivalList(), reader0);
                     int value0 = reader0.ReadInt32();
                     switch (value0)
                     {
@@ -582,14 +582,14 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     // The assignment happens only after the switch has accepted the value, so a
                     // rejected code never reaches the object.
-                    object0.Code = tmpres0;
+                    obj.Code = tmpres0;
                     // The continue skips the extension-data step, because this field has already
                     // been consumed.
                     continue;
                 case 2:
-                    if (object0 == null)
-                        ProtoReader.NoteObject(object0 = new PROTO.S2CGetRivalList(), reader0);
-                    var tmp0 = object0.AlarmList;
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new PROTO.S2CGetRivalList(), reader0);
+                    var tmp0 = obj.AlarmList;
                     // An existing AlarmList is reused and appended to. A new list is made only
                     // when the property is null.
                     var prop0 = tmp0 ?? new List<int>();
@@ -620,12 +620,12 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     // The property is assigned only when a new list was created here. If the
                     // existing list was appended to, it already holds the values.
-                    if (!((object)tmp0 == (object)prop0)) object0.AlarmList = prop0;
+                    if (!((object)tmp0 == (object)prop0)) obj.AlarmList = prop0;
                     continue;
                 case 3:
-                    if (object0 == null)
-                        ProtoReader.NoteObject(object0 = new PROTO.S2CGetRivalList(), reader0);
-                    var tmp1 = object0.RivalList;
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new PROTO.S2CGetRivalList(), reader0);
+                    var tmp1 = obj.RivalList;
                     // An existing RivalList is appended to, matching how AlarmList is handled.
                     var prop1 = tmp1 ?? new List<PROTO.Common.ArenaRival>();
                     // The field number is captured once, so that consecutive field-3 entries are
@@ -649,23 +649,23 @@ public sealed partial class ProtoSerializer : TypeModel
                     while (reader0.TryReadFieldHeader(field1));
                     // As with AlarmList, the property is written only when the list was newly
                     // created.
-                    if (!((object)tmp1 == (object)prop1)) object0.RivalList = prop1;
+                    if (!((object)tmp1 == (object)prop1)) obj.RivalList = prop1;
                     continue;
             }
             // This is reached only for unknown field numbers, because every known case ends in
             // continue. AppendExtensionData needs a live instance to attach the raw field to, so
             // an instance is created here as well.
-            if (object0 == null)
-                ProtoReader.NoteObject(object0 = new PROTO.S2CGetRivalList(), reader0);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new PROTO.S2CGetRivalList(), reader0);
             // This copies the unread field's bytes into the object's extension data, which is why
             // the default case does not skip the field itself.
-            reader0.AppendExtensionData(object0);
+            reader0.AppendExtensionData(obj);
         }
         // A message with no fields still produces a new, default-valued instance, so the caller
         // never receives null.
-        if (object0 == null)
-            ProtoReader.NoteObject(object0 = new PROTO.S2CGetRivalList(), reader0);
-        return object0;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new PROTO.S2CGetRivalList(), reader0);
+        return obj;
     }
     #endregion
 }
