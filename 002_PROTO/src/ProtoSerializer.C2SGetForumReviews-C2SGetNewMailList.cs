@@ -72,9 +72,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            PROTO.C2SGetForumReviews visitor = new PROTO.C2SGetForumReviews();
-                            ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                            obj = visitor;
+                            PROTO.C2SGetForumReviews created = new PROTO.C2SGetForumReviews();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Fields other than 1 to 3 are kept as extension data rather than skipped,
                         // so Write can append them again.
@@ -84,9 +84,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            PROTO.C2SGetForumReviews visitor2 = new PROTO.C2SGetForumReviews();
-                            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-                            obj = visitor2;
+                            PROTO.C2SGetForumReviews created = new PROTO.C2SGetForumReviews();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         int page = reader.ReadInt32();
                         obj.Page = page;
@@ -96,9 +96,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        PROTO.C2SGetForumReviews visitor3 = new PROTO.C2SGetForumReviews();
-                        ProtoBuf.ProtoReader.NoteObject(visitor3, reader);
-                        obj = visitor3;
+                        PROTO.C2SGetForumReviews created = new PROTO.C2SGetForumReviews();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int enumValue = reader.ReadInt32();
                     PROTO.C2SGetForumReviews.SortType sortType;
@@ -132,9 +132,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetForumReviews visitor4 = new PROTO.C2SGetForumReviews();
-                    ProtoBuf.ProtoReader.NoteObject(visitor4, reader);
-                    obj = visitor4;
+                    PROTO.C2SGetForumReviews created = new PROTO.C2SGetForumReviews();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 int heroDataId = reader.ReadInt32();
                 obj.HeroDataId = heroDataId;
@@ -144,9 +144,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // get null back.
         if (obj == null)
         {
-            PROTO.C2SGetForumReviews visitor5 = new PROTO.C2SGetForumReviews();
-            ProtoBuf.ProtoReader.NoteObject(visitor5, reader);
-            obj = visitor5;
+            PROTO.C2SGetForumReviews created = new PROTO.C2SGetForumReviews();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -230,9 +230,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetForumSummary visitor = new PROTO.C2SGetForumSummary();
-                    ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                    obj = visitor;
+                    PROTO.C2SGetForumSummary created = new PROTO.C2SGetForumSummary();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -240,9 +240,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetForumSummary visitor2 = new PROTO.C2SGetForumSummary();
-                    ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-                    obj = visitor2;
+                    PROTO.C2SGetForumSummary created = new PROTO.C2SGetForumSummary();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 int heroDataId = reader.ReadInt32();
                 obj.HeroDataId = heroDataId;
@@ -250,9 +250,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            PROTO.C2SGetForumSummary visitor3 = new PROTO.C2SGetForumSummary();
-            ProtoBuf.ProtoReader.NoteObject(visitor3, reader);
-            obj = visitor3;
+            PROTO.C2SGetForumSummary created = new PROTO.C2SGetForumSummary();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -293,9 +293,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetFriendInfo visitor = new PROTO.C2SGetFriendInfo();
-                    ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                    obj = visitor;
+                    PROTO.C2SGetFriendInfo created = new PROTO.C2SGetFriendInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -303,9 +303,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetFriendInfo visitor2 = new PROTO.C2SGetFriendInfo();
-                    ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-                    obj = visitor2;
+                    PROTO.C2SGetFriendInfo created = new PROTO.C2SGetFriendInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // An existing list on obj is appended to, not replaced, so reading into a filled
                 // object merges the entries.
@@ -334,9 +334,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            PROTO.C2SGetFriendInfo visitor3 = new PROTO.C2SGetFriendInfo();
-            ProtoBuf.ProtoReader.NoteObject(visitor3, reader);
-            obj = visitor3;
+            PROTO.C2SGetFriendInfo created = new PROTO.C2SGetFriendInfo();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -376,9 +376,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetFriendInfoById visitor = new PROTO.C2SGetFriendInfoById();
-                    ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                    obj = visitor;
+                    PROTO.C2SGetFriendInfoById created = new PROTO.C2SGetFriendInfoById();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -386,9 +386,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetFriendInfoById visitor2 = new PROTO.C2SGetFriendInfoById();
-                    ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-                    obj = visitor2;
+                    PROTO.C2SGetFriendInfoById created = new PROTO.C2SGetFriendInfoById();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 List<long> userIdList = obj.UserIdList;
                 List<long> list = userIdList;
@@ -428,9 +428,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            PROTO.C2SGetFriendInfoById visitor3 = new PROTO.C2SGetFriendInfoById();
-            ProtoBuf.ProtoReader.NoteObject(visitor3, reader);
-            obj = visitor3;
+            PROTO.C2SGetFriendInfoById created = new PROTO.C2SGetFriendInfoById();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -459,17 +459,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetFriendList visitor = new PROTO.C2SGetFriendList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetFriendList created = new PROTO.C2SGetFriendList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetFriendList visitor2 = new PROTO.C2SGetFriendList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetFriendList created = new PROTO.C2SGetFriendList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -496,17 +496,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetFriendRequestList visitor = new PROTO.C2SGetFriendRequestList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetFriendRequestList created = new PROTO.C2SGetFriendRequestList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetFriendRequestList visitor2 = new PROTO.C2SGetFriendRequestList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetFriendRequestList created = new PROTO.C2SGetFriendRequestList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -533,17 +533,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetFriendSocialDungeonList visitor = new PROTO.C2SGetFriendSocialDungeonList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetFriendSocialDungeonList created = new PROTO.C2SGetFriendSocialDungeonList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetFriendSocialDungeonList visitor2 = new PROTO.C2SGetFriendSocialDungeonList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetFriendSocialDungeonList created = new PROTO.C2SGetFriendSocialDungeonList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -570,17 +570,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetFriendWaitList visitor = new PROTO.C2SGetFriendWaitList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetFriendWaitList created = new PROTO.C2SGetFriendWaitList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetFriendWaitList visitor2 = new PROTO.C2SGetFriendWaitList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetFriendWaitList created = new PROTO.C2SGetFriendWaitList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -607,17 +607,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetGachaRotationOrder visitor = new PROTO.C2SGetGachaRotationOrder();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetGachaRotationOrder created = new PROTO.C2SGetGachaRotationOrder();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetGachaRotationOrder visitor2 = new PROTO.C2SGetGachaRotationOrder();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetGachaRotationOrder created = new PROTO.C2SGetGachaRotationOrder();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -644,17 +644,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetHeroDeckList visitor = new PROTO.C2SGetHeroDeckList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetHeroDeckList created = new PROTO.C2SGetHeroDeckList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetHeroDeckList visitor2 = new PROTO.C2SGetHeroDeckList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetHeroDeckList created = new PROTO.C2SGetHeroDeckList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -693,9 +693,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        PROTO.C2SGetHeroDetailInfo visitor = new PROTO.C2SGetHeroDetailInfo();
-                        ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                        obj = visitor;
+                        PROTO.C2SGetHeroDetailInfo created = new PROTO.C2SGetHeroDetailInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                 }
@@ -703,9 +703,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        PROTO.C2SGetHeroDetailInfo visitor2 = new PROTO.C2SGetHeroDetailInfo();
-                        ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-                        obj = visitor2;
+                        PROTO.C2SGetHeroDetailInfo created = new PROTO.C2SGetHeroDetailInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     long heroId = reader.ReadInt64();
                     obj.HeroId = heroId;
@@ -715,9 +715,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetHeroDetailInfo visitor3 = new PROTO.C2SGetHeroDetailInfo();
-                    ProtoBuf.ProtoReader.NoteObject(visitor3, reader);
-                    obj = visitor3;
+                    PROTO.C2SGetHeroDetailInfo created = new PROTO.C2SGetHeroDetailInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 long userId = reader.ReadInt64();
                 obj.UserId = userId;
@@ -725,9 +725,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            PROTO.C2SGetHeroDetailInfo visitor4 = new PROTO.C2SGetHeroDetailInfo();
-            ProtoBuf.ProtoReader.NoteObject(visitor4, reader);
-            obj = visitor4;
+            PROTO.C2SGetHeroDetailInfo created = new PROTO.C2SGetHeroDetailInfo();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -754,17 +754,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetHeroItemEquipmentList visitor = new PROTO.C2SGetHeroItemEquipmentList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetHeroItemEquipmentList created = new PROTO.C2SGetHeroItemEquipmentList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetHeroItemEquipmentList visitor2 = new PROTO.C2SGetHeroItemEquipmentList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetHeroItemEquipmentList created = new PROTO.C2SGetHeroItemEquipmentList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -791,17 +791,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetHeroList visitor = new PROTO.C2SGetHeroList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetHeroList created = new PROTO.C2SGetHeroList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetHeroList visitor2 = new PROTO.C2SGetHeroList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetHeroList created = new PROTO.C2SGetHeroList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -828,17 +828,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetHeroTeamList visitor = new PROTO.C2SGetHeroTeamList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetHeroTeamList created = new PROTO.C2SGetHeroTeamList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetHeroTeamList visitor2 = new PROTO.C2SGetHeroTeamList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetHeroTeamList created = new PROTO.C2SGetHeroTeamList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -865,17 +865,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                PROTO.C2SGetItemList visitor = new PROTO.C2SGetItemList();
-                ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                obj = visitor;
+                PROTO.C2SGetItemList created = new PROTO.C2SGetItemList();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            PROTO.C2SGetItemList visitor2 = new PROTO.C2SGetItemList();
-            ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-            obj = visitor2;
+            PROTO.C2SGetItemList created = new PROTO.C2SGetItemList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -914,9 +914,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        PROTO.C2SGetLegionLevelMatchMaking visitor = new PROTO.C2SGetLegionLevelMatchMaking();
-                        ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                        obj = visitor;
+                        PROTO.C2SGetLegionLevelMatchMaking created = new PROTO.C2SGetLegionLevelMatchMaking();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                 }
@@ -924,9 +924,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        PROTO.C2SGetLegionLevelMatchMaking visitor2 = new PROTO.C2SGetLegionLevelMatchMaking();
-                        ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-                        obj = visitor2;
+                        PROTO.C2SGetLegionLevelMatchMaking created = new PROTO.C2SGetLegionLevelMatchMaking();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int legionLevel = reader.ReadInt32();
                     obj.legionLevel = legionLevel;
@@ -936,9 +936,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetLegionLevelMatchMaking visitor3 = new PROTO.C2SGetLegionLevelMatchMaking();
-                    ProtoBuf.ProtoReader.NoteObject(visitor3, reader);
-                    obj = visitor3;
+                    PROTO.C2SGetLegionLevelMatchMaking created = new PROTO.C2SGetLegionLevelMatchMaking();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 long userId = reader.ReadInt64();
                 obj.userId = userId;
@@ -946,9 +946,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            PROTO.C2SGetLegionLevelMatchMaking visitor4 = new PROTO.C2SGetLegionLevelMatchMaking();
-            ProtoBuf.ProtoReader.NoteObject(visitor4, reader);
-            obj = visitor4;
+            PROTO.C2SGetLegionLevelMatchMaking created = new PROTO.C2SGetLegionLevelMatchMaking();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -999,9 +999,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetNewMailList visitor = new PROTO.C2SGetNewMailList();
-                    ProtoBuf.ProtoReader.NoteObject(visitor, reader);
-                    obj = visitor;
+                    PROTO.C2SGetNewMailList created = new PROTO.C2SGetNewMailList();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -1009,9 +1009,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    PROTO.C2SGetNewMailList visitor2 = new PROTO.C2SGetNewMailList();
-                    ProtoBuf.ProtoReader.NoteObject(visitor2, reader);
-                    obj = visitor2;
+                    PROTO.C2SGetNewMailList created = new PROTO.C2SGetNewMailList();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 int enumValue = reader.ReadInt32();
                 PROTO.Enums.MailType mailType2;
@@ -1040,9 +1040,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            PROTO.C2SGetNewMailList visitor3 = new PROTO.C2SGetNewMailList();
-            ProtoBuf.ProtoReader.NoteObject(visitor3, reader);
-            obj = visitor3;
+            PROTO.C2SGetNewMailList created = new PROTO.C2SGetNewMailList();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
