@@ -1,10 +1,10 @@
 using ProtoBuf;
 
-using NM = PROTO.Enums;
+using Enums = PROTO.Enums;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
-  private static void Write(NM.ResultCode obj, ProtoWriter writer)
+  private static void Write(Enums.ResultCode obj, ProtoWriter writer)
   {
     // Field number 1 with varint wire type; a reader must expect the result code in field 1.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
