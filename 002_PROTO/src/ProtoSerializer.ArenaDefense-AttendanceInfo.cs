@@ -104,14 +104,14 @@ public sealed partial class ProtoSerializer : TypeModel
                                         // of failing, so newer peers can add fields.
                                         if(obj == null)
                                         {
-                                            PROTO.Common.ArenaDefense x7 = new PROTO.Common.ArenaDefense();
+                                            PROTO.Common.ArenaDefense created = new PROTO.Common.ArenaDefense();
 
                                             // The new object is registered with the reader before
                                             // any of its fields are filled, which lets the library
                                             // track references to it.
-                                            ProtoBuf.ProtoReader.NoteObject(x7, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                            obj = x7;
+                                            obj = created;
                                         }
 
                                         reader.AppendExtensionData(obj);
@@ -120,11 +120,11 @@ public sealed partial class ProtoSerializer : TypeModel
                                     {
                                         if(obj == null)
                                         {
-                                            PROTO.Common.ArenaDefense x6 = new PROTO.Common.ArenaDefense();
+                                            PROTO.Common.ArenaDefense created = new PROTO.Common.ArenaDefense();
 
-                                            ProtoBuf.ProtoReader.NoteObject(x6, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                            obj = x6;
+                                            obj = created;
                                         }
 
                                         obj.ReturnMatchBattle = reader.ReadInt32();
@@ -134,11 +134,11 @@ public sealed partial class ProtoSerializer : TypeModel
                                 {
                                     if(obj == null)
                                     {
-                                        PROTO.Common.ArenaDefense x5 = new PROTO.Common.ArenaDefense();
+                                        PROTO.Common.ArenaDefense created = new PROTO.Common.ArenaDefense();
 
-                                        ProtoBuf.ProtoReader.NoteObject(x5, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                        obj = x5;
+                                        obj = created;
                                     }
 
                                     obj.Honor = reader.ReadInt32();
@@ -148,11 +148,11 @@ public sealed partial class ProtoSerializer : TypeModel
                             {
                                 if(obj == null)
                                 {
-                                    PROTO.Common.ArenaDefense x4 = new PROTO.Common.ArenaDefense();
+                                    PROTO.Common.ArenaDefense created = new PROTO.Common.ArenaDefense();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                    obj = x4;
+                                    obj = created;
                                 }
 
                                 obj.Score = reader.ReadInt32();
@@ -162,11 +162,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(obj == null)
                             {
-                                PROTO.Common.ArenaDefense x3 = new PROTO.Common.ArenaDefense();
+                                PROTO.Common.ArenaDefense created = new PROTO.Common.ArenaDefense();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                obj = x3;
+                                obj = created;
                             }
 
                             // The existing Ranker is passed in, so a repeated field 3 merges into
@@ -192,11 +192,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if(obj == null)
                         {
-                            PROTO.Common.ArenaDefense x1 = new PROTO.Common.ArenaDefense();
+                            PROTO.Common.ArenaDefense created = new PROTO.Common.ArenaDefense();
 
-                            ProtoBuf.ProtoReader.NoteObject(x1, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                            obj = x1;
+                            obj = created;
                         }
 
                         obj.Battle = reader.ReadInt32();
@@ -335,11 +335,11 @@ public sealed partial class ProtoSerializer : TypeModel
                                     {
                                         if(obj == null)
                                         {
-                                            PROTO.Common.ArenaMatch x7 = new PROTO.Common.ArenaMatch();
+                                            PROTO.Common.ArenaMatch created = new PROTO.Common.ArenaMatch();
 
-                                            ProtoBuf.ProtoReader.NoteObject(x7, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                            obj = x7;
+                                            obj = created;
                                         }
 
                                         reader.AppendExtensionData(obj);
@@ -348,11 +348,11 @@ public sealed partial class ProtoSerializer : TypeModel
                                     {
                                         if(obj == null)
                                         {
-                                            PROTO.Common.ArenaMatch x6 = new PROTO.Common.ArenaMatch();
+                                            PROTO.Common.ArenaMatch created = new PROTO.Common.ArenaMatch();
 
-                                            ProtoBuf.ProtoReader.NoteObject(x6, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                            obj = x6;
+                                            obj = created;
                                         }
 
                                         // Decoded items are appended to any list already on the
@@ -402,11 +402,11 @@ public sealed partial class ProtoSerializer : TypeModel
                                 {
                                     if(obj == null)
                                     {
-                                        PROTO.Common.ArenaMatch x5 = new PROTO.Common.ArenaMatch();
+                                        PROTO.Common.ArenaMatch created = new PROTO.Common.ArenaMatch();
 
-                                        ProtoBuf.ProtoReader.NoteObject(x5, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                        obj = x5;
+                                        obj = created;
                                     }
 
                                     obj.DummyUserId = reader.ReadInt32();
@@ -416,11 +416,11 @@ public sealed partial class ProtoSerializer : TypeModel
                             {
                                 if(obj == null)
                                 {
-                                    PROTO.Common.ArenaMatch x4 = new PROTO.Common.ArenaMatch();
+                                    PROTO.Common.ArenaMatch created = new PROTO.Common.ArenaMatch();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                    obj = x4;
+                                    obj = created;
                                 }
 
                                 PROTO.Common.ArenaRanker x9 = obj.Ranker;
@@ -556,11 +556,11 @@ public sealed partial class ProtoSerializer : TypeModel
                             {
                                 if(obj == null)
                                 {
-                                    PROTO.Common.ArenaRanker x5 = new PROTO.Common.ArenaRanker();
+                                    PROTO.Common.ArenaRanker created = new PROTO.Common.ArenaRanker();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x5, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                    obj = x5;
+                                    obj = created;
                                 }
 
                                 reader.AppendExtensionData(obj);
@@ -569,11 +569,11 @@ public sealed partial class ProtoSerializer : TypeModel
                             {
                                 if(obj == null)
                                 {
-                                    PROTO.Common.ArenaRanker x4 = new PROTO.Common.ArenaRanker();
+                                    PROTO.Common.ArenaRanker created = new PROTO.Common.ArenaRanker();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                    obj = x4;
+                                    obj = created;
                                 }
 
                                 PROTO.Common.HeroDeck x2 = obj.HeroDeck;
@@ -594,11 +594,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(obj == null)
                             {
-                                PROTO.Common.ArenaRanker x3 = new PROTO.Common.ArenaRanker();
+                                PROTO.Common.ArenaRanker created = new PROTO.Common.ArenaRanker();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                obj = x3;
+                                obj = created;
                             }
 
                             obj.Score = reader.ReadInt32();
@@ -622,11 +622,11 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if(obj == null)
                     {
-                        PROTO.Common.ArenaRanker x1 = new PROTO.Common.ArenaRanker();
+                        PROTO.Common.ArenaRanker created = new PROTO.Common.ArenaRanker();
 
-                        ProtoBuf.ProtoReader.NoteObject(x1, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                        obj = x1;
+                        obj = created;
                     }
 
                     // The existing User is passed in so repeated occurrences of field 1 merge into
@@ -699,11 +699,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(obj == null)
                             {
-                                PROTO.Common.ArenaRival x4 = new PROTO.Common.ArenaRival();
+                                PROTO.Common.ArenaRival created = new PROTO.Common.ArenaRival();
 
-                                ProtoBuf.ProtoReader.NoteObject(x4, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                obj = x4;
+                                obj = created;
                             }
 
                             reader.AppendExtensionData(obj);
@@ -712,11 +712,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(obj == null)
                             {
-                                PROTO.Common.ArenaRival x3 = new PROTO.Common.ArenaRival();
+                                PROTO.Common.ArenaRival created = new PROTO.Common.ArenaRival();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                obj = x3;
+                                obj = created;
                             }
 
                             obj.WinTime = reader.ReadInt64();
@@ -726,11 +726,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if(obj == null)
                         {
-                            PROTO.Common.ArenaRival x2 = new PROTO.Common.ArenaRival();
+                            PROTO.Common.ArenaRival created = new PROTO.Common.ArenaRival();
 
-                            ProtoBuf.ProtoReader.NoteObject(x2, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                            obj = x2;
+                            obj = created;
                         }
 
                         obj.RivalLevel = reader.ReadInt32();
@@ -740,11 +740,11 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if(obj == null)
                     {
-                        PROTO.Common.ArenaRival x = new PROTO.Common.ArenaRival();
+                        PROTO.Common.ArenaRival created = new PROTO.Common.ArenaRival();
 
-                        ProtoBuf.ProtoReader.NoteObject(x, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                        obj = x;
+                        obj = created;
                     }
 
                     obj.RivalId = reader.ReadInt32();
@@ -753,11 +753,11 @@ public sealed partial class ProtoSerializer : TypeModel
 
             if(obj == null)
             {
-                PROTO.Common.ArenaRival x = new PROTO.Common.ArenaRival();
+                PROTO.Common.ArenaRival created = new PROTO.Common.ArenaRival();
 
-                ProtoBuf.ProtoReader.NoteObject(x, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                obj = x;
+                obj = created;
             }
 
             return obj;
@@ -809,11 +809,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(obj == null)
                             {
-                                PROTO.Common.ArenaSeasonRecord x4 = new PROTO.Common.ArenaSeasonRecord();
+                                PROTO.Common.ArenaSeasonRecord created = new PROTO.Common.ArenaSeasonRecord();
 
-                                ProtoBuf.ProtoReader.NoteObject(x4, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                obj = x4;
+                                obj = created;
                             }
 
                             reader.AppendExtensionData(obj);
@@ -822,11 +822,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(obj == null)
                             {
-                                PROTO.Common.ArenaSeasonRecord x3 = new PROTO.Common.ArenaSeasonRecord();
+                                PROTO.Common.ArenaSeasonRecord created = new PROTO.Common.ArenaSeasonRecord();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                obj = x3;
+                                obj = created;
                             }
 
                             // A second Stats field merges into the Stats read earlier instead of
@@ -932,11 +932,11 @@ public sealed partial class ProtoSerializer : TypeModel
                             {
                                 if(obj == null)
                                 {
-                                    PROTO.Common.ArenaStats x5 = new PROTO.Common.ArenaStats();
+                                    PROTO.Common.ArenaStats created = new PROTO.Common.ArenaStats();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x5, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                    obj = x5;
+                                    obj = created;
                                 }
 
                                 reader.AppendExtensionData(obj);
@@ -945,11 +945,11 @@ public sealed partial class ProtoSerializer : TypeModel
                             {
                                 if(obj == null)
                                 {
-                                    PROTO.Common.ArenaStats x4 = new PROTO.Common.ArenaStats();
+                                    PROTO.Common.ArenaStats created = new PROTO.Common.ArenaStats();
 
-                                    ProtoBuf.ProtoReader.NoteObject(x4, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                    obj = x4;
+                                    obj = created;
                                 }
 
                                 obj.DefenseLoseCount = reader.ReadInt32();
@@ -959,11 +959,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             if(obj == null)
                             {
-                                PROTO.Common.ArenaStats x3 = new PROTO.Common.ArenaStats();
+                                PROTO.Common.ArenaStats created = new PROTO.Common.ArenaStats();
 
-                                ProtoBuf.ProtoReader.NoteObject(x3, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                                obj = x3;
+                                obj = created;
                             }
 
                             obj.DefenseWinCount = reader.ReadInt32();
@@ -973,11 +973,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if(obj == null)
                         {
-                            PROTO.Common.ArenaStats x2 = new PROTO.Common.ArenaStats();
+                            PROTO.Common.ArenaStats created = new PROTO.Common.ArenaStats();
 
-                            ProtoBuf.ProtoReader.NoteObject(x2, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                            obj = x2;
+                            obj = created;
                         }
 
                         obj.LoseCount = reader.ReadInt32();
@@ -987,11 +987,11 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if(obj == null)
                     {
-                        PROTO.Common.ArenaStats x = new PROTO.Common.ArenaStats();
+                        PROTO.Common.ArenaStats created = new PROTO.Common.ArenaStats();
 
-                        ProtoBuf.ProtoReader.NoteObject(x, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                        obj = x;
+                        obj = created;
                     }
 
                     obj.WinCount = reader.ReadInt32();
@@ -1000,11 +1000,11 @@ public sealed partial class ProtoSerializer : TypeModel
 
             if(obj == null)
             {
-                PROTO.Common.ArenaStats x = new PROTO.Common.ArenaStats();
+                PROTO.Common.ArenaStats created = new PROTO.Common.ArenaStats();
 
-                ProtoBuf.ProtoReader.NoteObject(x, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
 
-                obj = x;
+                obj = created;
             }
 
             return obj;

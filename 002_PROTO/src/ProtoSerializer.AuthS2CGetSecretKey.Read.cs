@@ -96,9 +96,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.AuthS2CGetSecretKey obj2 = new PROTO.AuthS2CGetSecretKey();
-                            ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            PROTO.AuthS2CGetSecretKey created = new PROTO.AuthS2CGetSecretKey();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // AppendBytes joins a repeated occurrence of field 2 onto the bytes
                         // already held, instead of replacing them. So a key sent in two pieces
@@ -114,9 +114,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.AuthS2CGetSecretKey obj3 = new PROTO.AuthS2CGetSecretKey();
-                            ProtoReader.NoteObject(obj3, source);
-                            instance = obj3;
+                            PROTO.AuthS2CGetSecretKey created = new PROTO.AuthS2CGetSecretKey();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         byte[] array2 = ProtoReader.AppendBytes(instance.Salt, source);
                         if (array2 != null)
@@ -130,18 +130,18 @@ public sealed partial class ProtoSerializer : TypeModel
                 // extension data rather than skipped, so they are not lost.
                 if (instance == null)
                 {
-                    PROTO.AuthS2CGetSecretKey obj4 = new PROTO.AuthS2CGetSecretKey();
-                    ProtoReader.NoteObject(obj4, source);
-                    instance = obj4;
+                    PROTO.AuthS2CGetSecretKey created = new PROTO.AuthS2CGetSecretKey();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             // An empty message still yields an instance. Its fields keep their default values.
             if (instance == null)
             {
-                PROTO.AuthS2CGetSecretKey obj5 = new PROTO.AuthS2CGetSecretKey();
-                ProtoReader.NoteObject(obj5, source);
-                instance = obj5;
+                PROTO.AuthS2CGetSecretKey created = new PROTO.AuthS2CGetSecretKey();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }

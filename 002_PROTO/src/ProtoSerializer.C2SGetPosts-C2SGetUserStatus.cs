@@ -42,9 +42,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetPosts obj2 = new global::PROTO.C2SGetPosts();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetPosts created = new global::PROTO.C2SGetPosts();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				long id = reader.ReadInt64();
 				obj.Id = id;
@@ -52,9 +52,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetPosts obj3 = new global::PROTO.C2SGetPosts();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetPosts created = new global::PROTO.C2SGetPosts();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -63,9 +63,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		// An empty message still yields a new instance, so the caller never gets null back.
 		if (obj == null)
 		{
-			global::PROTO.C2SGetPosts obj4 = new global::PROTO.C2SGetPosts();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			global::PROTO.C2SGetPosts created = new global::PROTO.C2SGetPosts();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -93,17 +93,17 @@ public sealed partial class ProtoSerializer : TypeModel
 			// rather than skipped.
 			if (obj == null)
 			{
-				global::PROTO.C2SGetRecommendFriendList obj2 = new global::PROTO.C2SGetRecommendFriendList();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::PROTO.C2SGetRecommendFriendList created = new global::PROTO.C2SGetRecommendFriendList();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetRecommendFriendList obj3 = new global::PROTO.C2SGetRecommendFriendList();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetRecommendFriendList created = new global::PROTO.C2SGetRecommendFriendList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -127,17 +127,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				global::PROTO.C2SGetReservedMailList obj2 = new global::PROTO.C2SGetReservedMailList();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::PROTO.C2SGetReservedMailList created = new global::PROTO.C2SGetReservedMailList();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetReservedMailList obj3 = new global::PROTO.C2SGetReservedMailList();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetReservedMailList created = new global::PROTO.C2SGetReservedMailList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -161,17 +161,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				global::PROTO.C2SGetRivalList obj2 = new global::PROTO.C2SGetRivalList();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::PROTO.C2SGetRivalList created = new global::PROTO.C2SGetRivalList();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetRivalList obj3 = new global::PROTO.C2SGetRivalList();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetRivalList created = new global::PROTO.C2SGetRivalList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -195,17 +195,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				global::PROTO.C2SGetServerTime obj2 = new global::PROTO.C2SGetServerTime();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::PROTO.C2SGetServerTime created = new global::PROTO.C2SGetServerTime();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetServerTime obj3 = new global::PROTO.C2SGetServerTime();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetServerTime created = new global::PROTO.C2SGetServerTime();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -233,9 +233,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStageHeroStatistics obj2 = new global::PROTO.C2SGetStageHeroStatistics();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetStageHeroStatistics created = new global::PROTO.C2SGetStageHeroStatistics();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int stageId = reader.ReadInt32();
 				obj.StageId = stageId;
@@ -243,9 +243,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStageHeroStatistics obj3 = new global::PROTO.C2SGetStageHeroStatistics();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetStageHeroStatistics created = new global::PROTO.C2SGetStageHeroStatistics();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -253,9 +253,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetStageHeroStatistics obj4 = new global::PROTO.C2SGetStageHeroStatistics();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			global::PROTO.C2SGetStageHeroStatistics created = new global::PROTO.C2SGetStageHeroStatistics();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -279,17 +279,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				global::PROTO.C2SGetStoreInfo obj2 = new global::PROTO.C2SGetStoreInfo();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::PROTO.C2SGetStoreInfo created = new global::PROTO.C2SGetStoreInfo();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetStoreInfo obj3 = new global::PROTO.C2SGetStoreInfo();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetStoreInfo created = new global::PROTO.C2SGetStoreInfo();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -321,9 +321,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreRandomGoodsList obj3 = new global::PROTO.C2SGetStoreRandomGoodsList();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetStoreRandomGoodsList created = new global::PROTO.C2SGetStoreRandomGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int storeId = reader.ReadInt32();
 				obj.StoreId = storeId;
@@ -333,9 +333,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreRandomGoodsList obj4 = new global::PROTO.C2SGetStoreRandomGoodsList();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					global::PROTO.C2SGetStoreRandomGoodsList created = new global::PROTO.C2SGetStoreRandomGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				bool manualReset = reader.ReadBoolean();
 				obj.ManualReset = manualReset;
@@ -344,9 +344,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreRandomGoodsList obj2 = new global::PROTO.C2SGetStoreRandomGoodsList();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetStoreRandomGoodsList created = new global::PROTO.C2SGetStoreRandomGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -354,9 +354,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetStoreRandomGoodsList obj5 = new global::PROTO.C2SGetStoreRandomGoodsList();
-			ProtoReader.NoteObject(obj5, reader);
-			obj = obj5;
+			global::PROTO.C2SGetStoreRandomGoodsList created = new global::PROTO.C2SGetStoreRandomGoodsList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -392,9 +392,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreSocialGoodsList obj2 = new global::PROTO.C2SGetStoreSocialGoodsList();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetStoreSocialGoodsList created = new global::PROTO.C2SGetStoreSocialGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				long socialOwnerId = (num = reader.ReadInt64());
 				obj.SocialOwnerId = socialOwnerId;
@@ -404,9 +404,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreSocialGoodsList obj3 = new global::PROTO.C2SGetStoreSocialGoodsList();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetStoreSocialGoodsList created = new global::PROTO.C2SGetStoreSocialGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				long socialStoreId = (num = reader.ReadInt64());
 				obj.SocialStoreId = socialStoreId;
@@ -416,9 +416,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreSocialGoodsList obj4 = new global::PROTO.C2SGetStoreSocialGoodsList();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					global::PROTO.C2SGetStoreSocialGoodsList created = new global::PROTO.C2SGetStoreSocialGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				bool manualReset = reader.ReadBoolean();
 				obj.ManualReset = manualReset;
@@ -427,9 +427,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreSocialGoodsList obj5 = new global::PROTO.C2SGetStoreSocialGoodsList();
-					ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					global::PROTO.C2SGetStoreSocialGoodsList created = new global::PROTO.C2SGetStoreSocialGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -437,9 +437,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetStoreSocialGoodsList obj6 = new global::PROTO.C2SGetStoreSocialGoodsList();
-			ProtoReader.NoteObject(obj6, reader);
-			obj = obj6;
+			global::PROTO.C2SGetStoreSocialGoodsList created = new global::PROTO.C2SGetStoreSocialGoodsList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -463,17 +463,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				global::PROTO.C2SGetStoreSocialList obj2 = new global::PROTO.C2SGetStoreSocialList();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::PROTO.C2SGetStoreSocialList created = new global::PROTO.C2SGetStoreSocialList();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetStoreSocialList obj3 = new global::PROTO.C2SGetStoreSocialList();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetStoreSocialList created = new global::PROTO.C2SGetStoreSocialList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -511,9 +511,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreStaticGoodsList obj4 = new global::PROTO.C2SGetStoreStaticGoodsList();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					global::PROTO.C2SGetStoreStaticGoodsList created = new global::PROTO.C2SGetStoreStaticGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Items are appended to any list the object already holds. Repeated field-1 runs
 				// therefore accumulate, and duplicates are kept rather than replaced.
@@ -558,9 +558,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetStoreStaticGoodsList obj2 = new global::PROTO.C2SGetStoreStaticGoodsList();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetStoreStaticGoodsList created = new global::PROTO.C2SGetStoreStaticGoodsList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -568,9 +568,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetStoreStaticGoodsList obj3 = new global::PROTO.C2SGetStoreStaticGoodsList();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetStoreStaticGoodsList created = new global::PROTO.C2SGetStoreStaticGoodsList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -615,9 +615,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetTotalMailList obj2 = new global::PROTO.C2SGetTotalMailList();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetTotalMailList created = new global::PROTO.C2SGetTotalMailList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int num = reader.ReadInt32();
 				// Only wire values 1 and 2 are accepted. Any other number, including 0, throws
@@ -638,9 +638,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetTotalMailList obj3 = new global::PROTO.C2SGetTotalMailList();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetTotalMailList created = new global::PROTO.C2SGetTotalMailList();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -648,9 +648,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetTotalMailList obj4 = new global::PROTO.C2SGetTotalMailList();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			global::PROTO.C2SGetTotalMailList created = new global::PROTO.C2SGetTotalMailList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -674,17 +674,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				global::PROTO.C2SGetTrialHeroList obj2 = new global::PROTO.C2SGetTrialHeroList();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::PROTO.C2SGetTrialHeroList created = new global::PROTO.C2SGetTrialHeroList();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetTrialHeroList obj3 = new global::PROTO.C2SGetTrialHeroList();
-			ProtoReader.NoteObject(obj3, reader);
-			obj = obj3;
+			global::PROTO.C2SGetTrialHeroList created = new global::PROTO.C2SGetTrialHeroList();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -716,9 +716,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetUserAccount obj2 = new global::PROTO.C2SGetUserAccount();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetUserAccount created = new global::PROTO.C2SGetUserAccount();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				string userName = reader.ReadString();
 				// Guarding against null keeps any existing name when the reader yields no string.
@@ -730,9 +730,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetUserAccount obj3 = new global::PROTO.C2SGetUserAccount();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetUserAccount created = new global::PROTO.C2SGetUserAccount();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -740,9 +740,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetUserAccount obj4 = new global::PROTO.C2SGetUserAccount();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			global::PROTO.C2SGetUserAccount created = new global::PROTO.C2SGetUserAccount();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -783,9 +783,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetUserInfo obj2 = new global::PROTO.C2SGetUserInfo();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetUserInfo created = new global::PROTO.C2SGetUserInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				long userId = reader.ReadInt64();
 				obj.UserId = userId;
@@ -795,9 +795,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.C2SGetUserInfo obj3 = new global::PROTO.C2SGetUserInfo();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetUserInfo created = new global::PROTO.C2SGetUserInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				string userName = reader.ReadString();
 				if (userName != null)
@@ -809,9 +809,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetUserInfo obj4 = new global::PROTO.C2SGetUserInfo();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					global::PROTO.C2SGetUserInfo created = new global::PROTO.C2SGetUserInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -819,9 +819,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetUserInfo obj5 = new global::PROTO.C2SGetUserInfo();
-			ProtoReader.NoteObject(obj5, reader);
-			obj = obj5;
+			global::PROTO.C2SGetUserInfo created = new global::PROTO.C2SGetUserInfo();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -852,9 +852,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetUserMigrationInfo obj2 = new global::PROTO.C2SGetUserMigrationInfo();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.C2SGetUserMigrationInfo created = new global::PROTO.C2SGetUserMigrationInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				string account = reader.ReadString();
 				// The Account property is only assigned when a string was read, so any existing
@@ -867,9 +867,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::PROTO.C2SGetUserMigrationInfo obj3 = new global::PROTO.C2SGetUserMigrationInfo();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.C2SGetUserMigrationInfo created = new global::PROTO.C2SGetUserMigrationInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -877,9 +877,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::PROTO.C2SGetUserMigrationInfo obj4 = new global::PROTO.C2SGetUserMigrationInfo();
-			ProtoReader.NoteObject(obj4, reader);
-			obj = obj4;
+			global::PROTO.C2SGetUserMigrationInfo created = new global::PROTO.C2SGetUserMigrationInfo();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

@@ -44,11 +44,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field UserId
 				if(obj == null)
 				{
-					PROTO.C2SRequestFriend __value1 = new PROTO.C2SRequestFriend();
+					PROTO.C2SRequestFriend created = new PROTO.C2SRequestFriend();
 					// The new instance is registered with the reader as soon as it exists, before
 					// its fields are filled.
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int64 __value2 = reader.ReadInt64();
 				obj.UserId = __value2;
@@ -57,9 +57,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SRequestFriend __value3 = new PROTO.C2SRequestFriend();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2SRequestFriend created = new PROTO.C2SRequestFriend();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// An unknown field number is kept on obj, so a later Write emits it again after
 				// the known fields.
@@ -69,9 +69,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		// Empty input still yields an instance, never null.
 		if(obj == null)
 		{
-			PROTO.C2SRequestFriend __value4 = new PROTO.C2SRequestFriend();
-			ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-			obj = __value4;
+			PROTO.C2SRequestFriend created = new PROTO.C2SRequestFriend();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -112,9 +112,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field Account
 				if(obj == null)
 				{
-					PROTO.C2SRequestFriendByAccount __value1 = new PROTO.C2SRequestFriendByAccount();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SRequestFriendByAccount created = new PROTO.C2SRequestFriendByAccount();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.String __value2 = reader.ReadString();
 				if(__value2 != null)
@@ -126,18 +126,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SRequestFriendByAccount __value3 = new PROTO.C2SRequestFriendByAccount();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2SRequestFriendByAccount created = new PROTO.C2SRequestFriendByAccount();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SRequestFriendByAccount __value4 = new PROTO.C2SRequestFriendByAccount();
-			ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-			obj = __value4;
+			PROTO.C2SRequestFriendByAccount created = new PROTO.C2SRequestFriendByAccount();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -171,9 +171,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field DailyQuestId
 				if(obj == null)
 				{
-					PROTO.C2SResetDailyQuest __value1 = new PROTO.C2SResetDailyQuest();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SResetDailyQuest created = new PROTO.C2SResetDailyQuest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int32 __value2 = reader.ReadInt32();
 				obj.DailyQuestId = __value2;
@@ -182,18 +182,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SResetDailyQuest __value3 = new PROTO.C2SResetDailyQuest();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2SResetDailyQuest created = new PROTO.C2SResetDailyQuest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SResetDailyQuest __value4 = new PROTO.C2SResetDailyQuest();
-			ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-			obj = __value4;
+			PROTO.C2SResetDailyQuest created = new PROTO.C2SResetDailyQuest();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -224,17 +224,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if(obj == null)
 			{
-				PROTO.C2SReviveInstageHero __value1 = new PROTO.C2SReviveInstageHero();
-				ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-				obj = __value1;
+				PROTO.C2SReviveInstageHero created = new PROTO.C2SReviveInstageHero();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if(obj == null)
 		{
-			PROTO.C2SReviveInstageHero __value2 = new PROTO.C2SReviveInstageHero();
-			ProtoBuf.ProtoReader.NoteObject(__value2, reader);
-			obj = __value2;
+			PROTO.C2SReviveInstageHero created = new PROTO.C2SReviveInstageHero();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -280,9 +280,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field LogList
 				if(obj == null)
 				{
-					PROTO.C2SSaveInstageActionClientLog __value1 = new PROTO.C2SSaveInstageActionClientLog();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SSaveInstageActionClientLog created = new PROTO.C2SSaveInstageActionClientLog();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Collections.Generic.List<System.String> __value2 = obj.LogList;
 				System.Collections.Generic.List<System.String> __value3 = __value2;
@@ -310,18 +310,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SSaveInstageActionClientLog __value4 = new PROTO.C2SSaveInstageActionClientLog();
-					ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-					obj = __value4;
+					PROTO.C2SSaveInstageActionClientLog created = new PROTO.C2SSaveInstageActionClientLog();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SSaveInstageActionClientLog __value5 = new PROTO.C2SSaveInstageActionClientLog();
-			ProtoBuf.ProtoReader.NoteObject(__value5, reader);
-			obj = __value5;
+			PROTO.C2SSaveInstageActionClientLog created = new PROTO.C2SSaveInstageActionClientLog();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -376,9 +376,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field UserName
 				if(obj == null)
 				{
-					PROTO.C2SSearchUserName __value1 = new PROTO.C2SSearchUserName();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SSearchUserName created = new PROTO.C2SSearchUserName();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.String __value2 = reader.ReadString();
 				if(__value2 != null)
@@ -391,9 +391,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field PageIndex
 				if(obj == null)
 				{
-					PROTO.C2SSearchUserName __value3 = new PROTO.C2SSearchUserName();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2SSearchUserName created = new PROTO.C2SSearchUserName();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int32 __value4 = reader.ReadInt32();
 				obj.PageIndex = __value4;
@@ -403,9 +403,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field PageSize
 				if(obj == null)
 				{
-					PROTO.C2SSearchUserName __value5 = new PROTO.C2SSearchUserName();
-					ProtoBuf.ProtoReader.NoteObject(__value5, reader);
-					obj = __value5;
+					PROTO.C2SSearchUserName created = new PROTO.C2SSearchUserName();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int32 __value6 = reader.ReadInt32();
 				obj.PageSize = __value6;
@@ -414,18 +414,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SSearchUserName __value7 = new PROTO.C2SSearchUserName();
-					ProtoBuf.ProtoReader.NoteObject(__value7, reader);
-					obj = __value7;
+					PROTO.C2SSearchUserName created = new PROTO.C2SSearchUserName();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SSearchUserName __value8 = new PROTO.C2SSearchUserName();
-			ProtoBuf.ProtoReader.NoteObject(__value8, reader);
-			obj = __value8;
+			PROTO.C2SSearchUserName created = new PROTO.C2SSearchUserName();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -470,9 +470,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field EquipmentIdList
 				if(obj == null)
 				{
-					PROTO.C2SSellEquipment __value1 = new PROTO.C2SSellEquipment();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SSellEquipment created = new PROTO.C2SSellEquipment();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Collections.Generic.List<System.Int64> __value2 = obj.EquipmentIdList;
 				System.Collections.Generic.List<System.Int64> __value3 = __value2;
@@ -511,18 +511,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SSellEquipment __value4 = new PROTO.C2SSellEquipment();
-					ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-					obj = __value4;
+					PROTO.C2SSellEquipment created = new PROTO.C2SSellEquipment();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SSellEquipment __value5 = new PROTO.C2SSellEquipment();
-			ProtoBuf.ProtoReader.NoteObject(__value5, reader);
-			obj = __value5;
+			PROTO.C2SSellEquipment created = new PROTO.C2SSellEquipment();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -558,9 +558,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field PortraitId
 				if(obj == null)
 				{
-					PROTO.C2SSetAccountPortrait __value1 = new PROTO.C2SSetAccountPortrait();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SSetAccountPortrait created = new PROTO.C2SSetAccountPortrait();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int32 __value2 = reader.ReadInt32();
 				obj.PortraitId = __value2;
@@ -569,18 +569,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SSetAccountPortrait __value3 = new PROTO.C2SSetAccountPortrait();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2SSetAccountPortrait created = new PROTO.C2SSetAccountPortrait();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SSetAccountPortrait __value4 = new PROTO.C2SSetAccountPortrait();
-			ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-			obj = __value4;
+			PROTO.C2SSetAccountPortrait created = new PROTO.C2SSetAccountPortrait();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -634,9 +634,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field HeroDataId
 				if(obj == null)
 				{
-					PROTO.C2SSetForumReview __value1 = new PROTO.C2SSetForumReview();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SSetForumReview created = new PROTO.C2SSetForumReview();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int32 __value2 = reader.ReadInt32();
 				obj.HeroDataId = __value2;
@@ -646,9 +646,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field Rating
 				if(obj == null)
 				{
-					PROTO.C2SSetForumReview __value3 = new PROTO.C2SSetForumReview();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2SSetForumReview created = new PROTO.C2SSetForumReview();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Reads exactly 4 bytes; the wire type must stay Fixed32 on both sides.
 				System.Single __value4 = reader.ReadSingle();
@@ -659,9 +659,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field Comment
 				if(obj == null)
 				{
-					PROTO.C2SSetForumReview __value5 = new PROTO.C2SSetForumReview();
-					ProtoBuf.ProtoReader.NoteObject(__value5, reader);
-					obj = __value5;
+					PROTO.C2SSetForumReview created = new PROTO.C2SSetForumReview();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.String __value6 = reader.ReadString();
 				if(__value6 != null)
@@ -673,18 +673,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SSetForumReview __value7 = new PROTO.C2SSetForumReview();
-					ProtoBuf.ProtoReader.NoteObject(__value7, reader);
-					obj = __value7;
+					PROTO.C2SSetForumReview created = new PROTO.C2SSetForumReview();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SSetForumReview __value8 = new PROTO.C2SSetForumReview();
-			ProtoBuf.ProtoReader.NoteObject(__value8, reader);
-			obj = __value8;
+			PROTO.C2SSetForumReview created = new PROTO.C2SSetForumReview();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -713,17 +713,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if(obj == null)
 			{
-				PROTO.C2SSquareInfo __value1 = new PROTO.C2SSquareInfo();
-				ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-				obj = __value1;
+				PROTO.C2SSquareInfo created = new PROTO.C2SSquareInfo();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if(obj == null)
 		{
-			PROTO.C2SSquareInfo __value2 = new PROTO.C2SSquareInfo();
-			ProtoBuf.ProtoReader.NoteObject(__value2, reader);
-			obj = __value2;
+			PROTO.C2SSquareInfo created = new PROTO.C2SSquareInfo();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -757,9 +757,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field AttendanceId
 				if(obj == null)
 				{
-					PROTO.C2SSupplyAttendanceReward __value1 = new PROTO.C2SSupplyAttendanceReward();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2SSupplyAttendanceReward created = new PROTO.C2SSupplyAttendanceReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int64 __value2 = reader.ReadInt64();
 				obj.AttendanceId = __value2;
@@ -768,18 +768,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2SSupplyAttendanceReward __value3 = new PROTO.C2SSupplyAttendanceReward();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2SSupplyAttendanceReward created = new PROTO.C2SSupplyAttendanceReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2SSupplyAttendanceReward __value4 = new PROTO.C2SSupplyAttendanceReward();
-			ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-			obj = __value4;
+			PROTO.C2SSupplyAttendanceReward created = new PROTO.C2SSupplyAttendanceReward();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -821,9 +821,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field AchievementIdList
 				if(obj == null)
 				{
-					PROTO.C2STakeAchievementReward __value1 = new PROTO.C2STakeAchievementReward();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2STakeAchievementReward created = new PROTO.C2STakeAchievementReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Collections.Generic.List<System.Int32> __value2 = obj.AchievementIdList;
 				System.Collections.Generic.List<System.Int32> __value3 = __value2;
@@ -860,18 +860,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2STakeAchievementReward __value4 = new PROTO.C2STakeAchievementReward();
-					ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-					obj = __value4;
+					PROTO.C2STakeAchievementReward created = new PROTO.C2STakeAchievementReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2STakeAchievementReward __value5 = new PROTO.C2STakeAchievementReward();
-			ProtoBuf.ProtoReader.NoteObject(__value5, reader);
-			obj = __value5;
+			PROTO.C2STakeAchievementReward created = new PROTO.C2STakeAchievementReward();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -914,9 +914,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field RewardPoints
 				if(obj == null)
 				{
-					PROTO.C2STakeArenaDailyQeustReward __value1 = new PROTO.C2STakeArenaDailyQeustReward();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2STakeArenaDailyQeustReward created = new PROTO.C2STakeArenaDailyQeustReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Collections.Generic.List<System.Int32> __value2 = obj.RewardPoints;
 				System.Collections.Generic.List<System.Int32> __value3 = __value2;
@@ -953,18 +953,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2STakeArenaDailyQeustReward __value4 = new PROTO.C2STakeArenaDailyQeustReward();
-					ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-					obj = __value4;
+					PROTO.C2STakeArenaDailyQeustReward created = new PROTO.C2STakeArenaDailyQeustReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2STakeArenaDailyQeustReward __value5 = new PROTO.C2STakeArenaDailyQeustReward();
-			ProtoBuf.ProtoReader.NoteObject(__value5, reader);
-			obj = __value5;
+			PROTO.C2STakeArenaDailyQeustReward created = new PROTO.C2STakeArenaDailyQeustReward();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -998,9 +998,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// field AttendanceId
 				if(obj == null)
 				{
-					PROTO.C2STakeAttendanceReward __value1 = new PROTO.C2STakeAttendanceReward();
-					ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-					obj = __value1;
+					PROTO.C2STakeAttendanceReward created = new PROTO.C2STakeAttendanceReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				System.Int64 __value2 = reader.ReadInt64();
 				obj.AttendanceId = __value2;
@@ -1009,18 +1009,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if(obj == null)
 				{
-					PROTO.C2STakeAttendanceReward __value3 = new PROTO.C2STakeAttendanceReward();
-					ProtoBuf.ProtoReader.NoteObject(__value3, reader);
-					obj = __value3;
+					PROTO.C2STakeAttendanceReward created = new PROTO.C2STakeAttendanceReward();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if(obj == null)
 		{
-			PROTO.C2STakeAttendanceReward __value4 = new PROTO.C2STakeAttendanceReward();
-			ProtoBuf.ProtoReader.NoteObject(__value4, reader);
-			obj = __value4;
+			PROTO.C2STakeAttendanceReward created = new PROTO.C2STakeAttendanceReward();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -1049,17 +1049,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if(obj == null)
 			{
-				PROTO.C2STakeDailyQuestCompleteReward __value1 = new PROTO.C2STakeDailyQuestCompleteReward();
-				ProtoBuf.ProtoReader.NoteObject(__value1, reader);
-				obj = __value1;
+				PROTO.C2STakeDailyQuestCompleteReward created = new PROTO.C2STakeDailyQuestCompleteReward();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if(obj == null)
 		{
-			PROTO.C2STakeDailyQuestCompleteReward __value2 = new PROTO.C2STakeDailyQuestCompleteReward();
-			ProtoBuf.ProtoReader.NoteObject(__value2, reader);
-			obj = __value2;
+			PROTO.C2STakeDailyQuestCompleteReward created = new PROTO.C2STakeDailyQuestCompleteReward();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

@@ -41,12 +41,12 @@ public sealed partial class ProtoSerializer : TypeModel {
 				case 1:
 					// NoteObject registers the new instance with the reader as soon as it exists,
 					// before any of its fields are filled.
-					if(obj == null) { var tmp1 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val1 = reader.ReadInt64();
 					obj.UserId = val1;
 					break;
 				case 2:
-					if(obj == null) { var tmp2 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(created, reader); obj = created; }
 					// The existing HeroDeck is passed in, so a repeated field 2 merges into the
 					// same deck instead of replacing it.
 					PROTO.Common.HeroDeck val2 = obj.HeroDeck;
@@ -59,7 +59,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if(val4 != null) obj.HeroDeck = val4;
 					break;
 				default: {
-					if(obj == null) { var tmp3 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(created, reader); obj = created; }
 					// Unrecognised field numbers are stored on obj, not discarded. The matching
 					// Write then appends them again.
 					reader.AppendExtensionData(obj);
@@ -69,7 +69,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		// Covers input with no fields at all, for example a zero-length sub-item, so callers never
 		// receive null.
-		if(obj == null) { var tmp4 = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+		if(obj == null) { var created = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(created, reader); obj = created; }
 		return obj;
 	}
 	/// <summary>
@@ -115,53 +115,53 @@ public sealed partial class ProtoSerializer : TypeModel {
 			int fieldNumber = num;
 			switch(fieldNumber) {
 				case 1:
-					if(obj == null) { var tmp1 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val1 = reader.ReadInt64();
 					obj.DeadHeroRank = val1;
 					break;
 				case 2:
-					if(obj == null) { var tmp2 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val2 = reader.ReadInt64();
 					obj.ClearDurationRank = val2;
 					break;
 				case 3:
-					if(obj == null) { var tmp3 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val3 = reader.ReadInt64();
 					obj.FinishTimeRank = val3;
 					break;
 				case 4:
-					if(obj == null) { var tmp4 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val4 = reader.ReadInt32();
 					obj.TowerDifficulty = val4;
 					break;
 				case 5:
-					if(obj == null) { var tmp5 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp5, reader); obj = tmp5; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val5 = reader.ReadInt32();
 					obj.TowerLevel = val5;
 					break;
 				case 6:
-					if(obj == null) { var tmp6 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp6, reader); obj = tmp6; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val6 = reader.ReadInt32();
 					obj.DeadHeroCount = val6;
 					break;
 				case 7:
-					if(obj == null) { var tmp7 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp7, reader); obj = tmp7; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val7 = reader.ReadInt32();
 					obj.ClearDuration = val7;
 					break;
 				case 8:
-					if(obj == null) { var tmp8 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp8, reader); obj = tmp8; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val8 = reader.ReadInt64();
 					obj.FinishTime = val8;
 					break;
 				default: {
-					if(obj == null) { var tmp9 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp9, reader); obj = tmp9; }
+					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
 		}
-		if(obj == null) { var tmp10 = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(tmp10, reader); obj = tmp10; }
+		if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
 		return obj;
 	}
 	/// <summary>
@@ -213,12 +213,12 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// The position of default among the cases has no effect in C#. Matching is by
 				// value, not by order.
 				default:  {
-					if(obj == null) { var tmp1 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
 					reader.AppendExtensionData(obj);
 					break;
 				}
 				case 1:
-					if(obj == null) { var tmp6 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp6, reader); obj = tmp6; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val1 = reader.ReadInt32();
 					// This mirrors the writer's whitelist. An unknown wire value throws rather
 					// than storing an out-of-range enum, so adding a new reason needs both
@@ -240,23 +240,23 @@ public sealed partial class ProtoSerializer : TypeModel {
 					obj.Reason = reason;
 					break;
 				case 2:
-					if(obj == null) { var tmp2 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val2 = reader.ReadInt32();
 					obj.StageId = val2;
 					break;
 				case 3:
-					if(obj == null) { var tmp3 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val3 = reader.ReadInt32();
 					obj.ClearLevel = val3;
 					break;
 				case 4:
-					if(obj == null) { var tmp4 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val4 = reader.ReadInt32();
 					obj.ClearNpcPercent = val4;
 					break;
 			}
 		}
-		if(obj == null) { var tmp5 = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(tmp5, reader); obj = tmp5; }
+		if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
 		return obj;
 	}
 	/// <summary>
@@ -365,17 +365,17 @@ public sealed partial class ProtoSerializer : TypeModel {
 			int fieldNumber = num;
 			switch(fieldNumber) {
 				case 1:
-					if(obj == null) { var tmp1 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp1, reader); obj = tmp1; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val1 = reader.ReadInt32();
 					obj.ClearLevel = val1;
 					break;
 				case 2:
-					if(obj == null) { var tmp2 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp2, reader); obj = tmp2; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					var val2 = reader.ReadInt32();
 					obj.RewardHeroExp = val2;
 					break;
 				case 3:
-					if(obj == null) { var tmp3 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp3, reader); obj = tmp3; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					PROTO.Common.CompactUser val3 = obj.User;
 					var token1 = ProtoReader.StartSubItem(reader);
 					var val4 = Read(val3, reader);
@@ -385,7 +385,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				case 4:
 				{
-					if(obj == null) { var tmp4 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp4, reader); obj = tmp4; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					// val7 remembers whether obj already had a list. If it did, elements are
 					// appended in place and the setter is skipped. Only a newly created list is
 					// assigned, so existing contents are extended, not replaced.
@@ -414,7 +414,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				case 5:
 				{
-					if(obj == null) { var tmp5 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp5, reader); obj = tmp5; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.Item> val10 = obj.ItemList;
 					List<PROTO.Common.Item> val11 = val10;
 					if(val10 == null) val10 = new List<PROTO.Common.Item>();
@@ -431,7 +431,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				case 6:
 				{
-					if(obj == null) { var tmp6 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp6, reader); obj = tmp6; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.Item> val14 = obj.EquipmentList;
 					List<PROTO.Common.Item> val15 = val14;
 					if(val14 == null) val14 = new List<PROTO.Common.Item>();
@@ -448,7 +448,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				case 7:
 				{
-					if(obj == null) { var tmp7 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp7, reader); obj = tmp7; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> val18 = obj.EnterRewardList;
 					List<PROTO.Common.RewardObject> val19 = val18;
 					if(val18 == null) val18 = new List<PROTO.Common.RewardObject>();
@@ -465,7 +465,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				case 8:
 				{
-					if(obj == null) { var tmp8 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp8, reader); obj = tmp8; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> val22 = obj.FirstClearRewardList;
 					List<PROTO.Common.RewardObject> val23 = val22;
 					if(val22 == null) val22 = new List<PROTO.Common.RewardObject>();
@@ -482,7 +482,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				case 9:
 				{
-					if(obj == null) { var tmp9 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp9, reader); obj = tmp9; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> val26 = obj.InstageRewardList;
 					List<PROTO.Common.RewardObject> val27 = val26;
 					if(val26 == null) val26 = new List<PROTO.Common.RewardObject>();
@@ -499,7 +499,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				case 10:
 				{
-					if(obj == null) { var tmp10 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp10, reader); obj = tmp10; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> val30 = obj.ClearRewardList;
 					List<PROTO.Common.RewardObject> val31 = val30;
 					if(val30 == null) val30 = new List<PROTO.Common.RewardObject>();
@@ -516,7 +516,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				case 11:
 				{
-					if(obj == null) { var tmp11 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp11, reader); obj = tmp11; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					PROTO.Common.SocialDungeonInfo val34 = obj.OpenedSocialDungeon;
 					var token9 = ProtoReader.StartSubItem(reader);
 					// Like User in field 3, OpenedSocialDungeon merges into any existing instance,
@@ -528,7 +528,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				default: {
-					if(obj == null) { var tmp12 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp12, reader); obj = tmp12; }
+					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					reader.AppendExtensionData(obj);
 					break;
 				}
@@ -536,7 +536,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		// A response with no fields still produces an object whose lists keep whatever the
 		// constructor set.
-		if(obj == null) { var tmp13 = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(tmp13, reader); obj = tmp13; }
+		if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 		return obj;
 	}
 	/// <summary>

@@ -26,9 +26,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			// before any field is applied, so a caller-supplied obj is filled in place rather than
 			// replaced.
 			if ((object) obj == null) {
-				var propval = new PROTO.Enums.RewardSource();
-				ProtoReader.NoteObject(propval, reader);
-				obj = propval;
+				var created = new PROTO.Enums.RewardSource();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 
 			// Every field is unknown to this type and is stored as extension data, so it
@@ -38,9 +38,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		// An empty message (no field headers) still returns a fresh registered instance, so Read
 		// never returns null.
 		if ((object) obj == null) {
-			var propval = new PROTO.Enums.RewardSource();
-			ProtoReader.NoteObject(propval, reader);
-			obj = propval;
+			var created = new PROTO.Enums.RewardSource();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 		
@@ -111,17 +111,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			if ((object) obj == null) {
-				var propval = new PROTO.Enums.UserState();
-				ProtoReader.NoteObject(propval, reader);
-				obj = propval;
+				var created = new PROTO.Enums.UserState();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 
 			reader.AppendExtensionData((IExtensible) obj);
 		}
 		if ((object) obj == null) {
-			var propval = new PROTO.Enums.UserState();
-			ProtoReader.NoteObject(propval, reader);
-			obj = propval;
+			var created = new PROTO.Enums.UserState();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 		
@@ -177,9 +177,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			if (fieldNumber == 1){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SGoodsInfo();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SGoodsInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
@@ -187,27 +187,27 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (baseVal != null) obj.AccountId = baseVal;
 			} else if (fieldNumber == 2){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SGoodsInfo();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SGoodsInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
 				if (baseVal != null) obj.AccessToken = baseVal;
 			} else if (fieldNumber == 3){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SGoodsInfo();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SGoodsInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var goodsId = reader.ReadInt32();
 				obj.GoodsId = goodsId;
 			} else{
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SGoodsInfo();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SGoodsInfo();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				// Any field number other than 1–3 is stored as extension data instead of being
@@ -216,9 +216,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		if ((object) obj == null) {
-			var propval = new PROTO.NpC2SGoodsInfo();
-			ProtoReader.NoteObject(propval, reader);
-			obj = propval;
+			var created = new PROTO.NpC2SGoodsInfo();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 		
@@ -251,45 +251,45 @@ public sealed partial class ProtoSerializer : TypeModel
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			if (fieldNumber == 1){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPaymentPending();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPaymentPending();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
 				if (baseVal != null) obj.AccountId = baseVal;
 			} else if (fieldNumber == 2){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPaymentPending();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPaymentPending();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
 				if (baseVal != null) obj.AccessToken = baseVal;
 			} else if (fieldNumber == 3){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPaymentPending();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPaymentPending();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var goodsId = reader.ReadInt32();
 				obj.GoodsId = goodsId;
 			} else{
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPaymentPending();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPaymentPending();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				reader.AppendExtensionData((IExtensible) obj);
 			}
 		}
 		if ((object) obj == null) {
-			var propval = new PROTO.NpC2SPaymentPending();
-			ProtoReader.NoteObject(propval, reader);
-			obj = propval;
+			var created = new PROTO.NpC2SPaymentPending();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 		
@@ -338,18 +338,18 @@ public sealed partial class ProtoSerializer : TypeModel
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			if (fieldNumber == 1){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPush();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPush();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
 				if (baseVal != null) obj.Msg = baseVal;
 			} else if (fieldNumber == 2){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPush();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPush();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var num = reader.ReadInt32();
@@ -360,9 +360,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				obj.PushType = pushTypeValue;
 			} else if (fieldNumber == 3){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPush();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPush();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var num = reader.ReadInt32();
@@ -372,9 +372,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				obj.MsgType = msgTypeValue;
 			} else if (fieldNumber == 4){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPush();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPush();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				// Repeated field 4 appends to any list the target object already holds, so reading
@@ -393,18 +393,18 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (oldVal != null) obj.AccountIds = oldVal;
 			} else{
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SPush();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SPush();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				reader.AppendExtensionData((IExtensible) obj);
 			}
 		}
 		if ((object) obj == null) {
-			var propval = new PROTO.NpC2SPush();
-			ProtoReader.NoteObject(propval, reader);
-			obj = propval;
+			var created = new PROTO.NpC2SPush();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 		
@@ -434,36 +434,36 @@ public sealed partial class ProtoSerializer : TypeModel
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			if (fieldNumber == 1){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SWarehouseItem();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SWarehouseItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
 				if (baseVal != null) obj.AccountId = baseVal;
 			} else if (fieldNumber == 2){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SWarehouseItem();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SWarehouseItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
 				if (baseVal != null) obj.WarehouseItemId = baseVal;
 			} else{
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SWarehouseItem();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SWarehouseItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				reader.AppendExtensionData((IExtensible) obj);
 			}
 		}
 		if ((object) obj == null) {
-			var propval = new PROTO.NpC2SWarehouseItem();
-			ProtoReader.NoteObject(propval, reader);
-			obj = propval;
+			var created = new PROTO.NpC2SWarehouseItem();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 		
@@ -487,27 +487,27 @@ public sealed partial class ProtoSerializer : TypeModel
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			if (fieldNumber == 1){
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SWarehousePending();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SWarehousePending();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				var baseVal = reader.ReadString();
 				if (baseVal != null) obj.AccountId = baseVal;
 			} else{
 				if ((object) obj == null) {
-					var propval = new PROTO.NpC2SWarehousePending();
-					ProtoReader.NoteObject(propval, reader);
-					obj = propval;
+					var created = new PROTO.NpC2SWarehousePending();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 
 				reader.AppendExtensionData((IExtensible) obj);
 			}
 		}
 		if ((object) obj == null) {
-			var propval = new PROTO.NpC2SWarehousePending();
-			ProtoReader.NoteObject(propval, reader);
-			obj = propval;
+			var created = new PROTO.NpC2SWarehousePending();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 		

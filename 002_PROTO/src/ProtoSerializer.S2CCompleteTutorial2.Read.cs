@@ -8,9 +8,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1: {
                     if (instance == null) {
-                        var __tmp = new global::PROTO.S2CCompleteTutorial2();
-                        ProtoBuf.ProtoReader.NoteObject(__tmp, source);
-                        instance = __tmp;
+                        var created = new global::PROTO.S2CCompleteTutorial2();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     int id = (int)source.ReadInt32();
                     // Only result codes in these listed ranges and single values are accepted; any
@@ -43,9 +43,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 2: {
                     if (instance == null) {
-                        var __tmp = new global::PROTO.S2CCompleteTutorial2();
-                        ProtoBuf.ProtoReader.NoteObject(__tmp, source);
-                        instance = __tmp;
+                        var created = new global::PROTO.S2CCompleteTutorial2();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     var __list = instance.AlarmList;
                     var orig = __list;
@@ -80,9 +80,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 3: {
                     if (instance == null) {
-                        var __tmp = new global::PROTO.S2CCompleteTutorial2();
-                        ProtoBuf.ProtoReader.NoteObject(__tmp, source);
-                        instance = __tmp;
+                        var created = new global::PROTO.S2CCompleteTutorial2();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // optional message User
                     var tmp_n = instance.User;
@@ -98,9 +98,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 default: {
                     if (instance == null) {
-                        var __tmp = new global::PROTO.S2CCompleteTutorial2();
-                        ProtoBuf.ProtoReader.NoteObject(__tmp, source);
-                        instance = __tmp;
+                        var created = new global::PROTO.S2CCompleteTutorial2();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Fields with unknown numbers are kept on the instance as extension data
                     // rather than dropped.
@@ -111,9 +111,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty input still yields a new, noted instance, so the caller never receives null.
         if (instance == null) {
-            var __tmp = new global::PROTO.S2CCompleteTutorial2();
-            ProtoBuf.ProtoReader.NoteObject(__tmp, source);
-            instance = __tmp;
+            var created = new global::PROTO.S2CCompleteTutorial2();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

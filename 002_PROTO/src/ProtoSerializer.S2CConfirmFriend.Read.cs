@@ -22,9 +22,9 @@ private static global::PROTO.S2CConfirmFriend Read(global::PROTO.S2CConfirmFrien
             case 1:
                 if(instance == null)
                 {
-                    global::PROTO.S2CConfirmFriend val = new global::PROTO.S2CConfirmFriend();
-                    ProtoBuf.ProtoReader.NoteObject(val, source);
-                    instance = val;
+                    global::PROTO.S2CConfirmFriend created = new global::PROTO.S2CConfirmFriend();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 
                 int num2 = source.ReadInt32()
@@ -41,9 +41,9 @@ private static global::PROTO.S2CConfirmFriend Read(global::PROTO.S2CConfirmFrien
             case 2:
                 if(instance == null)
                 {
-                    global::PROTO.S2CConfirmFriend val3 = new global::PROTO.S2CConfirmFriend();
-                    ProtoBuf.ProtoReader.NoteObject(val3, source);
-                    instance = val3;
+                    global::PROTO.S2CConfirmFriend created = new global::PROTO.S2CConfirmFriend();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 System.Collections.Generic.List<int> existing = instance.AlarmList;
                 System.Collections.Generic.List<int> list;
@@ -86,9 +86,9 @@ private static global::PROTO.S2CConfirmFriend Read(global::PROTO.S2CConfirmFrien
             case 3:
                 if(instance == null)
                 {
-                    global::PROTO.S2CConfirmFriend val4 = new global::PROTO.S2CConfirmFriend();
-                    ProtoBuf.ProtoReader.NoteObject(val4, source);
-                    instance = val4;
+                    global::PROTO.S2CConfirmFriend created = new global::PROTO.S2CConfirmFriend();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 long num3 = source.ReadInt64()
                 ;
@@ -98,9 +98,9 @@ private static global::PROTO.S2CConfirmFriend Read(global::PROTO.S2CConfirmFrien
             default:
                 if(instance == null)
                 {
-                    global::PROTO.S2CConfirmFriend val5 = new global::PROTO.S2CConfirmFriend();
-                    ProtoBuf.ProtoReader.NoteObject(val5, source);
-                    instance = val5;
+                    global::PROTO.S2CConfirmFriend created = new global::PROTO.S2CConfirmFriend();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 
                 // Unknown field numbers are kept on the instance, so re-serialising preserves
@@ -113,9 +113,9 @@ private static global::PROTO.S2CConfirmFriend Read(global::PROTO.S2CConfirmFrien
     // Empty input still yields a non-null object with default field values.
     if(instance == null)
     {
-        global::PROTO.S2CConfirmFriend val6 = new global::PROTO.S2CConfirmFriend();
-        ProtoBuf.ProtoReader.NoteObject(val6, source);
-        instance = val6;
+        global::PROTO.S2CConfirmFriend created = new global::PROTO.S2CConfirmFriend();
+        ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
     }
     return instance;
 }

@@ -103,9 +103,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             // The instance is created on the first field so that NoteObject registers it before
             // any nested data is read.
             if (instance == null) {
-              global::PROTO.S2CConsumeItem val1 = new global::PROTO.S2CConsumeItem();
-              global::ProtoBuf.ProtoReader.NoteObject(val1, source);
-              instance = val1;
+              global::PROTO.S2CConsumeItem created = new global::PROTO.S2CConsumeItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             int item = source.ReadInt32();
             // The cast below would accept any int, so the set is checked first. ThrowEnumException
@@ -118,9 +118,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             break;
           case 2:
             if (instance == null) {
-              global::PROTO.S2CConsumeItem val2 = new global::PROTO.S2CConsumeItem();
-              global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-              instance = val2;
+              global::PROTO.S2CConsumeItem created = new global::PROTO.S2CConsumeItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             // Values are appended to any existing list, so repeated occurrences of field 2
             // accumulate instead of replacing each other.
@@ -155,9 +155,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             break;
           case 3:
             if (instance == null) {
-              global::PROTO.S2CConsumeItem val3 = new global::PROTO.S2CConsumeItem();
-              global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-              instance = val3;
+              global::PROTO.S2CConsumeItem created = new global::PROTO.S2CConsumeItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             global::PROTO.Common.Item lastMergedValue = instance.ResultItem;
             global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -172,9 +172,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             break;
           default:
             if (instance == null) {
-              global::PROTO.S2CConsumeItem val5 = new global::PROTO.S2CConsumeItem();
-              global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-              instance = val5;
+              global::PROTO.S2CConsumeItem created = new global::PROTO.S2CConsumeItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             // Unknown field numbers are kept on the instance as extension data instead of being
             // dropped.
@@ -184,9 +184,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
       }
       // An empty message still yields a non-null default instance.
       if (instance == null) {
-        global::PROTO.S2CConsumeItem val6 = new global::PROTO.S2CConsumeItem();
-        global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-        instance = val6;
+        global::PROTO.S2CConsumeItem created = new global::PROTO.S2CConsumeItem();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }

@@ -28,11 +28,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::PROTO.S2CGetAdminEventList val30 = new global::PROTO.S2CGetAdminEventList();
+                        global::PROTO.S2CGetAdminEventList created = new global::PROTO.S2CGetAdminEventList();
                         // Registering the new object with the reader before filling it lets object
                         // references resolve to it.
-                        ProtoReader.NoteObject(val30, source);
-                        instance = val30;
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     num29 = source.ReadInt32();
                     // A result code outside ResultCode makes the read fail with an exception
@@ -47,9 +47,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        global::PROTO.S2CGetAdminEventList val37 = new global::PROTO.S2CGetAdminEventList();
-                        ProtoReader.NoteObject(val37, source);
-                        instance = val37;
+                        global::PROTO.S2CGetAdminEventList created = new global::PROTO.S2CGetAdminEventList();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     val31 = instance.AlarmList;
                     val32 = val31;
@@ -89,9 +89,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 case 3:
                     if (instance == null)
                     {
-                        global::PROTO.S2CGetAdminEventList val39 = new global::PROTO.S2CGetAdminEventList();
-                        ProtoReader.NoteObject(val39, source);
-                        instance = val39;
+                        global::PROTO.S2CGetAdminEventList created = new global::PROTO.S2CGetAdminEventList();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::PROTO.Common.CompactUser user = instance.User;
                     global::ProtoBuf.SubItemToken val40 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -108,9 +108,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 case 4:
                     if (instance == null)
                     {
-                        global::PROTO.S2CGetAdminEventList val43 = new global::PROTO.S2CGetAdminEventList();
-                        ProtoReader.NoteObject(val43, source);
-                        instance = val43;
+                        global::PROTO.S2CGetAdminEventList created = new global::PROTO.S2CGetAdminEventList();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     val33 = instance.EventList;
                     val34 = val33;
@@ -141,9 +141,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        global::PROTO.S2CGetAdminEventList val47 = new global::PROTO.S2CGetAdminEventList();
-                        ProtoReader.NoteObject(val47, source);
-                        instance = val47;
+                        global::PROTO.S2CGetAdminEventList created = new global::PROTO.S2CGetAdminEventList();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Fields with no known number are kept on the instance as extension data so
                     // they survive a later write.
@@ -154,9 +154,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // Reached when the message had no fields at all.
         if (instance == null)
         {
-            global::PROTO.S2CGetAdminEventList val48 = new global::PROTO.S2CGetAdminEventList();
-            ProtoReader.NoteObject(val48, source);
-            instance = val48;
+            global::PROTO.S2CGetAdminEventList created = new global::PROTO.S2CGetAdminEventList();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

@@ -23,9 +23,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     // The instance is created lazily on the first field and registered with the
                     // reader so references to it can resolve during the read.
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 int value = source.ReadInt32();
                 // An undefined ResultCode value throws instead of being stored, so Code only ever
@@ -41,9 +41,9 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 List<int> values = instance.AlarmList;
                 List<int> list = values;
@@ -85,9 +85,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 long num3;
                 if (instance == null)
                 {
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 num3 = source.ReadInt64();
                 instance.NowTime = num3;
@@ -98,9 +98,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 long num5;
                 if (instance == null)
                 {
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 num5 = source.ReadInt64();
                 instance.StartTime = num5;
@@ -111,9 +111,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 long num6;
                 if (instance == null)
                 {
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 num6 = source.ReadInt64();
                 instance.EndTime = num6;
@@ -124,9 +124,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ArenaSeasonRecord record;
                 if (instance == null)
                 {
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // The existing PrevSeason is passed in so a repeated field 6 merges into the same
                 // record instead of replacing it.
@@ -148,9 +148,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ArenaSeasonRecord record2;
                 if (instance == null)
                 {
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 ArenaSeasonRecord bestSeason = instance.BestSeason;
                 SubItemToken token3 = ProtoReader.StartSubItem(source);
@@ -167,9 +167,9 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                    ProtoReader.NoteObject(key, source);
-                    instance = key;
+                    S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 List<RewardObject> rewardList = instance.RewardList;
                 List<RewardObject> list4 = rewardList;
@@ -200,9 +200,9 @@ public sealed partial class ProtoSerializer : TypeModel
             }
             if (instance == null)
             {
-                S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-                ProtoReader.NoteObject(key, source);
-                instance = key;
+                S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // Unknown field numbers are kept as extension data on the instance rather than
             // skipped, so they survive a later write.
@@ -211,9 +211,9 @@ public sealed partial class ProtoSerializer : TypeModel
         // An empty message still yields a new, registered instance rather than null.
         if (instance == null)
         {
-            S2CGetArenaSeasonInfo key = new S2CGetArenaSeasonInfo();
-            ProtoReader.NoteObject(key, source);
-            instance = key;
+            S2CGetArenaSeasonInfo created = new S2CGetArenaSeasonInfo();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

@@ -39,7 +39,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // any of its fields are filled, so the reader's reference tracking can resolve
                     // later references to this same object. Every case repeats this guard because
                     // any field may be the first one on the wire.
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     // The code is a plain int32 varint. Negative values are sign-extended to 64
                     // bits, so each of -1 through -7 takes 10 bytes on the wire, while 0 through
                     // 127 take one byte.
@@ -606,7 +606,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 case 2:
                 {
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     // Elements are appended to whatever list the instance already has. Reading
                     // into an existing object therefore merges with its earlier entries rather
                     // than replacing them.
@@ -661,7 +661,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 case 3:
                 {
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     string Account;
                     // ReadString decodes a length-prefixed UTF-8 string.
                     Account = source.ReadString();
@@ -672,7 +672,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 case 4:
                 {
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     string Name;
                     Name = source.ReadString();
                     // Same rule as Account: the setter sees only a non-null string, and the last
@@ -682,7 +682,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 case 5:
                 {
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     int LegionLevel;
                     // The level is stored as read, with no range check, so negative values are
                     // accepted.
@@ -692,7 +692,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 case 6:
                 {
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     // The current hero, possibly null, is handed to the Hero reader. A second
                     // occurrence of field 6 can then fill the existing object rather than start
                     // from nothing.
@@ -717,7 +717,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 case 7:
                 {
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     int State;
                     // State is a plain int, not an enum. Unlike Code, any value is accepted and
                     // stored without a lookup.
@@ -729,7 +729,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     // An unknown field still forces creation of the instance, because the
                     // extension data has to attach to an object.
-                    if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+                    if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
                     // Field numbers other than 1 to 7 are copied raw into the instance's extension
                     // data, which requires the type to implement IExtensible. They survive a later
                     // re-serialization instead of being dropped. An extra field from the server
@@ -742,7 +742,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // A message with no fields, such as a zero-length payload, still yields a new object, so
         // this method never returns null. When a non-null instance is passed in, that same object
         // is returned with the fields read here merged into it.
-        if (instance == null) { PROTO.S2CGetUserMigrationInfo __new = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(__new, source); instance = __new; }
+        if (instance == null) { PROTO.S2CGetUserMigrationInfo created = new PROTO.S2CGetUserMigrationInfo(); ProtoReader.NoteObject(created, source); instance = created; }
         return instance;
     }
 }

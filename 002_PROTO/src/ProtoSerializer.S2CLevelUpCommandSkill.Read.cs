@@ -25,9 +25,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				// to this object and not to a copy made later.
 				if (obj == null)
 				{
-					global::PROTO.S2CLevelUpCommandSkill obj2 = new global::PROTO.S2CLevelUpCommandSkill();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.S2CLevelUpCommandSkill created = new global::PROTO.S2CLevelUpCommandSkill();
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The wire value is a plain int32 varint. A negative code therefore occupies ten
 				// bytes on the wire, but the value is read back unchanged.
@@ -1677,9 +1677,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.S2CLevelUpCommandSkill obj3 = new global::PROTO.S2CLevelUpCommandSkill();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					global::PROTO.S2CLevelUpCommandSkill created = new global::PROTO.S2CLevelUpCommandSkill();
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The existing list is kept in val3 so that afterwards the code can tell whether a
 				// new list had to be created. Values read here are appended to any list the
@@ -1734,9 +1734,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.S2CLevelUpCommandSkill obj4 = new global::PROTO.S2CLevelUpCommandSkill();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					global::PROTO.S2CLevelUpCommandSkill created = new global::PROTO.S2CLevelUpCommandSkill();
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The current Skill is passed to the nested Read so that a repeated field 3 merges
 				// into the same object rather than replacing it. This follows the protobuf rule
@@ -1761,9 +1761,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					global::PROTO.S2CLevelUpCommandSkill obj2 = new global::PROTO.S2CLevelUpCommandSkill();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::PROTO.S2CLevelUpCommandSkill created = new global::PROTO.S2CLevelUpCommandSkill();
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Field 4 follows the same merge-then-assign pattern as field 3. A CompactUser
 				// already held by obj is passed in and updated, not discarded.
@@ -1785,9 +1785,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 			// exist before the unknown data can be attached to it.
 			if (obj == null)
 			{
-				global::PROTO.S2CLevelUpCommandSkill obj6 = new global::PROTO.S2CLevelUpCommandSkill();
-				global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-				obj = obj6;
+				global::PROTO.S2CLevelUpCommandSkill created = new global::PROTO.S2CLevelUpCommandSkill();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			// Unknown fields are copied as raw bytes into the instance's extension data instead of
 			// being dropped. This lets a message from a newer server round-trip without losing
@@ -1798,9 +1798,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		// non-null instance.
 		if (obj == null)
 		{
-			global::PROTO.S2CLevelUpCommandSkill obj7 = new global::PROTO.S2CLevelUpCommandSkill();
-			global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-			obj = obj7;
+			global::PROTO.S2CLevelUpCommandSkill created = new global::PROTO.S2CLevelUpCommandSkill();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

@@ -30,9 +30,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 						// new instance with the reader before any nested data is read, so
 						// reference tracking can resolve it.
 						if ((object)obj == null) {
-							PROTO.S2CPrepareEnterAdventureStage obj_result = new PROTO.S2CPrepareEnterAdventureStage();
-							ProtoReader.NoteObject(obj_result, reader);
-							obj = obj_result;
+							PROTO.S2CPrepareEnterAdventureStage created = new PROTO.S2CPrepareEnterAdventureStage();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// The raw integer must match one of the listed values. Negative codes
 						// arrive as 32-bit signed varints and are listed at the top of the switch.
@@ -590,9 +590,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// wire encodings.
 				case 2: {
 						if ((object)obj == null) {
-							PROTO.S2CPrepareEnterAdventureStage obj_result = new PROTO.S2CPrepareEnterAdventureStage();
-							ProtoReader.NoteObject(obj_result, reader);
-							obj = obj_result;
+							PROTO.S2CPrepareEnterAdventureStage created = new PROTO.S2CPrepareEnterAdventureStage();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// list1 keeps the list the object already held so that, after reading, the
 						// code can tell whether a new list had to be created.
@@ -631,9 +631,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// existing User is passed in, so its fields are merged rather than replaced.
 				case 3: {
 						if ((object)obj == null) {
-							PROTO.S2CPrepareEnterAdventureStage obj_result = new PROTO.S2CPrepareEnterAdventureStage();
-							ProtoReader.NoteObject(obj_result, reader);
-							obj = obj_result;
+							PROTO.S2CPrepareEnterAdventureStage created = new PROTO.S2CPrepareEnterAdventureStage();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						PROTO.Common.CompactUser obj_User = obj.User, obj_User_new;
 						SubItemToken token;
@@ -654,9 +654,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// absent the property keeps whatever obj held before.
 				case 4: {
 						if ((object)obj == null) {
-							PROTO.S2CPrepareEnterAdventureStage obj_result = new PROTO.S2CPrepareEnterAdventureStage();
-							ProtoReader.NoteObject(obj_result, reader);
-							obj = obj_result;
+							PROTO.S2CPrepareEnterAdventureStage created = new PROTO.S2CPrepareEnterAdventureStage();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						var obj_ZoneId = reader.ReadInt32();
 						obj.ZoneId = obj_ZoneId;
@@ -666,9 +666,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// PrepareEnterStageResponse overload of Read.
 				case 5: {
 						if ((object)obj == null) {
-							PROTO.S2CPrepareEnterAdventureStage obj_result = new PROTO.S2CPrepareEnterAdventureStage();
-							ProtoReader.NoteObject(obj_result, reader);
-							obj = obj_result;
+							PROTO.S2CPrepareEnterAdventureStage created = new PROTO.S2CPrepareEnterAdventureStage();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						PROTO.Common.PrepareEnterStageResponse obj_Response = obj.Response, obj_Response_new;
 						SubItemToken token;
@@ -685,9 +685,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// obj must exist first.
 				default:
 					if ((object)obj == null) {
-						PROTO.S2CPrepareEnterAdventureStage obj_result = new PROTO.S2CPrepareEnterAdventureStage();
-						ProtoReader.NoteObject(obj_result, reader);
-						obj = obj_result;
+						PROTO.S2CPrepareEnterAdventureStage created = new PROTO.S2CPrepareEnterAdventureStage();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -696,9 +696,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// Reached when the stream held no fields at all. Returning a fresh object here keeps the
 		// non-null return rule.
 		if ((object)obj == null) {
-			PROTO.S2CPrepareEnterAdventureStage obj_result = new PROTO.S2CPrepareEnterAdventureStage();
-			ProtoReader.NoteObject(obj_result, reader);
-			obj = obj_result;
+			PROTO.S2CPrepareEnterAdventureStage created = new PROTO.S2CPrepareEnterAdventureStage();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

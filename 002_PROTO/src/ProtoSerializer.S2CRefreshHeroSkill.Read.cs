@@ -15,10 +15,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        PROTO.S2CRefreshHeroSkill xnewRefValuex = new PROTO.S2CRefreshHeroSkill();
+                        PROTO.S2CRefreshHeroSkill created = new PROTO.S2CRefreshHeroSkill();
                         // The new instance is noted with the reader before any child is read.
-                        ProtoBuf.ProtoReader.NoteObject(xnewRefValuex, source);
-                        value = xnewRefValuex;
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     int num2 = source.ReadInt32();
                     if (System.Enum.IsDefined(typeof(PROTO.Enums.ResultCode), num2))
@@ -35,9 +35,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (value == null)
                     {
-                        PROTO.S2CRefreshHeroSkill xnewRefValuex2 = new PROTO.S2CRefreshHeroSkill();
-                        ProtoBuf.ProtoReader.NoteObject(xnewRefValuex2, source);
-                        value = xnewRefValuex2;
+                        PROTO.S2CRefreshHeroSkill created = new PROTO.S2CRefreshHeroSkill();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     System.Collections.Generic.List<int> xalarmListx = value.AlarmList;
                     System.Collections.Generic.List<int> list;
@@ -77,9 +77,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        PROTO.S2CRefreshHeroSkill xnewRefValuex3 = new PROTO.S2CRefreshHeroSkill();
-                        ProtoBuf.ProtoReader.NoteObject(xnewRefValuex3, source);
-                        value = xnewRefValuex3;
+                        PROTO.S2CRefreshHeroSkill created = new PROTO.S2CRefreshHeroSkill();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     PROTO.Common.Hero xheroValuex = value.Hero;
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -98,9 +98,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        PROTO.S2CRefreshHeroSkill xnewRefValuex4 = new PROTO.S2CRefreshHeroSkill();
-                        ProtoBuf.ProtoReader.NoteObject(xnewRefValuex4, source);
-                        value = xnewRefValuex4;
+                        PROTO.S2CRefreshHeroSkill created = new PROTO.S2CRefreshHeroSkill();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     PROTO.Common.CompactUser xuserValuex = value.User;
                     ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -116,9 +116,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
             if (value == null)
             {
-                PROTO.S2CRefreshHeroSkill xnewRefValuex5 = new PROTO.S2CRefreshHeroSkill();
-                ProtoBuf.ProtoReader.NoteObject(xnewRefValuex5, source);
-                value = xnewRefValuex5;
+                PROTO.S2CRefreshHeroSkill created = new PROTO.S2CRefreshHeroSkill();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             // Unknown fields are kept as extension data, which needs an instance to hold them.
             source.AppendExtensionData(value);
@@ -126,9 +126,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // An empty message still yields an instance, so null is never returned.
         if (value == null)
         {
-            PROTO.S2CRefreshHeroSkill xnewRefValuex6 = new PROTO.S2CRefreshHeroSkill();
-            ProtoBuf.ProtoReader.NoteObject(xnewRefValuex6, source);
-            value = xnewRefValuex6;
+            PROTO.S2CRefreshHeroSkill created = new PROTO.S2CRefreshHeroSkill();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

@@ -21,9 +21,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // reading the field, which keeps the reader's object tracking consistent with
                     // the instance that gets returned.
                     if (obj == null) {
-                        global::PROTO.S2CResetDailyQuest tmp = new global::PROTO.S2CResetDailyQuest();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        global::PROTO.S2CResetDailyQuest created = new global::PROTO.S2CResetDailyQuest();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     num = source.ReadInt32();
                     bool known =
@@ -97,9 +97,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 case 2: {
                     if (obj == null) {
-                        global::PROTO.S2CResetDailyQuest tmp2 = new global::PROTO.S2CResetDailyQuest();
-                        ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        global::PROTO.S2CResetDailyQuest created = new global::PROTO.S2CResetDailyQuest();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     List<int> value = obj.AlarmList;
                     List<int> list = value;
@@ -136,9 +136,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 case 3: {
                     if (obj == null) {
-                        global::PROTO.S2CResetDailyQuest tmp3 = new global::PROTO.S2CResetDailyQuest();
-                        ProtoReader.NoteObject(tmp3, source);
-                        obj = tmp3;
+                        global::PROTO.S2CResetDailyQuest created = new global::PROTO.S2CResetDailyQuest();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     global::PROTO.Common.CompactUser value2 = obj.User;
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
@@ -156,9 +156,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 case 4: {
                     if (obj == null) {
-                        global::PROTO.S2CResetDailyQuest tmp4 = new global::PROTO.S2CResetDailyQuest();
-                        ProtoReader.NoteObject(tmp4, source);
-                        obj = tmp4;
+                        global::PROTO.S2CResetDailyQuest created = new global::PROTO.S2CResetDailyQuest();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     global::PROTO.Common.QuestInfo value3 = obj.DailyQuest;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
@@ -174,9 +174,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 default:
                     if (obj == null) {
-                        global::PROTO.S2CResetDailyQuest tmp5 = new global::PROTO.S2CResetDailyQuest();
-                        ProtoReader.NoteObject(tmp5, source);
-                        obj = tmp5;
+                        global::PROTO.S2CResetDailyQuest created = new global::PROTO.S2CResetDailyQuest();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Fields this reader does not know are kept on obj as extension data rather
                     // than dropped, so they are not lost.
@@ -185,9 +185,9 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         if (obj == null) {
-            global::PROTO.S2CResetDailyQuest tmp6 = new global::PROTO.S2CResetDailyQuest();
-            ProtoReader.NoteObject(tmp6, source);
-            return tmp6;
+            global::PROTO.S2CResetDailyQuest created = new global::PROTO.S2CResetDailyQuest();
+            ProtoReader.NoteObject(created, source);
+            return created;
         }
         return obj;
     }

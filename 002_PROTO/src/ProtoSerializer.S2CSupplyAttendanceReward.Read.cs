@@ -31,9 +31,9 @@ public sealed partial class ProtoSerializer : TypeModel
                         // protobuf-net's reference tracking sees the object.
                         if (instance == null)
                         {
-                            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                            ProtoReader.NoteObject(args, reader);
-                            instance = args;
+                            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         int rawCode;
                         PROTO.Enums.ResultCode code;
@@ -1684,9 +1684,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                            ProtoReader.NoteObject(args, reader);
-                            instance = args;
+                            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // Items are appended to any list the instance already holds. Repeated or
                         // merged input therefore accumulates entries rather than replacing them.
@@ -1734,9 +1734,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                            ProtoReader.NoteObject(args, reader);
-                            instance = args;
+                            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // The existing nested user, which may be null, is passed down so that a
                         // repeated field 3 merges into it rather than replacing it.
@@ -1761,9 +1761,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                            ProtoReader.NoteObject(args, reader);
-                            instance = args;
+                            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         PROTO.Common.AttendanceInfo attendanceData = instance.AttendanceData;
                         SubItemToken subItemToken3 = ProtoReader.StartSubItem(reader);
@@ -1782,9 +1782,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                            ProtoReader.NoteObject(args, reader);
-                            instance = args;
+                            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // Each element of field 5 is a length-delimited sub-message. Every hero is
                         // read into a new object because default(Hero) is passed, so nothing from
@@ -1815,9 +1815,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                            ProtoReader.NoteObject(args, reader);
-                            instance = args;
+                            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // The items in field 6 and the equipment in field 7 have the same element
                         // type. Their own field numbers keep them apart.
@@ -1844,9 +1844,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                            ProtoReader.NoteObject(args, reader);
-                            instance = args;
+                            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         List<PROTO.Common.Item> equipmentList = instance.EquipmentList ?? new List<PROTO.Common.Item>();
                         int fieldNumber4 = reader.FieldNumber;
@@ -1871,9 +1871,9 @@ public sealed partial class ProtoSerializer : TypeModel
             // needed so the unknown field has somewhere to go.
             if (instance == null)
             {
-                PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-                ProtoReader.NoteObject(args, reader);
-                instance = args;
+                PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+                ProtoReader.NoteObject(created, reader);
+                instance = created;
             }
             // The unknown field's bytes are stored on the instance as extension data rather than
             // skipped, which keeps them available.
@@ -1883,9 +1883,9 @@ public sealed partial class ProtoSerializer : TypeModel
         // rather than null.
         if (instance == null)
         {
-            PROTO.S2CSupplyAttendanceReward args = new PROTO.S2CSupplyAttendanceReward();
-            ProtoReader.NoteObject(args, reader);
-            instance = args;
+            PROTO.S2CSupplyAttendanceReward created = new PROTO.S2CSupplyAttendanceReward();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }

@@ -37,8 +37,8 @@ namespace PROTO
           // in protobuf-net can resolve it.
           if (instance == null)
           {
-            PROTO.S2CEquipItem __value2 = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(__value2, source);
-            instance = __value2;
+            PROTO.S2CEquipItem created = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           // Any field-1 value that is not listed below makes ThrowEnumException raise an
           // exception, and the whole read fails. A ResultCode value added to the enum must also
@@ -1673,8 +1673,8 @@ namespace PROTO
         {
           if (instance == null)
           {
-            PROTO.S2CEquipItem __value3 = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(__value3, source);
-            instance = __value3;
+            PROTO.S2CEquipItem created = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           // The alarm numbers can arrive in two wire forms. A packed form is one length-delimited
           // block of varints. A plain form is repeated varint fields with the same number. Both
@@ -1726,8 +1726,8 @@ namespace PROTO
         {
           if (instance == null)
           {
-            PROTO.S2CEquipItem __value4 = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(__value4, source);
-            instance = __value4;
+            PROTO.S2CEquipItem created = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           // The current ResultItem, possibly null, is passed down so the nested message merges
           // into it instead of replacing it. A repeated field 3 therefore accumulates into one
@@ -1753,8 +1753,8 @@ namespace PROTO
         {
           if (instance == null)
           {
-            PROTO.S2CEquipItem __value7 = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(__value7, source);
-            instance = __value7;
+            PROTO.S2CEquipItem created = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           // The removed equipment identifier is a 64-bit varint. A repeated field 4 overwrites the
           // value, so the last one wins. If field 4 is absent, the property is left unchanged.
@@ -1769,8 +1769,8 @@ namespace PROTO
         {
           if (instance == null)
           {
-            PROTO.S2CEquipItem __value9 = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(__value9, source);
-            instance = __value9;
+            PROTO.S2CEquipItem created = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData(instance);
         }
@@ -1781,8 +1781,8 @@ namespace PROTO
       // and one is made here so the method never returns null.
       if (instance == null)
       {
-        PROTO.S2CEquipItem __value10 = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(__value10, source);
-        instance = __value10;
+        PROTO.S2CEquipItem created = new PROTO.S2CEquipItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
