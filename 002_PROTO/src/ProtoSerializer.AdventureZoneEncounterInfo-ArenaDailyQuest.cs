@@ -415,11 +415,11 @@ public sealed partial class ProtoSerializer : TypeModel
 					AdventureZonePatternInfo adventureZonePatternInfo9 = (instance = new AdventureZonePatternInfo());
 					ProtoReader.NoteObject(adventureZonePatternInfo9, source);
 				}
-				List<AdventureZoneStageInfo> list3 = instance.StageList;
-				List<AdventureZoneStageInfo> list4 = list3;
-				if (list3 == null)
+				List<AdventureZoneStageInfo> stageList = instance.StageList;
+				List<AdventureZoneStageInfo> list4 = stageList;
+				if (stageList == null)
 				{
-					list3 = new List<AdventureZoneStageInfo>();
+					stageList = new List<AdventureZoneStageInfo>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
@@ -427,10 +427,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
 					AdventureZoneStageInfo item2 = Read((AdventureZoneStageInfo)null, source);
 					ProtoReader.EndSubItem(token2, source);
-					list3.Add(item2);
+					stageList.Add(item2);
 				}
 				while (source.TryReadFieldHeader(fieldNumber2));
-				list4 = ((list4 != list3) ? list3 : null);
+				list4 = ((list4 != stageList) ? stageList : null);
 				if (list4 != null)
 				{
 					instance.StageList = list4;

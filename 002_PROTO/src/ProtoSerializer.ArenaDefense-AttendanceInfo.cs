@@ -16,21 +16,21 @@ public sealed partial class ProtoSerializer : TypeModel
 
             // Field numbers 1 to 6 here must match the numbers handled by the Read overload below
             // and by the peer; renumbering breaks old payloads.
-            long num = obj.ArenaMatchId;
+            long arenaMatchId = obj.ArenaMatchId;
 
             // Zero is skipped, so a reader sees zero and "absent" as the same value.
-            if(num != default(long))
+            if(arenaMatchId != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(arenaMatchId, writer);
             }
 
-            int num2 = obj.Battle;
+            int battle = obj.Battle;
 
-            if(num2 != default(int))
+            if(battle != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(battle, writer);
             }
 
             PROTO.Common.ArenaRanker propertyValue = obj.Ranker;
@@ -46,28 +46,28 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-            int num3 = obj.Score;
+            int score = obj.Score;
 
-            if(num3 != default(int))
+            if(score != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(score, writer);
             }
 
-            int num4 = obj.Honor;
+            int honor = obj.Honor;
 
-            if(num4 != default(int))
+            if(honor != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(honor, writer);
             }
 
-            int num5 = obj.ReturnMatchBattle;
+            int returnMatchBattle = obj.ReturnMatchBattle;
 
-            if(num5 != default(int))
+            if(returnMatchBattle != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(returnMatchBattle, writer);
             }
 
             // Writes back fields this build did not recognise, which were kept on the object when
@@ -172,9 +172,9 @@ public sealed partial class ProtoSerializer : TypeModel
                             // The existing Ranker is passed in, so a repeated field 3 merges into
                             // the same object instead of replacing it, following protobuf merge
                             // rules.
-                            PROTO.Common.ArenaRanker x2 = obj.Ranker;
+                            PROTO.Common.ArenaRanker ranker = obj.Ranker;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            PROTO.Common.ArenaRanker x = ProtoSerializer.Read(x2, reader);
+                            PROTO.Common.ArenaRanker x = ProtoSerializer.Read(ranker, reader);
 
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
@@ -238,28 +238,28 @@ public sealed partial class ProtoSerializer : TypeModel
                 ThrowUnexpectedSubtype(typeof(PROTO.Common.ArenaMatch), obj.GetType());
             }
 
-            long num = obj.ArenaMatchId;
+            long arenaMatchId = obj.ArenaMatchId;
 
-            if(num != default(long))
+            if(arenaMatchId != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(arenaMatchId, writer);
             }
 
-            int num2 = obj.Difficult;
+            int difficult = obj.Difficult;
 
-            if(num2 != default(int))
+            if(difficult != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(difficult, writer);
             }
 
-            int num3 = obj.Battle;
+            int battle = obj.Battle;
 
-            if(num3 != default(int))
+            if(battle != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(battle, writer);
             }
 
             PROTO.Common.ArenaRanker propertyValue = obj.Ranker;
@@ -275,12 +275,12 @@ public sealed partial class ProtoSerializer : TypeModel
             }
 
             // Skipped when zero, so zero and "not set" can't be told apart after a round trip.
-            int num4 = obj.DummyUserId;
+            int dummyUserId = obj.DummyUserId;
 
-            if(num4 != default(int))
+            if(dummyUserId != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(dummyUserId, writer);
             }
 
             // Each reward is written as its own field 6 entry, with no packed array; an empty or
@@ -423,9 +423,9 @@ public sealed partial class ProtoSerializer : TypeModel
                                     obj = created;
                                 }
 
-                                PROTO.Common.ArenaRanker x9 = obj.Ranker;
+                                PROTO.Common.ArenaRanker ranker = obj.Ranker;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                PROTO.Common.ArenaRanker x8 = ProtoSerializer.Read(x9, reader);
+                                PROTO.Common.ArenaRanker x8 = ProtoSerializer.Read(ranker, reader);
 
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
@@ -513,15 +513,15 @@ public sealed partial class ProtoSerializer : TypeModel
 
             // Rank and Score are written even when zero, unlike the optional fields in this class,
             // so readers always see them on the wire.
-            long num = obj.Rank;
+            long rank = obj.Rank;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(rank, writer);
 
-            int num2 = obj.Score;
+            int score = obj.Score;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(score, writer);
 
             PROTO.Common.HeroDeck propertyValue2 = obj.HeroDeck;
 
@@ -667,21 +667,21 @@ public sealed partial class ProtoSerializer : TypeModel
 
             // All three fields are always written, zero included, so each rival costs at least one
             // header byte and one value byte per field.
-            int num = obj.RivalId;
+            int rivalId = obj.RivalId;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(rivalId, writer);
 
-            int num2 = obj.RivalLevel;
+            int rivalLevel = obj.RivalLevel;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(rivalLevel, writer);
 
-            long num3 = obj.WinTime;
+            long winTime = obj.WinTime;
 
             // WinTime goes out as a 64-bit varint; a negative value takes the full 10 bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(winTime, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -772,15 +772,15 @@ public sealed partial class ProtoSerializer : TypeModel
 
             // Rank and Score are written unconditionally; only Stats is optional and is left out
             // when null.
-            long num = obj.Rank;
+            long rank = obj.Rank;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(rank, writer);
 
-            int num2 = obj.Score;
+            int score = obj.Score;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(score, writer);
 
             PROTO.Common.ArenaStats propertyValue = obj.Stats;
 
@@ -894,25 +894,25 @@ public sealed partial class ProtoSerializer : TypeModel
             }
 
             // Every counter is written even when zero, so the four fields are always present.
-            int num = obj.WinCount;
+            int winCount = obj.WinCount;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(winCount, writer);
 
-            int num2 = obj.LoseCount;
+            int loseCount = obj.LoseCount;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(loseCount, writer);
 
-            int num3 = obj.DefenseWinCount;
+            int defenseWinCount = obj.DefenseWinCount;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(defenseWinCount, writer);
 
-            int num4 = obj.DefenseLoseCount;
+            int defenseLoseCount = obj.DefenseLoseCount;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(defenseLoseCount, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -1019,46 +1019,46 @@ public sealed partial class ProtoSerializer : TypeModel
 
             // AttendanceId and AttendanceDataId are always written; the remaining fields are
             // skipped at their defaults.
-            long num = obj.AttendanceId;
+            long attendanceId = obj.AttendanceId;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(attendanceId, writer);
 
-            int num2 = obj.AttendanceDataId;
+            int attendanceDataId = obj.AttendanceDataId;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(attendanceDataId, writer);
 
-            long num3 = obj.AttendanceStartDate;
+            long attendanceStartDate = obj.AttendanceStartDate;
 
-            if(num3 != default(long))
+            if(attendanceStartDate != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(attendanceStartDate, writer);
             }
 
-            long num4 = obj.AttendanceLastCheckDate;
+            long attendanceLastCheckDate = obj.AttendanceLastCheckDate;
 
-            if(num4 != default(long))
+            if(attendanceLastCheckDate != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(attendanceLastCheckDate, writer);
             }
 
-            int num5 = obj.AttendanceCount;
+            int attendanceCount = obj.AttendanceCount;
 
-            if(num5 != default(int))
+            if(attendanceCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(attendanceCount, writer);
             }
 
-            int num6 = obj.AttendanceSupplyCount;
+            int attendanceSupplyCount = obj.AttendanceSupplyCount;
 
-            if(num6 != default(int))
+            if(attendanceSupplyCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(attendanceSupplyCount, writer);
             }
 
             PROTO.Common.AttendanceInfo.RewardState enum2 = obj.AttendanceRewardState;

@@ -26,7 +26,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(obj.GetType() != typeof(global::PROTO.AuthS2CError)) ThrowUnexpectedSubtype(typeof(global::PROTO.AuthS2CError), obj.GetType());
         // The code is read into a local once, so the switch and the default branch work on the
         // same value.
-        global::PROTO.Enums.ResultCode val = obj.Code;
+        global::PROTO.Enums.ResultCode code = obj.Code;
         // Field 1 is always written, even for UNKNOWN (0). The tag byte is (1 << 3) | 0 = 0x08.
         // This header is written before the switch, so if the default branch throws, the header is
         // already in dest. A caller that catches that exception must discard dest and not send it.
@@ -35,7 +35,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // wire value is pinned here. Renumbering the enum in code does not change the bytes sent
         // unless the matching case is also edited. Any value without a case goes to the default
         // branch.
-        PROTO.Enums.ResultCode i0 = val; switch(i0) 
+        PROTO.Enums.ResultCode i0 = code; switch(i0) 
 		{
 			// Zero is written explicitly, so the field is present on the wire even when it carries
 			// the default value. Example: 08 00.
@@ -1700,16 +1700,16 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		// The message is optional. When it is null, field 2 is left out entirely, and a reader
 		// sees only the code.
-		string s = obj.Msg;
+		string msg = obj.Msg;
 		// Only null skips the field. An empty string is still written, as the tag 0x12 followed by
 		// length 00, so the peer can tell an empty message from a missing one.
-		if (s != null)
+		if (msg != null)
 		{
 			// Field 2 uses the length-delimited wire type. The tag byte is (2 << 3) | 2 = 0x12.
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			// The string is written as UTF-8 with a varint length prefix. Example: "ab" becomes 12
 			// 02 61 62.
-			ProtoWriter.WriteString(s, dest);
+			ProtoWriter.WriteString(msg, dest);
 		}
         // Extension data is appended last, after both known fields, so unknown fields kept on the
         // object are written back after the ones this writer knows. This is the final step, and

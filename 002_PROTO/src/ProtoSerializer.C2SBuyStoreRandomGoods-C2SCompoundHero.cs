@@ -12,17 +12,17 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // The exact-type check makes a subclass throw rather than be written with only the fields
         // of this type.
         if (obj.GetType() != typeof(PROTO.C2SBuyStoreRandomGoods)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SBuyStoreRandomGoods), obj.GetType());
-        int num0 = obj.StoreId;
+        int storeId = obj.StoreId;
         // Fields 1 to 3 are written even when zero, so a zero is sent explicitly here. Example:
         // StoreId 300 encodes as header 08 followed by the varint AC 02.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
-        int num1 = obj.Order;
+        global::ProtoBuf.ProtoWriter.WriteInt32(storeId, writer);
+        int order = obj.Order;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
-        int num2 = obj.GoodsId;
+        global::ProtoBuf.ProtoWriter.WriteInt32(order, writer);
+        int goodsId = obj.GoodsId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
         // Unknown fields captured by the read path's default case are re-emitted after the known
         // fields. A message read and written again therefore keeps fields this side does not
         // model.
@@ -73,19 +73,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(PROTO.C2SBuyStoreSocialGoods obj, global::ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO.C2SBuyStoreSocialGoods)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SBuyStoreSocialGoods), obj.GetType());
-        long num0 = obj.SocialOwnerId;
+        long socialOwnerId = obj.SocialOwnerId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
         // WriteInt64 does not zigzag-encode, so a negative id takes a full 10-byte varint.
-        global::ProtoBuf.ProtoWriter.WriteInt64(num0, writer);
-        long num1 = obj.SocialStoreId;
+        global::ProtoBuf.ProtoWriter.WriteInt64(socialOwnerId, writer);
+        long socialStoreId = obj.SocialStoreId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
-        int num2 = obj.Order;
+        global::ProtoBuf.ProtoWriter.WriteInt64(socialStoreId, writer);
+        int order = obj.Order;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
-        int num3 = obj.GoodsId;
+        global::ProtoBuf.ProtoWriter.WriteInt32(order, writer);
+        int goodsId = obj.GoodsId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -126,16 +126,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(PROTO.C2SBuyStoreStaticGoods obj, global::ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO.C2SBuyStoreStaticGoods)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SBuyStoreStaticGoods), obj.GetType());
-        int num0 = obj.GoodsId;
+        int goodsId = obj.GoodsId;
         // GoodsId is always written, while FailTest below is conditional.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
-        int num1 = obj.FailTest;
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+        int failTest = obj.FailTest;
         // FailTest is sent only when nonzero. Zero and absent look the same on the wire, and the
         // reader then leaves the field at whatever the object already held.
-        if (num1 != 0) {
+        if (failTest != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(failTest, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -165,9 +165,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(PROTO.C2SCancelToRequestFriend obj, global::ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO.C2SCancelToRequestFriend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SCancelToRequestFriend), obj.GetType());
-        long num0 = obj.UserId;
+        long userId = obj.UserId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -209,17 +209,17 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(PROTO.C2SChannelInfo obj, global::ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO.C2SChannelInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SChannelInfo), obj.GetType());
-        int num0 = obj.ChannelNo;
+        int channelNo = obj.ChannelNo;
         // ChannelNo is omitted when zero, so a reader cannot tell 0 from a missing field.
-        if (num0 != 0) {
+        if (channelNo != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(channelNo, writer);
         }
-        bool num1 = obj.IsWhisper;
+        bool isWhisper = obj.IsWhisper;
         // IsWhisper is written only when true, and false is carried by its absence.
-        if (num1) {
+        if (isWhisper) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(num1, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isWhisper, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -435,9 +435,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(PROTO.C2SCompleteTutorial2 obj, global::ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO.C2SCompleteTutorial2)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SCompleteTutorial2), obj.GetType());
         // TutorialId is always written, so a zero id still produces the bytes 08 00.
-        int num0 = obj.TutorialId;
+        int tutorialId = obj.TutorialId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(tutorialId, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -460,15 +460,15 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(PROTO.C2SCompoundHero obj, global::ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO.C2SCompoundHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SCompoundHero), obj.GetType());
-        int num0 = obj.CompondHeroId;
+        int compondHeroId = obj.CompondHeroId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
-        List<long> list1 = obj.HeroIdList;
-        if (list1 != null) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(compondHeroId, writer);
+        List<long> heroIdList = obj.HeroIdList;
+        if (heroIdList != null) {
             // Entries are written unpacked, one header per element, so [5, 7] becomes 10 05 10 07.
             // A null or empty list writes nothing, and the reader then leaves HeroIdList at
             // whatever the object already held.
-            foreach (long num1 in list1) {
+            foreach (long num1 in heroIdList) {
                 // Field 2 with varint wire type gives the header byte 0x10, i.e. (2 << 3) | 0.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num1, writer);

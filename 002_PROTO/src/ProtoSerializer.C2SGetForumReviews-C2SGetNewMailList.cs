@@ -17,9 +17,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // All three fields are written every time, even when zero. A request with HeroDataId 0,
         // Sort CreatedAt and Page 0 still costs six bytes, three headers and three one-byte
         // varints.
-        int num = obj.HeroDataId;
+        int heroDataId = obj.HeroDataId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(heroDataId, dest);
         PROTO.C2SGetForumReviews.SortType sort = obj.Sort;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         PROTO.C2SGetForumReviews.SortType sortType = sort;
@@ -42,9 +42,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Page is a signed varint. A negative page such as -1 takes ten bytes on the wire, while 0
         // to 127 takes one.
-        int num2 = obj.Page;
+        int page = obj.Page;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(page, dest);
         // Unknown fields kept from an earlier Read go out last, after the known fields, so a
         // message passes through without loss.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -212,9 +212,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SGetForumSummary), obj.GetType());
         }
-        int num = obj.HeroDataId;
+        int heroDataId = obj.HeroDataId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(heroDataId, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 

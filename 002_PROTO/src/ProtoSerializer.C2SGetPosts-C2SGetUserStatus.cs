@@ -18,9 +18,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		// Id is always written, even when zero. A reader therefore always sees field 1 from this
 		// writer. Compare C2SGetUserInfo, which skips a zero id.
-		long num = obj.Id;
+		long id = obj.Id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num, writer);
+		ProtoWriter.WriteInt64(id, writer);
 		// Unknown fields kept from an earlier Read are written back after the known fields, so a
 		// message round-trips without losing data this build does not understand.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -217,9 +217,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(global::PROTO.C2SGetStageHeroStatistics), obj.GetType());
 		}
 		// StageId is always written, including 0.
-		int num = obj.StageId;
+		int stageId = obj.StageId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(stageId, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
@@ -300,13 +300,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(global::PROTO.C2SGetStoreRandomGoodsList), obj.GetType());
 		}
-		int num = obj.StoreId;
+		int storeId = obj.StoreId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(storeId, writer);
 		// ManualReset is always written, so false is sent explicitly as 0 rather than left out.
-		bool flag = obj.ManualReset;
+		bool manualReset = obj.ManualReset;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(flag, writer);
+		ProtoWriter.WriteBoolean(manualReset, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
@@ -368,15 +368,15 @@ public sealed partial class ProtoSerializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(global::PROTO.C2SGetStoreSocialGoodsList), obj.GetType());
 		}
 		// All three fields are always written, zeros and false included, in field order 1, 2, 3.
-		long num = obj.SocialOwnerId;
+		long socialOwnerId = obj.SocialOwnerId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num, writer);
-		long num2 = obj.SocialStoreId;
+		ProtoWriter.WriteInt64(socialOwnerId, writer);
+		long socialStoreId = obj.SocialStoreId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(num2, writer);
-		bool flag = obj.ManualReset;
+		ProtoWriter.WriteInt64(socialStoreId, writer);
+		bool manualReset = obj.ManualReset;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(flag, writer);
+		ProtoWriter.WriteBoolean(manualReset, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
@@ -517,11 +517,11 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// Items are appended to any list the object already holds. Repeated field-1 runs
 				// therefore accumulate, and duplicates are kept rather than replaced.
-				List<int> list2 = obj.StoreIdList;
-				List<int> list = list2;
-				if (list2 == null)
+				List<int> storeIdList = obj.StoreIdList;
+				List<int> list = storeIdList;
+				if (storeIdList == null)
 				{
-					list2 = new List<int>();
+					storeIdList = new List<int>();
 				}
 				// Both encodings are accepted: unpacked varints, each with its own header, and the
 				// packed form, one length-delimited block of varints.
@@ -532,7 +532,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// same field number in one pass.
 					do
 					{
-						list2.Add(reader.ReadInt32());
+						storeIdList.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 				}
@@ -542,13 +542,13 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list2.Add(reader.ReadInt32());
+						storeIdList.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
 				}
 				// The property is set only when a new list was created here. An existing list was
 				// filled in place and needs no reassignment.
-				list = ((list == list2) ? null : list2);
+				list = ((list == storeIdList) ? null : storeIdList);
 				if (list != null)
 				{
 					obj.StoreIdList = list;

@@ -16,11 +16,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			 
 			{
-				System.Int64 __value = obj.UserId;
+				System.Int64 userId = obj.UserId;
 				// field UserId
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// A negative id is sign-extended to ten bytes; 1 takes one byte.
-				ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
 			}
 			 
 			// append extension data
@@ -82,14 +82,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			 
 			{
-				System.String __value = obj.Account;
+				System.String account = obj.Account;
 				// A null Account writes nothing, and reading then leaves Account unchanged.
-				if(__value == null) {}
+				if(account == null) {}
 				else
 				{
 					// field Account
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-					ProtoBuf.ProtoWriter.WriteString(__value, writer);
+					ProtoBuf.ProtoWriter.WriteString(account, writer);
 				}
 			}
 			 
@@ -148,11 +148,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			 
 			{
-				System.Int32 __value = obj.DailyQuestId;
+				System.Int32 dailyQuestId = obj.DailyQuestId;
 				// field DailyQuestId
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// A negative DailyQuestId costs ten bytes; values 0 to 127 cost one.
-				ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(dailyQuestId, writer);
 			}
 			 
 			// append extension data
@@ -284,14 +284,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Collections.Generic.List<System.String> __value2 = obj.LogList;
-				System.Collections.Generic.List<System.String> __value3 = __value2;
-				if(__value2 == null
-					) __value2 = new System.Collections.Generic.List<System.String>();
+				System.Collections.Generic.List<System.String> logList = obj.LogList;
+				System.Collections.Generic.List<System.String> __value3 = logList;
+				if(logList == null
+					) logList = new System.Collections.Generic.List<System.String>();
 				int num = reader.FieldNumber;
 				do
 				{
-					__value2.Add(reader.ReadString());
+					logList.Add(reader.ReadString());
 				}
 				// Only headers carrying this same field number are consumed, so one run of
 				// repeated entries is read in a single pass. A later run of the same field goes
@@ -300,7 +300,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 ;
 				// If the existing LogList was filled in place it is left as is. Only a freshly
 				// created list is stored on obj.
-				__value3 = (object)(__value3) == (object)(__value2) ? null : __value2;
+				__value3 = (object)(__value3) == (object)(logList) ? null : logList;
 				if(__value3 != null)
 				{
 					obj.LogList = __value3;
@@ -474,14 +474,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Collections.Generic.List<System.Int64> __value2 = obj.EquipmentIdList;
-				System.Collections.Generic.List<System.Int64> __value3 = __value2;
-				if(__value2 == null
-					) __value2 = new System.Collections.Generic.List<System.Int64>();
+				System.Collections.Generic.List<System.Int64> equipmentIdList = obj.EquipmentIdList;
+				System.Collections.Generic.List<System.Int64> __value3 = equipmentIdList;
+				if(equipmentIdList == null
+					) equipmentIdList = new System.Collections.Generic.List<System.Int64>();
 				if(reader.WireType != ProtoBuf.WireType.String) {
 				int num = reader.FieldNumber;
 				do {
-					__value2.Add(reader.ReadInt64());
+					equipmentIdList.Add(reader.ReadInt64());
 				}
 				while(reader.TryReadFieldHeader(num) )
 ;
@@ -494,14 +494,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(reader);
 					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
-						__value2.Add(reader.ReadInt64());
+						equipmentIdList.Add(reader.ReadInt64());
 					}
 					ProtoBuf.ProtoReader.EndSubItem(tok, reader);
 				};
 				// If obj already had a list, ids were added to it in place and nothing needs
 				// setting. Only a list created above is assigned, so incoming ids append to
 				// existing ones rather than replace them.
-				__value3 = (object)(__value3) == (object)(__value2) ? null : __value2;
+				__value3 = (object)(__value3) == (object)(equipmentIdList) ? null : equipmentIdList;
 				if(__value3 != null)
 				{
 					obj.EquipmentIdList = __value3;
@@ -536,10 +536,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			 
 			{
-				System.Int32 __value = obj.PortraitId;
+				System.Int32 portraitId = obj.PortraitId;
 				// field PortraitId
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(portraitId, writer);
 			}
 			 
 			// append extension data
@@ -735,10 +735,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			 
 			{
 				// Written as field 1 even when 0; negative ids take ten bytes.
-				System.Int64 __value = obj.AttendanceId;
+				System.Int64 attendanceId = obj.AttendanceId;
 				// field AttendanceId
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(attendanceId, writer);
 			}
 			 
 			// append extension data
@@ -825,16 +825,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Collections.Generic.List<System.Int32> __value2 = obj.AchievementIdList;
-				System.Collections.Generic.List<System.Int32> __value3 = __value2;
-				if(__value2 == null
-					) __value2 = new System.Collections.Generic.List<System.Int32>();
+				System.Collections.Generic.List<System.Int32> achievementIdList = obj.AchievementIdList;
+				System.Collections.Generic.List<System.Int32> __value3 = achievementIdList;
+				if(achievementIdList == null
+					) achievementIdList = new System.Collections.Generic.List<System.Int32>();
 				// Accepts both packed and one-header-per-entry input, even though Write only emits
 				// the latter.
 				if(reader.WireType != ProtoBuf.WireType.String) {
 				int num = reader.FieldNumber;
 				do {
-					__value2.Add(reader.ReadInt32());
+					achievementIdList.Add(reader.ReadInt32());
 				}
 				while(reader.TryReadFieldHeader(num) )
 ;
@@ -844,13 +844,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(reader);
 					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
-						__value2.Add(reader.ReadInt32());
+						achievementIdList.Add(reader.ReadInt32());
 					}
 					ProtoBuf.ProtoReader.EndSubItem(tok, reader);
 				};
 				// As in C2SSellEquipment: an existing list is appended to, and only a new list is
 				// assigned.
-				__value3 = (object)(__value3) == (object)(__value2) ? null : __value2;
+				__value3 = (object)(__value3) == (object)(achievementIdList) ? null : achievementIdList;
 				if(__value3 != null)
 				{
 					obj.AchievementIdList = __value3;
@@ -918,16 +918,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Collections.Generic.List<System.Int32> __value2 = obj.RewardPoints;
-				System.Collections.Generic.List<System.Int32> __value3 = __value2;
-				if(__value2 == null
-					) __value2 = new System.Collections.Generic.List<System.Int32>();
+				System.Collections.Generic.List<System.Int32> rewardPoints = obj.RewardPoints;
+				System.Collections.Generic.List<System.Int32> __value3 = rewardPoints;
+				if(rewardPoints == null
+					) rewardPoints = new System.Collections.Generic.List<System.Int32>();
 				// Packed and unpacked forms are both accepted here, as for the other integer
 				// lists.
 				if(reader.WireType != ProtoBuf.WireType.String) {
 				int num = reader.FieldNumber;
 				do {
-					__value2.Add(reader.ReadInt32());
+					rewardPoints.Add(reader.ReadInt32());
 				}
 				while(reader.TryReadFieldHeader(num) )
 ;
@@ -937,13 +937,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(reader);
 					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
-						__value2.Add(reader.ReadInt32());
+						rewardPoints.Add(reader.ReadInt32());
 					}
 					ProtoBuf.ProtoReader.EndSubItem(tok, reader);
 				};
 				// An existing RewardPoints list keeps its old entries and gains the new ones. A
 				// new list is assigned only when obj had none.
-				__value3 = (object)(__value3) == (object)(__value2) ? null : __value2;
+				__value3 = (object)(__value3) == (object)(rewardPoints) ? null : rewardPoints;
 				if(__value3 != null)
 				{
 					obj.RewardPoints = __value3;
@@ -976,10 +976,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			 
 			{
 				// AttendanceId is always written, 0 included, as field 1 with header byte 0x08.
-				System.Int64 __value = obj.AttendanceId;
+				System.Int64 attendanceId = obj.AttendanceId;
 				// field AttendanceId
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(attendanceId, writer);
 			}
 			 
 			// append extension data

@@ -14,16 +14,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// The exact type must match. A subclass is rejected, because its extra members would have
 		// no field numbers here and would be lost silently.
 		if(!(obj.GetType() == typeof(PROTO.Common.EternityTowerRankerDeck))) ThrowUnexpectedSubtype(typeof(PROTO.Common.EternityTowerRankerDeck), obj.GetType());
-		var val1 = obj.UserId;
+		var userId = obj.UserId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val1, writer);
-		PROTO.Common.HeroDeck val2 = obj.HeroDeck;
-		if(val2 != null) {
+		ProtoWriter.WriteInt64(userId, writer);
+		PROTO.Common.HeroDeck heroDeck = obj.HeroDeck;
+		if(heroDeck != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			// StartSubItem and EndSubItem must stay paired around the nested Write. The token
 			// carries the position where the nested message's length prefix is completed.
-			var token1 = ProtoWriter.StartSubItem(val2, writer);
-			Write(val2, writer);
+			var token1 = ProtoWriter.StartSubItem(heroDeck, writer);
+			Write(heroDeck, writer);
 			ProtoWriter.EndSubItem(token1, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -49,9 +49,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if(obj == null) { var created = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(created, reader); obj = created; }
 					// The existing HeroDeck is passed in, so a repeated field 2 merges into the
 					// same deck instead of replacing it.
-					PROTO.Common.HeroDeck val2 = obj.HeroDeck;
+					PROTO.Common.HeroDeck heroDeck = obj.HeroDeck;
 					var token1 = ProtoReader.StartSubItem(reader);
-					var val3 = Read(val2, reader);
+					var val3 = Read(heroDeck, reader);
 					ProtoReader.EndSubItem(token1, reader);
 					PROTO.Common.HeroDeck val4 = val3;
 					// A null result leaves the current HeroDeck untouched, rather than clearing
@@ -79,30 +79,30 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// </summary>
 	static void Write(PROTO.Common.EternityTowerSeasonInfo obj, ProtoWriter writer) {
 		if(!(obj.GetType() == typeof(PROTO.Common.EternityTowerSeasonInfo))) ThrowUnexpectedSubtype(typeof(PROTO.Common.EternityTowerSeasonInfo), obj.GetType());
-		var val1 = obj.DeadHeroRank;
+		var deadHeroRank = obj.DeadHeroRank;
 		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val1, writer);
-		var val2 = obj.ClearDurationRank;
+		ProtoWriter.WriteInt64(deadHeroRank, writer);
+		var clearDurationRank = obj.ClearDurationRank;
 		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val2, writer);
-		var val3 = obj.FinishTimeRank;
+		ProtoWriter.WriteInt64(clearDurationRank, writer);
+		var finishTimeRank = obj.FinishTimeRank;
 		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val3, writer);
-		var val4 = obj.TowerDifficulty;
+		ProtoWriter.WriteInt64(finishTimeRank, writer);
+		var towerDifficulty = obj.TowerDifficulty;
 		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val4, writer);
-		var val5 = obj.TowerLevel;
+		ProtoWriter.WriteInt32(towerDifficulty, writer);
+		var towerLevel = obj.TowerLevel;
 		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val5, writer);
-		var val6 = obj.DeadHeroCount;
+		ProtoWriter.WriteInt32(towerLevel, writer);
+		var deadHeroCount = obj.DeadHeroCount;
 		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val6, writer);
-		var val7 = obj.ClearDuration;
+		ProtoWriter.WriteInt32(deadHeroCount, writer);
+		var clearDuration = obj.ClearDuration;
 		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val7, writer);
-		var val8 = obj.FinishTime;
+		ProtoWriter.WriteInt32(clearDuration, writer);
+		var finishTime = obj.FinishTime;
 		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val8, writer);
+		ProtoWriter.WriteInt64(finishTime, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
@@ -171,11 +171,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// </summary>
 	static void Write(PROTO.Common.FinishStageRequest obj, ProtoWriter writer) {
 		if(!(obj.GetType() == typeof(PROTO.Common.FinishStageRequest))) ThrowUnexpectedSubtype(typeof(PROTO.Common.FinishStageRequest), obj.GetType());
-		PROTO.Enums.FinishStageReason val1 = obj.Reason;
+		PROTO.Enums.FinishStageReason reason = obj.Reason;
 		// The field header is written before the switch. If the enum check throws, the writer is
 		// left with a header and no value, so the output must be discarded.
 		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		switch(val1) {
+		switch(reason) {
 			case FinishStageReason.FINISH_STAGE_REASON_CLEAR:
 				ProtoWriter.WriteInt32((int) FinishStageReason.FINISH_STAGE_REASON_CLEAR, writer);
 				break;
@@ -186,18 +186,18 @@ public sealed partial class ProtoSerializer : TypeModel {
 				ProtoWriter.WriteInt32((int) FinishStageReason.FINISH_STAGE_REASON_RETREAT, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val1);
+				ProtoWriter.ThrowEnumException(writer, reason);
 				break;
 		}
-		var val2 = obj.StageId;
+		var stageId = obj.StageId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val2, writer);
-		var val3 = obj.ClearLevel;
+		ProtoWriter.WriteInt32(stageId, writer);
+		var clearLevel = obj.ClearLevel;
 		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val3, writer);
-		var val4 = obj.ClearNpcPercent;
+		ProtoWriter.WriteInt32(clearLevel, writer);
+		var clearNpcPercent = obj.ClearNpcPercent;
 		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val4, writer);
+		ProtoWriter.WriteInt32(clearNpcPercent, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
@@ -265,92 +265,92 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// </summary>
 	static void Write(PROTO.Common.FinishStageResponse obj, ProtoWriter writer) {
 		if(!(obj.GetType() == typeof(PROTO.Common.FinishStageResponse))) ThrowUnexpectedSubtype(typeof(PROTO.Common.FinishStageResponse), obj.GetType());
-		var val1 = obj.ClearLevel;
+		var clearLevel = obj.ClearLevel;
 		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val1, writer);
-		var val2 = obj.RewardHeroExp;
+		ProtoWriter.WriteInt32(clearLevel, writer);
+		var rewardHeroExp = obj.RewardHeroExp;
 		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
-		ProtoWriter.WriteInt32(val2, writer);
-		PROTO.Common.CompactUser val3 = obj.User;
+		ProtoWriter.WriteInt32(rewardHeroExp, writer);
+		PROTO.Common.CompactUser user = obj.User;
 		// One token variable is reused for every nested item. This works only because each Start
 		// is closed by its End before the next begins.
 		SubItemToken token2;
-		if(val3 != null) {
+		if(user != null) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			token2 = ProtoWriter.StartSubItem(val3, writer);
-			Write(val3, writer);
+			token2 = ProtoWriter.StartSubItem(user, writer);
+			Write(user, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
-		List<PROTO.Common.Hero> val4 = obj.HeroList;
-		if(val4 != null) {
+		List<PROTO.Common.Hero> heroList = obj.HeroList;
+		if(heroList != null) {
 			// Repeated fields are written unpacked, one header and length-prefixed message per
 			// element, in list order.
-			foreach(PROTO.Common.Hero current1 in val4) {
+			foreach(PROTO.Common.Hero current1 in heroList) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(current1, writer);
 				Write(current1, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		List<PROTO.Common.Item> val5 = obj.ItemList;
-		if(val5 != null) {
-			foreach(PROTO.Common.Item current2 in val5) {
+		List<PROTO.Common.Item> itemList = obj.ItemList;
+		if(itemList != null) {
+			foreach(PROTO.Common.Item current2 in itemList) {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(current2, writer);
 				Write(current2, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		List<PROTO.Common.Item> val6 = obj.EquipmentList;
-		if(val6 != null) {
-			foreach(PROTO.Common.Item current3 in val6) {
+		List<PROTO.Common.Item> equipmentList = obj.EquipmentList;
+		if(equipmentList != null) {
+			foreach(PROTO.Common.Item current3 in equipmentList) {
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(current3, writer);
 				Write(current3, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		List<PROTO.Common.RewardObject> val7 = obj.EnterRewardList;
-		if(val7 != null) {
-			foreach(PROTO.Common.RewardObject current4 in val7) {
+		List<PROTO.Common.RewardObject> enterRewardList = obj.EnterRewardList;
+		if(enterRewardList != null) {
+			foreach(PROTO.Common.RewardObject current4 in enterRewardList) {
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(current4, writer);
 				Write(current4, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		List<PROTO.Common.RewardObject> val8 = obj.FirstClearRewardList;
-		if(val8 != null) {
-			foreach(PROTO.Common.RewardObject current5 in val8) {
+		List<PROTO.Common.RewardObject> firstClearRewardList = obj.FirstClearRewardList;
+		if(firstClearRewardList != null) {
+			foreach(PROTO.Common.RewardObject current5 in firstClearRewardList) {
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(current5, writer);
 				Write(current5, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		List<PROTO.Common.RewardObject> val9 = obj.InstageRewardList;
-		if(val9 != null) {
-			foreach(PROTO.Common.RewardObject current6 in val9) {
+		List<PROTO.Common.RewardObject> instageRewardList = obj.InstageRewardList;
+		if(instageRewardList != null) {
+			foreach(PROTO.Common.RewardObject current6 in instageRewardList) {
 				ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(current6, writer);
 				Write(current6, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		List<PROTO.Common.RewardObject> val10 = obj.ClearRewardList;
-		if(val10 != null) {
-			foreach(PROTO.Common.RewardObject current7 in val10) {
+		List<PROTO.Common.RewardObject> clearRewardList = obj.ClearRewardList;
+		if(clearRewardList != null) {
+			foreach(PROTO.Common.RewardObject current7 in clearRewardList) {
 				ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(current7, writer);
 				Write(current7, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		PROTO.Common.SocialDungeonInfo val11 = obj.OpenedSocialDungeon;
-		if(val11 != null) {
+		PROTO.Common.SocialDungeonInfo openedSocialDungeon = obj.OpenedSocialDungeon;
+		if(openedSocialDungeon != null) {
 			ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-			token2 = ProtoWriter.StartSubItem(val11, writer);
-			Write(val11, writer);
+			token2 = ProtoWriter.StartSubItem(openedSocialDungeon, writer);
+			Write(openedSocialDungeon, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -376,9 +376,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				case 3:
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					PROTO.Common.CompactUser val3 = obj.User;
+					PROTO.Common.CompactUser user = obj.User;
 					var token1 = ProtoReader.StartSubItem(reader);
-					var val4 = Read(val3, reader);
+					var val4 = Read(user, reader);
 					ProtoReader.EndSubItem(token1, reader);
 					PROTO.Common.CompactUser val5 = val4;
 					if(val5 != null) obj.User = val5;
@@ -389,9 +389,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// val7 remembers whether obj already had a list. If it did, elements are
 					// appended in place and the setter is skipped. Only a newly created list is
 					// assigned, so existing contents are extended, not replaced.
-					List<PROTO.Common.Hero> val6 = obj.HeroList;
-					List<PROTO.Common.Hero> val7 = val6;
-					if(val6 == null) val6 = new List<PROTO.Common.Hero>();
+					List<PROTO.Common.Hero> heroList = obj.HeroList;
+					List<PROTO.Common.Hero> val7 = heroList;
+					if(heroList == null) heroList = new List<PROTO.Common.Hero>();
 					// The current field number is captured so TryReadFieldHeader consumes only
 					// further elements of this same list. It stops, without consuming anything, at
 					// the first different header.
@@ -402,126 +402,126 @@ public sealed partial class ProtoSerializer : TypeModel {
 						// Elements are never merged with one another.
 						var val8 = Read((PROTO.Common.Hero) null, reader);
 						ProtoReader.EndSubItem(token2, reader);
-						val6.Add(val8);
+						heroList.Add(val8);
 					} while(reader.TryReadFieldHeader(num2));
 					// With two elements on the wire and HeroList initially null: a new list is
 					// built with a count of 2, val7 is null and differs from it, so the list is
 					// assigned. If HeroList already held 3 heroes, it ends with 5 and the setter
 					// is never called.
-					List<PROTO.Common.Hero> val9 = val7 == val6 ? null : val6;
+					List<PROTO.Common.Hero> val9 = val7 == heroList ? null : heroList;
 					if(val9 != null) obj.HeroList = val9;
 					break;
 				}
 				case 5:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					List<PROTO.Common.Item> val10 = obj.ItemList;
-					List<PROTO.Common.Item> val11 = val10;
-					if(val10 == null) val10 = new List<PROTO.Common.Item>();
+					List<PROTO.Common.Item> itemList = obj.ItemList;
+					List<PROTO.Common.Item> val11 = itemList;
+					if(itemList == null) itemList = new List<PROTO.Common.Item>();
 					int num3 = reader.FieldNumber;
 					do {
 						var token3 = ProtoReader.StartSubItem(reader);
 						var val12 = Read((PROTO.Common.Item) null, reader);
 						ProtoReader.EndSubItem(token3, reader);
-						val10.Add(val12);
+						itemList.Add(val12);
 					} while(reader.TryReadFieldHeader(num3));
-					List<PROTO.Common.Item> val13 = val11 == val10 ? null : val10;
+					List<PROTO.Common.Item> val13 = val11 == itemList ? null : itemList;
 					if(val13 != null) obj.ItemList = val13;
 					break;
 				}
 				case 6:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					List<PROTO.Common.Item> val14 = obj.EquipmentList;
-					List<PROTO.Common.Item> val15 = val14;
-					if(val14 == null) val14 = new List<PROTO.Common.Item>();
+					List<PROTO.Common.Item> equipmentList = obj.EquipmentList;
+					List<PROTO.Common.Item> val15 = equipmentList;
+					if(equipmentList == null) equipmentList = new List<PROTO.Common.Item>();
 					int num4 = reader.FieldNumber;
 					do {
 						var token4 = ProtoReader.StartSubItem(reader);
 						var val16 = Read((PROTO.Common.Item) null, reader);
 						ProtoReader.EndSubItem(token4, reader);
-						val14.Add(val16);
+						equipmentList.Add(val16);
 					} while(reader.TryReadFieldHeader(num4));
-					List<PROTO.Common.Item> val17 = val15 == val14 ? null : val14;
+					List<PROTO.Common.Item> val17 = val15 == equipmentList ? null : equipmentList;
 					if(val17 != null) obj.EquipmentList = val17;
 					break;
 				}
 				case 7:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					List<PROTO.Common.RewardObject> val18 = obj.EnterRewardList;
-					List<PROTO.Common.RewardObject> val19 = val18;
-					if(val18 == null) val18 = new List<PROTO.Common.RewardObject>();
+					List<PROTO.Common.RewardObject> enterRewardList = obj.EnterRewardList;
+					List<PROTO.Common.RewardObject> val19 = enterRewardList;
+					if(enterRewardList == null) enterRewardList = new List<PROTO.Common.RewardObject>();
 					int num5 = reader.FieldNumber;
 					do {
 						var token5 = ProtoReader.StartSubItem(reader);
 						var val20 = Read((PROTO.Common.RewardObject) null, reader);
 						ProtoReader.EndSubItem(token5, reader);
-						val18.Add(val20);
+						enterRewardList.Add(val20);
 					} while(reader.TryReadFieldHeader(num5));
-					List<PROTO.Common.RewardObject> val21 = val19 == val18 ? null : val18;
+					List<PROTO.Common.RewardObject> val21 = val19 == enterRewardList ? null : enterRewardList;
 					if(val21 != null) obj.EnterRewardList = val21;
 					break;
 				}
 				case 8:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					List<PROTO.Common.RewardObject> val22 = obj.FirstClearRewardList;
-					List<PROTO.Common.RewardObject> val23 = val22;
-					if(val22 == null) val22 = new List<PROTO.Common.RewardObject>();
+					List<PROTO.Common.RewardObject> firstClearRewardList = obj.FirstClearRewardList;
+					List<PROTO.Common.RewardObject> val23 = firstClearRewardList;
+					if(firstClearRewardList == null) firstClearRewardList = new List<PROTO.Common.RewardObject>();
 					int num6 = reader.FieldNumber;
 					do {
 						var token6 = ProtoReader.StartSubItem(reader);
 						var val24 = Read((PROTO.Common.RewardObject) null, reader);
 						ProtoReader.EndSubItem(token6, reader);
-						val22.Add(val24);
+						firstClearRewardList.Add(val24);
 					} while(reader.TryReadFieldHeader(num6));
-					List<PROTO.Common.RewardObject> val25 = val23 == val22 ? null : val22;
+					List<PROTO.Common.RewardObject> val25 = val23 == firstClearRewardList ? null : firstClearRewardList;
 					if(val25 != null) obj.FirstClearRewardList = val25;
 					break;
 				}
 				case 9:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					List<PROTO.Common.RewardObject> val26 = obj.InstageRewardList;
-					List<PROTO.Common.RewardObject> val27 = val26;
-					if(val26 == null) val26 = new List<PROTO.Common.RewardObject>();
+					List<PROTO.Common.RewardObject> instageRewardList = obj.InstageRewardList;
+					List<PROTO.Common.RewardObject> val27 = instageRewardList;
+					if(instageRewardList == null) instageRewardList = new List<PROTO.Common.RewardObject>();
 					int num7 = reader.FieldNumber;
 					do {
 						var token7 = ProtoReader.StartSubItem(reader);
 						var val28 = Read((PROTO.Common.RewardObject) null, reader);
 						ProtoReader.EndSubItem(token7, reader);
-						val26.Add(val28);
+						instageRewardList.Add(val28);
 					} while(reader.TryReadFieldHeader(num7));
-					List<PROTO.Common.RewardObject> val29 = val27 == val26 ? null : val26;
+					List<PROTO.Common.RewardObject> val29 = val27 == instageRewardList ? null : instageRewardList;
 					if(val29 != null) obj.InstageRewardList = val29;
 					break;
 				}
 				case 10:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					List<PROTO.Common.RewardObject> val30 = obj.ClearRewardList;
-					List<PROTO.Common.RewardObject> val31 = val30;
-					if(val30 == null) val30 = new List<PROTO.Common.RewardObject>();
+					List<PROTO.Common.RewardObject> clearRewardList = obj.ClearRewardList;
+					List<PROTO.Common.RewardObject> val31 = clearRewardList;
+					if(clearRewardList == null) clearRewardList = new List<PROTO.Common.RewardObject>();
 					int num8 = reader.FieldNumber;
 					do {
 						var token8 = ProtoReader.StartSubItem(reader);
 						var val32 = Read((PROTO.Common.RewardObject) null, reader);
 						ProtoReader.EndSubItem(token8, reader);
-						val30.Add(val32);
+						clearRewardList.Add(val32);
 					} while(reader.TryReadFieldHeader(num8));
-					List<PROTO.Common.RewardObject> val33 = val31 == val30 ? null : val30;
+					List<PROTO.Common.RewardObject> val33 = val31 == clearRewardList ? null : clearRewardList;
 					if(val33 != null) obj.ClearRewardList = val33;
 					break;
 				}
 				case 11:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					PROTO.Common.SocialDungeonInfo val34 = obj.OpenedSocialDungeon;
+					PROTO.Common.SocialDungeonInfo openedSocialDungeon = obj.OpenedSocialDungeon;
 					var token9 = ProtoReader.StartSubItem(reader);
 					// Like User in field 3, OpenedSocialDungeon merges into any existing instance,
 					// and a null result keeps the old value.
-					var val35 = Read(val34, reader);
+					var val35 = Read(openedSocialDungeon, reader);
 					ProtoReader.EndSubItem(token9, reader);
 					PROTO.Common.SocialDungeonInfo val36 = val35;
 					if(val36 != null) obj.OpenedSocialDungeon = val36;
@@ -545,30 +545,30 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// </summary>
 	static void Write(PROTO.Common.Friend obj, ProtoWriter writer) {
 		if(!(obj.GetType() == typeof(PROTO.Common.Friend))) ThrowUnexpectedSubtype(typeof(PROTO.Common.Friend), obj.GetType());
-		PROTO.Common.TinyUser val1 = obj.User;
+		PROTO.Common.TinyUser user = obj.User;
 		SubItemToken token3;
-		if(val1 != null) {
+		if(user != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			token3 = ProtoWriter.StartSubItem(val1, writer);
-			Write(val1, writer);
+			token3 = ProtoWriter.StartSubItem(user, writer);
+			Write(user, writer);
 			ProtoWriter.EndSubItem(token3, writer);
 		}
-		PROTO.Common.Hero val2 = obj.RepresentHero;
-		if(val2 != null) {
+		PROTO.Common.Hero representHero = obj.RepresentHero;
+		if(representHero != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			token3 = ProtoWriter.StartSubItem(val2, writer);
-			Write(val2, writer);
+			token3 = ProtoWriter.StartSubItem(representHero, writer);
+			Write(representHero, writer);
 			ProtoWriter.EndSubItem(token3, writer);
 		}
-		var val3 = obj.LastUsedTime;
+		var lastUsedTime = obj.LastUsedTime;
 		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val3, writer);
-		var val4 = obj.LastGiftSendTime;
+		ProtoWriter.WriteInt64(lastUsedTime, writer);
+		var lastGiftSendTime = obj.LastGiftSendTime;
 		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val4, writer);
-		var val5 = obj.JoinTime;
+		ProtoWriter.WriteInt64(lastGiftSendTime, writer);
+		var joinTime = obj.JoinTime;
 		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
-		ProtoWriter.WriteInt64(val5, writer);
+		ProtoWriter.WriteInt64(joinTime, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

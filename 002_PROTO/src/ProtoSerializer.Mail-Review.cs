@@ -421,24 +421,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 							obj = new PROTO.Common.PrepareEnterStageResponse();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						List<PROTO.Common.Item> list3 = obj.EnemyEquipmentList;
-						List<PROTO.Common.Item> value2 = list3;
-						bool flag10 = list3 == null;
+						List<PROTO.Common.Item> enemyEquipmentList = obj.EnemyEquipmentList;
+						List<PROTO.Common.Item> value2 = enemyEquipmentList;
+						bool flag10 = enemyEquipmentList == null;
 						if (flag10)
 						{
-							list3 = new List<PROTO.Common.Item>();
+							enemyEquipmentList = new List<PROTO.Common.Item>();
 						}
 						int fieldNumber2 = reader.FieldNumber;
 						do
 						{
-							List<PROTO.Common.Item> list4 = list3;
+							List<PROTO.Common.Item> list4 = enemyEquipmentList;
 							ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
 							PROTO.Common.Item item2 = ProtoSerializer.Read((PROTO.Common.Item)null, reader);
 							ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 							list4.Add(item2);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber2));
-						value2 = ((list3 == value2) ? null : list3);
+						value2 = ((enemyEquipmentList == value2) ? null : enemyEquipmentList);
 						bool flag11 = value2 != null;
 						if (flag11)
 						{
@@ -454,24 +454,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 						obj = new PROTO.Common.PrepareEnterStageResponse();
 						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					List<PROTO.Common.Hero> list5 = obj.EnemyHeroList;
-					List<PROTO.Common.Hero> value3 = list5;
-					bool flag13 = list5 == null;
+					List<PROTO.Common.Hero> enemyHeroList = obj.EnemyHeroList;
+					List<PROTO.Common.Hero> value3 = enemyHeroList;
+					bool flag13 = enemyHeroList == null;
 					if (flag13)
 					{
-						list5 = new List<PROTO.Common.Hero>();
+						enemyHeroList = new List<PROTO.Common.Hero>();
 					}
 					int fieldNumber3 = reader.FieldNumber;
 					do
 					{
-						List<PROTO.Common.Hero> list6 = list5;
+						List<PROTO.Common.Hero> list6 = enemyHeroList;
 						ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
 						PROTO.Common.Hero item3 = ProtoSerializer.Read((PROTO.Common.Hero)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 						list6.Add(item3);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber3));
-					value3 = ((list5 == value3) ? null : list5);
+					value3 = ((enemyHeroList == value3) ? null : enemyHeroList);
 					bool flag14 = value3 != null;
 					if (flag14)
 					{

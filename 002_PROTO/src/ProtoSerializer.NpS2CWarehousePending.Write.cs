@@ -18,7 +18,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (obj.GetType() != typeof(PROTO.NpS2CWarehousePending)) ThrowUnexpectedSubtype(typeof(PROTO.NpS2CWarehousePending), obj.GetType());
         // The code is read once into a local, so the header and the value below describe the same
         // snapshot even if the property getter is not a plain field.
-        var val = obj.Code;
+        var code = obj.Code;
         // The field header goes out before the value is chosen. If the switch falls into its
         // default branch, the header is already in the stream when the exception is raised, so the
         // destination must be treated as unusable after such a failure.
@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // wire unchanged, but editing a number here changes what every reader sees for that
         // outcome. The numbers run in blocks with gaps between them, and the order of the cases
         // does not affect the output.
-        switch (val)
+        switch (code)
         {
             // Negative codes are written as int32 varints, which protobuf sign-extends to 64 bits.
             // Each of -1 through -7 therefore takes 10 bytes on the wire, against 1 byte for 0
@@ -583,7 +583,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // Any value not listed above, such as an integer cast to the enum type, ends up here.
             // The call raises an exception rather than writing a guessed number, which leaves the
             // field header from above already in the stream.
-            default: ProtoWriter.ThrowEnumException(dest, val); break;
+            default: ProtoWriter.ThrowEnumException(dest, code); break;
         }
         // When the list is null, no field-2 entries are written, which is the same output an empty
         // list produces. A reader cannot tell those two cases apart.

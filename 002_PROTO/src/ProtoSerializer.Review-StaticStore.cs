@@ -99,27 +99,27 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, objectType);
                 break;
         }
-        int num2 = obj.Amount;
+        int amount = obj.Amount;
         // Zero is the default for Amount, Level, Rarity and SetDataId, so these are omitted when
         // zero and read back as zero; DataId and RewardType are always written even when zero.
-        if (num2 != 0) {
+        if (amount != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
         }
-        int num = obj.Level;
-        if (num != 0) {
+        int level = obj.Level;
+        if (level != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
-        int num1 = obj.Rarity;
-        if (num1 != 0) {
+        int rarity = obj.Rarity;
+        if (rarity != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(rarity, writer);
         }
-        int num3 = obj.SetDataId;
-        if (num3 != 0) {
+        int setDataId = obj.SetDataId;
+        if (setDataId != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(setDataId, writer);
         }
         // A null list and an empty list both produce no bytes, so after a round trip the reader
         // cannot tell them apart.
@@ -250,12 +250,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         int value = obj.StoreId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value, writer);
-        long num = obj.OpenTime;
+        long openTime = obj.OpenTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num, writer);
-        long num1 = obj.CloseTime;
+        ProtoBuf.ProtoWriter.WriteInt64(openTime, writer);
+        long closeTime = obj.CloseTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(closeTime, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PROTO.Common.SecretStore Read(PROTO.Common.SecretStore obj, ProtoBuf.ProtoReader reader) {
@@ -298,9 +298,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         int value = obj.DataId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value, writer);
-        int num = obj.Level;
+        int level = obj.Level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PROTO.Common.Skill Read(PROTO.Common.Skill obj, ProtoBuf.ProtoReader reader) {
@@ -335,18 +335,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(PROTO.Common.SocialDungeonInfo obj, ProtoBuf.ProtoWriter writer) {
         if ((obj as object).GetType() != typeof(PROTO.Common.SocialDungeonInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.SocialDungeonInfo), (obj as object).GetType());
-        int num = obj.SocialDungeonId;
+        int socialDungeonId = obj.SocialDungeonId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        int num1 = obj.DungeonId;
+        ProtoBuf.ProtoWriter.WriteInt32(socialDungeonId, writer);
+        int dungeonId = obj.DungeonId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
-        long num2 = obj.DungeonOpenTime;
+        ProtoBuf.ProtoWriter.WriteInt32(dungeonId, writer);
+        long dungeonOpenTime = obj.DungeonOpenTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
-        long num3 = obj.DungeonLimitTime;
+        ProtoBuf.ProtoWriter.WriteInt64(dungeonOpenTime, writer);
+        long dungeonLimitTime = obj.DungeonLimitTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(dungeonLimitTime, writer);
         System.Collections.Generic.List<long> list = obj.EnteredUserIdList;
         if (list != null) {
             System.Collections.Generic.List<long> enumerable = list;
@@ -425,18 +425,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(PROTO.Common.SocialStore obj, ProtoBuf.ProtoWriter writer) {
         if ((obj as object).GetType() != typeof(PROTO.Common.SocialStore)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.SocialStore), (obj as object).GetType());
-        long num = obj.SocialOwnerId;
+        long socialOwnerId = obj.SocialOwnerId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num, writer);
-        long num1 = obj.SocialStoreId;
+        ProtoBuf.ProtoWriter.WriteInt64(socialOwnerId, writer);
+        long socialStoreId = obj.SocialStoreId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
-        long num2 = obj.OpenTime;
+        ProtoBuf.ProtoWriter.WriteInt64(socialStoreId, writer);
+        long openTime = obj.OpenTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
-        long num3 = obj.CloseTime;
+        ProtoBuf.ProtoWriter.WriteInt64(openTime, writer);
+        long closeTime = obj.CloseTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(closeTime, writer);
         System.Collections.Generic.List<long> list = obj.EnteredUserIdList;
         if (list != null) {
             System.Collections.Generic.List<long> enumerable = list;
@@ -507,12 +507,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(PROTO.Common.StageClearInfo obj, ProtoBuf.ProtoWriter writer) {
         if ((obj as object).GetType() != typeof(PROTO.Common.StageClearInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.StageClearInfo), (obj as object).GetType());
-        int num = obj.StageId;
+        int stageId = obj.StageId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        int num1 = obj.ClearLevel;
+        ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
+        int clearLevel = obj.ClearLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(clearLevel, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PROTO.Common.StageClearInfo Read(PROTO.Common.StageClearInfo obj, ProtoBuf.ProtoReader reader) {
@@ -543,20 +543,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(PROTO.Common.StageHeroStatistics obj, ProtoBuf.ProtoWriter writer) {
         if ((obj as object).GetType() != typeof(PROTO.Common.StageHeroStatistics)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.Common.StageHeroStatistics), (obj as object).GetType());
-        int num = obj.Rank;
+        int rank = obj.Rank;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        int num1 = obj.HeroDataId;
+        ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
+        int heroDataId = obj.HeroDataId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
-        float num2 = obj.Percent;
+        ProtoBuf.ProtoWriter.WriteInt32(heroDataId, writer);
+        float percent = obj.Percent;
         // Percent is a float and so goes out as a fixed 4-byte field; the header wire type must
         // match, or ReadSingle on the other side fails.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle(num2, writer);
-        int num3 = obj.Score;
+        ProtoBuf.ProtoWriter.WriteSingle(percent, writer);
+        int score = obj.Score;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(score, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PROTO.Common.StageHeroStatistics Read(PROTO.Common.StageHeroStatistics obj, ProtoBuf.ProtoReader reader) {

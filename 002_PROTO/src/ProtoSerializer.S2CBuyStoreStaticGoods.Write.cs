@@ -18,7 +18,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     // because GetType is called on it.
     if(instance.GetType() != typeof(PROTO.S2CBuyStoreStaticGoods)) ThrowUnexpectedSubtype(typeof(PROTO.S2CBuyStoreStaticGoods), instance.GetType());
     // Read once into a local so the switch and the error path both see the same value.
-    PROTO.Enums.ResultCode val = instance.Code;
+    PROTO.Enums.ResultCode code = instance.Code;
     // The field 1 header is written before the mapping is checked. The code is therefore always on
     // the wire, even SUCCESS, which goes out as the single varint byte 0x00. If the switch then
     // throws, dest already holds this dangling header.
@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     // changes nothing on the wire unless the case is changed too. The numbers are grouped by area,
     // such as 10xx for purchases, 17xx for guilds and 22xx for mail and tutorial. The numbers are
     // not contiguous, so no code may be inferred from its neighbours.
-    switch (val)
+    switch (code)
     {
       // Negative codes go through WriteInt32, which sign-extends to 64 bits under protobuf varint
       // rules. -1 therefore takes 10 bytes on the wire, against 1 byte for codes 0 to 127.
@@ -1657,7 +1657,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       // to the enum later and an integer cast to the enum. The field 1 header has already been
       // written at that point.
       default:
-        ProtoWriter.ThrowEnumException(dest, val);
+        ProtoWriter.ThrowEnumException(dest, code);
         break;
     }
     // A null list and an empty list both produce no field 2 at all, so the reader cannot tell them

@@ -48,21 +48,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if ((object)((object)obj).GetType() != (object)typeof(global::PROTO.S2CCancelToRequestFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.S2CCancelToRequestFriend), ((object)obj).GetType());
         
-        global::PROTO.Enums.ResultCode f = obj.Code;
+        global::PROTO.Enums.ResultCode code = obj.Code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (CancelToRequestFriendCodes.Contains((int)f))
+        if (CancelToRequestFriendCodes.Contains((int)code))
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)f, writer);
+            ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, f);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
         }
         
-        List<int> g = obj.AlarmList;
-        if (g != null)
+        List<int> alarmList = obj.AlarmList;
+        if (alarmList != null)
         {
-            List<int>.Enumerator d = g.GetEnumerator();
+            List<int>.Enumerator d = alarmList.GetEnumerator();
             while (d.MoveNext())
             {
                 int h = d.Current;

@@ -45,13 +45,13 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					// arg2 keeps the list the instance started with, so the code can tell
 					// afterwards whether a new list was made.
-					List<int> arg = instance.AlarmList;
-					List<int> arg2 = arg;
-					if (arg == null)
+					List<int> alarmList = instance.AlarmList;
+					List<int> arg2 = alarmList;
+					if (alarmList == null)
 					{
 						// A null list is replaced by a fresh one. Existing items are never
 						// cleared, so decoding into an existing instance adds to its alarms.
-						arg = new List<int>();
+						alarmList = new List<int>();
 					}
 					// Field 2 can arrive in two layouts. A length-delimited block holds many
 					// varints back to back, while the other layout repeats the field header once
@@ -61,7 +61,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
-							arg.Add(reader.ReadInt32());
+							alarmList.Add(reader.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, reader);
 					}
@@ -73,7 +73,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						num2 = reader.FieldNumber;
 						do
 						{
-							arg.Add(reader.ReadInt32());
+							alarmList.Add(reader.ReadInt32());
 						}
 						while (reader.TryReadFieldHeader(num2));
 					}
@@ -81,7 +81,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// already set, values were added to it in place and it is not reassigned.
 					// Example: a null AlarmList plus two packed values gives a new two-item list
 					// stored on the instance.
-					arg2 = ((arg2 == arg) ? null : arg);
+					arg2 = ((arg2 == alarmList) ? null : alarmList);
 					if (arg2 != null)
 					{
 						instance.AlarmList = arg2;

@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
     // The code is read once into a local, so the switch and the exception path in the default case
     // both see the same value.
-    ResultCode tmp = obj.Code;
+    ResultCode code = obj.Code;
     // Field 1 is written on every call, including for SUCCESS. This differs from the optional
     // fields below, which are skipped when null. The header is the single tag byte 0x08, computed
     // as (1 << 3) | 0 for Varint.
@@ -38,7 +38,7 @@ public sealed partial class ProtoSerializer : TypeModel
     // gaps, so a new member needs its own explicit case and number. A member with no case falls to
     // the default and throws. Wire numbers must stay unique across cases, or two results become
     // indistinguishable to the receiver.
-    switch (tmp)
+    switch (code)
     {
         // Negative wire numbers are written through WriteInt32 as plain varints, not zigzag.
         // Protobuf sign-extends a negative int32 to 64 bits, so -1 through -7 each take ten bytes
@@ -1666,7 +1666,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // written to dest. After the exception, the stream holds a partial message and should not
         // be sent on.
         default:
-            ProtoWriter.ThrowEnumException(dest, tmp);
+            ProtoWriter.ThrowEnumException(dest, code);
             break;
     }
     

@@ -9,7 +9,7 @@ sealed public partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // message. The cast to object compares Type references directly and uses no overloaded
         // equality.
         if((object)obj.GetType() != (object)typeof(PROTO.S2CEnchantEquipment)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CEnchantEquipment), obj.GetType());
-        PROTO.Enums.ResultCode val2 = obj.Code;
+        PROTO.Enums.ResultCode code = obj.Code;
         // The field 1 header is written before the value is checked, and its tag byte is (1 << 3)
         // | 0 = 8. If the switch below reaches its default and throws, that header is already in
         // the output. The writer then holds an incomplete message and must not be reused for this
@@ -19,7 +19,7 @@ sealed public partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // as a whitelist: only values listed here reach the wire. Any other value, including a
         // number cast into the enum that has no member, goes to the default. When a ResultCode
         // member is added, it also needs a case here, or sending it will throw at run time.
-        switch((int)val2)
+        switch((int)code)
         {
             // Negative codes are written as plain int32 varints. They are sign-extended to 64
             // bits, so each one costs ten bytes after the tag. For example, -1 takes 10 value
@@ -572,17 +572,17 @@ sealed public partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1182006: ProtoBuf.ProtoWriter.WriteInt32(1182006, writer); break;
             // ThrowEnumException throws here, so no value is ever written for an unlisted code.
             // The tag byte 8 from above stays in the output without a value.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val2); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, code); break;
         }
         // The list is read from the property once, and that same reference is enumerated. If
         // another thread changes the List<int> while it is being enumerated, the enumerator throws
         // InvalidOperationException and the message is left half written.
-        System.Collections.Generic.List<int> list3 = obj.AlarmList;
+        System.Collections.Generic.List<int> alarmList = obj.AlarmList;
         // A null list and an empty list produce identical output, because neither writes any field
         // 2 entry. A reader cannot tell them apart and will usually see an empty list.
-        if(list3 != null)
+        if(alarmList != null)
         {
-            System.Collections.Generic.List<int> list4 = list3;
+            System.Collections.Generic.List<int> list4 = alarmList;
             // Entries are written unpacked: each one gets its own field 2 header (tag byte 16)
             // followed by its varint. Order is kept and duplicates are kept. A list of [5, 5]
             // becomes the bytes 16 5 16 5. A negative entry costs ten value bytes, the same as a
@@ -600,20 +600,20 @@ sealed public partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // SubStatIndex is always written, including 0. A zero index still costs two bytes: tag 24,
         // then value 0. A reader therefore always receives field 3, even on replies where no stat
         // slot was chosen. It cannot use the absence of field 3 to mean "no slot".
-        int num6 = obj.SubStatIndex;
+        int subStatIndex = obj.SubStatIndex;
         // Fields are written in ascending field number order: 1, 2, 3, 4, 5, 6. Protobuf readers
         // accept any order, but keeping ascending order keeps the bytes stable for the same input.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant,writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(subStatIndex, writer);
         // SubStatDataId follows the same rule as the index. It is always present as field 4 (tag
         // byte 32), and negative values cost ten bytes.
-        int num7 = obj.SubStatDataId;
+        int subStatDataId = obj.SubStatDataId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant,writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(subStatDataId, writer);
         // Equipment is optional. When it is null, field 5 is left out entirely, so the reader gets
         // no item at all rather than an empty one.
-        PROTO.Common.Item item8 = obj.Equipment;
-        if(item8 != null)
+        PROTO.Common.Item equipment = obj.Equipment;
+        if(equipment != null)
         {
             // Field 5 uses the length-delimited wire type, and its tag byte is (5 << 3) | 2 = 42.
             // The nested Item bytes are framed by the StartSubItem and EndSubItem calls that
@@ -623,10 +623,10 @@ sealed public partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // must be passed to the matching EndSubItem on this same writer, after the nested
             // fields and before any further field of this message. If the calls are split apart or
             // reordered, the length prefix will not match the bytes written.
-            ProtoBuf.SubItemToken token9 = ProtoBuf.ProtoWriter.StartSubItem(item8, writer);
+            ProtoBuf.SubItemToken token9 = ProtoBuf.ProtoWriter.StartSubItem(equipment, writer);
             // This call resolves to the Write overload for PROTO.Common.Item, based on the static
-            // type of item8. It writes only the item's own fields, inside the frame opened above.
-            Write(item8, writer);
+            // type of equipment. It writes only the item's own fields, inside the frame opened above.
+            Write(equipment, writer);
             // Closing the frame fixes the length prefix. After that, the next field header belongs
             // to this message again, not to the item.
             ProtoBuf.ProtoWriter.EndSubItem(token9, writer);

@@ -635,12 +635,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.S2CEnterEpicQuest(), source);
                     // The current User, possibly null, is passed in so that a second field 3
                     // merges into it instead of replacing it.
-                    PROTO.Common.CompactUser local = obj.User;
+                    PROTO.Common.CompactUser user = obj.User;
                     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The CompactUser overload of Read runs inside the sub-item bounds set by
                     // token1. It returns the instance it filled, or a new one if it was given
                     // null.
-                    PROTO.Common.CompactUser last1 = Read(local, source);
+                    PROTO.Common.CompactUser last1 = Read(user, source);
                     ProtoBuf.ProtoReader.EndSubItem(token1, source);
                     var value1 = last1;
                     // A null result leaves the existing User untouched.
@@ -650,9 +650,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.S2CEnterEpicQuest(), source);
                     // Same merge pattern as field 3: the existing Response is passed in and
                     // updated in place where possible.
-                    PROTO.Common.EnterStageResponse local2 = obj.Response;
+                    PROTO.Common.EnterStageResponse response = obj.Response;
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    PROTO.Common.EnterStageResponse last2 = Read(local2, source);
+                    PROTO.Common.EnterStageResponse last2 = Read(response, source);
                     // Closes the nested message. Without this, reading of the outer fields would
                     // resume at the wrong position.
                     ProtoBuf.ProtoReader.EndSubItem(token2, source);

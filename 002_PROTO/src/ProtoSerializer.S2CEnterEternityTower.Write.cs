@@ -15,7 +15,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((object)((object)a).GetType() != (object)typeof(PROTO.S2CEnterEternityTower)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CEnterEternityTower), ((object)a).GetType());
         // The code is read once, so the header below and the value written in the switch always
         // describe the same value.
-        PROTO.Enums.ResultCode g = a.Code;
+        PROTO.Enums.ResultCode code = a.Code;
         // Field 1 is written on every call, even for success (wire value 0). The receiver always
         // sees an explicit result code instead of relying on the proto default.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -23,7 +23,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // enum cannot change what goes on the wire. Wire numbers are grouped in blocks with gaps,
         // so they cannot be derived arithmetically. A new enum member needs its own case here, or
         // serialization falls through to the default and throws.
-        switch (g) {
+        switch (code) {
         // Negative int32 values are sign-extended to 64 bits as varints, so each of -1 through -7
         // costs 10 bytes after the tag, against 1 byte for 0.
         case global::PROTO.Enums.ResultCode.ERR_COMMON_UNKNOWN_PROTOCOL: ProtoBuf.ProtoWriter.WriteInt32(-1, b); break;
@@ -573,13 +573,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // Any value without a case, including an undefined cast integer, throws here. The field 1
         // header has already been written at this point, so the writer's output is mid-field and
         // the message cannot be completed.
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(b, g); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(b, code); break;
         }
         // A null alarm list leaves field 2 out entirely, and so does an empty one. The receiver
         // cannot tell the two apart.
-        System.Collections.Generic.List<int> h = a.AlarmList;
-        if (h != null) {
-            System.Collections.Generic.List<int> d = h;
+        System.Collections.Generic.List<int> alarmList = a.AlarmList;
+        if (alarmList != null) {
+            System.Collections.Generic.List<int> d = alarmList;
             // The list is written unpacked: every element gets its own tag followed by its varint.
             // Order and duplicates are kept as given. For example, [5, 7] becomes tag, 5, tag, 7,
             // which is 4 bytes.
@@ -592,22 +592,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // begins, so reusing it is fine.
         ProtoBuf.SubItemToken f;
         // A null user omits field 3.
-        PROTO.Common.CompactUser j = a.User;
-        if (j != null) {
+        PROTO.Common.CompactUser user = a.User;
+        if (user != null) {
             // Length-delimited field. StartSubItem/EndSubItem bracket the nested Write so that its
             // byte length is recorded before its content. End must be called with the token from
             // the matching Start.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
             // Dispatches to the CompactUser overload of Write in this class.
-            f = ProtoBuf.ProtoWriter.StartSubItem(j, b); Write(j, b); ProtoBuf.ProtoWriter.EndSubItem(f, b);
+            f = ProtoBuf.ProtoWriter.StartSubItem(user, b); Write(user, b); ProtoBuf.ProtoWriter.EndSubItem(f, b);
         }
         // A null response omits field 4.
-        PROTO.Common.EnterStageResponse k = a.Response;
-        if (k != null) {
+        PROTO.Common.EnterStageResponse response = a.Response;
+        if (response != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
             // Dispatches to the EnterStageResponse overload of Write. The same pairing rule as
             // field 3 applies.
-            f = ProtoBuf.ProtoWriter.StartSubItem(k, b); Write(k, b); ProtoBuf.ProtoWriter.EndSubItem(f, b);
+            f = ProtoBuf.ProtoWriter.StartSubItem(response, b); Write(response, b); ProtoBuf.ProtoWriter.EndSubItem(f, b);
         }
         // Extension data goes last, after all known fields, so fields not described here that were
         // read into the object are written back out.

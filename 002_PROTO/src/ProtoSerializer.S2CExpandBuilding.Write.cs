@@ -19,7 +19,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(obj.GetType() != typeof(S2CExpandBuilding))
             ThrowUnexpectedSubtype(typeof(S2CExpandBuilding), obj.GetType());
         // The enum is read once into a local so the header and the value come from the same read.
-        PROTO.Enums.ResultCode val20 = obj.Code;
+        PROTO.Enums.ResultCode code = obj.Code;
 		// The header for field 1 is written before the switch and unconditionally. The result code
 		// is therefore on the wire even when it is the first member. If the default branch throws,
 		// this header is already in dest with no value after it.
@@ -31,7 +31,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// member must take a number the receiver expects, not simply the next free one. The order
 		// of the cases has no effect, as MEC_E_INVALID_SCHEME (3806) placed after the 390x block
 		// shows. Two members mapped to the same number would be indistinguishable when read back.
-		switch(val20) {
+		switch(code) {
 		case PROTO.Enums.ResultCode.SUCCESS:
 			// A negative int32 is written as a sign-extended varint, so each of the codes -1 to -7
 			// takes ten bytes on the wire instead of one. For example, SUCCESS, sent as -1, costs
@@ -1655,7 +1655,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// left holding a field 1 header with no value, so dest must not be flushed to a peer after
 		// a failure.
 		default:
-			ProtoWriter.ThrowEnumException(dest, val20);
+			ProtoWriter.ThrowEnumException(dest, code);
 			break;
 		}
 		// A null list and an empty list give the same output: no field 2 at all. A reader cannot
@@ -1674,8 +1674,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		// Field 3 is omitted entirely when there is no building, so a reader sees the field as
 		// absent rather than as an empty message.
-		PROTO.Common.BuildingInfo val23 = obj.BuildingInfo;
-		if(val23 != null)
+		PROTO.Common.BuildingInfo buildingInfo = obj.BuildingInfo;
+		if(buildingInfo != null)
 		{
 			// A WireType.String header is needed for a nested message, because the sub-message is
 			// written with a length prefix.
@@ -1683,20 +1683,20 @@ public sealed partial class ProtoSerializer : TypeModel
 			// StartSubItem and EndSubItem must stay paired around the nested Write, since the
 			// token is what lets the writer put the length of the nested bytes in front of them. A
 			// nested Write that throws leaves the sub-item open.
-			SubItemToken tok25 = ProtoWriter.StartSubItem(val23, dest);
+			SubItemToken tok25 = ProtoWriter.StartSubItem(buildingInfo, dest);
 			// This resolves to the BuildingInfo overload of Write, not to this method.
-			Write(val23, dest);
+			Write(buildingInfo, dest);
 			ProtoWriter.EndSubItem(tok25, dest);
 		}
 		// The same rules as for field 3 apply: a null User omits field 4, and a present one is
 		// written as a length-prefixed nested message.
-		PROTO.Common.CompactUser val26 = obj.User;
-		if(val26 != null)
+		PROTO.Common.CompactUser user = obj.User;
+		if(user != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			SubItemToken tok28 =ProtoWriter.StartSubItem(val26, dest);
+			SubItemToken tok28 =ProtoWriter.StartSubItem(user, dest);
 			// This resolves to the CompactUser overload of Write.
-			Write(val26, dest);
+			Write(user, dest);
 			ProtoWriter.EndSubItem(tok28, dest);
 		
 		}

@@ -66,10 +66,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field);
         }
 
-        List<int> h = obj.AlarmList;
-        if (h != null)
+        List<int> alarmList = obj.AlarmList;
+        if (alarmList != null)
         {
-            List<int> l = h;
+            List<int> l = alarmList;
             // Each alarm is written as its own field 2 entry, not packed; an empty or null list
             // writes nothing.
             foreach (int i in l)
@@ -79,24 +79,24 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        global::PROTO.Common.FinishStageResponse j = obj.Response;
+        global::PROTO.Common.FinishStageResponse response = obj.Response;
         ProtoBuf.SubItemToken token;
-        if (j != null)
+        if (response != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must bracket the nested write so its length prefix is
             // filled in; a null response omits field 3 entirely.
-            token = ProtoBuf.ProtoWriter.StartSubItem(j, dest);
-            Write(j, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(response, dest);
+            Write(response, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
-        global::PROTO.Common.EternityTowerClearInfo k = obj.EternityTowerClearInfo;
-        if (k != null)
+        global::PROTO.Common.EternityTowerClearInfo eternityTowerClearInfo = obj.EternityTowerClearInfo;
+        if (eternityTowerClearInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(k, dest);
-            Write(k, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(eternityTowerClearInfo, dest);
+            Write(eternityTowerClearInfo, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields kept from an earlier read are appended after the known fields.

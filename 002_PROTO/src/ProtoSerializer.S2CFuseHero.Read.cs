@@ -647,9 +647,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				case 7:
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }
 					// Consumed ids are appended to any list already present, with duplicates kept.
-					System.Collections.Generic.List<long> list2 = value.ConsumedHeroIdList;
-					var oldList2 = list2;
-					if (list2 == null) { list2 = new System.Collections.Generic.List<long>(); }
+					System.Collections.Generic.List<long> consumedHeroIdList = value.ConsumedHeroIdList;
+					var oldList2 = consumedHeroIdList;
+					if (consumedHeroIdList == null) { consumedHeroIdList = new System.Collections.Generic.List<long>(); }
 					// Same two wire forms as the alarm list, but the values are 64-bit ids. The
 					// packed key for field 7 is (7 << 3) | 2 = 58; the plain key is (7 << 3) | 0 =
 					// 56.
@@ -658,7 +658,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						int num7 = source.FieldNumber;
 						do
 						{
-							list2.Add(source.ReadInt64());
+							consumedHeroIdList.Add(source.ReadInt64());
 						} while (source.TryReadFieldHeader(num7));
 					}
 					else
@@ -666,12 +666,12 @@ public sealed partial class ProtoSerializer : TypeModel {
 						SubItemToken token4 = ProtoReader.StartSubItem(source);
 						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
-							list2.Add(source.ReadInt64());
+							consumedHeroIdList.Add(source.ReadInt64());
 						}
 						ProtoReader.EndSubItem(token4, source);
 					}
 					// As with the alarm list, only a newly created list is assigned back.
-					if((oldList2 != list2) && (list2 != null)) { value.ConsumedHeroIdList = list2; }
+					if((oldList2 != consumedHeroIdList) && (consumedHeroIdList != null)) { value.ConsumedHeroIdList = consumedHeroIdList; }
 					break;
 				default:
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }

@@ -14,13 +14,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.S2CGetAchievementList), obj.GetType());
         // The code is read once into a local, so the switch and the error path below both see the
         // same value.
-        global::PROTO.Enums.ResultCode val0 = obj.Code;
+        global::PROTO.Enums.ResultCode code = obj.Code;
         // Each enum member is mapped to an explicit wire number. The reader decodes by these
         // numbers, not by the members' names or their order, so a number must never change once
         // clients use it. The code field is written every time, even when it maps to 0, so the
         // reader always receives an explicit result. A varint field header for field 1 is the
         // single byte 0x08.
-        switch(val0)
+        switch(code)
         {
             // Negative codes are written as sign-extended 64-bit varints, so each one costs ten
             // bytes after the header. For example, -1 becomes 0x08 followed by nine 0xFF bytes and
@@ -1651,7 +1651,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // with a number the client knows, before any reply can carry it. The field header has
             // already been written to dest when the exception is raised.
             default: global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
- global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0);
+ global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
  break;
         }
         // A null list writes nothing for field 2, and so does an empty one, so a reader cannot

@@ -18,13 +18,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 		if (((System.Object)(instance.GetType())) !=  typeof(PROTO.S2CGetArenaDefenseList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetArenaDefenseList), instance.GetType());
 		// The value is read once into a local, so the header and the switch below both use the
 		// same snapshot of Code.
-		PROTO.Enums.ResultCode key0000 = instance.Code;
+		PROTO.Enums.ResultCode code = instance.Code;
 		// The header for field 1 goes out before the value is checked. If the switch below reaches
 		// its default branch, the writer already holds this header with no value after it. A
 		// caller that catches the exception must discard the whole output rather than send it.
 		// Field 1 is also written even when Code is 0, so a reader always sees it.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		switch ((int)(key0000)) {
+		switch ((int)(code)) {
 			// Negative codes are written as Int32 varints, which protobuf sign-extends to 64 bits.
 			// So -1 costs ten bytes on the wire, while 0 through 127 cost one byte each.
 			case -1 : ProtoWriter.WriteInt32(-1, writer); break;
@@ -575,15 +575,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// integer. Such a value ends up here and throws instead of being written. Adding a
 			// member to ResultCode without adding a matching case here makes every reply carrying
 			// that code fail to serialize.
-			default: ProtoWriter.ThrowEnumException(writer, key0000); break;
+			default: ProtoWriter.ThrowEnumException(writer, code); break;
 		}
 		// A null AlarmList writes nothing, exactly like an empty list. A reader therefore cannot
 		// tell the two apart, and decoding gives whatever default the receiving type sets up.
-		System.Collections.Generic.List<System.Int32> key0001 = instance.AlarmList;
-		if (key0001 != null) {
+		System.Collections.Generic.List<System.Int32> alarmList = instance.AlarmList;
+		if (alarmList != null) {
 			// The local alias changes nothing about ownership. The list still belongs to the
 			// instance and is only read here.
-			System.Collections.Generic.List<System.Int32> cur0000 = key0001;
+			System.Collections.Generic.List<System.Int32> cur0000 = alarmList;
 			// The list is enumerated directly, not copied. Adding to or removing from it on
 			// another path while this loop runs makes List<T> throw InvalidOperationException
 			// partway through, leaving a partly written message behind.
@@ -600,11 +600,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		// A null DefenseList writes nothing, the same as an empty list. As with the alarms, the
 		// receiving side sees no difference between the two.
-		System.Collections.Generic.List<PROTO.Common.ArenaDefense> key0002 = instance.DefenseList;
-		if (key0002 != null) {
+		System.Collections.Generic.List<PROTO.Common.ArenaDefense> defenseList = instance.DefenseList;
+		if (defenseList != null) {
 			// As with the alarms, the list is read in place and must not be changed until the loop
 			// finishes.
-			System.Collections.Generic.List<PROTO.Common.ArenaDefense> cur0001 = key0002;
+			System.Collections.Generic.List<PROTO.Common.ArenaDefense> cur0001 = defenseList;
 			// A null entry inside DefenseList is passed on to StartSubItem and the nested writer
 			// as it is. No check is done at this level.
 			foreach (PROTO.Common.ArenaDefense val0001 in cur0001) {

@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 
 		// The result code is read once into a local, so every case label and the default branch
 		// all test the same value.
-		global::PROTO.Enums.ResultCode val = obj.Code;
+		global::PROTO.Enums.ResultCode code = obj.Code;
 		// Field 1 has no default-value check, so it is written on every reply, SUCCESS included.
 		// Because the header goes out before the switch, an unmapped value throws after the header
 		// is already in the buffer, and that partial output must be discarded.
@@ -25,7 +25,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 		// keeps the wire format stable if the enum is reordered. A new enum member needs its own
 		// case here, or it fails in the default branch. The numbers are grouped in blocks by
 		// feature and are not contiguous, so no range arithmetic may be applied to them.
-		switch (val)
+		switch (code)
 		{
 			// Negative codes go out as signed varints through WriteInt32. In protobuf, a negative
 			// int32 is sign-extended to 64 bits and takes ten bytes on the wire, for example -1
@@ -1651,7 +1651,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 			// Any value without a case, such as an undefined cast integer, throws through
 			// protobuf-net instead of writing a guessed number.
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
 				break;
 		}
 		// Each alarm is written as its own field-2 entry, which is the unpacked repeated encoding.

@@ -676,15 +676,15 @@
               obj = new global::PROTO.S2CGetCommandSkillInfo();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            System.Collections.Generic.List<global::PROTO.Common.CommandSkill> list2 = obj.CommandSkillList, oldList2 = list2;
-            if (list2 == null) list2 = new System.Collections.Generic.List<global::PROTO.Common.CommandSkill>();
+            System.Collections.Generic.List<global::PROTO.Common.CommandSkill> commandSkillList = obj.CommandSkillList, oldList2 = commandSkillList;
+            if (commandSkillList == null) commandSkillList = new System.Collections.Generic.List<global::PROTO.Common.CommandSkill>();
             // This reuses the outer field variable to hold the field number for the repeat check.
             // That is harmless because the enum value read into it for field 1 is no longer needed
             // here.
             field = reader.FieldNumber;
             do
             {
-              var tmp = list2;
+              var tmp = commandSkillList;
               // Each skill is a length-delimited nested message. The sub-item token bounds the
               // nested Read, so it cannot run past its own bytes into the next field of this
               // reply.
@@ -698,8 +698,8 @@
             // An existing skill list is extended in place, so only a newly created list needs
             // assigning. Repeated field 4 headers, whether adjacent or spread through the message,
             // keep accumulating skills.
-            list2 = oldList2 == list2 ? null : list2;
-            if (list2 != null) obj.CommandSkillList = list2;
+            commandSkillList = oldList2 == commandSkillList ? null : commandSkillList;
+            if (commandSkillList != null) obj.CommandSkillList = commandSkillList;
             break;
           default:
             if (obj == null)

@@ -13,11 +13,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetEternityTowerCurrSeasonInfo), obj.GetType());
         }
-        ResultCode c = obj.Code;
+        ResultCode code = obj.Code;
         // The code field is always written, even when zero, unlike the time fields below; its
         // header goes out before the value is checked, so an unknown code fails mid-write.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        int num3 = (int)c;
+        int num3 = (int)code;
         // Whitelist of defined result codes; a value outside these ranges, for example 8 or 1729,
         // makes serialization throw instead of sending an unknown number.
         bool known =
@@ -83,13 +83,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, c);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
         }
         // A null alarm list writes nothing, and an empty list writes nothing either.
-        List<int> h = obj.AlarmList;
-        if (h != null)
+        List<int> alarmList = obj.AlarmList;
+        if (alarmList != null)
         {
-            foreach (int num5 in h)
+            foreach (int num5 in alarmList)
             {
                 // Each alarm gets its own field-2 header (unpacked repeated), so three alarms
                 // produce three header-value pairs.
@@ -97,33 +97,33 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
                 ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
-        long num6 = obj.NowTime;
+        long nowTime = obj.NowTime;
         // Zero is the protobuf default and is skipped, so a reader sees a time of 0 as absent.
-        if (num6 != 0L)
+        if (nowTime != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num6, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(nowTime, writer);
         }
-        long num7 = obj.StartTime;
-        if (num7 != 0L)
+        long startTime = obj.StartTime;
+        if (startTime != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num7, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
         }
-        long num8 = obj.EndTime;
-        if (num8 != 0L)
+        long endTime = obj.EndTime;
+        if (endTime != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num8, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
         }
-        PROTO.Common.EternityTowerSeasonInfo e = obj.CurrSeason;
-        if (e != null)
+        PROTO.Common.EternityTowerSeasonInfo currSeason = obj.CurrSeason;
+        if (currSeason != null)
         {
             // Length-delimited nested message; StartSubItem and EndSubItem must bracket the inner
             // Write so its length prefix is filled in.
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(e, writer);
-            Write(e, writer);
+            ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(currSeason, writer);
+            Write(currSeason, writer);
             ProtoBuf.ProtoWriter.EndSubItem(f, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -18,7 +18,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 // The result code is always written, even when it is SUCCESS, so the receiver
                 // always gets field 1.
-                var val = obj.Code;
+                var code = obj.Code;
                 // The header is written before the value is chosen. If the value is not mapped,
                 // the exception in the default case leaves this header in the stream without a
                 // value, so the output must be discarded.
@@ -26,7 +26,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 // Each enum member is mapped to an explicit wire number instead of being cast.
                 // Changing a number here changes what every client reads, even if the enum
                 // declaration itself is untouched.
-                switch(val)
+                switch(code)
                 {
                     // Negative codes are sign-extended to 64 bits as varints, so -1 through -7
                     // each take ten bytes on the wire.
@@ -1649,7 +1649,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     default:
                         // Any value without a case above, including an undefined value cast into
                         // the enum, throws instead of writing a guessed number.
-                        ProtoWriter.ThrowEnumException(writer, val);
+                        ProtoWriter.ThrowEnumException(writer, code);
                         break;
                 }
                 

@@ -578,14 +578,14 @@ if(instance.GetType() != typeof(PROTO.S2CGetForumReviews)) TypeModel.ThrowUnexpe
 }
 // Alarm ids are field 2. A null list writes nothing, and so does an empty one, so a reader cannot
 // tell the two apart.
-System.Collections.Generic.List<int> tmp1 = instance.AlarmList;
+System.Collections.Generic.List<int> alarmList = instance.AlarmList;
 // With no null check, the foreach would throw on a null list partway through the message, after
 // field 1 is already in dest.
-if(tmp1 != null)
+if(alarmList != null)
 {
 	// The list is walked as it stands. Changing it from another thread during the walk makes
 	// List<int> throw InvalidOperationException.
-	global::System.Collections.Generic.List<int> list = tmp1;
+	global::System.Collections.Generic.List<int> list = alarmList;
 	// Elements go out in list order, and duplicates and zeros are kept, because each one is its
 	// own entry.
 	foreach(int value in list)
@@ -626,12 +626,12 @@ ProtoWriter.WriteInt32(val, dest);
 }}
 // The reviews are field 5, each one a length-prefixed nested message. A null list writes nothing,
 // the same as an empty one.
-System.Collections.Generic.List<PROTO.Common.Review> tmp5 = instance.Reviews;
+System.Collections.Generic.List<PROTO.Common.Review> reviews = instance.Reviews;
 // The null check keeps the foreach from throwing after fields 1 to 4 are already written.
-if(tmp5 != null)
+if(reviews != null)
 {
 	// The list is walked without a copy, so it must not change while this loop runs.
-	global::System.Collections.Generic.List<PROTO.Common.Review> list = tmp5;
+	global::System.Collections.Generic.List<PROTO.Common.Review> list = reviews;
 	// Reviews go out in list order, and the reader gets them in that same order. Duplicates are
 	// written once per occurrence.
 	foreach(PROTO.Common.Review arg5 in list)

@@ -1673,13 +1673,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				// The existing list is kept and appended to rather than replaced. Reading into an
 				// instance that already holds alarms therefore adds to them. The same applies when
 				// field 2 occurs several times in one message.
-				List<int> list2 = instance.AlarmList;
+				List<int> alarmList = instance.AlarmList;
 				// Remembers the original reference, so the code can later tell whether a new list
 				// had to be created.
-				List<int> list3 = list2;
-				if (list2 == null)
+				List<int> list3 = alarmList;
+				if (alarmList == null)
 				{
-					list2 = new List<int>();
+					alarmList = new List<int>();
 				}
 				// Accepts both encodings of a repeated int32. A length-delimited (String) wire
 				// type means a packed block of varints. Any other wire type means one value per
@@ -1691,7 +1691,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
 					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
-						list2.Add(source.ReadInt32());
+						alarmList.Add(source.ReadInt32());
 					}
 					// Closes the packed block and returns the reader to the outer message. This
 					// must run before the next field header is read.
@@ -1707,13 +1707,13 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						// The first value belongs to the header the outer loop already read, so a
 						// do-while is used here instead of a while.
-						list2.Add(source.ReadInt32());
+						alarmList.Add(source.ReadInt32());
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
 				// The setter is called only when a new list was created here. If the instance
 				// already had a list, it was filled in place and is left assigned as it was.
-				list3 = ((list3 != list2) ? list2 : null);
+				list3 = ((list3 != alarmList) ? alarmList : null);
 				if (list3 != null)
 				{
 					instance.AlarmList = list3;

@@ -30,7 +30,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
             // The code is read once into a local so the switch and the error path both see the
             // same value.
-            PROTO.Enums.ResultCode val = obj.Code;
+            PROTO.Enums.ResultCode code = obj.Code;
             // The header for field 1 (tag byte 0x08: field 1 shifted left by 3, wire type 0 for
             // varint) is written before the switch and without any default-value check. The code
             // is therefore always on the wire, even for ERR_ZERO. If the switch then throws, the
@@ -41,7 +41,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // a number here changes the protocol for every peer; reordering or adding enum members
             // does not, as long as this table is kept. The numbers are grouped in bands by prefix,
             // with gaps inside some bands.
-            switch (val)
+            switch (code)
             {
                 // Negative codes are written as int32 varints. Protobuf sign-extends them to 64
                 // bits, so each takes 10 bytes on the wire. For example, -1 is written as nine
@@ -1669,7 +1669,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // write fail instead of sending an unmapped number. Each new ResultCode member
                 // therefore needs its own case, or serializing it throws.
                 default:
-                    ProtoWriter.ThrowEnumException(writer, val);
+                    ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
             // A null list and an empty list both write nothing for field 2. The reader cannot tell

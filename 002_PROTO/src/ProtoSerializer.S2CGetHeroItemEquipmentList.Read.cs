@@ -1733,17 +1733,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // Heroes are appended to the existing list, if there is one, in wire order. Each
                 // entry is a length-delimited sub-message. Unlike field 2 there is no packed form
                 // for messages, so only the repeated-header loop is used.
-                var list2 = instance.HeroList;
-                var oldList2 = list2;
-                if (list2 == null)
+                var heroList = instance.HeroList;
+                var oldList2 = heroList;
+                if (heroList == null)
                 {
-                    list2 = new System.Collections.Generic.List<PROTO.Common.Hero>();
+                    heroList = new System.Collections.Generic.List<PROTO.Common.Hero>();
                 }
                 {
                     int num2 = field;
                     do
                     {
-                        var list3 = list2;
+                        var list3 = heroList;
                         var token = ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read create a new Hero for every entry, so
                         // list elements are never shared or merged with one another.
@@ -1759,7 +1759,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // The same write-back rule as for AlarmList applies: only a newly created list is
                 // assigned to HeroList.
-                oldList2 = ((object.ReferenceEquals(oldList2, list2)) ? null : list2);
+                oldList2 = ((object.ReferenceEquals(oldList2, heroList)) ? null : heroList);
                 if (oldList2 != null) instance.HeroList = oldList2;
                 break;
             case 4:
@@ -1770,24 +1770,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // Field 4 fills ItemList by the same append-in-order scheme as HeroList. Each
                 // sub-message becomes a new Item.
-                var list4 = instance.ItemList;
-                var oldList3 = list4;
-                if (list4 == null)
+                var itemList = instance.ItemList;
+                var oldList3 = itemList;
+                if (itemList == null)
                 {
-                    list4 = new System.Collections.Generic.List<PROTO.Common.Item>();
+                    itemList = new System.Collections.Generic.List<PROTO.Common.Item>();
                 }
                 {
                     int num2 = field;
                     do
                     {
-                        var list5 = list4;
+                        var list5 = itemList;
                         var token = ProtoReader.StartSubItem(source);
                         var typedInstance = Read((PROTO.Common.Item)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list5.Add(typedInstance);
                     } while (source.TryReadFieldHeader(num2));
                 }
-                oldList3 = ((object.ReferenceEquals(oldList3, list4)) ? null : list4);
+                oldList3 = ((object.ReferenceEquals(oldList3, itemList)) ? null : itemList);
                 if (oldList3 != null) instance.ItemList = oldList3;
                 break;
             case 5:
@@ -1798,17 +1798,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // Field 5 uses the same element type as field 4 but goes to a separate list,
                 // EquipmentList. The field number alone decides which list an Item lands in.
-                var list6 = instance.EquipmentList;
-                var oldList4 = list6;
-                if (list6 == null)
+                var equipmentList = instance.EquipmentList;
+                var oldList4 = equipmentList;
+                if (equipmentList == null)
                 {
-                    list6 = new System.Collections.Generic.List<PROTO.Common.Item>();
+                    equipmentList = new System.Collections.Generic.List<PROTO.Common.Item>();
                 }
                 {
                     int num2 = field;
                     do
                     {
-                        var list7 = list6;
+                        var list7 = equipmentList;
                         var token = ProtoReader.StartSubItem(source);
                         // Items in field 5 are read with the same Item reader as field 4, so any
                         // change to that reader affects both lists.
@@ -1817,7 +1817,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         list7.Add(typedInstance);
                     } while (source.TryReadFieldHeader(num2));
                 }
-                oldList4 = ((object.ReferenceEquals(oldList4, list6)) ? null : list6);
+                oldList4 = ((object.ReferenceEquals(oldList4, equipmentList)) ? null : equipmentList);
                 // Assigned only when the list was created here; an existing EquipmentList was
                 // extended in place.
                 if (oldList4 != null) instance.EquipmentList = oldList4;

@@ -8,7 +8,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // The exact-type comparison rejects derived classes too, because this writer emits only
         // the fields declared on S2CGetPosts.
         if((object) obj.GetType() != (object) typeof(PROTO.S2CGetPosts)) ThrowUnexpectedSubtype(typeof(PROTO.S2CGetPosts), obj.GetType());
-        PROTO.Enums.ResultCode val = obj.Code;
+        PROTO.Enums.ResultCode code = obj.Code;
         // The header for field 1 (key byte 8: field 1 shifted left 3, wire type 0) is written
         // before the value is checked. An unknown Code therefore throws with a header already in
         // dest, and the caller must discard the partial output.
@@ -17,7 +17,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // bytes equal a plain cast. A ResultCode member added later without its own case falls to
         // the default branch and throws. The field is written even for 0, so a reader always sees
         // a code.
-        switch((int)val) {
+        switch((int)code) {
             // A negative int32 written as a varint is sign-extended to 64 bits and takes 10 bytes.
             // -1 costs 10 bytes here, while 1 costs 1 byte.
             case -1: ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
@@ -1098,7 +1098,7 @@ public sealed partial class ProtoSerializer : TypeModel
             case 1182006: ProtoBuf.ProtoWriter.WriteInt32(1182006, dest);
             break;
             // ThrowEnumException does not return normally, so the break after it is never reached.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
             break;
         }
         // A null list and an empty list both write nothing for field 2, so a reader cannot tell

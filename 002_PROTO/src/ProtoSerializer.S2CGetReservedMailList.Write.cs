@@ -6,23 +6,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted; a derived instance would carry fields this writer never
         // emits, so it is rejected.
         if (obj.GetType() != typeof(PROTO.S2CGetReservedMailList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetReservedMailList), obj.GetType());
-        PROTO.Enums.ResultCode val1 = obj.Code;
+        PROTO.Enums.ResultCode code = obj.Code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The field header is already written before this check, so an undefined code throws
         // mid-message and leaves the output partial; callers must treat the writer as unusable
         // after the exception.
-        if (System.Enum.IsDefined(typeof(PROTO.Enums.ResultCode), val1))
+        if (System.Enum.IsDefined(typeof(PROTO.Enums.ResultCode), code))
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)val1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, val1);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
         }
-        System.Collections.Generic.List<int> val2 = obj.AlarmList;
-        if (val2 != null)
+        System.Collections.Generic.List<int> alarmList = obj.AlarmList;
+        if (alarmList != null)
         {
-            System.Collections.Generic.List<int>.Enumerator enumerator = val2.GetEnumerator();
+            System.Collections.Generic.List<int>.Enumerator enumerator = alarmList.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
@@ -39,10 +39,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 enumerator.Dispose();
             }
         }
-        System.Collections.Generic.List<PROTO.Common.Mail> val3 = obj.MailList;
-        if (val3 != null)
+        System.Collections.Generic.List<PROTO.Common.Mail> mailList = obj.MailList;
+        if (mailList != null)
         {
-            System.Collections.Generic.List<PROTO.Common.Mail>.Enumerator enumerator = val3.GetEnumerator();
+            System.Collections.Generic.List<PROTO.Common.Mail>.Enumerator enumerator = mailList.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())

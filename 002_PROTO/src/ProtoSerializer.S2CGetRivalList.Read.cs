@@ -589,10 +589,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new PROTO.S2CGetRivalList(), reader0);
-                    var tmp0 = obj.AlarmList;
+                    var alarmList = obj.AlarmList;
                     // An existing AlarmList is reused and appended to. A new list is made only
                     // when the property is null.
-                    var prop0 = tmp0 ?? new List<int>();
+                    var prop0 = alarmList ?? new List<int>();
                     // Field 2 can arrive in either of two encodings, and both must be accepted. In
                     // packed form it is one length-delimited block of varints, which arrives as
                     // WireType.String. Otherwise each number is its own field-2 entry.
@@ -620,14 +620,14 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     // The property is assigned only when a new list was created here. If the
                     // existing list was appended to, it already holds the values.
-                    if (!((object)tmp0 == (object)prop0)) obj.AlarmList = prop0;
+                    if (!((object)alarmList == (object)prop0)) obj.AlarmList = prop0;
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new PROTO.S2CGetRivalList(), reader0);
-                    var tmp1 = obj.RivalList;
+                    var rivalList = obj.RivalList;
                     // An existing RivalList is appended to, matching how AlarmList is handled.
-                    var prop1 = tmp1 ?? new List<PROTO.Common.ArenaRival>();
+                    var prop1 = rivalList ?? new List<PROTO.Common.ArenaRival>();
                     // The field number is captured once, so that consecutive field-3 entries are
                     // all gathered in one pass of the do loop.
                     int field1 = reader0.FieldNumber;
@@ -649,7 +649,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     while (reader0.TryReadFieldHeader(field1));
                     // As with AlarmList, the property is written only when the list was newly
                     // created.
-                    if (!((object)tmp1 == (object)prop1)) obj.RivalList = prop1;
+                    if (!((object)rivalList == (object)prop1)) obj.RivalList = prop1;
                     continue;
             }
             // This is reached only for unknown field numbers, because every known case ends in

@@ -23,7 +23,7 @@ public sealed partial class ProtoSerializer : TypeModel
         
 			// The result code is always written, including CODE_OK. A reader that has no field 1
 			// falls back to its own default, so the code is sent even when it is zero.
-			PROTO.Enums.ResultCode val4 = obj.Code;
+			PROTO.Enums.ResultCode code = obj.Code;
 			// The header goes out before the switch. If the default branch throws, the writer is
 			// left holding a header with no value, and the whole message has to be abandoned
 			// rather than resumed.
@@ -33,7 +33,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			// format unchanged, but changing a number in a case does change it. The numbers are
 			// not contiguous, for example 1728 is followed by 1730 and 1739 by 1741. Those gaps
 			// are part of the contract and must not be filled by shifting later values.
-			switch (val4)
+			switch (code)
 			{
 			// Negative codes are written as int32 varints, which protobuf sign-extends to 64 bits.
 			// For example, -1 takes 10 bytes on the wire, while 0 takes 1 byte.
@@ -1658,7 +1658,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			// member, is reported through ThrowEnumException instead of being written as a raw
 			// number.
 			default:
-				 ProtoWriter.ThrowEnumException(writer, val4);
+				 ProtoWriter.ThrowEnumException(writer, code);
 				 break;
 			}
 			
@@ -1666,12 +1666,12 @@ public sealed partial class ProtoSerializer : TypeModel
 			// Field 2 is written unpacked: every element gets its own header and varint. A null
 			// list and an empty list both produce no bytes, so the reader cannot tell them apart.
 			// Duplicates are written as many times as they appear, and the list order is kept.
-			System.Collections.Generic.List<int> val2 = obj.AlarmList;
-			if (val2 != null)
+			System.Collections.Generic.List<int> alarmList = obj.AlarmList;
+			if (alarmList != null)
 			{
 				// The List enumerator throws if the list is changed while this loop runs. The list
 				// must not be modified during serialization.
-				System.Collections.Generic.List<int>.Enumerator enumerator2 = val2.GetEnumerator();
+				System.Collections.Generic.List<int>.Enumerator enumerator2 = alarmList.GetEnumerator();
 				while (enumerator2.MoveNext())
 				{
 					int val3 = enumerator2.Current;
@@ -1685,17 +1685,17 @@ public sealed partial class ProtoSerializer : TypeModel
 
 			// The stage id is always written, even when it is 0. Values 1 to 127 take 1 byte after
 			// the header, and a negative id takes 10 bytes.
-			int val5 = obj.StageId;
+			int stageId = obj.StageId;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val5, writer);
+			ProtoWriter.WriteInt32(stageId, writer);
 			
 			// Field 4 is a repeated embedded message, so each element is written as its own
 			// length-delimited record under its own header. A null list writes nothing, and list
 			// order is kept.
-			System.Collections.Generic.List<PROTO.Common.StageHeroStatistics> val7 = obj.Statistics;
-			if (val7 != null)
+			System.Collections.Generic.List<PROTO.Common.StageHeroStatistics> statistics = obj.Statistics;
+			if (statistics != null)
 			{
-				System.Collections.Generic.List<PROTO.Common.StageHeroStatistics>.Enumerator enumerator7 = val7.GetEnumerator();
+				System.Collections.Generic.List<PROTO.Common.StageHeroStatistics>.Enumerator enumerator7 = statistics.GetEnumerator();
 				while (enumerator7.MoveNext())
 				{
 					PROTO.Common.StageHeroStatistics val8 = enumerator7.Current;

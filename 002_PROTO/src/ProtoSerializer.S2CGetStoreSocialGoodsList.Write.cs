@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetStoreSocialGoodsList), ((object)message).GetType());}
         // The enum is read once into a local so the switch and the exception in the default branch
         // both report the same value.
-        PROTO.Enums.ResultCode val = message.Code;
+        PROTO.Enums.ResultCode code = message.Code;
         // Field 1 is written even for Success, which maps to 0, unlike fields 3 to 5 below. The
         // header goes out before the value is known to be valid, so if the default branch throws,
         // the output already holds a header with no value and cannot be used.
@@ -25,7 +25,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // Renaming or reordering members has no effect on the wire, but changing a number here
         // changes what the client decodes. Each wire number must stay unique, or two results
         // become the same on the receiving side.
-        switch (val) {
+        switch (code) {
             // Negative codes go out as sign-extended varints, so each takes ten bytes on the wire,
             // while 0 to 127 take one byte. For example, -1 is written as ten bytes and Success
             // (0) as one.
@@ -572,7 +572,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // Any value with no case above, such as a member added to the enum without a line here
             // or an integer cast to the enum, stops serialization with an exception instead of
             // sending an unmapped number.
-            default: ProtoWriter.ThrowEnumException(writer, val); break;
+            default: ProtoWriter.ThrowEnumException(writer, code); break;
         }
         // The alarm ids are written unpacked: each element gets its own field 2 header. A null
         // list and an empty list both write nothing, and the reader cannot tell them apart.

@@ -1669,13 +1669,13 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         // NowTime is written only when it is non-zero. Zero is omitted, and a reader sees the
         // field's default of 0, so both cases read back the same.
-        long val2 = obj.NowTime;
-        if (val2 != default(long))
+        long nowTime = obj.NowTime;
+        if (nowTime != default(long))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
             // Written as a plain Int64 varint with no zigzag step. A negative time would take ten
             // bytes.
-            ProtoWriter.WriteInt64(val2, writer);
+            ProtoWriter.WriteInt64(nowTime, writer);
         }
         // The list is read once into a local. Null or empty writes no goods entries, and the
         // reader sees an empty list.

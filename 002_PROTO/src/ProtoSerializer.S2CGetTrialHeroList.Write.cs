@@ -18,7 +18,7 @@ private static void Write(PROTO.S2CGetTrialHeroList a, ProtoBuf.ProtoWriter b) {
 if((object)a.GetType()!=(object)typeof(PROTO.S2CGetTrialHeroList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CGetTrialHeroList),a.GetType());
 // The code is read once into a local, so the header and the value below both describe the same
 // value.
-PROTO.Enums.ResultCode i=a.Code;
+PROTO.Enums.ResultCode code=a.Code;
 // The field 1 header is written for every message, including Success (0). Default values are not
 // skipped here, so a reader always sees field 1. Field 1 with wire type Varint encodes as the
 // single tag byte 0x08. The header is written before the value is checked. If the default branch
@@ -28,7 +28,7 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,b);
 // decodes, so never renumber an existing case. Case order does not matter to a switch; 3806 sits
 // after 3905 and still matches. Numbers with no case, such as 1729, 1740 or 2259, fall through to
 // default.
-switch(i){
+switch(code){
 // The client-side codes are negative. A negative int32 written as a plain varint is sign-extended
 // to 64 bits and always takes 10 bytes. For example, -1 goes out as nine 0xFF bytes followed by
 // 0x01.
@@ -1655,18 +1655,18 @@ break;
 // Any ResultCode value without a case, such as a number cast into the enum, is rejected rather
 // than written as a raw integer. The message cannot be encoded with that code.
 default:
-// ThrowEnumException raises an error that reports value i. The field 1 header is already in b when
+// ThrowEnumException raises an error that reports value code. The field 1 header is already in b when
 // this happens.
-ProtoBuf.ProtoWriter.ThrowEnumException(b,i);
+ProtoBuf.ProtoWriter.ThrowEnumException(b,code);
 break;
 }
 {
 // The alarm numbers are written as field 2.
-System.Collections.Generic.List<int> j = a.AlarmList;
+System.Collections.Generic.List<int> alarmList = a.AlarmList;
 // A null list writes nothing. An empty list also writes nothing, so a reader cannot tell the two
 // apart; both decode as no alarms.
-if(j!=null){
-System.Collections.Generic.List<int> d = j;
+if(alarmList!=null){
+System.Collections.Generic.List<int> d = alarmList;
 {
 // Elements are written in list order, and duplicates are written as many times as they occur.
 foreach (int k in d) {
@@ -1682,10 +1682,10 @@ ProtoBuf.ProtoWriter.WriteInt32(k,b);
 }
 {
 // The trial hero entries are written as field 3.
-System.Collections.Generic.List<PROTO.Common.TrialHeroInfo> l = a.TrialHeroList;
+System.Collections.Generic.List<PROTO.Common.TrialHeroInfo> trialHeroList = a.TrialHeroList;
 // As with the alarms, a null list and an empty list produce the same empty output.
-if(l!=null){
-System.Collections.Generic.List<PROTO.Common.TrialHeroInfo> f = l;
+if(trialHeroList!=null){
+System.Collections.Generic.List<PROTO.Common.TrialHeroInfo> f = trialHeroList;
 {
 // Entries keep their list order on the wire.
 foreach (PROTO.Common.TrialHeroInfo m in f) {

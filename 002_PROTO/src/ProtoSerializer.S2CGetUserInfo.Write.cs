@@ -12,12 +12,12 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.GetType() != typeof(global::PROTO.S2CGetUserInfo)) { ThrowUnexpectedSubtype(typeof(global::PROTO.S2CGetUserInfo), obj.GetType()); }
 		// .Code
 		{
-		global::PROTO.Enums.ResultCode val = obj.Code;
+		global::PROTO.Enums.ResultCode code = obj.Code;
 		// The field 1 header is always written, even when Code is OK, and it goes out before the
 		// value is checked. If the default branch ends in ThrowEnumException, dest already holds
 		// this header with no value after it, so the caller must discard the whole output.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		global::PROTO.Enums.ResultCode localVal = val;
+		global::PROTO.Enums.ResultCode localVal = code;
 		// Each case writes a literal wire number instead of casting the enum. Renumbering a
 		// ResultCode member therefore leaves its wire value unchanged. To move a code on the wire,
 		// edit the literal in its case, and keep the readers' mapping in step with it.
@@ -1447,7 +1447,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				// Any other value, including one produced by casting an arbitrary int to
 				// ResultCode, aborts serialization at this point. The field 1 header has already
 				// been written.
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
 			}
 		}
 		break;

@@ -1667,12 +1667,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						// Existing items are kept and new ids are appended. Reading into a
 						// prefilled instance therefore extends its AlarmList instead of replacing
 						// it.
-						var list27 = instance.AlarmList;
-						var oldList27 = list27;
+						var alarmList = instance.AlarmList;
+						var oldList27 = alarmList;
 						// A new list is made only when the property is null. It is assigned back
 						// at the end, so an existing list is filled in place.
-						if(list27 == null) {
-							list27 = new System.Collections.Generic.List<int>();
+						if(alarmList == null) {
+							alarmList = new System.Collections.Generic.List<int>();
 						}
 						// Anything other than a length-delimited wire type means unpacked
 						// encoding: one varint per field header.
@@ -1683,7 +1683,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 							// returns to the outer switch.
 							repeatedField = source.FieldNumber;
 							do
-								list27.Add(source.ReadInt32()); 
+								alarmList.Add(source.ReadInt32()); 
 							while(source.TryReadFieldHeader(repeatedField));
 						} else {
 							// Packed form: a length-prefixed block of varints. StartSubItem limits
@@ -1692,7 +1692,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 							// HasSubValue stays true until the block's bytes are used up, so an
 							// empty packed block adds nothing.
 							while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-								list27.Add(source.ReadInt32());
+								alarmList.Add(source.ReadInt32());
 							// EndSubItem must pair with the token from StartSubItem. It restores
 							// the outer length limit so the loop resumes after the block.
 							global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
@@ -1700,8 +1700,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						// The list is written back only when a new one was created. When the
 						// instance already held a list, it was filled in place and the property
 						// setter is not called.
-						if (!object.ReferenceEquals(oldList27, list27)) {
-							instance.AlarmList = list27;
+						if (!object.ReferenceEquals(oldList27, alarmList)) {
+							instance.AlarmList = alarmList;
 						}
 						continue;
 					case 3: // Hero
@@ -1734,29 +1734,29 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						if(instance == null) {instance = new PROTO.S2CGradeUpHero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
 						// These consumed hero ids are 64-bit. They are read with ReadInt64, so ids
 						// above the int range come through intact.
-						var list30 = instance.ConsumedHeroIdList;
-						var oldList30 = list30;
-						if(list30 == null) {
-							list30 = new System.Collections.Generic.List<long>();
+						var consumedHeroIdList = instance.ConsumedHeroIdList;
+						var oldList30 = consumedHeroIdList;
+						if(consumedHeroIdList == null) {
+							consumedHeroIdList = new System.Collections.Generic.List<long>();
 						}
 						// The unpacked and packed forms are both accepted, as for AlarmList. A
 						// sender may use either encoding.
 						if(source.WireType != global::ProtoBuf.WireType.String) {
 							repeatedField = source.FieldNumber;
 							do
-								list30.Add(source.ReadInt64()); 
+								consumedHeroIdList.Add(source.ReadInt64()); 
 							while(source.TryReadFieldHeader(repeatedField));
 						} else {
 							// Packed block of 64-bit varints. Its length prefix bounds the inner
 							// loop.
 							var packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-								list30.Add(source.ReadInt64());
+								consumedHeroIdList.Add(source.ReadInt64());
 							global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
 						}
 						// The list is assigned back only when it was newly created here.
-						if (!object.ReferenceEquals(oldList30, list30)) {
-							instance.ConsumedHeroIdList = list30;
+						if (!object.ReferenceEquals(oldList30, consumedHeroIdList)) {
+							instance.ConsumedHeroIdList = consumedHeroIdList;
 						}
 						continue;
 				}

@@ -92,28 +92,28 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteInt32(val2, dest);
 			}
 		}
-		long val3 = instance.NowTime;
+		long nowTime = instance.NowTime;
 		// Zero is the proto3 default and is skipped; a reader sees an absent field as zero, so a
 		// real time of zero cannot be told apart.
-		if(val3 != 0L)
+		if(nowTime != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(val3, dest);
+			ProtoWriter.WriteInt64(nowTime, dest);
 		}
-		long val4 = instance.RefreshTime;
-		if(val4 != 0L)
+		long refreshTime = instance.RefreshTime;
+		if(refreshTime != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(val4, dest);
+			ProtoWriter.WriteInt64(refreshTime, dest);
 		}
-		PROTO.Common.CompactUser val5 = instance.User;
-		if(val5 != null)
+		PROTO.Common.CompactUser user = instance.User;
+		if(user != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 			// The sub-item token wraps the user as a length-delimited field; StartSubItem and
 			// EndSubItem must stay paired around the nested write.
-			SubItemToken token = ProtoWriter.StartSubItem(val5, dest);
-			Write(val5, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(user, dest);
+			Write(user, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		// Unknown fields kept from an earlier read are written back last so they survive a round

@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
         // The enum is read once into a local, so the switch and the exception path see the same
         // value even if Code could change while the message is written.
-        PROTO.Enums.ResultCode local = writtenObj.Code;
+        PROTO.Enums.ResultCode code = writtenObj.Code;
         // Field 1 goes out with no default check, so a Success (0) result is still on the wire.
         // With wire type Variant the tag byte is (1 << 3) | 0 = 0x08. The header is written before
         // the value is validated. If the switch reaches its default branch, dest already holds
@@ -39,7 +39,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // rejected by the default branch until a case is added for it here. The cases do not have
         // to be in numeric order: the case for 3806 sits after the 3901–3905 group and still
         // matches normally.
-        switch(local)
+        switch(code)
         {
         // Negative codes are written with WriteInt32. Protobuf sign-extends negative int32 values
         // to 64 bits on the wire, so -1 takes ten varint bytes. The tag plus value for this field
@@ -1674,7 +1674,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // ThrowEnumException raises an error instead of writing an unknown number, and the field 1
         // tag written just before is left dangling in dest.
         default:
-            ProtoWriter.ThrowEnumException(dest, local);
+            ProtoWriter.ThrowEnumException(dest, code);
             break;
         }
         // A null AlarmList writes nothing for field 2. An empty list writes nothing as well, so a

@@ -11,7 +11,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // anything extra on a derived type would be silently dropped. Failing here happens before
         // anything is written to dest.
         if((object)obj.GetType() != (object)typeof(global::PROTO.S2COpenGachaByMileageReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.S2COpenGachaByMileageReward), obj.GetType());
-        global::PROTO.Enums.ResultCode val = obj.Code;
+        global::PROTO.Enums.ResultCode code = obj.Code;
         // The field 1 header goes out before the value is looked up. If the switch reaches its
         // default and throws, dest already holds a header with no value. The caller must then
         // discard the whole buffer rather than send it.
@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // value. Renumbering the C# enum does not change the wire, but every new member needs its
         // own case here. Each wire number must stay unique so a reader can map it back to one
         // member.
-        switch (val)
+        switch (code)
         {
             // Negative codes are written as Int32 varints. protobuf-net sign-extends these to 64
             // bits, so each one costs 10 bytes on the wire. For example, -1 takes 10 bytes, while
@@ -574,7 +574,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // Any value without a case throws here, after the field 1 header has already been
             // written. That includes new enum members and integers cast to ResultCode that match
             // no named member.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
         }
         // AlarmList is written as an unpacked repeated field. Each element gets its own field 2
         // header. A null list and an empty list both produce no bytes, so a reader cannot tell

@@ -14,10 +14,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		int val = S2CPing.index;
 		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
         ProtoWriter.WriteInt32(val, writer);
-		List<int> val2 = S2CPing.AlarmList;
-		if (val2 != null)
+		List<int> alarmList = S2CPing.AlarmList;
+		if (alarmList != null)
 		{
-			List<int>.Enumerator enumerator = val2.GetEnumerator();
+			List<int>.Enumerator enumerator = alarmList.GetEnumerator();
 			try
 			{
                 while (enumerator.MoveNext())
@@ -32,9 +32,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				((IDisposable)enumerator).Dispose();
 			}
 		}
-		long val3 = S2CPing.Now;
+		long now = S2CPing.Now;
 		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
-        ProtoWriter.WriteInt64(val3, writer);
+        ProtoWriter.WriteInt64(now, writer);
 		// Unknown fields captured on read are written back here, so a round trip keeps them.
 		ProtoWriter.AppendExtensionData((IExtensible)(object)S2CPing, writer);
 	}

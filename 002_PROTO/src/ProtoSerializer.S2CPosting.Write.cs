@@ -18,7 +18,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// The code goes through the table below, never a cast. The number on the wire comes
 			// only from the case arms, so reordering or renumbering enum members in C# does not
 			// change the output, but editing a number in an arm does.
-			PROTO.Enums.ResultCode d = a.Code;
+			PROTO.Enums.ResultCode code = a.Code;
 			// Field 1 is always written, even for NONE. For NOTICE_MSG, the tag byte is 0x08 and
 			// the value 1004 is the varint EC 07, so the field takes three bytes in all.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -26,7 +26,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// (for example 1729, 1740 and 2259 are never produced), and not every arm is in
 			// ascending order. A new enum member needs its own arm here, or it falls through to
 			// the default and throws.
-			switch (d) {
+			switch (code) {
 			// The first seven codes use negative wire values. WriteInt32 sign-extends a negative
 			// value to 64 bits before varint encoding, so -1 takes ten bytes on the wire, not one.
 			case PROTO.Enums.ResultCode.MAX_WEIGHT:
@@ -1650,14 +1650,14 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// later, stops serialization with an exception. By that point the field 1 header has
 			// already been written to the writer.
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, d);
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, code);
 				break;
 			}
 			// A null list and an empty list give the same output: no field 2 entries at all. A
 			// reader cannot tell them apart.
-			List<int> e = a.AlarmList;
-			if (e != null) {
-				List<int> f = e;
+			List<int> alarmList = a.AlarmList;
+			if (alarmList != null) {
+				List<int> f = alarmList;
 				// The elements are written unpacked, each with its own field 2 header (tag byte
 				// 0x10), in list order, and duplicates are kept. For example, [5, 7] becomes 10 05
 				// 10 07. Negative alarm numbers take ten bytes each, for the same sign-extension
@@ -1668,11 +1668,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 					ProtoBuf.ProtoWriter.WriteInt32(h, b);
 				}
 			}
-			long i = a.PostingId;
+			long postingId = a.PostingId;
 			// Field 3 is written even when PostingId is 0. Its tag byte is 0x18, and the id is
 			// encoded as a 64-bit varint.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(i, b);
+			ProtoBuf.ProtoWriter.WriteInt64(postingId, b);
 			// Unknown fields kept from an earlier read are copied out after the known fields. This
 			// lets data this type does not model pass through unchanged.
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

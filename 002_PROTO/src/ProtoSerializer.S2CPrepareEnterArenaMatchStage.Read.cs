@@ -1188,13 +1188,13 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
             // The current Response is passed into the nested read so that a repeated field 3
             // merges into the same object. When Response is null, the nested read creates one.
-            PROTO.Common.PrepareEnterStageResponse tmp2 = value.Response;
+            PROTO.Common.PrepareEnterStageResponse response = value.Response;
             // Field 3 is a length-delimited embedded message. StartSubItem bounds the nested read
             // so it stops at the end of this field instead of consuming the outer message.
             SubItemToken tk_1 = ProtoReader.StartSubItem(source);
             // This calls the Read overload for PrepareEnterStageResponse; overload resolution
             // picks it by the argument type.
-            PROTO.Common.PrepareEnterStageResponse tmp3 = Read(tmp2, source);
+            PROTO.Common.PrepareEnterStageResponse tmp3 = Read(response, source);
             // EndSubItem must be paired with the token from StartSubItem before the outer loop
             // reads its next header.
             ProtoReader.EndSubItem(tk_1, source);

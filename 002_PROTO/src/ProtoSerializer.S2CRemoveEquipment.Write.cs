@@ -16,14 +16,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // The code is read once, so the header and the value written below come from the same
         // snapshot of the property.
-        global::PROTO.Enums.ResultCode val = obj.Code;
+        global::PROTO.Enums.ResultCode code = obj.Code;
         // Field 1 always gets a header, even for SUCCESS. The result code is therefore present on
         // the wire whatever its value.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
         // Each enum member is mapped to its wire number explicitly here, not through its
         // underlying integer. Reordering or renumbering the C# enum leaves the output unchanged. A
         // new member needs its own case, or it falls through to the throw at the bottom.
-        switch (val)
+        switch (code)
         {
             case global::PROTO.Enums.ResultCode.SUSPICION_ALERT:
                 // WriteInt32 sign-extends negative values to 64 bits before varint encoding. Each
@@ -1660,7 +1660,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // Any value without a case ends up here and throws, including casts of unlisted
                 // integers and combined flags. By this point the field 1 header has already gone
                 // to the writer.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                 break;
         }
         // A null list and an empty list both produce no field 2 at all, so a reader cannot tell

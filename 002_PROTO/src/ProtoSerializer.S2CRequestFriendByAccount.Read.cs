@@ -589,15 +589,15 @@ if(obj == null)
 {
 // New elements are appended to the list already on the instance. Repeated occurrences of field 2,
 // and merges into an existing object, therefore add to that list instead of replacing it.
-var tmp = obj.AlarmList;
+var alarmList = obj.AlarmList;
 // This keeps the original reference so the code can later tell whether a fresh list had to be
 // created.
-var oldVal = tmp;
-if(tmp == null)
+var oldVal = alarmList;
+if(alarmList == null)
 {
 // A new list is made only when the property was null. It is not attached to the instance until
 // after reading finishes.
-tmp = new global::System.Collections.Generic.List<System . Int32>();
+alarmList = new global::System.Collections.Generic.List<System . Int32>();
 }
 
 
@@ -613,7 +613,7 @@ do
 {
 // The first value is read here before any further header is tried. This is because the header for
 // this element was already consumed by the outer loop.
-tmp.Add(reader.ReadInt32());
+alarmList.Add(reader.ReadInt32());
 }
 while(reader.TryReadFieldHeader(fieldNumber));
 }
@@ -626,20 +626,20 @@ var token = ProtoReader.StartSubItem(reader);
 // counts as the field being present.
 while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 {
-tmp.Add(reader.ReadInt32());
+alarmList.Add(reader.ReadInt32());
 }
 
 // Closing the sub-item puts the reader back after the block. Without it, the next field header
 // would be read from the wrong position.
 ProtoReader.EndSubItem(token, reader);
 }
-// oldVal ends up non-null only when tmp is a newly created list. If the existing list was appended
+// oldVal ends up non-null only when alarmList is a newly created list. If the existing list was appended
 // to in place, there is nothing to assign.
-oldVal = (object)oldVal == (object)tmp ? null : tmp;
+oldVal = (object)oldVal == (object)alarmList ? null : alarmList;
 if(oldVal != null)
 {
 // The newly built list is assigned only after all its elements have been read.
-obj.AlarmList = tmp;
+obj.AlarmList = alarmList;
 }
 
 }

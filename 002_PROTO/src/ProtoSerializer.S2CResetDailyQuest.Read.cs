@@ -140,17 +140,17 @@ public sealed partial class ProtoSerializer : TypeModel {
                         ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    global::PROTO.Common.CompactUser value2 = obj.User;
+                    global::PROTO.Common.CompactUser user = obj.User;
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
                     // Reads the nested message into the existing User when there is one, so a
                     // repeated field 3 merges into it rather than replacing it. StartSubItem and
                     // EndSubItem must bracket the read so that the reader stays aligned to the
                     // sub-message length.
-                    global::PROTO.Common.CompactUser val = Read(value2, source);
+                    global::PROTO.Common.CompactUser val = Read(user, source);
                     ProtoReader.EndSubItem(token2, source);
-                    value2 = val;
-                    if (value2 != null) {
-                        obj.User = value2;
+                    user = val;
+                    if (user != null) {
+                        obj.User = user;
                     }
                     break;
                 }
@@ -160,15 +160,15 @@ public sealed partial class ProtoSerializer : TypeModel {
                         ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    global::PROTO.Common.QuestInfo value3 = obj.DailyQuest;
+                    global::PROTO.Common.QuestInfo dailyQuest = obj.DailyQuest;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
                     // The daily quest is merged the same way, into any QuestInfo that is already
                     // present.
-                    global::PROTO.Common.QuestInfo val2 = Read(value3, source);
+                    global::PROTO.Common.QuestInfo val2 = Read(dailyQuest, source);
                     ProtoReader.EndSubItem(token3, source);
-                    value3 = val2;
-                    if (value3 != null) {
-                        obj.DailyQuest = value3;
+                    dailyQuest = val2;
+                    if (dailyQuest != null) {
+                        obj.DailyQuest = dailyQuest;
                     }
                     break;
                 }

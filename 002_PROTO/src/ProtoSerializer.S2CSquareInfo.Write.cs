@@ -22,10 +22,10 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, valCode);
         }
-        var l = obj.AlarmList;
-        if (l != null)
+        var alarmList = obj.AlarmList;
+        if (alarmList != null)
         {
-            System.Collections.Generic.List<int>.Enumerator valListIterator = l.GetEnumerator();
+            System.Collections.Generic.List<int>.Enumerator valListIterator = alarmList.GetEnumerator();
             while (valListIterator.MoveNext())
             {
                 var valVal = valListIterator.Current;

@@ -19,7 +19,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // The result code is always written, even for SUCCESS, which encodes as 0. Field 1
         // therefore appears in every reply, so a reader can tell that a success code was sent
         // rather than left out.
-        PROTO.Enums.ResultCode val = instance.Code;
+        PROTO.Enums.ResultCode code = instance.Code;
         // The header is written before the switch so that every case only has to write the value.
         // On the default path, a header has already been emitted when the throw happens, so the
         // partly written output in dest must not be used.
@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // the client, whatever the C# enum values are. Renumbering or reusing a wire number breaks
         // replies for clients built with the old table. A new member needs its own case here, or
         // serializing it throws.
-        switch (val) {
+        switch (code) {
         // Negative codes are written through WriteInt32 as varints. A negative int32 is
         // sign-extended to 64 bits, so each of these takes ten bytes on the wire. A reader that
         // decodes the field as int32 gets back -1 through -7.
@@ -581,7 +581,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         case PROTO.Enums.ResultCode.INVALID_PVP_COMMAND_DEVELOPED_RESTRICTED_AREA: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1182006, dest); break;
         // An enum value with no case above makes ThrowEnumException throw, so the rest of the
         // message is not written. Casting an arbitrary int to ResultCode leads here.
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
         }
         // Field 2 is written unpacked: each alarm number gets its own tag and varint. A null list
         // and an empty list produce the same output, with no field 2 at all, so a reader cannot

@@ -32,27 +32,27 @@ public sealed partial class ProtoSerializer : TypeModel
                     continue;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new S2CTryToEnchantEquipment(), source);
-                    var tmp4 = instance.AlarmList;
-                    if(tmp4 == null) tmp4 = new List<int>();
+                    var alarmList = instance.AlarmList;
+                    if(alarmList == null) alarmList = new List<int>();
                     // Repeated alert numbers may arrive unpacked, one tagged varint each, or
                     // packed into one length-delimited block; both forms are accepted and
                     // appended.
                     if (source.WireType != WireType.String)
                     {
                         var fieldNumber4 = source.FieldNumber;
-                        do { tmp4.Add(source.ReadInt32()); }
+                        do { alarmList.Add(source.ReadInt32()); }
                         while (source.TryReadFieldHeader(fieldNumber4));
                     }
                     else
                     {
                         var tmp5 = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
-                            tmp4.Add(source.ReadInt32());
+                            alarmList.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(tmp5, source);
                     }
                     // Items are appended to any existing list, so a merge keeps earlier alerts;
                     // the setter runs only when a new list was created.
-                    if (!ReferenceEquals(tmp4, instance.AlarmList)) instance.AlarmList = tmp4;
+                    if (!ReferenceEquals(alarmList, instance.AlarmList)) instance.AlarmList = alarmList;
                     continue;
                 case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new S2CTryToEnchantEquipment(), source);

@@ -598,12 +598,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // Fields 3 and 4 are written unconditionally, even when the value is 0. A reader therefore
         // always sees them, unlike fields that skip default values.
-        System.Int32 val1 = obj.SubStatIndex;
+        System.Int32 subStatIndex = obj.SubStatIndex;
         ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
-        ProtoWriter.WriteInt32(val1, writer);
-        System.Int32 val2 = obj.SubStatDataId;
+        ProtoWriter.WriteInt32(subStatIndex, writer);
+        System.Int32 subStatDataId = obj.SubStatDataId;
         ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
-        ProtoWriter.WriteInt32(val2, writer);
+        ProtoWriter.WriteInt32(subStatDataId, writer);
         // When User is null, field 5 is left out entirely and no empty sub-message is written.
         tmp = obj.User;
         if(tmp != null)

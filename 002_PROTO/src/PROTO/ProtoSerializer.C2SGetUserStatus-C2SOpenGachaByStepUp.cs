@@ -83,9 +83,9 @@ namespace PROTO
             // cannot write, so it is rejected instead of being written partially.
             if ((object)obj.GetType() != typeof(PROTO.C2SGradeUpHero))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SGradeUpHero), obj.GetType());
-            var num = obj.HeroId;
+            var heroId = obj.HeroId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(heroId, writer);
             var consumedHeroIdList = obj.ConsumedHeroIdList;
             // A null list writes nothing. On reading, that looks the same as an empty list, so
             // Read leaves ConsumedHeroIdList as it was or creates a new one.
@@ -197,9 +197,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SLearnCommandSkill))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SLearnCommandSkill), obj.GetType());
-            var num = obj.SkillId;
+            var skillId = obj.SkillId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
             var ignoreLevelCheck = obj.IgnoreLevelCheck;
             // The bool goes on the wire as a varint 0 or 1 under field 2.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -240,9 +240,9 @@ namespace PROTO
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SLevelUpBuilding), obj.GetType());
             // BuildingId uses a 32-bit varint. A negative id takes ten bytes on the wire, because
             // int32 negatives are sign-extended to 64 bits.
-            var num = obj.BuildingId;
+            var buildingId = obj.BuildingId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(buildingId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static PROTO.C2SLevelUpBuilding Read(PROTO.C2SLevelUpBuilding obj, ProtoBuf.ProtoReader reader)
@@ -274,9 +274,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SLevelUpCommandSkill))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SLevelUpCommandSkill), obj.GetType());
-            var num = obj.SkillId;
+            var skillId = obj.SkillId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
             var levelUpPhase = obj.LevelUpPhase;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(levelUpPhase, writer);
@@ -318,9 +318,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SLevelUpEquipment))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SLevelUpEquipment), obj.GetType());
-            var num = obj.EquipmentId;
+            var equipmentId = obj.EquipmentId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(equipmentId, writer);
             var additionalEnhance = obj.AdditionalEnhance;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(additionalEnhance, writer);
@@ -358,9 +358,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SLikeForumReview))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SLikeForumReview), obj.GetType());
-            var num = obj.ReviewId;
+            var reviewId = obj.ReviewId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(reviewId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static PROTO.C2SLikeForumReview Read(PROTO.C2SLikeForumReview obj, ProtoBuf.ProtoReader reader)
@@ -392,9 +392,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SLockHero))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SLockHero), obj.GetType());
-            var num = obj.HeroId;
+            var heroId = obj.HeroId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(heroId, writer);
             var @lock = obj.Lock;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(@lock, writer);
@@ -463,9 +463,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SOpenAdventureZoneStarReward))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SOpenAdventureZoneStarReward), obj.GetType());
-            var num = obj.AdventureZoneId;
+            var adventureZoneId = obj.AdventureZoneId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(adventureZoneId, writer);
             var posList = obj.PosList;
             if (posList != null)
             {
@@ -539,9 +539,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SOpenGacha))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SOpenGacha), obj.GetType());
-            var num = obj.GachaId;
+            var gachaId = obj.GachaId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gachaId, writer);
             var gachaType = obj.GachaType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Only Normal (wire 1) and Pick (wire 2) are valid. Any other value throws, and the
@@ -611,9 +611,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SOpenGachaByMileageReward))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SOpenGachaByMileageReward), obj.GetType());
-            var num = obj.GachaId;
+            var gachaId = obj.GachaId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gachaId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static PROTO.C2SOpenGachaByMileageReward Read(PROTO.C2SOpenGachaByMileageReward obj, ProtoBuf.ProtoReader reader)
@@ -645,9 +645,9 @@ namespace PROTO
         {
             if ((object)obj.GetType() != typeof(PROTO.C2SOpenGachaByStepUp))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.C2SOpenGachaByStepUp), obj.GetType());
-            var num = obj.GachaId;
+            var gachaId = obj.GachaId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gachaId, writer);
             var step = obj.Step;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(step, writer);

@@ -1732,14 +1732,14 @@ namespace PROTO
           // The current ResultItem, possibly null, is passed down so the nested message merges
           // into it instead of replacing it. A repeated field 3 therefore accumulates into one
           // item.
-          var __value5 = instance.ResultItem;
+          var resultItem = instance.ResultItem;
           // The nested item is length-delimited. StartSubItem limits the inner read to its bytes,
           // so the inner field loop ends at the item boundary instead of consuming the rest of
           // this message. The token must be handed back to EndSubItem.
           var token = ProtoReader.StartSubItem(source);
           // This calls the Read overload for the ResultItem's type, not this method. It returns
           // the merged or newly created item.
-          var __value6 = Read(__value5, source);
+          var __value6 = Read(resultItem, source);
           ProtoReader.EndSubItem(token, source);
           var result = __value6;
           // A null result leaves any existing ResultItem as it was.

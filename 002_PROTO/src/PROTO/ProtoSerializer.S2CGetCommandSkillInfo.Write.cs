@@ -30,9 +30,9 @@ namespace PROTO
             // NullReferenceException from GetType, before anything reaches the writer.
             if (obj.GetType() != typeof(S2CGetCommandSkillInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(S2CGetCommandSkillInfo), obj.GetType());
 
-            // Code is read once into num, so the switch and the exception in the default branch
+            // Code is read once into code, so the switch and the exception in the default branch
             // both see the same value.
-            ResultCode num = obj.Code;
+            ResultCode code = obj.Code;
             // The field 1 header goes out before the switch, for every reply, Success included, so
             // the result code is always present on the wire. Its key byte is (1 << 3) | 0 = 0x08,
             // so a Success reply starts 0x08 0x00.
@@ -42,7 +42,7 @@ namespace PROTO
             // the bytes unchanged. Editing a number here changes what every receiver decodes. The
             // numbers are not contiguous, so each case carries its own and none can be derived
             // from its position.
-            switch (num)
+            switch (code)
             {
                 case ResultCode.Fail:
                     // A negative int written through WriteInt32 as a varint is sign-extended to 64
@@ -1687,20 +1687,20 @@ namespace PROTO
                     // reply can carry must have a case in this switch. The field 1 header has
                     // already been written by this point, so the exception leaves that header in
                     // the writer's output with no value after it.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
 
             // AlarmList is read once into a local, so the loop works on the list as it was when
             // this line ran. A null list and an empty list both write nothing for field 2, so the
             // receiver gets identical bytes for either and cannot tell them apart.
-            List<int> tmp15 = obj.AlarmList;
-            if (tmp15 != null)
+            List<int> alarmList = obj.AlarmList;
+            if (alarmList != null)
             {
                 // A List enumerator throws InvalidOperationException if the list is changed while
                 // the loop runs. AlarmList must not be modified by other code while this reply is
                 // being written.
-                List<int>.Enumerator enumerator = tmp15.GetEnumerator();
+                List<int>.Enumerator enumerator = alarmList.GetEnumerator();
 
                 while (enumerator.MoveNext())
                 {
@@ -1718,12 +1718,12 @@ namespace PROTO
 
             // SlotList follows the same rules as AlarmList. It is read once; null and empty both
             // produce no field 3 entries; order and duplicates are kept as they are in the list.
-            List<int> tmp41 = obj.SlotList;
-            if (tmp41 != null)
+            List<int> slotList = obj.SlotList;
+            if (slotList != null)
             {
                 // As with the alarm list, changing SlotList during this loop makes the enumerator
                 // throw InvalidOperationException.
-                List<int>.Enumerator enumerator = tmp41.GetEnumerator();
+                List<int>.Enumerator enumerator = slotList.GetEnumerator();
 
                 while (enumerator.MoveNext())
                 {
@@ -1738,13 +1738,13 @@ namespace PROTO
 
             // CommandSkillList is read once. A null list and an empty list both produce no field 4
             // entries, so the receiver sees the same bytes either way.
-            List<CommandSkill> tmp67 = obj.CommandSkillList;
-            if (tmp67 != null)
+            List<CommandSkill> commandSkillList = obj.CommandSkillList;
+            if (commandSkillList != null)
             {
                 // Changing CommandSkillList while the reply is being written makes this enumerator
                 // throw InvalidOperationException partway through, after some entries may already
                 // be in the output.
-                List<CommandSkill>.Enumerator enumerator = tmp67.GetEnumerator();
+                List<CommandSkill>.Enumerator enumerator = commandSkillList.GetEnumerator();
 
                 while (enumerator.MoveNext())
                 {

@@ -43,18 +43,18 @@ namespace PROTO
             // Only the exact S2CLockHero type is written; a derived type throws rather than being
             // encoded without its extra fields.
             if (obj.GetType() != typeof(global::PROTO.S2CLockHero)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.S2CLockHero), obj.GetType());
-            global::PROTO.Enums.ResultCode val = obj.Code;
+            global::PROTO.Enums.ResultCode code = obj.Code;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Only codes inside one of the inclusive ranges are written; any other value throws
             // before the number is emitted, although the field header for field 1 has already been
             // written.
-            if (IsWritableResultCode((int)val))
+            if (IsWritableResultCode((int)code))
             {
-                ProtoWriter.WriteInt32((int)val, writer);
+                ProtoWriter.WriteInt32((int)code, writer);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)val);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
             }
             global::System.Collections.Generic.List<int> alarmList = obj.AlarmList;
             // A null list writes nothing for field 2, the same as an empty list. Each element gets

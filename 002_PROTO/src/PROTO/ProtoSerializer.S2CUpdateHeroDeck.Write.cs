@@ -45,14 +45,14 @@ namespace PROTO {
 			// rejected.
 			if(((object)instance).GetType() != typeof(PROTO.S2CUpdateHeroDeck))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO.S2CUpdateHeroDeck), ((object)instance).GetType());
-			PROTO.Enums.ResultCode val = instance.Code;
+			PROTO.Enums.ResultCode code = instance.Code;
 			// The field header goes out before the check, so an unknown code throws after the
 			// header is already in the stream.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if(WritableResultCodes.Contains((int)val))
-				ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
+			if(WritableResultCodes.Contains((int)code))
+				ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
 			else
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
 			System.Collections.Generic.List<int> alarmList = instance.AlarmList;
 			// A null list writes nothing and is treated like an empty one.
 			if(alarmList != null) {

@@ -21,7 +21,7 @@ namespace PROTO.Serializer
             if (obj.GetType() != typeof(global::PROTO.S2CCompleteTutorial2)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.S2CCompleteTutorial2), obj.GetType());
             // The code is read once into a local, so the switch and the exception in the default
             // branch both see the same value.
-            var tmp = obj.Code;
+            var code = obj.Code;
             // Field 1's header goes out before the switch picks a value, so the result code is
             // always on the wire, NORMAL included. Nothing is skipped for being zero. The tag byte
             // is (1 << 3) | 0 = 0x08. Because the header is already written when the switch runs,
@@ -33,7 +33,7 @@ namespace PROTO.Serializer
             // underlying C# value. Renumbering or reordering ResultCode members in C# therefore
             // leaves the output unchanged. Changing a literal here changes the bytes sent, and
             // whatever reads field 1 must map the same numbers back to the same names.
-            switch (tmp)
+            switch (code)
             {
                 // WriteInt32 writes a negative code as the varint of its sign-extended 64-bit
                 // value, which always takes ten bytes. For -1 the field is 0x08 followed by FF FF
@@ -596,7 +596,7 @@ namespace PROTO.Serializer
                 // integer cast to ResultCode that names no member at all. ThrowEnumException
                 // throws, so the break is never reached and nothing after the switch runs.
                 // AlarmList, User and the extension data are not written for such a message.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, code); break;
             }
             // A null list and an empty list both produce no field 2 at all. A reader cannot tell
             // the two apart; both read back as no alarms.

@@ -17,9 +17,9 @@ namespace ProtoBuf.Meta
             {
                 // Scalar fields are always written, even when zero, so a zero id still appears on
                 // the wire as field 1.
-                int val = obj.CompondItemId;
+                int compondItemId = obj.CompondItemId;
                 ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(compondItemId, writer);
             }
             // A null list writes nothing, which reads back as an empty or absent list; an empty
             // list also writes nothing, so the two cannot be told apart after a round trip.
@@ -139,9 +139,9 @@ namespace ProtoBuf.Meta
             // Exact type check, as for the other request types.
             if (obj.GetType() != typeof(C2SConfirmFriend)) ThrowUnexpectedSubtype(typeof(C2SConfirmFriend), obj.GetType());
             {
-                long val = obj.UserId;
+                long userId = obj.UserId;
                 ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-                ProtoWriter.WriteInt64(val, writer);
+                ProtoWriter.WriteInt64(userId, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -258,11 +258,11 @@ namespace ProtoBuf.Meta
         {
             if (obj.GetType() != typeof(C2SDebugCommand)) ThrowUnexpectedSubtype(typeof(C2SDebugCommand), obj.GetType());
             {
-                string val = obj.Command;
-                if (val != null)
+                string command = obj.Command;
+                if (command != null)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    ProtoWriter.WriteString(val, writer);
+                    ProtoWriter.WriteString(command, writer);
                 }
             }
             if (obj.ParamList != null)
@@ -324,9 +324,9 @@ namespace ProtoBuf.Meta
         {
             if (obj.GetType() != typeof(C2SDeleteForumReview)) ThrowUnexpectedSubtype(typeof(C2SDeleteForumReview), obj.GetType());
             {
-                int val = obj.HeroDataId;
+                int heroDataId = obj.HeroDataId;
                 ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-                ProtoWriter.WriteInt32(val, writer);
+                ProtoWriter.WriteInt32(heroDataId, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -357,15 +357,15 @@ namespace ProtoBuf.Meta
             {
                 // Enum values are mapped to explicit wire numbers rather than cast, so reordering
                 // the enum does not change the encoding.
-                global::PROTO.Enums.MailType val = obj.MailType;
+                global::PROTO.Enums.MailType mailType = obj.MailType;
                 ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-                switch (val)
+                switch (mailType)
                 {
                     case global::PROTO.Enums.MailType.MT_Normal: ProtoWriter.WriteInt32(1, writer); break;
                     case global::PROTO.Enums.MailType.MT_Operation: ProtoWriter.WriteInt32(2, writer); break;
                     // Any MailType other than the two listed throws instead of writing an unmapped
                     // number; a new enum member needs a case here and in Read.
-                    default: ProtoWriter.ThrowEnumException(writer, val); break;
+                    default: ProtoWriter.ThrowEnumException(writer, mailType); break;
                 }
             }
             if (obj.MailIdList != null)
@@ -522,11 +522,11 @@ namespace ProtoBuf.Meta
                         {
                             // The existing Request is passed in, so a repeated field 2 merges into
                             // the same nested object instead of replacing it.
-                            var tmp = obj.Request;
+                            var request = obj.Request;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            tmp = Read(tmp, reader);
+                            request = Read(request, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            global::PROTO.Common.EnterStageRequest val = tmp;
+                            global::PROTO.Common.EnterStageRequest val = request;
                             // A null result does not clear an existing Request.
                             if (val != null) obj.Request = val;
                         }
@@ -576,11 +576,11 @@ namespace ProtoBuf.Meta
                     case 2:
                         if (obj == null) { obj = new global::PROTO.C2SEnterArenaMatchStage(); ProtoReader.NoteObject(obj, reader); }
                         {
-                            var tmp = obj.Request;
+                            var request = obj.Request;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            tmp = Read(tmp, reader);
+                            request = Read(request, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            global::PROTO.Common.EnterStageRequest val = tmp;
+                            global::PROTO.Common.EnterStageRequest val = request;
                             if (val != null) obj.Request = val;
                         }
                         break;

@@ -10,9 +10,9 @@ namespace AL.Protocol.Serializer
             if ((object)instance.GetType() != (object)typeof(global::PROTO.AuthC2SGet)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO.AuthC2SGet), instance.GetType());
             // UserId is a plain varint with no zigzag step, so any negative id costs 10 bytes on
             // the wire, while small positive ids take 1 or 2.
-            long num = instance.UserId;
+            long userId = instance.UserId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(userId, dest);
             // Unknown fields collected during Read are written back last, so a message passes
             // through this code without losing fields it does not know.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -22,7 +22,7 @@ namespace AL.Protocol.Serializer
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CGetItemList), a.GetType());
             // Code is read once into a local, so the switch and the exception path both see the
             // same value.
-            ResultCode i = a.Code;
+            ResultCode code = a.Code;
             // The field 1 header goes out before the value is chosen. If the default branch
             // throws, the header is already in the output with no value after it, so the writer
             // must not be used for further output after that exception. Field 1 is always written,
@@ -34,7 +34,7 @@ namespace AL.Protocol.Serializer
             // Editing a number here does change it. The numbers are not contiguous and are not
             // ascending in every place, so a new member needs its own case with an unused number.
             // Without a case, the new member falls to the default and is rejected.
-            switch (i)
+            switch (code)
             {
                 // Negative codes are written with WriteInt32 as a plain varint, which sign-extends
                 // to 64 bits. For example, -1 takes 10 bytes on the wire, while 0 takes 1 byte.
@@ -1659,7 +1659,7 @@ namespace AL.Protocol.Serializer
                 // Any value without a case, including a number cast to ResultCode that matches no
                 // member, is rejected with protobuf-net's enum exception instead of being written.
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, i);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, code);
                     break;
             }
             // A null list and an empty list both write nothing, so the reader sees the same thing
@@ -1668,11 +1668,11 @@ namespace AL.Protocol.Serializer
             {
                 // The list is enumerated directly. Changing it from another thread while it is
                 // being written makes the List<T> enumerator throw.
-                List<int> j = a.AlarmList;
+                List<int> alarmList = a.AlarmList;
                 // Each value gets its own field 2 header, so the list is not packed. Order and
                 // duplicates are kept exactly as in the list. Negative values cost 10 bytes each,
                 // the same as the negative result codes.
-                foreach (int k in j)
+                foreach (int k in alarmList)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32(k, b);
@@ -1681,9 +1681,9 @@ namespace AL.Protocol.Serializer
             // As with alerts, null and empty both omit field 3 entirely.
             if (a.ItemList != null)
             {
-                List<PROTO.Common.Item> l = a.ItemList;
+                List<PROTO.Common.Item> itemList = a.ItemList;
                 // Items are written in list order, one field 3 entry each.
-                foreach (PROTO.Common.Item m in l)
+                foreach (PROTO.Common.Item m in itemList)
                 {
                     // Each item is a length-delimited nested message under field 3.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);

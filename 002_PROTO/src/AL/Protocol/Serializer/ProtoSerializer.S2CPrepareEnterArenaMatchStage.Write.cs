@@ -22,7 +22,7 @@ namespace AL.Protocol.Serializer
       
         // Code is read once into a local, so the field header and the value written below both
         // come from the same read of the property.
-        global::PROTO.Enums.ResultCode val0 = obj.Code;
+        global::PROTO.Enums.ResultCode code = obj.Code;
         // The field 1 header is always written, even for SUCCESS (wire value 0). Unlike some
         // protobuf writers, it is not skipped when the value is the default, so the peer always
         // receives an explicit result code. The tag byte is (1 << 3) | 0 = 0x08. The header goes
@@ -33,7 +33,7 @@ namespace AL.Protocol.Serializer
         // These numbers form the contract with the peer's reader. Changing one, or reusing one for
         // another member, makes the peer read a different code. A member added to ResultCode needs
         // its own case here, or writing it ends in the default branch.
-        switch(val0)
+        switch(code)
         {
           
           // The negative codes (-1 to -7) are written as int32 varints. Protobuf sign-extends
@@ -2205,7 +2205,7 @@ namespace AL.Protocol.Serializer
           // member, is rejected through ThrowEnumException instead of being written as its raw
           // integer. The field 1 header written above is left without a value in the output.
           default:
-            ProtoWriter.ThrowEnumException(writer, val0);
+            ProtoWriter.ThrowEnumException(writer, code);
             break;
         }
         
@@ -2229,8 +2229,8 @@ namespace AL.Protocol.Serializer
       
         // A null Response omits field 3 altogether, and the reader sees it as not set. Otherwise
         // the nested message is written as a length-delimited field.
-        global::PROTO.Common.PrepareEnterStageResponse val2 = obj.Response;
-        if (val2 != null)
+        global::PROTO.Common.PrepareEnterStageResponse response = obj.Response;
+        if (response != null)
         {
           // WireType.String here means length-delimited, which is the type nested messages use.
           // The tag byte is (3 << 3) | 2 = 0x1A.
@@ -2239,13 +2239,13 @@ namespace AL.Protocol.Serializer
           // write. The token returned here ties the length prefix to the bytes the inner Write
           // produces. Skipping EndSubItem, or writing outside the pair, leaves the length wrong
           // and makes everything after it in the stream unreadable.
-          SubItemToken token = ProtoWriter.StartSubItem(val2, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(response, writer);
           // The call is resolved at compile time to the Write overload for
           // PrepareEnterStageResponse. That overload writes only the nested fields, not the outer
           // field 3 header.
-          Write(val2, writer);
+          Write(response, writer);
           ProtoWriter.EndSubItem(token, writer);
-        } //end of  if (val2 != null)
+        } //end of  if (response != null)
       
       // Fields this type does not declare but that were kept on the object, for example from an
       // earlier read, are written back after the known fields. A round trip therefore does not

@@ -586,28 +586,28 @@ namespace AL.Protocol.Serializer {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // val13 keeps the list the message already held, so the setter below runs only when a
           // new list had to be created.
-          System.Collections.Generic.List<int> val1702 = value.AlarmList, val13 = val1702;
+          System.Collections.Generic.List<int> alarmList = value.AlarmList, val13 = alarmList;
           // A message whose AlarmList is null gets a fresh list here; an existing list is appended
           // to, not replaced, so merged reads accumulate entries.
-          if (val1702 == null) val1702 = new System.Collections.Generic.List<int>();
+          if (alarmList == null) alarmList = new System.Collections.Generic.List<int>();
           // Unpacked form: keep adding values while the next header carries the same field number.
           // TryReadFieldHeader consumes the header only on a match, so a different field is left
           // for the outer loop.
           if (reader.WireType != ProtoBuf.WireType.String) {
             int read1703 = reader.FieldNumber;
-            do val1702.Add(reader.ReadInt32());
+            do alarmList.Add(reader.ReadInt32());
             while (reader.TryReadFieldHeader(read1703));
           } else {
             // Packed form: the values sit inside one length-delimited block, read as varints until
             // the block is used up. EndSubItem checks that the reader stopped exactly at the
             // block's end.
             ProtoBuf.SubItemToken sit1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) val1702.Add(reader.ReadInt32());
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) alarmList.Add(reader.ReadInt32());
             ProtoBuf.ProtoReader.EndSubItem(sit1, reader);
           }
           // Only assigns when the list was created above, which avoids calling the setter with the
           // list it already returned.
-          if (!object.ReferenceEquals(val13, val1702)) value.AlarmList = val1702;
+          if (!object.ReferenceEquals(val13, alarmList)) value.AlarmList = alarmList;
           break;
         }
         case 3: {
@@ -621,14 +621,14 @@ namespace AL.Protocol.Serializer {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 4 is a repeated embedded message; like AlarmList, entries are appended to any
           // existing GoodsList.
-          System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> val1704 = value.GoodsList, val17 = val1704;
-          if (val1704 == null) val1704 = new System.Collections.Generic.List<PROTO.Common.StoreStaticGoods>();
+          System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> goodsList = value.GoodsList, val17 = goodsList;
+          if (goodsList == null) goodsList = new System.Collections.Generic.List<PROTO.Common.StoreStaticGoods>();
           {
             int read1705 = reader.FieldNumber;
             // Each element is its own length-delimited sub-item, decoded from a null instance so
             // that every entry is a new StoreStaticGoods object.
             do {
-              System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> read1706 = val1704;
+              System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> read1706 = goodsList;
               ProtoBuf.SubItemToken read1707 = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.StoreStaticGoods read1708 = Read((PROTO.Common.StoreStaticGoods)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(read1707, reader);
@@ -637,75 +637,75 @@ namespace AL.Protocol.Serializer {
               read1706.Add(read1708);
             } while (reader.TryReadFieldHeader(read1705));
           }
-          if (!object.ReferenceEquals(val17, val1704)) value.GoodsList = val1704;
+          if (!object.ReferenceEquals(val17, goodsList)) value.GoodsList = goodsList;
           break;
         }
         case 5: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 5 merges into the existing User, if any, instead of replacing it; a second
           // occurrence of field 5 on the wire is combined with the first.
-          PROTO.Common.CompactUser val1709 = value.User;
+          PROTO.Common.CompactUser user = value.User;
           ProtoBuf.SubItemToken read1710 = ProtoBuf.ProtoReader.StartSubItem(reader);
-          PROTO.Common.CompactUser read1711 = Read(val1709, reader);
+          PROTO.Common.CompactUser read1711 = Read(user, reader);
           ProtoBuf.ProtoReader.EndSubItem(read1710, reader);
-          val1709 = read1711;
+          user = read1711;
           // A null result leaves the current User untouched.
-          if (!object.ReferenceEquals(val1709, null)) value.User = val1709;
+          if (!object.ReferenceEquals(user, null)) value.User = user;
           break;
         }
         case 6: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 6 follows the same append-and-assign-if-new rule as GoodsList, for Hero entries.
-          System.Collections.Generic.List<PROTO.Common.Hero> val1712 = value.HeroList, val19 = val1712;
-          if (val1712 == null) val1712 = new System.Collections.Generic.List<PROTO.Common.Hero>();
+          System.Collections.Generic.List<PROTO.Common.Hero> heroList = value.HeroList, val19 = heroList;
+          if (heroList == null) heroList = new System.Collections.Generic.List<PROTO.Common.Hero>();
           {
             int read1713 = reader.FieldNumber;
             do {
-              System.Collections.Generic.List<PROTO.Common.Hero> read1714 = val1712;
+              System.Collections.Generic.List<PROTO.Common.Hero> read1714 = heroList;
               ProtoBuf.SubItemToken read1715 = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.Hero read1716 = Read((PROTO.Common.Hero)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(read1715, reader);
               read1714.Add(read1716);
             } while (reader.TryReadFieldHeader(read1713));
           }
-          if (!object.ReferenceEquals(val19, val1712)) value.HeroList = val1712;
+          if (!object.ReferenceEquals(val19, heroList)) value.HeroList = heroList;
           break;
         }
         case 7: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 7 collects Item entries into ItemList.
-          System.Collections.Generic.List<PROTO.Common.Item> val1717 = value.ItemList, val211 = val1717;
-          if (val1717 == null) val1717 = new System.Collections.Generic.List<PROTO.Common.Item>();
+          System.Collections.Generic.List<PROTO.Common.Item> itemList = value.ItemList, val211 = itemList;
+          if (itemList == null) itemList = new System.Collections.Generic.List<PROTO.Common.Item>();
           {
             int read1718 = reader.FieldNumber;
             do {
-              System.Collections.Generic.List<PROTO.Common.Item> read1719 = val1717;
+              System.Collections.Generic.List<PROTO.Common.Item> read1719 = itemList;
               ProtoBuf.SubItemToken read1720 = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.Item read1721 = Read((PROTO.Common.Item)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(read1720, reader);
               read1719.Add(read1721);
             } while (reader.TryReadFieldHeader(read1718));
           }
-          if (!object.ReferenceEquals(val211, val1717)) value.ItemList = val1717;
+          if (!object.ReferenceEquals(val211, itemList)) value.ItemList = itemList;
           break;
         }
         case 8: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 8 decodes the same Item type as field 7 but into EquipmentList; the two are told
           // apart only by field number.
-          System.Collections.Generic.List<PROTO.Common.Item> val1722 = value.EquipmentList, val23 = val1722;
-          if (val1722 == null) val1722 = new System.Collections.Generic.List<PROTO.Common.Item>();
+          System.Collections.Generic.List<PROTO.Common.Item> equipmentList = value.EquipmentList, val23 = equipmentList;
+          if (equipmentList == null) equipmentList = new System.Collections.Generic.List<PROTO.Common.Item>();
           {
             int read1723 = reader.FieldNumber;
             do {
-              System.Collections.Generic.List<PROTO.Common.Item> read1724 = val1722;
+              System.Collections.Generic.List<PROTO.Common.Item> read1724 = equipmentList;
               ProtoBuf.SubItemToken read1725 = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.Item read1726 = Read((PROTO.Common.Item)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(read1725, reader);
               read1724.Add(read1726);
             } while (reader.TryReadFieldHeader(read1723));
           }
-          if (!object.ReferenceEquals(val23, val1722)) value.EquipmentList = val1722;
+          if (!object.ReferenceEquals(val23, equipmentList)) value.EquipmentList = equipmentList;
           break;
         }
         default: {
