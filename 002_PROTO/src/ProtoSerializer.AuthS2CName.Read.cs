@@ -27,21 +27,21 @@ private static PROTO.AuthS2CName Read(PROTO.AuthS2CName obj, ProtoBuf.ProtoReade
                 ProtoBuf.SubItemToken st0 = ProtoBuf.ProtoReader.StartSubItem(source);
                 // The existing User is passed in so a repeated field 2 merges into it; a null
                 // result leaves the previous value in place.
-                PROTO.Common.CompactUser v0 = (PROTO.Common.CompactUser) Read(obj.User, source);
+                PROTO.Common.CompactUser user = (PROTO.Common.CompactUser) Read(obj.User, source);
                 ProtoBuf.ProtoReader.EndSubItem(st0, source);
-                if (v0 != null)
+                if (user != null)
                 {
-                    obj.User = v0;
+                    obj.User = user;
                 }
                 break;
             }
             case 3:
             {
                 if (obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.AuthS2CName(), source);}
-                string x0 = source.ReadString();
-                if (x0 != null)
+                string name = source.ReadString();
+                if (name != null)
                 {
-                    obj.Name = x0;
+                    obj.Name = name;
                 }
                 break;
             }

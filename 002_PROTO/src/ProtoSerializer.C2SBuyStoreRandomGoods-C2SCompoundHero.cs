@@ -48,20 +48,20 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             break;
             case 1: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreRandomGoods(), reader);
-            int x0 = reader.ReadInt32();
-            obj.StoreId = x0;
+            int storeId = reader.ReadInt32();
+            obj.StoreId = storeId;
             break;
             }
             case 2: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreRandomGoods(), reader);
-            int x1 = reader.ReadInt32();
-            obj.Order = x1;
+            int order = reader.ReadInt32();
+            obj.Order = order;
             break;
             }
             case 3: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreRandomGoods(), reader);
-            int x2 = reader.ReadInt32();
-            obj.GoodsId = x2;
+            int goodsId = reader.ReadInt32();
+            obj.GoodsId = goodsId;
             break;
             }
         }
@@ -97,26 +97,26 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             break;
             case 1: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreSocialGoods(), reader);
-            long x0 = reader.ReadInt64();
-            obj.SocialOwnerId = x0;
+            long socialOwnerId = reader.ReadInt64();
+            obj.SocialOwnerId = socialOwnerId;
             break;
             }
             case 2: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreSocialGoods(), reader);
-            long x1 = reader.ReadInt64();
-            obj.SocialStoreId = x1;
+            long socialStoreId = reader.ReadInt64();
+            obj.SocialStoreId = socialStoreId;
             break;
             }
             case 3: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreSocialGoods(), reader);
-            int x2 = reader.ReadInt32();
-            obj.Order = x2;
+            int order = reader.ReadInt32();
+            obj.Order = order;
             break;
             }
             case 4: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreSocialGoods(), reader);
-            int x3 = reader.ReadInt32();
-            obj.GoodsId = x3;
+            int goodsId = reader.ReadInt32();
+            obj.GoodsId = goodsId;
             break;
             }
         }
@@ -148,14 +148,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             break;
             case 1: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreStaticGoods(), reader);
-            int x0 = reader.ReadInt32();
-            obj.GoodsId = x0;
+            int goodsId = reader.ReadInt32();
+            obj.GoodsId = goodsId;
             break;
             }
             case 2: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SBuyStoreStaticGoods(), reader);
-            int x1 = reader.ReadInt32();
-            obj.FailTest = x1;
+            int failTest = reader.ReadInt32();
+            obj.FailTest = failTest;
             break;
             }
         }
@@ -179,8 +179,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             break;
             case 1: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SCancelToRequestFriend(), reader);
-            long x0 = reader.ReadInt64();
-            obj.UserId = x0;
+            long userId = reader.ReadInt64();
+            obj.UserId = userId;
             break;
             }
         }
@@ -232,15 +232,15 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             break;
             case 1: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SChannelInfo(), reader);
-            int x0 = reader.ReadInt32();
-            obj.ChannelNo = x0;
+            int channelNo = reader.ReadInt32();
+            obj.ChannelNo = channelNo;
             break;
             }
             case 2: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SChannelInfo(), reader);
             // Any nonzero varint read here becomes true.
-            bool x1 = reader.ReadBoolean();
-            obj.IsWhisper = x1;
+            bool isWhisper = reader.ReadBoolean();
+            obj.IsWhisper = isWhisper;
             break;
             }
         }
@@ -449,8 +449,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             break;
             case 1: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SCompleteTutorial2(), reader);
-            int x0 = reader.ReadInt32();
-            obj.TutorialId = x0;
+            int tutorialId = reader.ReadInt32();
+            obj.TutorialId = tutorialId;
             break;
             }
         }
@@ -485,8 +485,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             break;
             case 1: {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SCompoundHero(), reader);
-            int x0 = reader.ReadInt32();
-            obj.CompondHeroId = x0;
+            int compondHeroId = reader.ReadInt32();
+            obj.CompondHeroId = compondHeroId;
             break;
             }
             case 2: {

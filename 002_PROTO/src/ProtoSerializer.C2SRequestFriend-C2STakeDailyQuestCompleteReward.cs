@@ -50,8 +50,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int64 __value2 = reader.ReadInt64();
-				obj.UserId = __value2;
+				System.Int64 userId = reader.ReadInt64();
+				obj.UserId = userId;
 			}
 			else
 			{
@@ -116,10 +116,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.String __value2 = reader.ReadString();
-				if(__value2 != null)
+				System.String account = reader.ReadString();
+				if(account != null)
 				{
-					obj.Account = __value2;
+					obj.Account = account;
 				}
 			}
 			else
@@ -175,8 +175,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int32 __value2 = reader.ReadInt32();
-				obj.DailyQuestId = __value2;
+				System.Int32 dailyQuestId = reader.ReadInt32();
+				obj.DailyQuestId = dailyQuestId;
 			}
 			else
 			{
@@ -380,10 +380,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.String __value2 = reader.ReadString();
-				if(__value2 != null)
+				System.String userName = reader.ReadString();
+				if(userName != null)
 				{
-					obj.UserName = __value2;
+					obj.UserName = userName;
 				}
 			}
 			else if(field == 3)
@@ -395,8 +395,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int32 __value4 = reader.ReadInt32();
-				obj.PageIndex = __value4;
+				System.Int32 pageIndex = reader.ReadInt32();
+				obj.PageIndex = pageIndex;
 			}
 			else if(field == 4)
 			{
@@ -407,8 +407,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int32 __value6 = reader.ReadInt32();
-				obj.PageSize = __value6;
+				System.Int32 pageSize = reader.ReadInt32();
+				obj.PageSize = pageSize;
 			}
 			else
 			{
@@ -562,8 +562,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int32 __value2 = reader.ReadInt32();
-				obj.PortraitId = __value2;
+				System.Int32 portraitId = reader.ReadInt32();
+				obj.PortraitId = portraitId;
 			}
 			else
 			{
@@ -638,8 +638,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int32 __value2 = reader.ReadInt32();
-				obj.HeroDataId = __value2;
+				System.Int32 heroDataId = reader.ReadInt32();
+				obj.HeroDataId = heroDataId;
 			}
 			else if(field == 2)
 			{
@@ -651,8 +651,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					obj = created;
 				}
 				// Reads exactly 4 bytes; the wire type must stay Fixed32 on both sides.
-				System.Single __value4 = reader.ReadSingle();
-				obj.Rating = __value4;
+				System.Single rating = reader.ReadSingle();
+				obj.Rating = rating;
 			}
 			else if(field == 3)
 			{
@@ -663,10 +663,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.String __value6 = reader.ReadString();
-				if(__value6 != null)
+				System.String comment = reader.ReadString();
+				if(comment != null)
 				{
-					obj.Comment = __value6;
+					obj.Comment = comment;
 				}
 			}
 			else
@@ -761,8 +761,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int64 __value2 = reader.ReadInt64();
-				obj.AttendanceId = __value2;
+				System.Int64 attendanceId = reader.ReadInt64();
+				obj.AttendanceId = attendanceId;
 			}
 			else
 			{
@@ -1002,8 +1002,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				System.Int64 __value2 = reader.ReadInt64();
-				obj.AttendanceId = __value2;
+				System.Int64 attendanceId = reader.ReadInt64();
+				obj.AttendanceId = attendanceId;
 			}
 			else
 			{

@@ -42,8 +42,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// NoteObject registers the new instance with the reader as soon as it exists,
 					// before any of its fields are filled.
 					if(obj == null) { var created = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val1 = reader.ReadInt64();
-					obj.UserId = val1;
+					var userId = reader.ReadInt64();
+					obj.UserId = userId;
 					break;
 				case 2:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerRankerDeck(); ProtoReader.NoteObject(created, reader); obj = created; }
@@ -116,43 +116,43 @@ public sealed partial class ProtoSerializer : TypeModel {
 			switch(fieldNumber) {
 				case 1:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val1 = reader.ReadInt64();
-					obj.DeadHeroRank = val1;
+					var deadHeroRank = reader.ReadInt64();
+					obj.DeadHeroRank = deadHeroRank;
 					break;
 				case 2:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val2 = reader.ReadInt64();
-					obj.ClearDurationRank = val2;
+					var clearDurationRank = reader.ReadInt64();
+					obj.ClearDurationRank = clearDurationRank;
 					break;
 				case 3:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val3 = reader.ReadInt64();
-					obj.FinishTimeRank = val3;
+					var finishTimeRank = reader.ReadInt64();
+					obj.FinishTimeRank = finishTimeRank;
 					break;
 				case 4:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val4 = reader.ReadInt32();
-					obj.TowerDifficulty = val4;
+					var towerDifficulty = reader.ReadInt32();
+					obj.TowerDifficulty = towerDifficulty;
 					break;
 				case 5:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val5 = reader.ReadInt32();
-					obj.TowerLevel = val5;
+					var towerLevel = reader.ReadInt32();
+					obj.TowerLevel = towerLevel;
 					break;
 				case 6:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val6 = reader.ReadInt32();
-					obj.DeadHeroCount = val6;
+					var deadHeroCount = reader.ReadInt32();
+					obj.DeadHeroCount = deadHeroCount;
 					break;
 				case 7:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val7 = reader.ReadInt32();
-					obj.ClearDuration = val7;
+					var clearDuration = reader.ReadInt32();
+					obj.ClearDuration = clearDuration;
 					break;
 				case 8:
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val8 = reader.ReadInt64();
-					obj.FinishTime = val8;
+					var finishTime = reader.ReadInt64();
+					obj.FinishTime = finishTime;
 					break;
 				default: {
 					if(obj == null) { var created = new PROTO.Common.EternityTowerSeasonInfo(); ProtoReader.NoteObject(created, reader); obj = created; }
@@ -241,18 +241,18 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				case 2:
 					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val2 = reader.ReadInt32();
-					obj.StageId = val2;
+					var stageId = reader.ReadInt32();
+					obj.StageId = stageId;
 					break;
 				case 3:
 					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val3 = reader.ReadInt32();
-					obj.ClearLevel = val3;
+					var clearLevel = reader.ReadInt32();
+					obj.ClearLevel = clearLevel;
 					break;
 				case 4:
 					if(obj == null) { var created = new PROTO.Common.FinishStageRequest(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val4 = reader.ReadInt32();
-					obj.ClearNpcPercent = val4;
+					var clearNpcPercent = reader.ReadInt32();
+					obj.ClearNpcPercent = clearNpcPercent;
 					break;
 			}
 		}
@@ -366,13 +366,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 			switch(fieldNumber) {
 				case 1:
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val1 = reader.ReadInt32();
-					obj.ClearLevel = val1;
+					var clearLevel = reader.ReadInt32();
+					obj.ClearLevel = clearLevel;
 					break;
 				case 2:
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					var val2 = reader.ReadInt32();
-					obj.RewardHeroExp = val2;
+					var rewardHeroExp = reader.ReadInt32();
+					obj.RewardHeroExp = rewardHeroExp;
 					break;
 				case 3:
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }

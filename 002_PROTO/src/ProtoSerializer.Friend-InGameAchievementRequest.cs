@@ -528,8 +528,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                     obj = newObject;
                 }
-                long num2 = reader.ReadInt64();
-                obj.MainTanker = num2;
+                long mainTanker = reader.ReadInt64();
+                obj.MainTanker = mainTanker;
                 continue;
             }
 
@@ -618,8 +618,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                     obj = newObject;
                 }
-                var num2 = reader.ReadInt32();
-                obj.DeckType = num2;
+                var deckType = reader.ReadInt32();
+                obj.DeckType = deckType;
                 continue;
             }
 

@@ -129,8 +129,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject((object)warehouseItem2, source);
 					obj = warehouseItem2;
 				}
-				int num6 = source.ReadInt32();
-				obj.GoodsId = num6;
+				int goodsId = source.ReadInt32();
+				obj.GoodsId = goodsId;
 				break;
 			}
 			case 3:
@@ -156,8 +156,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject((object)warehouseItem4, source);
 					obj = warehouseItem4;
 				}
-				int num2 = source.ReadInt32();
-				obj.DeliveryQuantity = num2;
+				int deliveryQuantity = source.ReadInt32();
+				obj.DeliveryQuantity = deliveryQuantity;
 				break;
 			}
 			case 5:
@@ -168,8 +168,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject((object)warehouseItem5, source);
 					obj = warehouseItem5;
 				}
-				int num5 = source.ReadInt32();
-				obj.PendingQuantity = num5;
+				int pendingQuantity = source.ReadInt32();
+				obj.PendingQuantity = pendingQuantity;
 				break;
 			}
 			case 6:
@@ -255,8 +255,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject((object)warehouseItem11, source);
 					obj = warehouseItem11;
 				}
-				int num4 = source.ReadInt32();
-				obj.FirstRequestFromCode = num4;
+				int firstRequestFromCode = source.ReadInt32();
+				obj.FirstRequestFromCode = firstRequestFromCode;
 				break;
 			}
 			// Unrecognized field numbers are kept as extension data instead of being skipped,

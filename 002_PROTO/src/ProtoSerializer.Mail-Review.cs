@@ -202,13 +202,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 									obj = new PROTO.Common.Mail();
 									ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								}
-								string s = reader.ReadString();
+								string contents = reader.ReadString();
 								// A null string leaves the previous contents untouched, while an
 								// empty string replaces them.
-								bool flag19 = s != null;
+								bool flag19 = contents != null;
 								if (flag19)
 								{
-									obj.Contents = s;
+									obj.Contents = contents;
 								}
 							}
 						}
@@ -219,11 +219,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 								obj = new PROTO.Common.Mail();
 								ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							string s2 = reader.ReadString();
-							bool flag20 = s2 != null;
+							string senderUserName = reader.ReadString();
+							bool flag20 = senderUserName != null;
 							if (flag20)
 							{
-								obj.SenderUserName = s2;
+								obj.SenderUserName = senderUserName;
 							}
 						}
 					}

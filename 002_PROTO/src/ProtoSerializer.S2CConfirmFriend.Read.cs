@@ -90,9 +90,9 @@ private static global::PROTO.S2CConfirmFriend Read(global::PROTO.S2CConfirmFrien
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                long num3 = source.ReadInt64()
+                long userId = source.ReadInt64()
                 ;
-                    instance.UserId = num3;
+                    instance.UserId = userId;
                 continue;
 
             default:

@@ -1663,7 +1663,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (value is null) { value = new PROTO.S2CExchangeToGold(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     // The list already on the instance is reused, so new ids are appended after
                     // any existing ones rather than replacing them.
-                    var tmp = value.AlarmList ?? new global::System.Collections.Generic.List<int>();
+                    var alarmList = value.AlarmList ?? new global::System.Collections.Generic.List<int>();
                     // Repeated ints may be packed into one length-delimited block or sent as one
                     // field per value. Both forms must be accepted.
                     if (source.WireType == global::ProtoBuf.WireType.String)
@@ -1671,7 +1671,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         // In packed form the block is read as a sub-item. For example, a block of
                         // three one-byte varints gives 1, 2, 3 and adds three entries.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) alarmList.Add(source.ReadInt32());
                         // EndSubItem restores the outer read limit. Without it, later fields would
                         // be read against the block's length.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -1684,12 +1684,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         int listField = source.FieldNumber;
                         do
                         {
-                            tmp.Add(source.ReadInt32());
+                            alarmList.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(listField));
                     }
                     // The setter runs only when a new list was created. An existing list has
                     // already been filled in place.
-                    if (tmp != value.AlarmList) value.AlarmList = tmp;
+                    if (alarmList != value.AlarmList) value.AlarmList = alarmList;
                     break;
                 case 3:
                     if (value is null) { value = new PROTO.S2CExchangeToGold(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }

@@ -615,9 +615,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
 					PROTO.Common.Hero newHero = Read(oldHero, source);
 					ProtoReader.EndSubItem(token2, source);
-					PROTO.Common.Hero num3 = (PROTO.Common.Hero)newHero;
+					PROTO.Common.Hero hero = (PROTO.Common.Hero)newHero;
 					// A null result leaves the previous Hero untouched.
-					if (num3 != null) { value.Hero = num3; }
+					if (hero != null) { value.Hero = hero; }
 					break;
 				case 4:
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }
@@ -627,22 +627,22 @@ public sealed partial class ProtoSerializer : TypeModel {
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
 					PROTO.Common.CompactUser newUser = Read(oldUser, source);
 					ProtoReader.EndSubItem(token3, source);
-					PROTO.Common.CompactUser num4 = (PROTO.Common.CompactUser)newUser;
-					if (num4 != null) { value.User = num4; }
+					PROTO.Common.CompactUser user = (PROTO.Common.CompactUser)newUser;
+					if (user != null) { value.User = user; }
 					break;
 				case 5:
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }
 					// A repeated jackpot field overwrites the earlier one, so the last value on
 					// the wire wins.
-					bool num5 = source.ReadBoolean();
-					value.Jackpot = num5;
+					bool jackpot = source.ReadBoolean();
+					value.Jackpot = jackpot;
 					break;
 				case 6:
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }
 					// The percentage is stored as sent, with no range check. A repeat of the field
 					// overwrites the earlier value.
-					int num6 = source.ReadInt32();
-					value.JackpotExpPercent = num6;
+					int jackpotExpPercent = source.ReadInt32();
+					value.JackpotExpPercent = jackpotExpPercent;
 					break;
 				case 7:
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }

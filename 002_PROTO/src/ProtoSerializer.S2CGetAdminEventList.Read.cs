@@ -41,8 +41,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         source.ThrowEnumException(typeof(global::PROTO.Enums.ResultCode), num29);
                     }
-                    global::PROTO.Enums.ResultCode val36 = (global::PROTO.Enums.ResultCode)num29;
-                    instance.Code = val36;
+                    global::PROTO.Enums.ResultCode code = (global::PROTO.Enums.ResultCode)num29;
+                    instance.Code = code;
                     continue;
                 case 2:
                     if (instance == null)

@@ -73,10 +73,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 // A null list means the list was already set on instance and got appended in
                 // place; only a freshly created list needs assigning back.
-                List<int> list2 = (list == values) ? null : values;
-                if (list2 != null)
+                List<int> alarmList = (list == values) ? null : values;
+                if (alarmList != null)
                 {
-                    instance.AlarmList = list2;
+                    instance.AlarmList = alarmList;
                 }
                 continue;
             }

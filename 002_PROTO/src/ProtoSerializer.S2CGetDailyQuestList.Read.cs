@@ -1700,16 +1700,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					// Read as a signed 64-bit varint. No unit or epoch is applied here; the raw
 					// number is stored.
-					long num4 = source.ReadInt64();
-					instance.LastResetTime = num4;
+					long lastResetTime = source.ReadInt64();
+					instance.LastResetTime = lastResetTime;
 					continue;
 				case 4:
 					if (instance == null) {
 						instance = new global::PROTO.S2CGetDailyQuestList();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					int num5 = source.ReadInt32();
-					instance.ResetCount = num5;
+					int resetCount = source.ReadInt32();
+					instance.ResetCount = resetCount;
 					continue;
 				case 5:
 					if (instance == null) {

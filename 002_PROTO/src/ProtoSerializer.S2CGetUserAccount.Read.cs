@@ -51,24 +51,24 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           if (instance == null) { instance = new PROTO.S2CGetUserAccount(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           {
             var orig = instance.AlarmList;
-            var tmp = orig ?? new System.Collections.Generic.List<int>();
+            var alarmList = orig ?? new System.Collections.Generic.List<int>();
             // Accepts both encodings: unpacked repeats one varint per field header, while packed
             // (length-delimited) holds many varints in one block.
             if (source.WireType != global::ProtoBuf.WireType.String)
             {
               // Keeps reading while the next header has the same field number, so a run of
               // repeated entries is consumed in one pass.
-              fieldNumber = source.FieldNumber; do { tmp.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber));
+              fieldNumber = source.FieldNumber; do { alarmList.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber));
             }
             else
             {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadInt32());
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) alarmList.Add(source.ReadInt32());
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
             // New items are appended to any existing list, so repeated occurrences of field 2
             // accumulate rather than replace.
-            if (!object.ReferenceEquals(orig, tmp)) instance.AlarmList = tmp;
+            if (!object.ReferenceEquals(orig, alarmList)) instance.AlarmList = alarmList;
           }
           break;
         case 3:

@@ -75,8 +75,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::PROTO.S2CLikeForumReview(), source);
                     }
 
-                    var num = source.ReadInt64();
-                    instance.ReviewId = num;
+                    var reviewId = source.ReadInt64();
+                    instance.ReviewId = reviewId;
                     break;
                 default:
                     if (instance == null)

@@ -100,10 +100,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// A new list is assigned only when the property was null; an existing list was
 				// filled in place and needs no reassignment.
-				List<int> val = ((object)list2 == list) ? null : list2;
-				if (val != null)
+				List<int> alarmList = ((object)list2 == list) ? null : list2;
+				if (alarmList != null)
 				{
-					S2CPing.AlarmList = val;
+					S2CPing.AlarmList = alarmList;
 				}
 				break;
 			}

@@ -27,8 +27,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     // Rejects outcome codes this build does not define instead of storing an
                     // unnamed enum value.
                     if (!Enum.IsDefined(typeof(ResultCode), raw2)) source.ThrowEnumException(typeof(ResultCode), raw2);
-                    ResultCode val = (ResultCode)raw2;
-                    instance.Code = val;
+                    ResultCode code = (ResultCode)raw2;
+                    instance.Code = code;
                     continue;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new S2CTryToEnchantEquipment(), source);

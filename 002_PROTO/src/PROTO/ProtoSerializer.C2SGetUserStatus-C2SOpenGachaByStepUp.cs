@@ -120,8 +120,8 @@ namespace PROTO
                 {
                     if ((object)instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new PROTO.C2SGradeUpHero(), reader);
-                    var num2 = reader.ReadInt64();
-                    instance.HeroId = num2;
+                    var heroId = reader.ReadInt64();
+                    instance.HeroId = heroId;
                 }
                 else if (num == 2)
                 {
@@ -214,15 +214,15 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLearnCommandSkill(), reader);
-                    var num2 = reader.ReadInt32();
-                    obj.SkillId = num2;
+                    var skillId = reader.ReadInt32();
+                    obj.SkillId = skillId;
                 }
                 else if (num == 2)
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLearnCommandSkill(), reader);
-                    var flag = reader.ReadBoolean();
-                    obj.IgnoreLevelCheck = flag;
+                    var ignoreLevelCheck = reader.ReadBoolean();
+                    obj.IgnoreLevelCheck = ignoreLevelCheck;
                 }
                 else
                 {
@@ -253,8 +253,8 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLevelUpBuilding(), reader);
-                    var num2 = reader.ReadInt32();
-                    obj.BuildingId = num2;
+                    var buildingId = reader.ReadInt32();
+                    obj.BuildingId = buildingId;
                 }
                 else
                 {
@@ -290,15 +290,15 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLevelUpCommandSkill(), reader);
-                    var num2 = reader.ReadInt32();
-                    obj.SkillId = num2;
+                    var skillId = reader.ReadInt32();
+                    obj.SkillId = skillId;
                 }
                 else if (num == 2)
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLevelUpCommandSkill(), reader);
-                    var num3 = reader.ReadInt32();
-                    obj.LevelUpPhase = num3;
+                    var levelUpPhase = reader.ReadInt32();
+                    obj.LevelUpPhase = levelUpPhase;
                 }
                 else
                 {
@@ -334,15 +334,15 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLevelUpEquipment(), reader);
-                    var num2 = reader.ReadInt64();
-                    obj.EquipmentId = num2;
+                    var equipmentId = reader.ReadInt64();
+                    obj.EquipmentId = equipmentId;
                 }
                 else if (num == 2)
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLevelUpEquipment(), reader);
-                    var flag = reader.ReadBoolean();
-                    obj.AdditionalEnhance = flag;
+                    var additionalEnhance = reader.ReadBoolean();
+                    obj.AdditionalEnhance = additionalEnhance;
                 }
                 else
                 {
@@ -371,8 +371,8 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLikeForumReview(), reader);
-                    var num2 = reader.ReadInt64();
-                    obj.ReviewId = num2;
+                    var reviewId = reader.ReadInt64();
+                    obj.ReviewId = reviewId;
                 }
                 else
                 {
@@ -408,8 +408,8 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SLockHero(), reader);
-                    var num2 = reader.ReadInt64();
-                    obj.HeroId = num2;
+                    var heroId = reader.ReadInt64();
+                    obj.HeroId = heroId;
                 }
                 else if (num == 2)
                 {
@@ -489,8 +489,8 @@ namespace PROTO
                 {
                     if ((object)instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new PROTO.C2SOpenAdventureZoneStarReward(), reader);
-                    var num2 = reader.ReadInt32();
-                    instance.AdventureZoneId = num2;
+                    var adventureZoneId = reader.ReadInt32();
+                    instance.AdventureZoneId = adventureZoneId;
                 }
                 else if (num == 2)
                 {
@@ -572,8 +572,8 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SOpenGacha(), reader);
-                    var num2 = reader.ReadInt32();
-                    obj.GachaId = num2;
+                    var gachaId = reader.ReadInt32();
+                    obj.GachaId = gachaId;
                 }
                 else if (num == 2)
                 {
@@ -624,8 +624,8 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SOpenGachaByMileageReward(), reader);
-                    var num2 = reader.ReadInt32();
-                    obj.GachaId = num2;
+                    var gachaId = reader.ReadInt32();
+                    obj.GachaId = gachaId;
                 }
                 else
                 {
@@ -661,15 +661,15 @@ namespace PROTO
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SOpenGachaByStepUp(), reader);
-                    var num2 = reader.ReadInt32();
-                    obj.GachaId = num2;
+                    var gachaId = reader.ReadInt32();
+                    obj.GachaId = gachaId;
                 }
                 else if (num == 2)
                 {
                     if ((object)obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new PROTO.C2SOpenGachaByStepUp(), reader);
-                    var num3 = reader.ReadInt32();
-                    obj.Step = num3;
+                    var step = reader.ReadInt32();
+                    obj.Step = step;
                 }
                 else
                 {

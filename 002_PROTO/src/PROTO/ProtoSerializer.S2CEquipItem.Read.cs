@@ -1758,8 +1758,8 @@ namespace PROTO
           }
           // The removed equipment identifier is a 64-bit varint. A repeated field 4 overwrites the
           // value, so the last one wins. If field 4 is absent, the property is left unchanged.
-          var __value8 = source.ReadInt64();
-          instance.RemovedEquipmentId = __value8;
+          var removedEquipmentId = source.ReadInt64();
+          instance.RemovedEquipmentId = removedEquipmentId;
         }
         break;
       // Field numbers not handled above are kept in the instance's extension data rather than

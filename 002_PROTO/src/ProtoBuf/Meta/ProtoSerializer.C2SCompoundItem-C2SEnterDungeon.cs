@@ -288,10 +288,10 @@ namespace ProtoBuf.Meta
                     case 1:
                         if (obj == null) { obj = new global::PROTO.C2SDebugCommand(); ProtoReader.NoteObject(obj, reader); }
                         {
-                            string val = reader.ReadString();
+                            string command = reader.ReadString();
                             // A null from the reader leaves any existing Command untouched instead
                             // of clearing it.
-                            if (val != null) obj.Command = val;
+                            if (command != null) obj.Command = command;
                         }
                         break;
                     case 2:

@@ -33,8 +33,8 @@ namespace AL.Protocol.Serializer
                             // NoteObject, so reference tracking sees it before any of its members
                             // are filled.
                             if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::PROTO.AuthC2SGet(), source);
-                            long num = source.ReadInt64();
-                            instance.UserId = num;
+                            long userId = source.ReadInt64();
+                            instance.UserId = userId;
                             break;
                         }
                     default:

@@ -613,8 +613,8 @@ namespace AL.Protocol.Serializer {
         case 3: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 3 is read as an int64 varint and overwrites any earlier NowTime.
-          long val16 = reader.ReadInt64();
-          value.NowTime = val16;
+          long nowTime = reader.ReadInt64();
+          value.NowTime = nowTime;
           break;
         }
         case 4: {
