@@ -368,7 +368,7 @@ public sealed partial class ProtoSerializer : TypeModel
                                         // The field number is saved so the loop below keeps
                                         // consuming entries only while the next header repeats
                                         // that number.
-                                        int num2 = reader.FieldNumber;
+                                        int fieldNumber = reader.FieldNumber;
 
                                         do
                                         {
@@ -383,7 +383,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
                                             x2.Add(x3);
                                         }
-                                        while(reader.TryReadFieldHeader(num2));
+                                        while(reader.TryReadFieldHeader(fieldNumber));
 
                                         // If the list already existed it was filled in place and
                                         // needs no assignment; only a newly created list is stored

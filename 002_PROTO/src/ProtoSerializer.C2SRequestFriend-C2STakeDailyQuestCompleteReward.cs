@@ -288,7 +288,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				System.Collections.Generic.List<System.String> __value3 = logList;
 				if(logList == null
 					) logList = new System.Collections.Generic.List<System.String>();
-				int num = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					logList.Add(reader.ReadString());
@@ -296,7 +296,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// Only headers carrying this same field number are consumed, so one run of
 				// repeated entries is read in a single pass. A later run of the same field goes
 				// back through the outer loop and appends again.
-				while(reader.TryReadFieldHeader(num) )
+				while(reader.TryReadFieldHeader(fieldNumber) )
 ;
 				// If the existing LogList was filled in place it is left as is. Only a freshly
 				// created list is stored on obj.
@@ -479,11 +479,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				if(equipmentIdList == null
 					) equipmentIdList = new System.Collections.Generic.List<System.Int64>();
 				if(reader.WireType != ProtoBuf.WireType.String) {
-				int num = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do {
 					equipmentIdList.Add(reader.ReadInt64());
 				}
-				while(reader.TryReadFieldHeader(num) )
+				while(reader.TryReadFieldHeader(fieldNumber) )
 ;
 				}
 				else
@@ -832,11 +832,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// Accepts both packed and one-header-per-entry input, even though Write only emits
 				// the latter.
 				if(reader.WireType != ProtoBuf.WireType.String) {
-				int num = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do {
 					achievementIdList.Add(reader.ReadInt32());
 				}
-				while(reader.TryReadFieldHeader(num) )
+				while(reader.TryReadFieldHeader(fieldNumber) )
 ;
 				}
 				else
@@ -925,11 +925,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// Packed and unpacked forms are both accepted here, as for the other integer
 				// lists.
 				if(reader.WireType != ProtoBuf.WireType.String) {
-				int num = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do {
 					rewardPoints.Add(reader.ReadInt32());
 				}
-				while(reader.TryReadFieldHeader(num) )
+				while(reader.TryReadFieldHeader(fieldNumber) )
 ;
 				}
 				else

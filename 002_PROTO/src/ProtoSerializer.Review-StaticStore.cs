@@ -220,12 +220,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         } else {
-                            int num = reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             // The first value follows the header already consumed by the outer
                             // loop; TryReadFieldHeader then keeps consuming consecutive entries
                             // with the same field number, so a run of seven headers fills one list
                             // in a single pass.
-                            do { list.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(num));
+                            do { list.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         // The list is only assigned back when a new one was created here; when the
                         // existing list was filled in place, nextVal equals list and nothing is
@@ -402,8 +402,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt64());
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         } else {
-                            int num = reader.FieldNumber;
-                            do { list.Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(num));
+                            int fieldNumber = reader.FieldNumber;
+                            do { list.Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         // Same rule as the other repeated fields: a list that already existed is
                         // appended to in place, so readings merge into it rather than replace it.
@@ -490,8 +490,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt64());
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         } else {
-                            int num = reader.FieldNumber;
-                            do { list.Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(num));
+                            int fieldNumber = reader.FieldNumber;
+                            do { list.Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         nextVal = nextVal == list ? null : list;
                         if (nextVal != null) obj.EnteredUserIdList = nextVal;

@@ -59,13 +59,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // length-delimited block.
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
-                        int num2 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         // Consecutive headers with the same field number are consumed here, so a
                         // run of unpacked values is read in one pass.
                         do
                         {
                             __pbn__AlarmList.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(num2));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {

@@ -608,13 +608,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 				{
 					// The current field number is kept so that TryReadFieldHeader below can
 					// recognise further elements of the same field.
-					int num = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					// The unpacked encoding puts a header before every element. TryReadFieldHeader
 					// consumes the next header only when it carries the same field number. That
 					// lets a run of consecutive elements be read in one pass, and leaves a header
 					// for any other field to the outer loop. Example: headers 2, 2, 2, 3 add three
 					// values here, then the loop sees field 3.
-					do newVal.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(num));
+					do newVal.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				// When the list already existed, the elements were added to it in place, so there
 				// is nothing to assign and the setter is not called again. Only a freshly created

@@ -1718,11 +1718,11 @@ public sealed partial class ProtoSerializer : TypeModel {
                             // repeat field 2, then stops without consuming the next field's
                             // header. Entries of field 2 that arrive later in the message land in
                             // the outer switch again and keep appending to the same list.
-                            int num = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do {
                                 list.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(num));
+                            while (source.TryReadFieldHeader(fieldNumber));
                         }
                         // The setter is skipped when the existing list was reused, since the items
                         // were added to it in place. The null test cannot fail here, because list

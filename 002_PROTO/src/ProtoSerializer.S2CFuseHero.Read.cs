@@ -582,7 +582,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// its own key, (2 << 3) | 0 = 16.
 					if (source.WireType != WireType.String)
 					{
-						int num2 = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						// In plain form the first value's header is already consumed.
 						// TryReadFieldHeader then takes each following header only while it
 						// repeats field 2, so three separate field-2 entries become three list
@@ -590,7 +590,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						do
 						{
 							list.Add(source.ReadInt32());
-						} while (source.TryReadFieldHeader(num2));
+						} while (source.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{
@@ -655,11 +655,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// 56.
 					if (source.WireType != WireType.String)
 					{
-						int num7 = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do
 						{
 							consumedHeroIdList.Add(source.ReadInt64());
-						} while (source.TryReadFieldHeader(num7));
+						} while (source.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{

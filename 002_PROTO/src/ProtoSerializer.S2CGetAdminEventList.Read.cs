@@ -62,12 +62,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     // accepted.
                     if (source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        global::ProtoBuf.SubItemToken val38 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             val31.Add(source.ReadInt32());
                         }
-                        global::ProtoBuf.ProtoReader.EndSubItem(val38, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     else
                     {
@@ -124,11 +124,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     do
                     {
                         global::System.Collections.Generic.List<global::PROTO.Common.AdminEventInfo> val44 = val33;
-                        global::ProtoBuf.SubItemToken val45 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each event entry is read into a fresh object rather than merged, so
                         // every repeat of field 4 appends a separate element.
                         global::PROTO.Common.AdminEventInfo val46 = Read((global::PROTO.Common.AdminEventInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(val45, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         val44.Add(val46);
                     }
                     while (source.TryReadFieldHeader(num29));

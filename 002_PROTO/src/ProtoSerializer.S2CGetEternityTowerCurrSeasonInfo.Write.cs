@@ -122,9 +122,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
             // Length-delimited nested message; StartSubItem and EndSubItem must bracket the inner
             // Write so its length prefix is filled in.
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(currSeason, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(currSeason, writer);
             Write(currSeason, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(f, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -1705,11 +1705,11 @@ public sealed partial class ProtoSerializer : TypeModel
 					// StartSubItem and EndSubItem must stay paired around exactly one nested Write
 					// call. The token returned here is what lets EndSubItem fill in the length of
 					// the bytes written in between.
-					SubItemToken val9 = ProtoWriter.StartSubItem(val8, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(val8, writer);
 					// The call resolves to the StageHeroStatistics overload of Write, which writes
 					// the element's fields inside the sub-item.
 					Write(val8, writer);
-					ProtoWriter.EndSubItem(val9, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			

@@ -600,14 +600,14 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         // Packed form: the block's length bounds the sub-item. HasSubValue stops
                         // at the end of that block.
-                        ProtoBuf.SubItemToken key = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
                             _tmp18.Add(reader.ReadInt32());
                         }
                         // Must be paired with StartSubItem so the reader returns to the enclosing
                         // message's position.
-                        ProtoBuf.ProtoReader.EndSubItem(key, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
                     // Assigns back only when a new list was created. An existing list is appended
                     // to in place. For example, existing [5] plus wire values 6 and 7 gives [5, 6,

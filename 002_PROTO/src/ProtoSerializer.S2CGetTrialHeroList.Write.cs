@@ -1694,13 +1694,13 @@ foreach (PROTO.Common.TrialHeroInfo m in f) {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,b);
 // StartSubItem opens the length prefix for this entry. The returned token must reach the matching
 // EndSubItem on the same writer, or the prefix is never completed.
-ProtoBuf.SubItemToken h = ProtoBuf.ProtoWriter.StartSubItem(m,b);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(m,b);
 // This calls the TrialHeroInfo overload of Write, not this method. Overload resolution picks it
 // from the static type of m.
 Write(m,b);
 // Closes the sub-item opened for m, so its length covers exactly the bytes written by the call
 // above. Open and close must stay paired one-to-one per entry.
-ProtoBuf.ProtoWriter.EndSubItem(h,b);
+ProtoBuf.ProtoWriter.EndSubItem(token,b);
 }
 }
 }

@@ -35,9 +35,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     // Alarm ids may arrive either as repeated varints or as one length-delimited
                     // packed block, and both forms are read.
                     if (source.WireType != global::ProtoBuf.WireType.String) {
-                        int num3 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         // Consecutive entries with the same field number are consumed in one pass.
-                        do { oldVal.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(num3));
+                        do { oldVal.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber));
                     } else {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
@@ -69,7 +69,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     var newVal = oldVal;
                     if (oldVal == null) { oldVal = new System.Collections.Generic.List<PROTO.Common.Hero>(); }
                     {
-                        int num4 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
                             PROTO.Common.Hero tmpitem;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                             tmpitem = Read((PROTO.Common.Hero)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             oldVal.Add(tmpitem);
-                        } while (source.TryReadFieldHeader(num4));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     newVal = newVal == oldVal ? null : oldVal;
                     if (newVal != null) instance.HeroList = newVal;

@@ -45,10 +45,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     else
                     {
-                        var tmp5 = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
                             alarmList.Add(source.ReadInt32());
-                        ProtoReader.EndSubItem(tmp5, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     // Items are appended to any existing list, so a merge keeps earlier alerts;
                     // the setter runs only when a new list was created.

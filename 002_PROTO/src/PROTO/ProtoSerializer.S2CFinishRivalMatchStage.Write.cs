@@ -1713,22 +1713,22 @@ namespace PROTO
                 // The token returned here must go back to the matching EndSubItem, and the nested
                 // write must come between them. Writing to dest outside that pairing would put
                 // bytes outside the length prefix.
-                var tmp1 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.RivalInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.RivalInfo, dest);
                 // This resolves to the Write overload for RivalInfo's declared type, which applies
                 // its own exact-type check.
                 Write(obj.RivalInfo, dest);
                 // Closing the sub-item fixes the length prefix of field 3. Skipping it would leave
                 // that length unset and mis-frame every field written after it.
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmp1, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // The stage response is written as nested message field 4, with a header byte of 0x22.
             // It is left out when null.
             if (obj.Response != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                var tmp4 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.Response, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.Response, dest);
                 Write(obj.Response, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmp4, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Each hero is a separate field 5 entry, with a header byte of 0x2A. A null or empty
             // HeroList writes nothing, and the list order is the order on the wire.
@@ -1739,9 +1739,9 @@ namespace PROTO
                     // The header is written per element because repeated message fields cannot be
                     // packed. Each hero carries its own length prefix.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                    var tmp8 = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                     Write(subItem, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp8, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // Items follow the same pattern as the heroes, using field 6 with a header byte of
@@ -1751,9 +1751,9 @@ namespace PROTO
                 foreach (var subItem in obj.ItemList)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                    var tmp10 = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                     Write(subItem, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // Equipment uses field 7 with a header byte of 0x3A, with one framed sub-message per
@@ -1763,9 +1763,9 @@ namespace PROTO
                 foreach (var subItem in obj.EquipmentList)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                    var tmp13 = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                     Write(subItem, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp13, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // The player's summary is field 8, with a header byte of 0x42. It is the last field
@@ -1773,9 +1773,9 @@ namespace PROTO
             if (obj.User != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                var tmp15 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.User, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.User, dest);
                 Write(obj.User, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmp15, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Any extension data held by obj is appended after field 8. This lets fields unknown
             // to this type, read earlier into the object, be written back out rather than lost.

@@ -635,7 +635,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                                 // The StartSubItem token must be passed back to EndSubItem after
                                 // the nested Read, so that the reader resumes just past this
                                 // record before it checks the next header.
-                                var tmp1 = newVal_FriendList; var tmp2 = ProtoBuf.ProtoReader.StartSubItem(reader); var tmp3 = Read(default(PROTO.Common.Friend), reader); ProtoBuf.ProtoReader.EndSubItem(tmp2, reader); tmp1.Add(tmp3);
+                                var tmp1 = newVal_FriendList; var token = ProtoBuf.ProtoReader.StartSubItem(reader); var tmp3 = Read(default(PROTO.Common.Friend), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); tmp1.Add(tmp3);
                             } while (reader.TryReadFieldHeader(fieldNumberCached));
                         }
                         // This follows the same rule as the alarm list. Records are appended to an

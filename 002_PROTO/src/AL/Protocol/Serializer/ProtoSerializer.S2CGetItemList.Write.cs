@@ -1690,11 +1690,11 @@ namespace AL.Protocol.Serializer
                     // StartSubItem opens the nested message and EndSubItem closes it and settles
                     // its length. The pair must stay balanced and wrap exactly the item's own
                     // fields, or every field written after it will be framed wrongly.
-                    global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoWriter.StartSubItem(m, b);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(m, b);
                     // This resolves at compile time to the overload taking PROTO.Common.Item,
                     // which writes the item's fields inside the open sub-item.
                     Write(m, b);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(h, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
                 }
             }
             // Extension data is appended last. Fields carried on the object that this writer does

@@ -594,9 +594,9 @@ namespace AL.Protocol.Serializer {
           // TryReadFieldHeader consumes the header only on a match, so a different field is left
           // for the outer loop.
           if (reader.WireType != ProtoBuf.WireType.String) {
-            int read1703 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do alarmList.Add(reader.ReadInt32());
-            while (reader.TryReadFieldHeader(read1703));
+            while (reader.TryReadFieldHeader(fieldNumber));
           } else {
             // Packed form: the values sit inside one length-delimited block, read as varints until
             // the block is used up. EndSubItem checks that the reader stopped exactly at the
@@ -624,18 +624,18 @@ namespace AL.Protocol.Serializer {
           System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> goodsList = value.GoodsList, val17 = goodsList;
           if (goodsList == null) goodsList = new System.Collections.Generic.List<PROTO.Common.StoreStaticGoods>();
           {
-            int read1705 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             // Each element is its own length-delimited sub-item, decoded from a null instance so
             // that every entry is a new StoreStaticGoods object.
             do {
               System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> read1706 = goodsList;
-              ProtoBuf.SubItemToken read1707 = ProtoBuf.ProtoReader.StartSubItem(reader);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.StoreStaticGoods read1708 = Read((PROTO.Common.StoreStaticGoods)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(read1707, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
               // The element is added after EndSubItem, so a malformed element throws before
               // anything is appended for it.
               read1706.Add(read1708);
-            } while (reader.TryReadFieldHeader(read1705));
+            } while (reader.TryReadFieldHeader(fieldNumber));
           }
           if (!object.ReferenceEquals(val17, goodsList)) value.GoodsList = goodsList;
           break;
@@ -645,9 +645,9 @@ namespace AL.Protocol.Serializer {
           // Field 5 merges into the existing User, if any, instead of replacing it; a second
           // occurrence of field 5 on the wire is combined with the first.
           PROTO.Common.CompactUser user = value.User;
-          ProtoBuf.SubItemToken read1710 = ProtoBuf.ProtoReader.StartSubItem(reader);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           PROTO.Common.CompactUser read1711 = Read(user, reader);
-          ProtoBuf.ProtoReader.EndSubItem(read1710, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token, reader);
           user = read1711;
           // A null result leaves the current User untouched.
           if (!object.ReferenceEquals(user, null)) value.User = user;
@@ -659,14 +659,14 @@ namespace AL.Protocol.Serializer {
           System.Collections.Generic.List<PROTO.Common.Hero> heroList = value.HeroList, val19 = heroList;
           if (heroList == null) heroList = new System.Collections.Generic.List<PROTO.Common.Hero>();
           {
-            int read1713 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do {
               System.Collections.Generic.List<PROTO.Common.Hero> read1714 = heroList;
-              ProtoBuf.SubItemToken read1715 = ProtoBuf.ProtoReader.StartSubItem(reader);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.Hero read1716 = Read((PROTO.Common.Hero)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(read1715, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
               read1714.Add(read1716);
-            } while (reader.TryReadFieldHeader(read1713));
+            } while (reader.TryReadFieldHeader(fieldNumber));
           }
           if (!object.ReferenceEquals(val19, heroList)) value.HeroList = heroList;
           break;
@@ -677,14 +677,14 @@ namespace AL.Protocol.Serializer {
           System.Collections.Generic.List<PROTO.Common.Item> itemList = value.ItemList, val211 = itemList;
           if (itemList == null) itemList = new System.Collections.Generic.List<PROTO.Common.Item>();
           {
-            int read1718 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do {
               System.Collections.Generic.List<PROTO.Common.Item> read1719 = itemList;
-              ProtoBuf.SubItemToken read1720 = ProtoBuf.ProtoReader.StartSubItem(reader);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.Item read1721 = Read((PROTO.Common.Item)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(read1720, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
               read1719.Add(read1721);
-            } while (reader.TryReadFieldHeader(read1718));
+            } while (reader.TryReadFieldHeader(fieldNumber));
           }
           if (!object.ReferenceEquals(val211, itemList)) value.ItemList = itemList;
           break;
@@ -696,14 +696,14 @@ namespace AL.Protocol.Serializer {
           System.Collections.Generic.List<PROTO.Common.Item> equipmentList = value.EquipmentList, val23 = equipmentList;
           if (equipmentList == null) equipmentList = new System.Collections.Generic.List<PROTO.Common.Item>();
           {
-            int read1723 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do {
               System.Collections.Generic.List<PROTO.Common.Item> read1724 = equipmentList;
-              ProtoBuf.SubItemToken read1725 = ProtoBuf.ProtoReader.StartSubItem(reader);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               PROTO.Common.Item read1726 = Read((PROTO.Common.Item)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(read1725, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
               read1724.Add(read1726);
-            } while (reader.TryReadFieldHeader(read1723));
+            } while (reader.TryReadFieldHeader(fieldNumber));
           }
           if (!object.ReferenceEquals(val23, equipmentList)) value.EquipmentList = equipmentList;
           break;
