@@ -468,10 +468,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // Entries are written unpacked, one header per element, so [5, 7] becomes 10 05 10 07.
             // A null or empty list writes nothing, and the reader then leaves HeroIdList at
             // whatever the object already held.
-            foreach (long num1 in heroIdList) {
+            foreach (long heroId in heroIdList) {
                 // Field 2 with varint wire type gives the header byte 0x10, i.e. (2 << 3) | 0.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(heroId, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

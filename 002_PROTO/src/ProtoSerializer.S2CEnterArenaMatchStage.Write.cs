@@ -2208,12 +2208,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // Each alarm is written as its own field 2 entry in list order, not as a packed block.
             // Duplicates are kept. A negative alarm takes ten bytes, the same as a negative result
             // code.
-            foreach(int i in __pbn_AlarmList)
+            foreach(int __pbn_Alarm in __pbn_AlarmList)
             {
                 // The header is repeated for every element because the field is not packed. Each
                 // entry costs one extra byte for the tag.
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
-                ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteInt32(__pbn_Alarm, dest);
             }
         }
         // A null User writes nothing, so the reader sees field 3 as absent. It does not see an

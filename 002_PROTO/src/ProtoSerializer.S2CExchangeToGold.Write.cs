@@ -1666,13 +1666,13 @@ public sealed partial class ProtoSerializer : TypeModel
             // The list is written unpacked, with a separate header before every element. Order and
             // duplicates are kept as they are. For example, [5, 5] becomes the four bytes 0x10
             // 0x05 0x10 0x05.
-            foreach (int num in alarmList)
+            foreach (int alarm in alarmList)
             {
                 // The tag is (2 << 3) | 0 = 16, which is field 2 with varint wire type.
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Negative alarm numbers are allowed, and each one costs ten bytes, as with the
                 // negative result codes.
-                ProtoWriter.WriteInt32(num, writer);
+                ProtoWriter.WriteInt32(alarm, writer);
             }
         }
         // When the profile is null, field 3 is left out entirely rather than written as an empty

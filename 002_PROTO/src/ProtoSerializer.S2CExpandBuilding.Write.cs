@@ -1666,10 +1666,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			// n header and value pairs. Their order on the wire follows the list's enumeration
 			// order. Duplicates are written as they stand. Negative alarms cost ten bytes each, as
 			// with the result code.
-			foreach(System.Int32 item21 in obj.AlarmList)
+			foreach(System.Int32 alarm in obj.AlarmList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
-				ProtoWriter.WriteInt32(item21, dest);
+				ProtoWriter.WriteInt32(alarm, dest);
 			}
 		}
 		// Field 3 is omitted entirely when there is no building, so a reader sees the field as

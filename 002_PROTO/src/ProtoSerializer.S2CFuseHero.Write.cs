@@ -121,10 +121,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.AlarmList != null)
 		{
 			List<int> alarmList = obj.AlarmList;
-			foreach (int num in alarmList)
+			foreach (int alarm in alarmList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num, dest);
+				ProtoWriter.WriteInt32(alarm, dest);
 			}
 		}
 		if (obj.Hero != null)
@@ -151,10 +151,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.ConsumedHeroIdList != null)
 		{
 			List<long> consumedHeroIdList = obj.ConsumedHeroIdList;
-			foreach (long num2 in consumedHeroIdList)
+			foreach (long consumedHeroId in consumedHeroIdList)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-				ProtoWriter.WriteInt64(num2, dest);
+				ProtoWriter.WriteInt64(consumedHeroId, dest);
 			}
 		}
 		// Unknown fields carried on obj are passed through after the known ones.

@@ -89,12 +89,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
         List<int> alarmList = obj.AlarmList;
         if (alarmList != null)
         {
-            foreach (int num5 in alarmList)
+            foreach (int alarm in alarmList)
             {
                 // Each alarm gets its own field-2 header (unpacked repeated), so three alarms
                 // produce three header-value pairs.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(alarm, writer);
             }
         }
         long nowTime = obj.NowTime;

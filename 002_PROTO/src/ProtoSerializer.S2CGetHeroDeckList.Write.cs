@@ -1692,7 +1692,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             {
                 // Each deck is written as a separate length-delimited field 3 entry (tag byte
                 // 0x1A), in list order.
-                foreach (PROTO.Common.HeroDeckBand item2 in heroDeckList)
+                foreach (PROTO.Common.HeroDeckBand heroDeck in heroDeckList)
                 {
                     // WireType.String is the length-delimited wire type. Here it carries an
                     // embedded message, not text.
@@ -1701,10 +1701,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // token must be passed to the matching EndSubItem, which fixes the length.
                     // Every Start must be paired with exactly one End, in nested order, or the
                     // lengths of this and any enclosing messages come out wrong.
-                    SubItemToken token  = ProtoWriter.StartSubItem(item2, writer);
+                    SubItemToken token  = ProtoWriter.StartSubItem(heroDeck, writer);
                     // Overload resolution picks the HeroDeckBand writer, which writes the deck's
                     // own fields inside the open sub-item.
-                    Write(item2, writer);
+                    Write(heroDeck, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }

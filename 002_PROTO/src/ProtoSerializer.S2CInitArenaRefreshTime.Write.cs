@@ -86,10 +86,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			// Each alarm is its own field 2 entry, so the list is written unpacked; an empty or
 			// null list writes nothing.
-			foreach (int val2 in instance.AlarmList)
+			foreach (int alarm in instance.AlarmList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(val2, dest);
+				ProtoWriter.WriteInt32(alarm, dest);
 			}
 		}
 		long nowTime = instance.NowTime;

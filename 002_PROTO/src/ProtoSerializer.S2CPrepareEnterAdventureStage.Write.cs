@@ -579,14 +579,14 @@ sealed public partial class ProtoSerializer : TypeModel {
 			// The list is read while it is being enumerated. If another thread changes it during
 			// this loop, List<int> throws InvalidOperationException partway through, leaving dest
 			// partly written.
-			foreach (int val in __localAlarmList) {
+			foreach (int __localAlarm in __localAlarmList) {
 				// The packed encoding is not used: every element gets its own tag byte 0x10, which
 				// is field 2 with wire type 0. Element order is kept, and duplicates are written
 				// as many times as they occur.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				// A negative entry takes 10 bytes, just as a negative result code does. For
 				// example, the list [5, 300] is written as 10 05 10 AC 02.
-				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(__localAlarm, dest);
 			}
 		}
 		PROTO.Common.CompactUser __currentUser = obj.User;

@@ -1528,12 +1528,12 @@ public sealed partial class ProtoSerializer : TypeModel
                   // Elements keep list order. Duplicates and negative values are written as they
                   // are, and a negative entry costs ten bytes. For example, [5, 7] encodes as 0x10
                   // 0x05 0x10 0x07, which is four bytes.
-                  foreach (int val in alarmList)
+                  foreach (int alarm in alarmList)
                   {
                         // Header 0x10 is field number 2 shifted left by three, with wire type 0
                         // (varint).
                         ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
-                        ProtoWriter.WriteInt32(val, dest);
+                        ProtoWriter.WriteInt32(alarm, dest);
                   }
             }
             // When User is null, field 3 is left out entirely, so a reader sees no user summary

@@ -1672,10 +1672,10 @@ namespace AL.Protocol.Serializer
                 // Each value gets its own field 2 header, so the list is not packed. Order and
                 // duplicates are kept exactly as in the list. Negative values cost 10 bytes each,
                 // the same as the negative result codes.
-                foreach (int k in alarmList)
+                foreach (int alarm in alarmList)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(k, b);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(alarm, b);
                 }
             }
             // As with alerts, null and empty both omit field 3 entirely.
@@ -1683,17 +1683,17 @@ namespace AL.Protocol.Serializer
             {
                 List<PROTO.Common.Item> itemList = a.ItemList;
                 // Items are written in list order, one field 3 entry each.
-                foreach (PROTO.Common.Item m in itemList)
+                foreach (PROTO.Common.Item item in itemList)
                 {
                     // Each item is a length-delimited nested message under field 3.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
                     // StartSubItem opens the nested message and EndSubItem closes it and settles
                     // its length. The pair must stay balanced and wrap exactly the item's own
                     // fields, or every field written after it will be framed wrongly.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(m, b);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, b);
                     // This resolves at compile time to the overload taking PROTO.Common.Item,
                     // which writes the item's fields inside the open sub-item.
-                    Write(m, b);
+                    Write(item, b);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
                 }
             }

@@ -2218,13 +2218,13 @@ namespace AL.Protocol.Serializer
         // The list is written unpacked: every element gets its own field header. Three alarms
         // produce three header-and-value pairs, with the tag byte 0x10 = (2 << 3) | 0 repeated
         // each time. The elements keep their list order, and duplicates are written as they are.
-        foreach (int val1 in obj.AlarmList)
+        foreach (int alarm in obj.AlarmList)
         {
           ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           // Negative alarm numbers take 10 bytes each, for the same sign-extension reason as the
           // negative result codes above.
-          ProtoWriter.WriteInt32(val1, writer);
-        } //end of foreach (int val1 in obj.AlarmList)
+          ProtoWriter.WriteInt32(alarm, writer);
+        } //end of foreach (int alarm in obj.AlarmList)
       } //end of if (obj.AlarmList != null)
       
         // A null Response omits field 3 altogether, and the reader sees it as not set. Otherwise
