@@ -386,11 +386,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 				case 4:
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
-					// val7 remembers whether obj already had a list. If it did, elements are
+					// originalHeroList remembers whether obj already had a list. If it did, elements are
 					// appended in place and the setter is skipped. Only a newly created list is
 					// assigned, so existing contents are extended, not replaced.
 					List<PROTO.Common.Hero> heroList = obj.HeroList;
-					List<PROTO.Common.Hero> val7 = heroList;
+					List<PROTO.Common.Hero> originalHeroList = heroList;
 					if(heroList == null) heroList = new List<PROTO.Common.Hero>();
 					// The current field number is captured so TryReadFieldHeader consumes only
 					// further elements of this same list. It stops, without consuming anything, at
@@ -405,10 +405,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 						heroList.Add(val8);
 					} while(reader.TryReadFieldHeader(num2));
 					// With two elements on the wire and HeroList initially null: a new list is
-					// built with a count of 2, val7 is null and differs from it, so the list is
+					// built with a count of 2, originalHeroList is null and differs from it, so the list is
 					// assigned. If HeroList already held 3 heroes, it ends with 5 and the setter
 					// is never called.
-					List<PROTO.Common.Hero> val9 = val7 == heroList ? null : heroList;
+					List<PROTO.Common.Hero> val9 = originalHeroList == heroList ? null : heroList;
 					if(val9 != null) obj.HeroList = val9;
 					break;
 				}
@@ -416,7 +416,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.Item> itemList = obj.ItemList;
-					List<PROTO.Common.Item> val11 = itemList;
+					List<PROTO.Common.Item> originalItemList = itemList;
 					if(itemList == null) itemList = new List<PROTO.Common.Item>();
 					int num3 = reader.FieldNumber;
 					do {
@@ -425,7 +425,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						ProtoReader.EndSubItem(token3, reader);
 						itemList.Add(val12);
 					} while(reader.TryReadFieldHeader(num3));
-					List<PROTO.Common.Item> val13 = val11 == itemList ? null : itemList;
+					List<PROTO.Common.Item> val13 = originalItemList == itemList ? null : itemList;
 					if(val13 != null) obj.ItemList = val13;
 					break;
 				}
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.Item> equipmentList = obj.EquipmentList;
-					List<PROTO.Common.Item> val15 = equipmentList;
+					List<PROTO.Common.Item> originalEquipmentList = equipmentList;
 					if(equipmentList == null) equipmentList = new List<PROTO.Common.Item>();
 					int num4 = reader.FieldNumber;
 					do {
@@ -442,7 +442,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						ProtoReader.EndSubItem(token4, reader);
 						equipmentList.Add(val16);
 					} while(reader.TryReadFieldHeader(num4));
-					List<PROTO.Common.Item> val17 = val15 == equipmentList ? null : equipmentList;
+					List<PROTO.Common.Item> val17 = originalEquipmentList == equipmentList ? null : equipmentList;
 					if(val17 != null) obj.EquipmentList = val17;
 					break;
 				}
@@ -450,7 +450,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> enterRewardList = obj.EnterRewardList;
-					List<PROTO.Common.RewardObject> val19 = enterRewardList;
+					List<PROTO.Common.RewardObject> originalEnterRewardList = enterRewardList;
 					if(enterRewardList == null) enterRewardList = new List<PROTO.Common.RewardObject>();
 					int num5 = reader.FieldNumber;
 					do {
@@ -459,7 +459,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						ProtoReader.EndSubItem(token5, reader);
 						enterRewardList.Add(val20);
 					} while(reader.TryReadFieldHeader(num5));
-					List<PROTO.Common.RewardObject> val21 = val19 == enterRewardList ? null : enterRewardList;
+					List<PROTO.Common.RewardObject> val21 = originalEnterRewardList == enterRewardList ? null : enterRewardList;
 					if(val21 != null) obj.EnterRewardList = val21;
 					break;
 				}
@@ -467,7 +467,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> firstClearRewardList = obj.FirstClearRewardList;
-					List<PROTO.Common.RewardObject> val23 = firstClearRewardList;
+					List<PROTO.Common.RewardObject> originalFirstClearRewardList = firstClearRewardList;
 					if(firstClearRewardList == null) firstClearRewardList = new List<PROTO.Common.RewardObject>();
 					int num6 = reader.FieldNumber;
 					do {
@@ -476,7 +476,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						ProtoReader.EndSubItem(token6, reader);
 						firstClearRewardList.Add(val24);
 					} while(reader.TryReadFieldHeader(num6));
-					List<PROTO.Common.RewardObject> val25 = val23 == firstClearRewardList ? null : firstClearRewardList;
+					List<PROTO.Common.RewardObject> val25 = originalFirstClearRewardList == firstClearRewardList ? null : firstClearRewardList;
 					if(val25 != null) obj.FirstClearRewardList = val25;
 					break;
 				}
@@ -484,7 +484,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> instageRewardList = obj.InstageRewardList;
-					List<PROTO.Common.RewardObject> val27 = instageRewardList;
+					List<PROTO.Common.RewardObject> originalInstageRewardList = instageRewardList;
 					if(instageRewardList == null) instageRewardList = new List<PROTO.Common.RewardObject>();
 					int num7 = reader.FieldNumber;
 					do {
@@ -493,7 +493,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						ProtoReader.EndSubItem(token7, reader);
 						instageRewardList.Add(val28);
 					} while(reader.TryReadFieldHeader(num7));
-					List<PROTO.Common.RewardObject> val29 = val27 == instageRewardList ? null : instageRewardList;
+					List<PROTO.Common.RewardObject> val29 = originalInstageRewardList == instageRewardList ? null : instageRewardList;
 					if(val29 != null) obj.InstageRewardList = val29;
 					break;
 				}
@@ -501,7 +501,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				{
 					if(obj == null) { var created = new PROTO.Common.FinishStageResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
 					List<PROTO.Common.RewardObject> clearRewardList = obj.ClearRewardList;
-					List<PROTO.Common.RewardObject> val31 = clearRewardList;
+					List<PROTO.Common.RewardObject> originalClearRewardList = clearRewardList;
 					if(clearRewardList == null) clearRewardList = new List<PROTO.Common.RewardObject>();
 					int num8 = reader.FieldNumber;
 					do {
@@ -510,7 +510,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						ProtoReader.EndSubItem(token8, reader);
 						clearRewardList.Add(val32);
 					} while(reader.TryReadFieldHeader(num8));
-					List<PROTO.Common.RewardObject> val33 = val31 == clearRewardList ? null : clearRewardList;
+					List<PROTO.Common.RewardObject> val33 = originalClearRewardList == clearRewardList ? null : clearRewardList;
 					if(val33 != null) obj.ClearRewardList = val33;
 					break;
 				}

@@ -1671,7 +1671,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     List<int> alarmList = instance.AlarmList;
                     // This keeps the original reference so the code can tell, after reading,
                     // whether a new list was created and has to be stored.
-                    List<int> list = alarmList;
+                    List<int> originalAlarmList = alarmList;
                     if (alarmList == null)
                     {
                         alarmList = new List<int>();
@@ -1708,7 +1708,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // This is written back only when a fresh list was created. An existing list
                     // was filled in place and needs no reassignment.
-                    if (list != alarmList)
+                    if (originalAlarmList != alarmList)
                     {
                         instance.AlarmList = alarmList;
                     }

@@ -648,7 +648,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }
 					// Consumed ids are appended to any list already present, with duplicates kept.
 					System.Collections.Generic.List<long> consumedHeroIdList = value.ConsumedHeroIdList;
-					var oldList2 = consumedHeroIdList;
+					var originalConsumedHeroIdList = consumedHeroIdList;
 					if (consumedHeroIdList == null) { consumedHeroIdList = new System.Collections.Generic.List<long>(); }
 					// Same two wire forms as the alarm list, but the values are 64-bit ids. The
 					// packed key for field 7 is (7 << 3) | 2 = 58; the plain key is (7 << 3) | 0 =
@@ -671,7 +671,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						ProtoReader.EndSubItem(token4, source);
 					}
 					// As with the alarm list, only a newly created list is assigned back.
-					if((oldList2 != consumedHeroIdList) && (consumedHeroIdList != null)) { value.ConsumedHeroIdList = consumedHeroIdList; }
+					if((originalConsumedHeroIdList != consumedHeroIdList) && (consumedHeroIdList != null)) { value.ConsumedHeroIdList = consumedHeroIdList; }
 					break;
 				default:
 					if (value == null) { value = new PROTO.S2CFuseHero(); ProtoReader.NoteObject(value, source); }

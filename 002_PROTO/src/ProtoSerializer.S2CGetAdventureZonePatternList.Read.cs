@@ -47,11 +47,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(s2CGetAdventureZonePatternList2, reader);
                             obj = s2CGetAdventureZonePatternList2;
                         }
-                        // The existing list is kept in list so that, after reading, a replacement
+                        // The existing list is kept in originalAlarmList so that, after reading, a replacement
                         // is assigned only when a new list had to be created; values are appended,
                         // never cleared.
                         global::System.Collections.Generic.List<int> alarmList = obj.AlarmList;
-                        global::System.Collections.Generic.List<int> list = alarmList;
+                        global::System.Collections.Generic.List<int> originalAlarmList = alarmList;
                         if (alarmList == null)
                         {
                             alarmList = new global::System.Collections.Generic.List<int>();
@@ -83,7 +83,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // A null here means the list was already attached to obj, so setting it
                         // again is skipped.
-                        global::System.Collections.Generic.List<int> alarmList2 = ((list != alarmList) ? alarmList : null);
+                        global::System.Collections.Generic.List<int> alarmList2 = ((originalAlarmList != alarmList) ? alarmList : null);
                         if (alarmList2 != null)
                         {
                             obj.AlarmList = alarmList;

@@ -172,7 +172,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     instance = created;
                 }
                 List<RewardObject> rewardList = instance.RewardList;
-                List<RewardObject> list4 = rewardList;
+                List<RewardObject> originalRewardList = rewardList;
                 if (rewardList == null)
                 {
                     rewardList = new List<RewardObject>();
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     list5.Add(item);
                 }
                 while (source.TryReadFieldHeader(num2));
-                List<RewardObject> list6 = (list4 == rewardList) ? null : rewardList;
+                List<RewardObject> list6 = (originalRewardList == rewardList) ? null : rewardList;
                 if (list6 != null)
                 {
                     instance.RewardList = list6;

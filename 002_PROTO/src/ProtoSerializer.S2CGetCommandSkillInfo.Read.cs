@@ -676,7 +676,7 @@
               obj = new global::PROTO.S2CGetCommandSkillInfo();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            System.Collections.Generic.List<global::PROTO.Common.CommandSkill> commandSkillList = obj.CommandSkillList, oldList2 = commandSkillList;
+            System.Collections.Generic.List<global::PROTO.Common.CommandSkill> commandSkillList = obj.CommandSkillList, originalCommandSkillList = commandSkillList;
             if (commandSkillList == null) commandSkillList = new System.Collections.Generic.List<global::PROTO.Common.CommandSkill>();
             // This reuses the outer field variable to hold the field number for the repeat check.
             // That is harmless because the enum value read into it for field 1 is no longer needed
@@ -698,7 +698,7 @@
             // An existing skill list is extended in place, so only a newly created list needs
             // assigning. Repeated field 4 headers, whether adjacent or spread through the message,
             // keep accumulating skills.
-            commandSkillList = oldList2 == commandSkillList ? null : commandSkillList;
+            commandSkillList = originalCommandSkillList == commandSkillList ? null : commandSkillList;
             if (commandSkillList != null) obj.CommandSkillList = commandSkillList;
             break;
           default:

@@ -1692,7 +1692,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				// The original reference is kept so the property setter is called only when a new
 				// list had to be made. An existing list is filled in place.
 				List<int> alarmList = object_.AlarmList;
-				List<int> list = alarmList;
+				List<int> originalAlarmList = alarmList;
 				if (alarmList == null)
 				{
 					alarmList = new List<int>();
@@ -1727,7 +1727,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// The reference is compared, not the contents. The setter runs only for a freshly
 				// allocated list.
-				if (list != alarmList)
+				if (originalAlarmList != alarmList)
 				{
 					object_.AlarmList = alarmList;
 				}

@@ -1668,7 +1668,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						// prefilled instance therefore extends its AlarmList instead of replacing
 						// it.
 						var alarmList = instance.AlarmList;
-						var oldList27 = alarmList;
+						var originalAlarmList = alarmList;
 						// A new list is made only when the property is null. It is assigned back
 						// at the end, so an existing list is filled in place.
 						if(alarmList == null) {
@@ -1700,7 +1700,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						// The list is written back only when a new one was created. When the
 						// instance already held a list, it was filled in place and the property
 						// setter is not called.
-						if (!object.ReferenceEquals(oldList27, alarmList)) {
+						if (!object.ReferenceEquals(originalAlarmList, alarmList)) {
 							instance.AlarmList = alarmList;
 						}
 						continue;
@@ -1735,7 +1735,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						// These consumed hero ids are 64-bit. They are read with ReadInt64, so ids
 						// above the int range come through intact.
 						var consumedHeroIdList = instance.ConsumedHeroIdList;
-						var oldList30 = consumedHeroIdList;
+						var originalConsumedHeroIdList = consumedHeroIdList;
 						if(consumedHeroIdList == null) {
 							consumedHeroIdList = new System.Collections.Generic.List<long>();
 						}
@@ -1755,7 +1755,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 							global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
 						}
 						// The list is assigned back only when it was newly created here.
-						if (!object.ReferenceEquals(oldList30, consumedHeroIdList)) {
+						if (!object.ReferenceEquals(originalConsumedHeroIdList, consumedHeroIdList)) {
 							instance.ConsumedHeroIdList = consumedHeroIdList;
 						}
 						continue;

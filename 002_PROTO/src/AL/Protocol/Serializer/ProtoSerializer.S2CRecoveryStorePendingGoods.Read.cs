@@ -584,9 +584,9 @@ namespace AL.Protocol.Serializer {
         // String, or one varint per field header.
         case 2: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
-          // val13 keeps the list the message already held, so the setter below runs only when a
+          // originalAlarmList keeps the list the message already held, so the setter below runs only when a
           // new list had to be created.
-          System.Collections.Generic.List<int> alarmList = value.AlarmList, val13 = alarmList;
+          System.Collections.Generic.List<int> alarmList = value.AlarmList, originalAlarmList = alarmList;
           // A message whose AlarmList is null gets a fresh list here; an existing list is appended
           // to, not replaced, so merged reads accumulate entries.
           if (alarmList == null) alarmList = new System.Collections.Generic.List<int>();
@@ -607,7 +607,7 @@ namespace AL.Protocol.Serializer {
           }
           // Only assigns when the list was created above, which avoids calling the setter with the
           // list it already returned.
-          if (!object.ReferenceEquals(val13, alarmList)) value.AlarmList = alarmList;
+          if (!object.ReferenceEquals(originalAlarmList, alarmList)) value.AlarmList = alarmList;
           break;
         }
         case 3: {
@@ -621,7 +621,7 @@ namespace AL.Protocol.Serializer {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 4 is a repeated embedded message; like AlarmList, entries are appended to any
           // existing GoodsList.
-          System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> goodsList = value.GoodsList, val17 = goodsList;
+          System.Collections.Generic.List<PROTO.Common.StoreStaticGoods> goodsList = value.GoodsList, originalGoodsList = goodsList;
           if (goodsList == null) goodsList = new System.Collections.Generic.List<PROTO.Common.StoreStaticGoods>();
           {
             int fieldNumber = reader.FieldNumber;
@@ -637,7 +637,7 @@ namespace AL.Protocol.Serializer {
               read1706.Add(read1708);
             } while (reader.TryReadFieldHeader(fieldNumber));
           }
-          if (!object.ReferenceEquals(val17, goodsList)) value.GoodsList = goodsList;
+          if (!object.ReferenceEquals(originalGoodsList, goodsList)) value.GoodsList = goodsList;
           break;
         }
         case 5: {
@@ -656,7 +656,7 @@ namespace AL.Protocol.Serializer {
         case 6: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 6 follows the same append-and-assign-if-new rule as GoodsList, for Hero entries.
-          System.Collections.Generic.List<PROTO.Common.Hero> heroList = value.HeroList, val19 = heroList;
+          System.Collections.Generic.List<PROTO.Common.Hero> heroList = value.HeroList, originalHeroList = heroList;
           if (heroList == null) heroList = new System.Collections.Generic.List<PROTO.Common.Hero>();
           {
             int fieldNumber = reader.FieldNumber;
@@ -668,13 +668,13 @@ namespace AL.Protocol.Serializer {
               read1714.Add(read1716);
             } while (reader.TryReadFieldHeader(fieldNumber));
           }
-          if (!object.ReferenceEquals(val19, heroList)) value.HeroList = heroList;
+          if (!object.ReferenceEquals(originalHeroList, heroList)) value.HeroList = heroList;
           break;
         }
         case 7: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 7 collects Item entries into ItemList.
-          System.Collections.Generic.List<PROTO.Common.Item> itemList = value.ItemList, val211 = itemList;
+          System.Collections.Generic.List<PROTO.Common.Item> itemList = value.ItemList, originalItemList = itemList;
           if (itemList == null) itemList = new System.Collections.Generic.List<PROTO.Common.Item>();
           {
             int fieldNumber = reader.FieldNumber;
@@ -686,14 +686,14 @@ namespace AL.Protocol.Serializer {
               read1719.Add(read1721);
             } while (reader.TryReadFieldHeader(fieldNumber));
           }
-          if (!object.ReferenceEquals(val211, itemList)) value.ItemList = itemList;
+          if (!object.ReferenceEquals(originalItemList, itemList)) value.ItemList = itemList;
           break;
         }
         case 8: {
           if (object.ReferenceEquals(value, null)) ProtoBuf.ProtoReader.NoteObject((value = new PROTO.S2CRecoveryStorePendingGoods()), reader);
           // Field 8 decodes the same Item type as field 7 but into EquipmentList; the two are told
           // apart only by field number.
-          System.Collections.Generic.List<PROTO.Common.Item> equipmentList = value.EquipmentList, val23 = equipmentList;
+          System.Collections.Generic.List<PROTO.Common.Item> equipmentList = value.EquipmentList, originalEquipmentList = equipmentList;
           if (equipmentList == null) equipmentList = new System.Collections.Generic.List<PROTO.Common.Item>();
           {
             int fieldNumber = reader.FieldNumber;
@@ -705,7 +705,7 @@ namespace AL.Protocol.Serializer {
               read1724.Add(read1726);
             } while (reader.TryReadFieldHeader(fieldNumber));
           }
-          if (!object.ReferenceEquals(val23, equipmentList)) value.EquipmentList = equipmentList;
+          if (!object.ReferenceEquals(originalEquipmentList, equipmentList)) value.EquipmentList = equipmentList;
           break;
         }
         default: {

@@ -122,7 +122,7 @@ namespace DALREMEX.Protocol.Serializer
                             instance = newInstance;
                         }
                         List<PROTO.Common.BanInfo> banList = instance.BanList;
-                        List<PROTO.Common.BanInfo> list4 = banList;
+                        List<PROTO.Common.BanInfo> originalBanList = banList;
                         if (banList == null)
                         {
                             banList = new List<PROTO.Common.BanInfo>();
@@ -141,7 +141,7 @@ namespace DALREMEX.Protocol.Serializer
                             local1.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
-                        if (!ReferenceEquals(list4, banList))
+                        if (!ReferenceEquals(originalBanList, banList))
                         {
                             instance.BanList = banList;
                         }
