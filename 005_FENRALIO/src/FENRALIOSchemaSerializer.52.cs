@@ -11,199 +11,199 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     /// one, so renumbering members in the enum's source does not change what stored data means.
     /// Numbers 61 to 65 are handled differently (see below).
     /// </summary>
-    static EALTriggerType Read(EALTriggerType a, ProtoBuf.ProtoReader b)
+    static EALTriggerType Read(EALTriggerType value, ProtoBuf.ProtoReader source)
     {
         // This starting value is needed because the compiler cannot tell that ThrowEnumException
-        // never returns, so c must be assigned before the switch. No accepted input ever reaches
+        // never returns, so result must be assigned before the switch. No accepted input ever reaches
         // the return with this value unchanged.
-        EALTriggerType c = default(EALTriggerType);
+        EALTriggerType result = default(EALTriggerType);
         // Only the value is read here. The field header that the matching writer emits is expected
         // to be consumed before this call.
-        int d = b.ReadInt32();
-        switch (d)
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALTriggerType.SkillReady;
+                result = EALTriggerType.SkillReady;
                 break;
             case 1:
-                c = EALTriggerType.SkillHit;
+                result = EALTriggerType.SkillHit;
                 break;
             case 2:
-                c = EALTriggerType.SkillUse;
+                result = EALTriggerType.SkillUse;
                 break;
             case 3:
-                c = EALTriggerType.SkillFinish;
+                result = EALTriggerType.SkillFinish;
                 break;
             case 4:
-                c = EALTriggerType.SkillHit_WithSkillCategory;
+                result = EALTriggerType.SkillHit_WithSkillCategory;
                 break;
             case 5:
-                c = EALTriggerType.SkillUse_WithSkillCategory;
+                result = EALTriggerType.SkillUse_WithSkillCategory;
                 break;
             case 6:
-                c = EALTriggerType.PhaseEnd;
+                result = EALTriggerType.PhaseEnd;
                 break;
             case 7:
-                c = EALTriggerType.PhaseStart;
+                result = EALTriggerType.PhaseStart;
                 break;
             case 8:
-                c = EALTriggerType.AttachEffect_Flag;
+                result = EALTriggerType.AttachEffect_Flag;
                 break;
             case 9:
-                c = EALTriggerType.AttachEffect_FlagCategory;
+                result = EALTriggerType.AttachEffect_FlagCategory;
                 break;
             case 10:
-                c = EALTriggerType.AttachEffect_Alias;
+                result = EALTriggerType.AttachEffect_Alias;
                 break;
             case 11:
-                c = EALTriggerType.InputActiveSkill;
+                result = EALTriggerType.InputActiveSkill;
                 break;
             case 12:
-                c = EALTriggerType.UI_ActivateSkill_EndShow;
+                result = EALTriggerType.UI_ActivateSkill_EndShow;
                 break;
             case 13:
-                c = EALTriggerType.UI_ActivateSkill;
+                result = EALTriggerType.UI_ActivateSkill;
                 break;
             case 14:
-                c = EALTriggerType.ChangeEvent_LegionLevel;
+                result = EALTriggerType.ChangeEvent_LegionLevel;
                 break;
             case 15:
-                c = EALTriggerType.StageClear;
+                result = EALTriggerType.StageClear;
                 break;
             case 16:
-                c = EALTriggerType.Success_Gacha;
+                result = EALTriggerType.Success_Gacha;
                 break;
             case 17:
-                c = EALTriggerType.Success_Gacha_Result;
+                result = EALTriggerType.Success_Gacha_Result;
                 break;
             case 18:
-                c = EALTriggerType.Success_LegionName;
+                result = EALTriggerType.Success_LegionName;
                 break;
             case 19:
-                c = EALTriggerType.Enter_Lobby;
+                result = EALTriggerType.Enter_Lobby;
                 break;
             case 20:
-                c = EALTriggerType.Tutorial_ChangePage;
+                result = EALTriggerType.Tutorial_ChangePage;
                 break;
             case 21:
-                c = EALTriggerType.Tutorial_StageClear;
+                result = EALTriggerType.Tutorial_StageClear;
                 break;
             case 22:
-                c = EALTriggerType.Tutorial_Complete;
+                result = EALTriggerType.Tutorial_Complete;
                 break;
             case 23:
-                c = EALTriggerType.Tutorial_Gacha;
+                result = EALTriggerType.Tutorial_Gacha;
                 break;
             case 24:
-                c = EALTriggerType.ChangeNickNameSuccess;
+                result = EALTriggerType.ChangeNickNameSuccess;
                 break;
             case 25:
-                c = EALTriggerType.StageFinish_Region;
+                result = EALTriggerType.StageFinish_Region;
                 break;
             case 26:
-                c = EALTriggerType.Adventure_Page;
+                result = EALTriggerType.Adventure_Page;
                 break;
             case 27:
-                c = EALTriggerType.AdventurePattern_Popup;
+                result = EALTriggerType.AdventurePattern_Popup;
                 break;
             case 28:
-                c = EALTriggerType.AdventurePattern_Popup_ClearLevel;
+                result = EALTriggerType.AdventurePattern_Popup_ClearLevel;
                 break;
             case 29:
-                c = EALTriggerType.AdventureStageOpenShowComplete;
+                result = EALTriggerType.AdventureStageOpenShowComplete;
                 break;
             case 30:
-                c = EALTriggerType.EpicStage_popup;
+                result = EALTriggerType.EpicStage_popup;
                 break;
             case 31:
-                c = EALTriggerType.Request_Equip_Item;
+                result = EALTriggerType.Request_Equip_Item;
                 break;
             case 32:
-                c = EALTriggerType.Request_Hero_Fuse;
+                result = EALTriggerType.Request_Hero_Fuse;
                 break;
             case 33:
-                c = EALTriggerType.Request_Hero_GradeUp;
+                result = EALTriggerType.Request_Hero_GradeUp;
                 break;
             case 34:
-                c = EALTriggerType.HpLow;
+                result = EALTriggerType.HpLow;
                 break;
             case 35:
-                c = EALTriggerType.Dead;
+                result = EALTriggerType.Dead;
                 break;
             case 36:
-                c = EALTriggerType.Timer;
+                result = EALTriggerType.Timer;
                 break;
             case 37:
-                c = EALTriggerType.Tutorial_OpenPopup;
+                result = EALTriggerType.Tutorial_OpenPopup;
                 break;
             case 38:
-                c = EALTriggerType.Tutorial_ClosePopup;
+                result = EALTriggerType.Tutorial_ClosePopup;
                 break;
             case 39:
-                c = EALTriggerType.Tutorial_OverlayLoadingComlete;
+                result = EALTriggerType.Tutorial_OverlayLoadingComlete;
                 break;
             case 40:
-                c = EALTriggerType.Friend_ResponseRecommend;
+                result = EALTriggerType.Friend_ResponseRecommend;
                 break;
             case 41:
-                c = EALTriggerType.Condition_LegionLevel;
+                result = EALTriggerType.Condition_LegionLevel;
                 break;
             case 42:
-                c = EALTriggerType.Condition_HaveHero;
+                result = EALTriggerType.Condition_HaveHero;
                 break;
             case 43:
-                c = EALTriggerType.Condition_HaveItem;
+                result = EALTriggerType.Condition_HaveItem;
                 break;
             case 44:
-                c = EALTriggerType.Condition_EnterCharacterSelection;
+                result = EALTriggerType.Condition_EnterCharacterSelection;
                 break;
             case 45:
-                c = EALTriggerType.Condition_EnterAdventure;
+                result = EALTriggerType.Condition_EnterAdventure;
                 break;
             case 46:
-                c = EALTriggerType.Condition_CompleteTutorial;
+                result = EALTriggerType.Condition_CompleteTutorial;
                 break;
             case 47:
-                c = EALTriggerType.Condition_UnCompleteTutorial;
+                result = EALTriggerType.Condition_UnCompleteTutorial;
                 break;
             case 48:
-                c = EALTriggerType.Condition_EpicQuest;
+                result = EALTriggerType.Condition_EpicQuest;
                 break;
             case 49:
-                c = EALTriggerType.Condition_InventoryItem;
+                result = EALTriggerType.Condition_InventoryItem;
                 break;
             case 50:
-                c = EALTriggerType.Condition_SkillCategory;
+                result = EALTriggerType.Condition_SkillCategory;
                 break;
             case 51:
-                c = EALTriggerType.Condition_IsMaxHeroDeck;
+                result = EALTriggerType.Condition_IsMaxHeroDeck;
                 break;
             case 52:
-                c = EALTriggerType.Condition_IsClearStage;
+                result = EALTriggerType.Condition_IsClearStage;
                 break;
             case 53:
-                c = EALTriggerType.Condition_IsEmptyFortressPopup;
+                result = EALTriggerType.Condition_IsEmptyFortressPopup;
                 break;
             case 54:
-                c = EALTriggerType.Condition_IsGuestUser;
+                result = EALTriggerType.Condition_IsGuestUser;
                 break;
             case 55:
-                c = EALTriggerType.Condition_HasFriend;
+                result = EALTriggerType.Condition_HasFriend;
                 break;
             case 56:
-                c = EALTriggerType.Condition_HasRecommendFriend;
+                result = EALTriggerType.Condition_HasRecommendFriend;
                 break;
             case 57:
-                c = EALTriggerType.Condition_NotExistRecommendFriend;
+                result = EALTriggerType.Condition_NotExistRecommendFriend;
                 break;
             case 58:
-                c = EALTriggerType.Tutorial_OverlayOpen;
+                result = EALTriggerType.Tutorial_OverlayOpen;
                 break;
             case 59:
-                c = EALTriggerType.AttachTrigger_DetachEffectCatWithNoneHit;
+                result = EALTriggerType.AttachTrigger_DetachEffectCatWithNoneHit;
                 break;
             case 60:
-                c = EALTriggerType.Fortress_SelectedBuilding;
+                result = EALTriggerType.Fortress_SelectedBuilding;
                 break;
             // Numbers 61 through 65 are cast straight to the enum rather than matched by name. For
             // this range the wire number must equal the member's underlying value, so renumbering
@@ -213,15 +213,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             case 63:
             case 64:
             case 65:
-                c = (EALTriggerType)d;
+                result = (EALTriggerType)num;
                 break;
             // Any other number, including negatives and anything above 65, is rejected with an
             // error, so an unknown trigger never becomes an enum value.
             default:
-                b.ThrowEnumException(typeof(EALTriggerType), d);
+                source.ThrowEnumException(typeof(EALTriggerType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
@@ -229,24 +229,24 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     /// accepts. Changing either side alone makes earlier data fail to load or load as the wrong
     /// member.
     /// </summary>
-    static void Write(EALTutorialLobbyPageType a, ProtoBuf.ProtoWriter b)
+    static void Write(EALTutorialLobbyPageType value, ProtoBuf.ProtoWriter dest)
     {
         // The header is field 1 with wire type Variant, so it encodes as the single byte (1 << 3)
         // | 0 = 0x08, and the value follows. For example, Chapter is stored as 0x08 0x01.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALTutorialLobbyPageType.LobbyAdventureWorld:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALTutorialLobbyPageType.LobbyFortress:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             // A value outside the named members, such as an integer cast to this enum, is rejected
             // rather than written as its raw number. This keeps every written value readable by
             // the matching Read.
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -254,227 +254,227 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     /// <summary>
     /// Accepts only 0 and 1, the two numbers its Write produces. Every other number throws.
     /// </summary>
-    static EALTutorialLobbyPageType Read(EALTutorialLobbyPageType a, ProtoBuf.ProtoReader b)
+    static EALTutorialLobbyPageType Read(EALTutorialLobbyPageType value, ProtoBuf.ProtoReader source)
     {
-        EALTutorialLobbyPageType c = default(EALTutorialLobbyPageType);
-        int d = b.ReadInt32();
-        switch (d)
+        EALTutorialLobbyPageType result = default(EALTutorialLobbyPageType);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALTutorialLobbyPageType.LobbyAdventureWorld;
+                result = EALTutorialLobbyPageType.LobbyAdventureWorld;
                 break;
             case 1:
-                c = EALTutorialLobbyPageType.LobbyFortress;
+                result = EALTutorialLobbyPageType.LobbyFortress;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALTutorialLobbyPageType), d);
+                source.ThrowEnumException(typeof(EALTutorialLobbyPageType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// Follows the same rule as the page type: ST_BATTLE is 0 and ST_STORY is 1, and Write and Read
     /// must change together.
     /// </summary>
-    static void Write(EALTutorialStageType a, ProtoBuf.ProtoWriter b)
+    static void Write(EALTutorialStageType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALTutorialStageType.Lobby:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALTutorialStageType.EpicStage:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
 
-    static EALTutorialStageType Read(EALTutorialStageType a, ProtoBuf.ProtoReader b)
+    static EALTutorialStageType Read(EALTutorialStageType value, ProtoBuf.ProtoReader source)
     {
-        EALTutorialStageType c = default(EALTutorialStageType);
-        int d = b.ReadInt32();
-        switch (d)
+        EALTutorialStageType result = default(EALTutorialStageType);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALTutorialStageType.Lobby;
+                result = EALTutorialStageType.Lobby;
                 break;
             case 1:
-                c = EALTutorialStageType.EpicStage;
+                result = EALTutorialStageType.EpicStage;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALTutorialStageType), d);
+                source.ThrowEnumException(typeof(EALTutorialStageType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// Police is 0 and Interrogation is 1 on the wire. Keep this in step with the Read below.
     /// </summary>
-    static void Write(EALTutorialUIType a, ProtoBuf.ProtoWriter b)
+    static void Write(EALTutorialUIType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALTutorialUIType.Popup:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALTutorialUIType.Layout:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
 
-    static EALTutorialUIType Read(EALTutorialUIType a, ProtoBuf.ProtoReader b)
+    static EALTutorialUIType Read(EALTutorialUIType value, ProtoBuf.ProtoReader source)
     {
-        EALTutorialUIType c = default(EALTutorialUIType);
-        int d = b.ReadInt32();
-        switch (d)
+        EALTutorialUIType result = default(EALTutorialUIType);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALTutorialUIType.Popup;
+                result = EALTutorialUIType.Popup;
                 break;
             case 1:
-                c = EALTutorialUIType.Layout;
+                result = EALTutorialUIType.Layout;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALTutorialUIType), d);
+                source.ThrowEnumException(typeof(EALTutorialUIType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// The three members are stored as 0, 1 and 2 in declaration order. Adding a member means
     /// adding a case to both this method and its Read, otherwise writing it throws.
     /// </summary>
-    static void Write(EALUIHeroBookType a, ProtoBuf.ProtoWriter b)
+    static void Write(EALUIHeroBookType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALUIHeroBookType.LevelMax:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALUIHeroBookType.StoryTeam:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case EALUIHeroBookType.Attribute:
-                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
 
-    static EALUIHeroBookType Read(EALUIHeroBookType a, ProtoBuf.ProtoReader b)
+    static EALUIHeroBookType Read(EALUIHeroBookType value, ProtoBuf.ProtoReader source)
     {
-        EALUIHeroBookType c = default(EALUIHeroBookType);
-        int d = b.ReadInt32();
-        switch (d)
+        EALUIHeroBookType result = default(EALUIHeroBookType);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALUIHeroBookType.LevelMax;
+                result = EALUIHeroBookType.LevelMax;
                 break;
             case 1:
-                c = EALUIHeroBookType.StoryTeam;
+                result = EALUIHeroBookType.StoryTeam;
                 break;
             case 2:
-                c = EALUIHeroBookType.Attribute;
+                result = EALUIHeroBookType.Attribute;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALUIHeroBookType), d);
+                source.ThrowEnumException(typeof(EALUIHeroBookType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// None, Start and Exit are stored as 0, 1 and 2. Reading any other number throws.
     /// </summary>
-    static void Write(EALUIStartLogic a, ProtoBuf.ProtoWriter b)
+    static void Write(EALUIStartLogic value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALUIStartLogic.Auth:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALUIStartLogic.Lobby:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case EALUIStartLogic.BattleStage:
-                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
 
-    static EALUIStartLogic Read(EALUIStartLogic a, ProtoBuf.ProtoReader b)
+    static EALUIStartLogic Read(EALUIStartLogic value, ProtoBuf.ProtoReader source)
     {
-        EALUIStartLogic c = default(EALUIStartLogic);
-        int d = b.ReadInt32();
-        switch (d)
+        EALUIStartLogic result = default(EALUIStartLogic);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALUIStartLogic.Auth;
+                result = EALUIStartLogic.Auth;
                 break;
             case 1:
-                c = EALUIStartLogic.Lobby;
+                result = EALUIStartLogic.Lobby;
                 break;
             case 2:
-                c = EALUIStartLogic.BattleStage;
+                result = EALUIStartLogic.BattleStage;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALUIStartLogic), d);
+                source.ThrowEnumException(typeof(EALUIStartLogic), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// Seven members map to 0 through 6. For example, BattleInWin is written as 0x08 0x06, and
     /// reading 7 or higher throws.
     /// </summary>
-    static void Write(EALUIStartLogicType a, ProtoBuf.ProtoWriter b)
+    static void Write(EALUIStartLogicType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALUIStartLogicType.Auth:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALUIStartLogicType.Lobby:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case EALUIStartLogicType.BattleStage:
-                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case EALUIStartLogicType.Prologue:
-                ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case EALUIStartLogicType.BattleStagePortrait:
-                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case EALUIStartLogicType.PreviewStage:
-                ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case EALUIStartLogicType.MaxCount:
-                ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -482,128 +482,128 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     /// <summary>
     /// Must accept exactly the numbers 0 through 6 that Write above produces.
     /// </summary>
-    static EALUIStartLogicType Read(EALUIStartLogicType a, ProtoBuf.ProtoReader b)
+    static EALUIStartLogicType Read(EALUIStartLogicType value, ProtoBuf.ProtoReader source)
     {
-        EALUIStartLogicType c = default(EALUIStartLogicType);
-        int d = b.ReadInt32();
-        switch (d)
+        EALUIStartLogicType result = default(EALUIStartLogicType);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALUIStartLogicType.Auth;
+                result = EALUIStartLogicType.Auth;
                 break;
             case 1:
-                c = EALUIStartLogicType.Lobby;
+                result = EALUIStartLogicType.Lobby;
                 break;
             case 2:
-                c = EALUIStartLogicType.BattleStage;
+                result = EALUIStartLogicType.BattleStage;
                 break;
             case 3:
-                c = EALUIStartLogicType.Prologue;
+                result = EALUIStartLogicType.Prologue;
                 break;
             case 4:
-                c = EALUIStartLogicType.BattleStagePortrait;
+                result = EALUIStartLogicType.BattleStagePortrait;
                 break;
             case 5:
-                c = EALUIStartLogicType.PreviewStage;
+                result = EALUIStartLogicType.PreviewStage;
                 break;
             case 6:
-                c = EALUIStartLogicType.MaxCount;
+                result = EALUIStartLogicType.MaxCount;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALUIStartLogicType), d);
+                source.ThrowEnumException(typeof(EALUIStartLogicType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// Before is 0 and After is 1. This pair must stay in step with the Read below.
     /// </summary>
-    static void Write(EALWayPointMoveEventType a, ProtoBuf.ProtoWriter b)
+    static void Write(EALWayPointMoveEventType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALWayPointMoveEventType.None:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALWayPointMoveEventType.RegionText:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
 
-    static EALWayPointMoveEventType Read(EALWayPointMoveEventType a, ProtoBuf.ProtoReader b)
+    static EALWayPointMoveEventType Read(EALWayPointMoveEventType value, ProtoBuf.ProtoReader source)
     {
-        EALWayPointMoveEventType c = default(EALWayPointMoveEventType);
-        int d = b.ReadInt32();
-        switch (d)
+        EALWayPointMoveEventType result = default(EALWayPointMoveEventType);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALWayPointMoveEventType.None;
+                result = EALWayPointMoveEventType.None;
                 break;
             case 1:
-                c = EALWayPointMoveEventType.RegionText;
+                result = EALWayPointMoveEventType.RegionText;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALWayPointMoveEventType), d);
+                source.ThrowEnumException(typeof(EALWayPointMoveEventType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// Default is 0 and Query is 1. Any other value throws on both write and read.
     /// </summary>
-    static void Write(EALWildCardType a, ProtoBuf.ProtoWriter b)
+    static void Write(EALWildCardType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value)
         {
             case EALWildCardType.FriendOrTrialHero:
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case EALWildCardType.MyHero:
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
 
-    static EALWildCardType Read(EALWildCardType a, ProtoBuf.ProtoReader b)
+    static EALWildCardType Read(EALWildCardType value, ProtoBuf.ProtoReader source)
     {
-        EALWildCardType c = default(EALWildCardType);
-        int d = b.ReadInt32();
-        switch (d)
+        EALWildCardType result = default(EALWildCardType);
+        int num = source.ReadInt32();
+        switch (num)
         {
             case 0:
-                c = EALWildCardType.FriendOrTrialHero;
+                result = EALWildCardType.FriendOrTrialHero;
                 break;
             case 1:
-                c = EALWildCardType.MyHero;
+                result = EALWildCardType.MyHero;
                 break;
             default:
-                b.ThrowEnumException(typeof(EALWildCardType), d);
+                source.ThrowEnumException(typeof(EALWildCardType), num);
                 break;
         }
-        return c;
+        return result;
     }
 
     /// <summary>
     /// Returns the key registered for a type, or -1 when the type is not in knownTypes. The -1
     /// result tells the TypeModel base class that this model has no serializer for the type.
     /// </summary>
-    protected override int GetKeyImpl(Type a)
+    protected override int GetKeyImpl(Type type)
     {
-        int b;
-        if (knownTypes.TryGetValue(a, out b))
+        int key;
+        if (knownTypes.TryGetValue(type, out key))
         {
-            return b;
+            return key;
         }
         // -1 never collides with a real key as long as every key stored in knownTypes is zero or
         // higher.
