@@ -10,83 +10,83 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// Reordering the C# enum leaves the wire format unchanged, but changing a number here breaks
 	/// data already written.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillResult a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillResult value, ProtoWriter dest)
 	{
 		// Field 1 as a varint has the header byte (1 << 3) | 0 = 0x08. ForbidUsePortion therefore
 		// goes out as 0x08 0x0A, and Success as 0x08 0x00.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillResult.None)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillResult.None)
 		{
 			// Zero is written out, not omitted, so the first member still puts a field on the
 			// wire.
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Hit)
+		if (value == FENRALIO.EALSkillResult.Hit)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.CriticalHit)
+		if (value == FENRALIO.EALSkillResult.CriticalHit)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Dodge)
+		if (value == FENRALIO.EALSkillResult.Dodge)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Parry)
+		if (value == FENRALIO.EALSkillResult.Parry)
 		{
-			ProtoWriter.WriteInt32(4, b);
+			ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Glance)
+		if (value == FENRALIO.EALSkillResult.Glance)
 		{
-			ProtoWriter.WriteInt32(5, b);
+			ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Resist)
+		if (value == FENRALIO.EALSkillResult.Resist)
 		{
-			ProtoWriter.WriteInt32(6, b);
+			ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Smite)
+		if (value == FENRALIO.EALSkillResult.Smite)
 		{
-			ProtoWriter.WriteInt32(7, b);
+			ProtoWriter.WriteInt32(7, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Hit_CriticalHit)
+		if (value == FENRALIO.EALSkillResult.Hit_CriticalHit)
 		{
-			ProtoWriter.WriteInt32(8, b);
+			ProtoWriter.WriteInt32(8, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.Hit_CriticalHit_Parry)
+		if (value == FENRALIO.EALSkillResult.Hit_CriticalHit_Parry)
 		{
-			ProtoWriter.WriteInt32(9, b);
+			ProtoWriter.WriteInt32(9, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResult.All)
+		if (value == FENRALIO.EALSkillResult.All)
 		{
-			ProtoWriter.WriteInt32(10, b);
+			ProtoWriter.WriteInt32(10, dest);
 			return;
 		}
 		// Any value matching none of the members above is rejected, including an integer cast to
 		// the enum, instead of being written under some other number.
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
 	/// <summary>
 	/// Read takes only the varint value, so the caller must already have consumed the field-1
 	/// header that Write emits. Its number table must mirror Write exactly; here 0 to 10 map back
 	/// to the same members Write sends them from.
 	/// </summary>
-	private static FENRALIO.EALSkillResult Read(FENRALIO.EALSkillResult a, ProtoReader b)
+	private static FENRALIO.EALSkillResult Read(FENRALIO.EALSkillResult value, ProtoReader source)
 	{
 		// The default is only a placeholder for definite assignment. Every known number overwrites
 		// it, and any other number throws below, so it is not returned for unknown input.
 		EALSkillResult result = default(EALSkillResult);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillResult.None;
@@ -157,7 +157,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 													// schema with more members, throw here instead of
 													// falling back to a default, so that data fails to
 													// load.
-													b.ThrowEnumException(typeof(EALSkillResult), num);
+													source.ThrowEnumException(typeof(EALSkillResult), num);
 												}
 											}
 										}
@@ -174,29 +174,29 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Same scheme with two members: NotUsingCrystal is 0 and CannotFindNearResource is 1.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillResultRule a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillResultRule value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillResultRule.ShareAllExec)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillResultRule.ShareAllExec)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillResultRule.DecideEach)
+		if (value == FENRALIO.EALSkillResultRule.DecideEach)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
 	/// <summary>
 	/// Only 0 and 1 are accepted. Any other number throws, so a stray 2 is not read as either
 	/// member.
 	/// </summary>
-	private static FENRALIO.EALSkillResultRule Read(FENRALIO.EALSkillResultRule a, ProtoReader b)
+	private static FENRALIO.EALSkillResultRule Read(FENRALIO.EALSkillResultRule value, ProtoReader source)
 	{
 		EALSkillResultRule result = default(EALSkillResultRule);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillResultRule.ShareAllExec;
@@ -209,7 +209,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 			else
 			{
-				b.ThrowEnumException(typeof(EALSkillResultRule), num);
+				source.ThrowEnumException(typeof(EALSkillResultRule), num);
 			}
 		}
 		return result;
@@ -218,25 +218,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// Ragdoll is 0 and MoveFirstTargetEffector is 1. A new member must take 2 in both Write and
 	/// Read.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillSeqFunction a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillSeqFunction value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillSeqFunction.None)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillSeqFunction.None)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillSeqFunction.ResetSequence)
+		if (value == FENRALIO.EALSkillSeqFunction.ResetSequence)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillSeqFunction Read(FENRALIO.EALSkillSeqFunction a, ProtoReader b)
+	private static FENRALIO.EALSkillSeqFunction Read(FENRALIO.EALSkillSeqFunction value, ProtoReader source)
 	{
 		EALSkillSeqFunction result = default(EALSkillSeqFunction);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillSeqFunction.None;
@@ -249,7 +249,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 			else
 			{
-				b.ThrowEnumException(typeof(EALSkillSeqFunction), num);
+				source.ThrowEnumException(typeof(EALSkillSeqFunction), num);
 			}
 		}
 		return result;
@@ -257,45 +257,45 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// The six tags take 0 to 5 in declaration order. Read must keep the same order.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillTag a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillTag value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTag.None)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillTag.None)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.AbnormalAir)
+		if (value == FENRALIO.EALSkillTag.AbnormalAir)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.AbnormalStun)
+		if (value == FENRALIO.EALSkillTag.AbnormalStun)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.AbnormalDown)
+		if (value == FENRALIO.EALSkillTag.AbnormalDown)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.Provoke)
+		if (value == FENRALIO.EALSkillTag.Provoke)
 		{
-			ProtoWriter.WriteInt32(4, b);
+			ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTag.Openning)
+		if (value == FENRALIO.EALSkillTag.Openning)
 		{
-			ProtoWriter.WriteInt32(5, b);
+			ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillTag Read(FENRALIO.EALSkillTag a, ProtoReader b)
+	private static FENRALIO.EALSkillTag Read(FENRALIO.EALSkillTag value, ProtoReader source)
 	{
 		EALSkillTag result = default(EALSkillTag);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillTag.None;
@@ -332,7 +332,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 							}
 							else
 							{
-								b.ThrowEnumException(typeof(EALSkillTag), num);
+								source.ThrowEnumException(typeof(EALSkillTag), num);
 							}
 						}
 					}
@@ -345,25 +345,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// Enemy is 0 and Ally is 1. EALSpawnFriendlyType uses the same two numbers for its own
 	/// members, but each type has its own pair.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillTarget a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillTarget value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTarget.Caster)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillTarget.Caster)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTarget.Target)
+		if (value == FENRALIO.EALSkillTarget.Target)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillTarget Read(FENRALIO.EALSkillTarget a, ProtoReader b)
+	private static FENRALIO.EALSkillTarget Read(FENRALIO.EALSkillTarget value, ProtoReader source)
 	{
 		EALSkillTarget result = default(EALSkillTarget);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillTarget.Caster;
@@ -376,7 +376,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 			else
 			{
-				b.ThrowEnumException(typeof(EALSkillTarget), num);
+				source.ThrowEnumException(typeof(EALSkillTarget), num);
 			}
 		}
 		return result;
@@ -384,25 +384,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Self is 0 and LastSelectedTarget is 1.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillTargetCenter a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillTargetCenter value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTargetCenter.Actor)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillTargetCenter.Actor)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenter.Ground)
+		if (value == FENRALIO.EALSkillTargetCenter.Ground)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillTargetCenter Read(FENRALIO.EALSkillTargetCenter a, ProtoReader b)
+	private static FENRALIO.EALSkillTargetCenter Read(FENRALIO.EALSkillTargetCenter value, ProtoReader source)
 	{
 		EALSkillTargetCenter result = default(EALSkillTargetCenter);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillTargetCenter.Actor;
@@ -415,7 +415,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 			else
 			{
-				b.ThrowEnumException(typeof(EALSkillTargetCenter), num);
+				source.ThrowEnumException(typeof(EALSkillTargetCenter), num);
 			}
 		}
 		return result;
@@ -423,35 +423,35 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Phases take 0 to 3, from Start to MovementEnd. Read rejects 4 and above.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillTargetCenterPhase a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillTargetCenterPhase value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTargetCenterPhase.CastStep)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillTargetCenterPhase.CastStep)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenterPhase.BeforeStep)
+		if (value == FENRALIO.EALSkillTargetCenterPhase.BeforeStep)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenterPhase.CurrentStep)
+		if (value == FENRALIO.EALSkillTargetCenterPhase.CurrentStep)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTargetCenterPhase.FirstStepOnly)
+		if (value == FENRALIO.EALSkillTargetCenterPhase.FirstStepOnly)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillTargetCenterPhase Read(FENRALIO.EALSkillTargetCenterPhase a, ProtoReader b)
+	private static FENRALIO.EALSkillTargetCenterPhase Read(FENRALIO.EALSkillTargetCenterPhase value, ProtoReader source)
 	{
 		EALSkillTargetCenterPhase result = default(EALSkillTargetCenterPhase);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillTargetCenterPhase.CastStep;
@@ -476,7 +476,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 					}
 					else
 					{
-						b.ThrowEnumException(typeof(EALSkillTargetCenterPhase), num);
+						source.ThrowEnumException(typeof(EALSkillTargetCenterPhase), num);
 					}
 				}
 			}
@@ -486,35 +486,35 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Normal, Practice, Advance and Mastery take 0 to 3.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillTextCategory a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillTextCategory value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTextCategory.Main)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillTextCategory.Main)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextCategory.Sub)
+		if (value == FENRALIO.EALSkillTextCategory.Sub)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextCategory.Cast)
+		if (value == FENRALIO.EALSkillTextCategory.Cast)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextCategory.LevelUp)
+		if (value == FENRALIO.EALSkillTextCategory.LevelUp)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillTextCategory Read(FENRALIO.EALSkillTextCategory a, ProtoReader b)
+	private static FENRALIO.EALSkillTextCategory Read(FENRALIO.EALSkillTextCategory value, ProtoReader source)
 	{
 		EALSkillTextCategory result = default(EALSkillTextCategory);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillTextCategory.Main;
@@ -539,7 +539,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 					}
 					else
 					{
-						b.ThrowEnumException(typeof(EALSkillTextCategory), num);
+						source.ThrowEnumException(typeof(EALSkillTextCategory), num);
 					}
 				}
 			}
@@ -550,45 +550,45 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// The six icons take 0 to 5. Buff here is a member of EALSkillTextIcon and is numbered apart
 	/// from EALSkillTag.Buff, which is 4.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillTextIcon a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillTextIcon value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillTextIcon.None)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillTextIcon.None)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.Caster)
+		if (value == FENRALIO.EALSkillTextIcon.Caster)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.AllyCount)
+		if (value == FENRALIO.EALSkillTextIcon.AllyCount)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.AllyAll)
+		if (value == FENRALIO.EALSkillTextIcon.AllyAll)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.EnemyCount)
+		if (value == FENRALIO.EALSkillTextIcon.EnemyCount)
 		{
-			ProtoWriter.WriteInt32(4, b);
+			ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillTextIcon.EnemyAll)
+		if (value == FENRALIO.EALSkillTextIcon.EnemyAll)
 		{
-			ProtoWriter.WriteInt32(5, b);
+			ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillTextIcon Read(FENRALIO.EALSkillTextIcon a, ProtoReader b)
+	private static FENRALIO.EALSkillTextIcon Read(FENRALIO.EALSkillTextIcon value, ProtoReader source)
 	{
 		EALSkillTextIcon result = default(EALSkillTextIcon);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillTextIcon.None;
@@ -625,7 +625,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 							}
 							else
 							{
-								b.ThrowEnumException(typeof(EALSkillTextIcon), num);
+								source.ThrowEnumException(typeof(EALSkillTextIcon), num);
 							}
 						}
 					}
@@ -637,40 +637,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Numbers 0 to 4. Not is the last and is written as 4.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillType a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillType.Typical)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillType.Typical)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.Multi)
+		if (value == FENRALIO.EALSkillType.Multi)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.MultiTarget)
+		if (value == FENRALIO.EALSkillType.MultiTarget)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.Chain)
+		if (value == FENRALIO.EALSkillType.Chain)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillType.Link)
+		if (value == FENRALIO.EALSkillType.Link)
 		{
-			ProtoWriter.WriteInt32(4, b);
+			ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillType Read(FENRALIO.EALSkillType a, ProtoReader b)
+	private static FENRALIO.EALSkillType Read(FENRALIO.EALSkillType value, ProtoReader source)
 	{
 		EALSkillType result = default(EALSkillType);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillType.Typical;
@@ -701,7 +701,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 						}
 						else
 						{
-							b.ThrowEnumException(typeof(EALSkillType), num);
+							source.ThrowEnumException(typeof(EALSkillType), num);
 						}
 					}
 				}
@@ -712,45 +712,45 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Six members take 0 to 5. Etwer is 1 and ETW is 5, so the two stay apart on the wire.
 	/// </summary>
-	private static void Write(FENRALIO.EALSkillUsingResource a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSkillUsingResource value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSkillUsingResource.None)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSkillUsingResource.None)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.SP)
+		if (value == FENRALIO.EALSkillUsingResource.SP)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.CurrentHP)
+		if (value == FENRALIO.EALSkillUsingResource.CurrentHP)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.PP)
+		if (value == FENRALIO.EALSkillUsingResource.PP)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.MaxHP)
+		if (value == FENRALIO.EALSkillUsingResource.MaxHP)
 		{
-			ProtoWriter.WriteInt32(4, b);
+			ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSkillUsingResource.RP)
+		if (value == FENRALIO.EALSkillUsingResource.RP)
 		{
-			ProtoWriter.WriteInt32(5, b);
+			ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSkillUsingResource Read(FENRALIO.EALSkillUsingResource a, ProtoReader b)
+	private static FENRALIO.EALSkillUsingResource Read(FENRALIO.EALSkillUsingResource value, ProtoReader source)
 	{
 		EALSkillUsingResource result = default(EALSkillUsingResource);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSkillUsingResource.None;
@@ -787,7 +787,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 							}
 							else
 							{
-								b.ThrowEnumException(typeof(EALSkillUsingResource), num);
+								source.ThrowEnumException(typeof(EALSkillUsingResource), num);
 							}
 						}
 					}
@@ -799,50 +799,50 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Seven slots take 0 to 6, from Normal to Continue. Read rejects 7 and above.
 	/// </summary>
-	private static void Write(FENRALIO.EALSlotType a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSlotType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSlotType.None)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSlotType.None)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Weapon)
+		if (value == FENRALIO.EALSlotType.Weapon)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Gloves)
+		if (value == FENRALIO.EALSlotType.Gloves)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Body)
+		if (value == FENRALIO.EALSlotType.Body)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Shoes)
+		if (value == FENRALIO.EALSlotType.Shoes)
 		{
-			ProtoWriter.WriteInt32(4, b);
+			ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Necklaces)
+		if (value == FENRALIO.EALSlotType.Necklaces)
 		{
-			ProtoWriter.WriteInt32(5, b);
+			ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSlotType.Rings)
+		if (value == FENRALIO.EALSlotType.Rings)
 		{
-			ProtoWriter.WriteInt32(6, b);
+			ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSlotType Read(FENRALIO.EALSlotType a, ProtoReader b)
+	private static FENRALIO.EALSlotType Read(FENRALIO.EALSlotType value, ProtoReader source)
 	{
 		EALSlotType result = default(EALSlotType);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSlotType.None;
@@ -885,7 +885,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 								}
 								else
 								{
-									b.ThrowEnumException(typeof(EALSlotType), num);
+									source.ThrowEnumException(typeof(EALSlotType), num);
 								}
 							}
 						}
@@ -898,25 +898,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// PVP is 0 and UA is 1.
 	/// </summary>
-	private static void Write(FENRALIO.EALSocialDungeonType a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSocialDungeonType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSocialDungeonType.SocialDungeon)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSocialDungeonType.SocialDungeon)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSocialDungeonType.Raid)
+		if (value == FENRALIO.EALSocialDungeonType.Raid)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSocialDungeonType Read(FENRALIO.EALSocialDungeonType a, ProtoReader b)
+	private static FENRALIO.EALSocialDungeonType Read(FENRALIO.EALSocialDungeonType value, ProtoReader source)
 	{
 		EALSocialDungeonType result = default(EALSocialDungeonType);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSocialDungeonType.SocialDungeon;
@@ -929,7 +929,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 			else
 			{
-				b.ThrowEnumException(typeof(EALSocialDungeonType), num);
+				source.ThrowEnumException(typeof(EALSocialDungeonType), num);
 			}
 		}
 		return result;
@@ -937,30 +937,30 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Info is 0, Normal is 1 and Warn is 2.
 	/// </summary>
-	private static void Write(FENRALIO.EALSocialPublishType a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSocialPublishType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSocialPublishType.None)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSocialPublishType.None)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSocialPublishType.HeroAlias)
+		if (value == FENRALIO.EALSocialPublishType.HeroAlias)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSocialPublishType.NpcAlias)
+		if (value == FENRALIO.EALSocialPublishType.NpcAlias)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSocialPublishType Read(FENRALIO.EALSocialPublishType a, ProtoReader b)
+	private static FENRALIO.EALSocialPublishType Read(FENRALIO.EALSocialPublishType value, ProtoReader source)
 	{
 		EALSocialPublishType result = default(EALSocialPublishType);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSocialPublishType.None;
@@ -979,7 +979,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				}
 				else
 				{
-					b.ThrowEnumException(typeof(EALSocialPublishType), num);
+					source.ThrowEnumException(typeof(EALSocialPublishType), num);
 				}
 			}
 		}
@@ -988,20 +988,20 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// This enum has one member. Only LivingEnemies can be written, and it goes out as 0x08 0x00.
 	/// </summary>
-	private static void Write(FENRALIO.EALSpawnCondition a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSpawnCondition value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSpawnCondition.DelayTime)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSpawnCondition.DelayTime)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSpawnCondition Read(FENRALIO.EALSpawnCondition a, ProtoReader b)
+	private static FENRALIO.EALSpawnCondition Read(FENRALIO.EALSpawnCondition value, ProtoReader source)
 	{
 		EALSpawnCondition result = default(EALSpawnCondition);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSpawnCondition.DelayTime;
@@ -1009,29 +1009,29 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		else
 		{
 			// For this single-member enum, every non-zero number throws.
-			b.ThrowEnumException(typeof(EALSpawnCondition), num);
+			source.ThrowEnumException(typeof(EALSpawnCondition), num);
 		}
 		return result;
 	}
-	private static void Write(FENRALIO.EALSpawnFriendlyType a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSpawnFriendlyType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSpawnFriendlyType.CastingHero)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSpawnFriendlyType.CastingHero)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSpawnFriendlyType.CastingNpc)
+		if (value == FENRALIO.EALSpawnFriendlyType.CastingNpc)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSpawnFriendlyType Read(FENRALIO.EALSpawnFriendlyType a, ProtoReader b)
+	private static FENRALIO.EALSpawnFriendlyType Read(FENRALIO.EALSpawnFriendlyType value, ProtoReader source)
 	{
 		EALSpawnFriendlyType result = default(EALSpawnFriendlyType);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSpawnFriendlyType.CastingHero;
@@ -1044,7 +1044,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 			else
 			{
-				b.ThrowEnumException(typeof(EALSpawnFriendlyType), num);
+				source.ThrowEnumException(typeof(EALSpawnFriendlyType), num);
 			}
 		}
 		return result;
@@ -1052,30 +1052,30 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// <summary>
 	/// Passive is 0, Neutral is 1 and Aggressive is 2.
 	/// </summary>
-	private static void Write(FENRALIO.EALSpawnHostileType a, ProtoWriter b)
+	private static void Write(FENRALIO.EALSpawnHostileType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALSpawnHostileType.Enemy)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALSpawnHostileType.Enemy)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSpawnHostileType.Friend)
+		if (value == FENRALIO.EALSpawnHostileType.Friend)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALSpawnHostileType.ProtectingTarget)
+		if (value == FENRALIO.EALSpawnHostileType.ProtectingTarget)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALSpawnHostileType Read(FENRALIO.EALSpawnHostileType a, ProtoReader b)
+	private static FENRALIO.EALSpawnHostileType Read(FENRALIO.EALSpawnHostileType value, ProtoReader source)
 	{
 		EALSpawnHostileType result = default(EALSpawnHostileType);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALSpawnHostileType.Enemy;
@@ -1094,7 +1094,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				}
 				else
 				{
-					b.ThrowEnumException(typeof(EALSpawnHostileType), num);
+					source.ThrowEnumException(typeof(EALSpawnHostileType), num);
 				}
 			}
 		}
@@ -1104,30 +1104,30 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 	/// Normal is 0, KillCount is 1 and Point is 2. Adding a rule means appending 3 here and in Read
 	/// together.
 	/// </summary>
-	private static void Write(FENRALIO.EALStageClearRuleType a, ProtoWriter b)
+	private static void Write(FENRALIO.EALStageClearRuleType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a == FENRALIO.EALStageClearRuleType.RemainHeroPercent)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == FENRALIO.EALStageClearRuleType.RemainHeroPercent)
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (a == FENRALIO.EALStageClearRuleType.TimeAttackSeconds)
+		if (value == FENRALIO.EALStageClearRuleType.TimeAttackSeconds)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (a == FENRALIO.EALStageClearRuleType.TargetHpRemainPercent)
+		if (value == FENRALIO.EALStageClearRuleType.TargetHpRemainPercent)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		ProtoWriter.ThrowEnumException(b, a);
+		ProtoWriter.ThrowEnumException(dest, value);
 	}
-	private static FENRALIO.EALStageClearRuleType Read(FENRALIO.EALStageClearRuleType a, ProtoReader b)
+	private static FENRALIO.EALStageClearRuleType Read(FENRALIO.EALStageClearRuleType value, ProtoReader source)
 	{
 		EALStageClearRuleType result = default(EALStageClearRuleType);
-		int num = b.ReadInt32();
+		int num = source.ReadInt32();
 		if (num == 0)
 		{
 			result = EALStageClearRuleType.RemainHeroPercent;
@@ -1147,7 +1147,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 				else
 				{
 					// Numbers other than 0 to 2 throw.
-					b.ThrowEnumException(typeof(EALStageClearRuleType), num);
+					source.ThrowEnumException(typeof(EALStageClearRuleType), num);
 				}
 			}
 		}
