@@ -11,137 +11,137 @@ using FENRALIO;
 		/// out as 10, i.e. the bytes 0x08 0x0A, where 0x08 is field 1 shifted left three bits with
 		/// varint type 0.
 		/// </summary>
-		private static void Write(EALStageContentsType a, ProtoWriter b)
+		private static void Write(EALStageContentsType value, ProtoWriter dest)
 		{
 			// The header is emitted before the value is matched, so every member, the zero one
 			// included, appears explicitly in the stream. Every number in these tables is below
 			// 128, so each field here always encodes as exactly two bytes.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageContentsType.None)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageContentsType.None)
 			{
-				if (a != EALStageContentsType.Raid)
+				if (value != EALStageContentsType.Raid)
 				{
-					if (a != EALStageContentsType.Hunt)
+					if (value != EALStageContentsType.Hunt)
 					{
-						if (a != EALStageContentsType.Annihilation)
+						if (value != EALStageContentsType.Annihilation)
 						{
-							if (a != EALStageContentsType.Annihilation_hard)
+							if (value != EALStageContentsType.Annihilation_hard)
 							{
-								if (a != EALStageContentsType.Encounter)
+								if (value != EALStageContentsType.Encounter)
 								{
-									if (a != EALStageContentsType.Melee)
+									if (value != EALStageContentsType.Melee)
 									{
-										if (a != EALStageContentsType.Range)
+										if (value != EALStageContentsType.Range)
 										{
-											if (a != EALStageContentsType.Defense)
+											if (value != EALStageContentsType.Defense)
 											{
-												if (a != EALStageContentsType.Suppot)
+												if (value != EALStageContentsType.Suppot)
 												{
-													if (a != EALStageContentsType.Boss)
+													if (value != EALStageContentsType.Boss)
 													{
-														if (a != EALStageContentsType.Dungeon)
+														if (value != EALStageContentsType.Dungeon)
 														{
-															if (a != EALStageContentsType.SocialDungeon)
+															if (value != EALStageContentsType.SocialDungeon)
 															{
-																if (a != EALStageContentsType.Episode)
+																if (value != EALStageContentsType.Episode)
 																{
-																	if (a != EALStageContentsType.ArenaDefense)
+																	if (value != EALStageContentsType.ArenaDefense)
 																	{
-																		if (a != EALStageContentsType.ArenaAttack)
+																		if (value != EALStageContentsType.ArenaAttack)
 																		{
-																			if (a != EALStageContentsType.Tower)
+																			if (value != EALStageContentsType.Tower)
 																			{
 																				// Any value that matches no member listed here, such
 																				// as an integer cast to the enum, throws instead of
 																				// being written as its raw number.
-																				global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+																				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 																			}
 																			else
 																			{
 																				// 16 is the highest number in this table, and Read
 																				// accepts exactly 0 to 16 to match it.
-																				global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
+																				global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 																			}
 																		}
 																		else
 																		{
-																			global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
+																			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 																		}
 																	}
 																	else
 																	{
-																		global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
+																		global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 																	}
 																}
 																else
 																{
-																	global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
+																	global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 																}
 															}
 															else
 															{
-																global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
+																global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 															}
 														}
 														else
 														{
-															global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
+															global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 														}
 													}
 													else
 													{
-														global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
+														global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 													}
 												}
 												else
 												{
-													global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
+													global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 												}
 											}
 											else
 											{
-												global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+												global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 											}
 										}
 										else
 										{
-											global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+											global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 										}
 									}
 									else
 									{
-										global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+										global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 									}
 								}
 								else
 								{
-									global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+									global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 								}
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+								global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							}
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						}
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
 				// Zero is MAIN_SHOP, so a 0 read back by the matching Read becomes MAIN_SHOP.
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
@@ -150,7 +150,7 @@ using FENRALIO;
 		/// change together; if a member moves to a different number on one side only, a value
 		/// written as one member reads back as another.
 		/// </summary>
-		private static EALStageContentsType Read(EALStageContentsType a, ProtoReader b)
+		private static EALStageContentsType Read(EALStageContentsType value, ProtoReader source)
 		{
 			// This default is returned only after a branch has overwritten it. For an unknown
 			// number ThrowEnumException throws a ProtoException, so the default is never handed
@@ -158,7 +158,7 @@ using FENRALIO;
 			global::FENRALIO.EALStageContentsType result = default(global::FENRALIO.EALStageContentsType);
 			// Any number outside 0 to 16, negatives included, falls through every check to the
 			// throw below, so an unnamed enum value is never produced.
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -195,7 +195,7 @@ using FENRALIO;
 																			{
 																				// Reports the type together with the offending
 																				// number, so the exception names what was rejected.
-																				b.ThrowEnumException(typeof(global::FENRALIO.EALStageContentsType), num);
+																				source.ThrowEnumException(typeof(global::FENRALIO.EALStageContentsType), num);
 																			}
 																			else
 																			{
@@ -288,37 +288,37 @@ using FENRALIO;
 		/// Four members on wire numbers 0 to 3, in the order BLUE, GOLD, RED, SILVER. Example:
 		/// SILVER is written as 0x08 0x03.
 		/// </summary>
-		private static void Write(EALStageDifficultyType a, ProtoWriter b)
+		private static void Write(EALStageDifficultyType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageDifficultyType.None)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageDifficultyType.None)
 			{
-				if (a != EALStageDifficultyType.Easy)
+				if (value != EALStageDifficultyType.Easy)
 				{
-					if (a != EALStageDifficultyType.Normal)
+					if (value != EALStageDifficultyType.Normal)
 					{
-						if (a != EALStageDifficultyType.Difficult)
+						if (value != EALStageDifficultyType.Difficult)
 						{
-							global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						}
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
@@ -326,12 +326,12 @@ using FENRALIO;
 		/// Inverse of the difficulty Write. Any number from 4 up, or a negative one, throws, and a
 		/// zero reads as BLUE.
 		/// </summary>
-		private static EALStageDifficultyType Read(EALStageDifficultyType a, ProtoReader b)
+		private static EALStageDifficultyType Read(EALStageDifficultyType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStageDifficultyType result = default(global::FENRALIO.EALStageDifficultyType);
 			// Every Read here takes the number as a plain Int32, so a negative varint arrives as a
 			// negative number and is rejected by the checks.
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -340,7 +340,7 @@ using FENRALIO;
 					{
 						if (num != 3)
 						{
-							b.ThrowEnumException(typeof(global::FENRALIO.EALStageDifficultyType), num);
+							source.ThrowEnumException(typeof(global::FENRALIO.EALStageDifficultyType), num);
 						}
 						else
 						{
@@ -368,82 +368,82 @@ using FENRALIO;
 		/// Nine members on 0 to 8, numbered by the order of the checks here. For example,
 		/// NOMAL_RAID is 4 and SPECIAL_ITEM is 8.
 		/// </summary>
-		private static void Write(EALStageEnterType a, ProtoWriter b)
+		private static void Write(EALStageEnterType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageEnterType.None)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageEnterType.None)
 			{
-				if (a != EALStageEnterType.General)
+				if (value != EALStageEnterType.General)
 				{
-					if (a != EALStageEnterType.Dungeon)
+					if (value != EALStageEnterType.Dungeon)
 					{
-						if (a != EALStageEnterType.Epic)
+						if (value != EALStageEnterType.Epic)
 						{
-							if (a != EALStageEnterType.Adventure)
+							if (value != EALStageEnterType.Adventure)
 							{
-								if (a != EALStageEnterType.Raid)
+								if (value != EALStageEnterType.Raid)
 								{
-									if (a != EALStageEnterType.Arena)
+									if (value != EALStageEnterType.Arena)
 									{
-										if (a != EALStageEnterType.EternityTower)
+										if (value != EALStageEnterType.EternityTower)
 										{
-											if (a != EALStageEnterType.Rival)
+											if (value != EALStageEnterType.Rival)
 											{
-												global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+												global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 											}
 											else
 											{
-												global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+												global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 											}
 										}
 										else
 										{
-											global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+											global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 										}
 									}
 									else
 									{
-										global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+										global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 									}
 								}
 								else
 								{
-									global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+									global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 								}
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+								global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							}
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						}
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
 		/// <summary>
 		/// Accepts 0 to 8, matching the enter Write member by member. A zero reads as AUTO.
 		/// </summary>
-		private static EALStageEnterType Read(EALStageEnterType a, ProtoReader b)
+		private static EALStageEnterType Read(EALStageEnterType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStageEnterType result = default(global::FENRALIO.EALStageEnterType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -462,7 +462,7 @@ using FENRALIO;
 										{
 											if (num != 8)
 											{
-												b.ThrowEnumException(typeof(global::FENRALIO.EALStageEnterType), num);
+												source.ThrowEnumException(typeof(global::FENRALIO.EALStageEnterType), num);
 											}
 											else
 											{
@@ -514,38 +514,38 @@ using FENRALIO;
 		/// <summary>
 		/// Two members only: BOSS is 0 and NORMAL is 1. Anything else throws.
 		/// </summary>
-		private static void Write(EALStageFailType a, ProtoWriter b)
+		private static void Write(EALStageFailType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageFailType.ClearDuration)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageFailType.ClearDuration)
 			{
-				if (a != EALStageFailType.RequiredNpcKill)
+				if (value != EALStageFailType.RequiredNpcKill)
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
 		/// <summary>
 		/// Only 0 and 1 are accepted. A zero reads as BOSS, not NORMAL.
 		/// </summary>
-		private static EALStageFailType Read(EALStageFailType a, ProtoReader b)
+		private static EALStageFailType Read(EALStageFailType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStageFailType result = default(global::FENRALIO.EALStageFailType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
 				{
-					b.ThrowEnumException(typeof(global::FENRALIO.EALStageFailType), num);
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStageFailType), num);
 				}
 				else
 				{
@@ -562,38 +562,38 @@ using FENRALIO;
 		/// <summary>
 		/// Two members only: AUTO is 0 and MANUAL is 1.
 		/// </summary>
-		private static void Write(EALStageMod a, ProtoWriter b)
+		private static void Write(EALStageMod value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageMod.Normal)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageMod.Normal)
 			{
-				if (a != EALStageMod.Encounter)
+				if (value != EALStageMod.Encounter)
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
 		/// <summary>
 		/// Only 0 and 1 are accepted, and a zero reads as AUTO.
 		/// </summary>
-		private static EALStageMod Read(EALStageMod a, ProtoReader b)
+		private static EALStageMod Read(EALStageMod value, ProtoReader source)
 		{
 			global::FENRALIO.EALStageMod result = default(global::FENRALIO.EALStageMod);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
 				{
-					b.ThrowEnumException(typeof(global::FENRALIO.EALStageMod), num);
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStageMod), num);
 				}
 				else
 				{
@@ -610,47 +610,47 @@ using FENRALIO;
 		/// <summary>
 		/// Three members: FORWARD is 0, FORWARD_BACK is 1 and FREE is 2.
 		/// </summary>
-		private static void Write(EALStageSpawnType a, ProtoWriter b)
+		private static void Write(EALStageSpawnType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageSpawnType.Formation)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageSpawnType.Formation)
 			{
-				if (a != EALStageSpawnType.Pivot)
+				if (value != EALStageSpawnType.Pivot)
 				{
-					if (a != EALStageSpawnType.Raid)
+					if (value != EALStageSpawnType.Raid)
 					{
-						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
 		/// <summary>
 		/// Accepts 0 to 2, and a zero reads as FORWARD.
 		/// </summary>
-		private static EALStageSpawnType Read(EALStageSpawnType a, ProtoReader b)
+		private static EALStageSpawnType Read(EALStageSpawnType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStageSpawnType result = default(global::FENRALIO.EALStageSpawnType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
 				{
 					if (num != 2)
 					{
-						b.ThrowEnumException(typeof(global::FENRALIO.EALStageSpawnType), num);
+						source.ThrowEnumException(typeof(global::FENRALIO.EALStageSpawnType), num);
 					}
 					else
 					{
@@ -673,58 +673,58 @@ using FENRALIO;
 		/// Chapter members sit one below their suffix: CHAPTER_01 is 0 and CHAPTER_05 is 4.
 		/// EQUIPMENT then takes 5 and TUTORIAL 6, seven members in all.
 		/// </summary>
-		private static void Write(EALStageUIType a, ProtoWriter b)
+		private static void Write(EALStageUIType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageUIType.None)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageUIType.None)
 			{
-				if (a != EALStageUIType.PVE)
+				if (value != EALStageUIType.PVE)
 				{
-					if (a != EALStageUIType.PVE_BOSS)
+					if (value != EALStageUIType.PVE_BOSS)
 					{
-						if (a != EALStageUIType.PVE_TAG)
+						if (value != EALStageUIType.PVE_TAG)
 						{
-							if (a != EALStageUIType.PVE_TWIN)
+							if (value != EALStageUIType.PVE_TWIN)
 							{
-								if (a != EALStageUIType.PVP)
+								if (value != EALStageUIType.PVP)
 								{
-									if (a != EALStageUIType.RAID)
+									if (value != EALStageUIType.RAID)
 									{
-										global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+										global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 									}
 									else
 									{
-										global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+										global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 									}
 								}
 								else
 								{
-									global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+									global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 								}
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+								global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							}
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						}
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
@@ -732,10 +732,10 @@ using FENRALIO;
 		/// Accepts 0 to 6 only. For example, 2 reads as CHAPTER_03, not CHAPTER_02, because of the
 		/// one-off numbering in Write.
 		/// </summary>
-		private static EALStageUIType Read(EALStageUIType a, ProtoReader b)
+		private static EALStageUIType Read(EALStageUIType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStageUIType result = default(global::FENRALIO.EALStageUIType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -750,7 +750,7 @@ using FENRALIO;
 								{
 									if (num != 6)
 									{
-										b.ThrowEnumException(typeof(global::FENRALIO.EALStageUIType), num);
+										source.ThrowEnumException(typeof(global::FENRALIO.EALStageUIType), num);
 									}
 									else
 									{
@@ -792,38 +792,38 @@ using FENRALIO;
 		/// <summary>
 		/// Two members only: LIMITED is 0 and VICTORY is 1.
 		/// </summary>
-		private static void Write(EALStageZoneRule a, ProtoWriter b)
+		private static void Write(EALStageZoneRule value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStageZoneRule.Static)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStageZoneRule.Static)
 			{
-				if (a != EALStageZoneRule.Random)
+				if (value != EALStageZoneRule.Random)
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
 		/// <summary>
 		/// Only 0 and 1 are accepted, and a zero reads as LIMITED.
 		/// </summary>
-		private static EALStageZoneRule Read(EALStageZoneRule a, ProtoReader b)
+		private static EALStageZoneRule Read(EALStageZoneRule value, ProtoReader source)
 		{
 			global::FENRALIO.EALStageZoneRule result = default(global::FENRALIO.EALStageZoneRule);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
 				{
-					b.ThrowEnumException(typeof(global::FENRALIO.EALStageZoneRule), num);
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStageZoneRule), num);
 				}
 				else
 				{
@@ -841,23 +841,23 @@ using FENRALIO;
 		/// Two members only: LIMITED is 0 and UNLIMITED is 1. A zero amount kind therefore means
 		/// LIMITED.
 		/// </summary>
-		private static void Write(EALStoreAmountType a, ProtoWriter b)
+		private static void Write(EALStoreAmountType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreAmountType.Count)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStoreAmountType.Count)
 			{
-				if (a != EALStoreAmountType.Max)
+				if (value != EALStoreAmountType.Max)
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
@@ -865,15 +865,15 @@ using FENRALIO;
 		/// Only 0 and 1 are accepted. Any other number throws rather than being treated as either
 		/// amount kind.
 		/// </summary>
-		private static EALStoreAmountType Read(EALStoreAmountType a, ProtoReader b)
+		private static EALStoreAmountType Read(EALStoreAmountType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStoreAmountType result = default(global::FENRALIO.EALStoreAmountType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
 				{
-					b.ThrowEnumException(typeof(global::FENRALIO.EALStoreAmountType), num);
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreAmountType), num);
 				}
 				else
 				{
@@ -891,37 +891,37 @@ using FENRALIO;
 		/// The zero slot belongs to NEW and NONE sits at 3, so a goods tag of NONE is written as
 		/// 0x08 0x03. A zero number does not mean "no tag" in this format.
 		/// </summary>
-		private static void Write(EALStoreGoodsTagType a, ProtoWriter b)
+		private static void Write(EALStoreGoodsTagType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreGoodsTagType.None)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStoreGoodsTagType.None)
 			{
-				if (a != EALStoreGoodsTagType.Discount)
+				if (value != EALStoreGoodsTagType.Discount)
 				{
-					if (a != EALStoreGoodsTagType.Hot)
+					if (value != EALStoreGoodsTagType.Hot)
 					{
-						if (a != EALStoreGoodsTagType.New)
+						if (value != EALStoreGoodsTagType.New)
 						{
-							global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						}
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
@@ -929,10 +929,10 @@ using FENRALIO;
 		/// A zero on the wire reads back as NEW, not NONE, because NONE was given 3 in the Write
 		/// above.
 		/// </summary>
-		private static EALStoreGoodsTagType Read(EALStoreGoodsTagType a, ProtoReader b)
+		private static EALStoreGoodsTagType Read(EALStoreGoodsTagType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStoreGoodsTagType result = default(global::FENRALIO.EALStoreGoodsTagType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -941,7 +941,7 @@ using FENRALIO;
 					{
 						if (num != 3)
 						{
-							b.ThrowEnumException(typeof(global::FENRALIO.EALStoreGoodsTagType), num);
+							source.ThrowEnumException(typeof(global::FENRALIO.EALStoreGoodsTagType), num);
 						}
 						else
 						{
@@ -970,121 +970,121 @@ using FENRALIO;
 		/// up to WINDOWSPHONE at 15. Example: F2P_KOREA is written as 6, giving the bytes 0x08
 		/// 0x06.
 		/// </summary>
-		private static void Write(EALStoreGroupType a, ProtoWriter b)
+		private static void Write(EALStoreGroupType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreGroupType.None)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStoreGroupType.None)
 			{
-				if (a != EALStoreGroupType.Luxury)
+				if (value != EALStoreGroupType.Luxury)
 				{
-					if (a != EALStoreGroupType.Honor)
+					if (value != EALStoreGroupType.Honor)
 					{
-						if (a != EALStoreGroupType.TradingPost)
+						if (value != EALStoreGroupType.TradingPost)
 						{
-							if (a != EALStoreGroupType.Secret)
+							if (value != EALStoreGroupType.Secret)
 							{
-								if (a != EALStoreGroupType.VipLounge)
+								if (value != EALStoreGroupType.VipLounge)
 								{
-									if (a != EALStoreGroupType.PromotionStarter)
+									if (value != EALStoreGroupType.PromotionStarter)
 									{
-										if (a != EALStoreGroupType.PromotionGrowth)
+										if (value != EALStoreGroupType.PromotionGrowth)
 										{
-											if (a != EALStoreGroupType.PromotionAwaken_Light)
+											if (value != EALStoreGroupType.PromotionAwaken_Light)
 											{
-												if (a != EALStoreGroupType.PromotionAwaken_Water)
+												if (value != EALStoreGroupType.PromotionAwaken_Water)
 												{
-													if (a != EALStoreGroupType.PromotionAwaken_Tree)
+													if (value != EALStoreGroupType.PromotionAwaken_Tree)
 													{
-														if (a != EALStoreGroupType.PromotionAwaken_Dark)
+														if (value != EALStoreGroupType.PromotionAwaken_Dark)
 														{
-															if (a != EALStoreGroupType.PromotionAwaken_Fire)
+															if (value != EALStoreGroupType.PromotionAwaken_Fire)
 															{
-																if (a != EALStoreGroupType.PromotionEvent_GoldCrate)
+																if (value != EALStoreGroupType.PromotionEvent_GoldCrate)
 																{
-																	if (a != EALStoreGroupType.PromotionEvent_SkillFairy)
+																	if (value != EALStoreGroupType.PromotionEvent_SkillFairy)
 																	{
-																		if (a != EALStoreGroupType.PromotionEvent_Legend)
+																		if (value != EALStoreGroupType.PromotionEvent_Legend)
 																		{
-																			global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+																			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 																		}
 																		else
 																		{
-																			global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
+																			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 																		}
 																	}
 																	else
 																	{
-																		global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
+																		global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 																	}
 																}
 																else
 																{
-																	global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
+																	global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 																}
 															}
 															else
 															{
-																global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
+																global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 															}
 														}
 														else
 														{
-															global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
+															global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 														}
 													}
 													else
 													{
-														global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
+														global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 													}
 												}
 												else
 												{
-													global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
+													global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 												}
 											}
 											else
 											{
-												global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+												global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 											}
 										}
 										else
 										{
-											global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+											global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 										}
 									}
 									else
 									{
-										global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+										global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 									}
 								}
 								else
 								{
-									global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+									global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 								}
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+								global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							}
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						}
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
@@ -1092,10 +1092,10 @@ using FENRALIO;
 		/// Inverse of the group Write, accepting 0 to 15. A zero reads as NONE, and anything from
 		/// 16 up or below 0 throws.
 		/// </summary>
-		private static EALStoreGroupType Read(EALStoreGroupType a, ProtoReader b)
+		private static EALStoreGroupType Read(EALStoreGroupType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStoreGroupType result = default(global::FENRALIO.EALStoreGroupType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -1131,7 +1131,7 @@ using FENRALIO;
 																			// 15 is the last accepted group number. A new group
 																			// member needs a branch here and in Write with the
 																			// same number.
-																			b.ThrowEnumException(typeof(global::FENRALIO.EALStoreGroupType), num);
+																			source.ThrowEnumException(typeof(global::FENRALIO.EALStoreGroupType), num);
 																		}
 																		else
 																		{
@@ -1219,72 +1219,72 @@ using FENRALIO;
 		/// Nine layouts on 0 to 8, with GRID at 0 and POPUP at 8. The three CONTAINER layouts take
 		/// 5, 6 and 7 in the order SKILL, ITEM, DRONE.
 		/// </summary>
-		private static void Write(EALStoreLayoutType a, ProtoWriter b)
+		private static void Write(EALStoreLayoutType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreLayoutType.None)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStoreLayoutType.None)
 			{
-				if (a != EALStoreLayoutType.General)
+				if (value != EALStoreLayoutType.General)
 				{
-					if (a != EALStoreLayoutType.Package_Type1)
+					if (value != EALStoreLayoutType.Package_Type1)
 					{
-						if (a != EALStoreLayoutType.Package_Type2)
+						if (value != EALStoreLayoutType.Package_Type2)
 						{
-							if (a != EALStoreLayoutType.Package_Type3_Light)
+							if (value != EALStoreLayoutType.Package_Type3_Light)
 							{
-								if (a != EALStoreLayoutType.Package_Type3_Water)
+								if (value != EALStoreLayoutType.Package_Type3_Water)
 								{
-									if (a != EALStoreLayoutType.Package_Type3_Tree)
+									if (value != EALStoreLayoutType.Package_Type3_Tree)
 									{
-										if (a != EALStoreLayoutType.Package_Type3_Dark)
+										if (value != EALStoreLayoutType.Package_Type3_Dark)
 										{
-											if (a != EALStoreLayoutType.Package_Type3_Fire)
+											if (value != EALStoreLayoutType.Package_Type3_Fire)
 											{
-												global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+												global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 											}
 											else
 											{
-												global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+												global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 											}
 										}
 										else
 										{
-											global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+											global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 										}
 									}
 									else
 									{
-										global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+										global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 									}
 								}
 								else
 								{
-									global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+									global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 								}
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+								global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							}
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						}
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
@@ -1292,10 +1292,10 @@ using FENRALIO;
 		/// Mirrors the layout Write. Both sides must list the same nine numbers, or layouts will
 		/// read back shuffled.
 		/// </summary>
-		private static EALStoreLayoutType Read(EALStoreLayoutType a, ProtoReader b)
+		private static EALStoreLayoutType Read(EALStoreLayoutType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStoreLayoutType result = default(global::FENRALIO.EALStoreLayoutType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -1316,7 +1316,7 @@ using FENRALIO;
 											{
 												// 8 is the last accepted layout number. A new layout
 												// needs a matching branch on both sides.
-												b.ThrowEnumException(typeof(global::FENRALIO.EALStoreLayoutType), num);
+												source.ThrowEnumException(typeof(global::FENRALIO.EALStoreLayoutType), num);
 											}
 											else
 											{
@@ -1368,38 +1368,38 @@ using FENRALIO;
 		/// <summary>
 		/// Two members only: PAYMENT is 0 and SCHEDULE is 1.
 		/// </summary>
-		private static void Write(EALStoreOpenType a, ProtoWriter b)
+		private static void Write(EALStoreOpenType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreOpenType.Always)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStoreOpenType.Always)
 			{
-				if (a != EALStoreOpenType.Period)
+				if (value != EALStoreOpenType.Period)
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
 		/// <summary>
 		/// Only 0 and 1 are accepted, and a zero reads as PAYMENT.
 		/// </summary>
-		private static EALStoreOpenType Read(EALStoreOpenType a, ProtoReader b)
+		private static EALStoreOpenType Read(EALStoreOpenType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStoreOpenType result = default(global::FENRALIO.EALStoreOpenType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
 				{
-					b.ThrowEnumException(typeof(global::FENRALIO.EALStoreOpenType), num);
+					source.ThrowEnumException(typeof(global::FENRALIO.EALStoreOpenType), num);
 				}
 				else
 				{
@@ -1416,47 +1416,47 @@ using FENRALIO;
 		/// <summary>
 		/// Three members: DAYLY is 0, MAIN is 1 and TUTORIAL is 2.
 		/// </summary>
-		private static void Write(EALStoreSpeechType a, ProtoWriter b)
+		private static void Write(EALStoreSpeechType value, ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != EALStoreSpeechType.Default)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			if (value != EALStoreSpeechType.Default)
 			{
-				if (a != EALStoreSpeechType.Enter)
+				if (value != EALStoreSpeechType.Enter)
 				{
-					if (a != EALStoreSpeechType.Buy)
+					if (value != EALStoreSpeechType.Buy)
 					{
-						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 		}
 
 		/// <summary>
 		/// Accepts 0 to 2, and a zero reads as DAYLY.
 		/// </summary>
-		private static EALStoreSpeechType Read(EALStoreSpeechType a, ProtoReader b)
+		private static EALStoreSpeechType Read(EALStoreSpeechType value, ProtoReader source)
 		{
 			global::FENRALIO.EALStoreSpeechType result = default(global::FENRALIO.EALStoreSpeechType);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
 				{
 					if (num != 2)
 					{
-						b.ThrowEnumException(typeof(global::FENRALIO.EALStoreSpeechType), num);
+						source.ThrowEnumException(typeof(global::FENRALIO.EALStoreSpeechType), num);
 					}
 					else
 					{
