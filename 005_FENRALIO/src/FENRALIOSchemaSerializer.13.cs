@@ -7,146 +7,146 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
   /// order. A null string is omitted. Every numeric and enum field is always written, even when it
   /// is zero.
   /// </summary>
-  private static void Write(global::FENRALIO.DCharSelectData a, ProtoBuf.ProtoWriter b)
+  private static void Write(global::FENRALIO.DCharSelectData obj, ProtoBuf.ProtoWriter dest)
   {
     // Only the exact type is accepted. The wire format carries no subtype marker, so a derived
     // instance would lose its extra state on a round trip and read back as the base type.
-    if(a.GetType()!=typeof(global::FENRALIO.DCharSelectData))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DCharSelectData), a.GetType());
+    if(obj.GetType()!=typeof(global::FENRALIO.DCharSelectData))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DCharSelectData), obj.GetType());
     // A null Alias is left off the wire. On read, the absent field then leaves whatever value the
     // target object already holds, rather than setting it to null.
-    if(a.Alias != null)
+    if(obj.Alias != null)
     {
       // Field 1 with wire type String gives the tag byte (1 << 3) | 2 = 0x0A, followed by a length
       // prefix and the UTF-8 bytes.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(a.Alias, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+      global::ProtoBuf.ProtoWriter.WriteString(obj.Alias, dest);
     }
     {
       // Written as a plain int32 varint. A negative ID such as -1 is sign-extended to 64 bits and
       // takes 10 bytes on the wire.
-      int num = a.ID;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.ID;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
       // Enum members are mapped to fixed wire numbers case by case instead of being cast. Renaming
       // or reordering the C# enum does not change the format. A new member needs a matching case
       // here and in Read, or both sides throw.
-      global::FENRALIO.EALStageUIType num = a.EnemyType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+      global::FENRALIO.EALStageUIType num = obj.EnemyType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       switch(num)
       {
         case global::FENRALIO.EALStageUIType.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE_BOSS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE_TAG:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE_TWIN:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
         case global::FENRALIO.EALStageUIType.RAID:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
         // An undefined value, such as a cast integer, aborts the whole write instead of emitting a
         // number that Read would reject.
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
           break;
       }
     }
     {
       // The same 0 to 2 mapping is used by DCharSelectPivotData.HeroSpawnType, so both must change
       // together.
-      global::FENRALIO.EALStageSpawnType num = a.PlayerType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+      global::FENRALIO.EALStageSpawnType num = obj.PlayerType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       switch(num)
       {
         case global::FENRALIO.EALStageSpawnType.Formation:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Pivot:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Raid:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
           break;
       }
     }
-    if(a.PivotAlias != null)
+    if(obj.PivotAlias != null)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(a.PivotAlias, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+      global::ProtoBuf.ProtoWriter.WriteString(obj.PivotAlias, dest);
     }
     {
       // SaveType is a raw int with no range check. Any value, including a negative one,
       // round-trips as is.
-      int num = a.SaveType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.SaveType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
       // Wire numbers 0 to 3 must stay in step with the switch on field 7 in Read.
-      global::FENRALIO.EALStageDifficultyType num = a.DifficultyType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
+      global::FENRALIO.EALStageDifficultyType num = obj.DifficultyType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       switch(num)
       {
         case global::FENRALIO.EALStageDifficultyType.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         case global::FENRALIO.EALStageDifficultyType.Easy:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         case global::FENRALIO.EALStageDifficultyType.Normal:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         case global::FENRALIO.EALStageDifficultyType.Difficult:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
           break;
       }
     }
-    if(a.BGtexAlias != null)
+    if(obj.BGtexAlias != null)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(a.BGtexAlias, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+      global::ProtoBuf.ProtoWriter.WriteString(obj.BGtexAlias, dest);
     }
     {
       // Fields 9 to 12 are always written, so a count of zero still costs two bytes: the tag, then
       // 0x00. Field 9 gives the tag (9 << 3) | 0 = 0x48.
-      int num = a.TankerRecommenedCount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.TankerRecommenedCount;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.MeleeRecommenedCount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.MeleeRecommenedCount;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.RangeRecommenedCount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.RangeRecommenedCount;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.SuppoterRecommenedCount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.SuppoterRecommenedCount;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
   }
 
@@ -154,12 +154,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
   /// Merges fields from the reader into a, or into a new instance when a is null, and returns it.
   /// Fields may arrive in any order. If a field number repeats, the last value wins.
   /// </summary>
-  private static global::FENRALIO.DCharSelectData Read(global::FENRALIO.DCharSelectData a, ProtoBuf.ProtoReader b)
+  private static global::FENRALIO.DCharSelectData Read(global::FENRALIO.DCharSelectData obj, ProtoBuf.ProtoReader source)
   {
     int num;
     // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
     // Field numbers are always positive, so > 0 excludes only that end marker.
-    while((num = b.ReadFieldHeader()) > 0)
+    while((num = source.ReadFieldHeader()) > 0)
     switch(num)
     {
       case 1:
@@ -167,214 +167,214 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
           // The object is created lazily on the first field so that a caller-supplied instance is
           // filled in place. NoteObject registers the new instance with the reader before any
           // field is set, as its reference tracking expects.
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           string newString;
           // The assignment is skipped if ReadString yields null, so the previous Alias is kept.
-          if ((newString = b.ReadString()) != null)
+          if ((newString = source.ReadString()) != null)
           {
-            a.Alias = newString;
+            obj.Alias = newString;
           }
           break;
         }
       case 2:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.ID = b.ReadInt32();
+          obj.ID = source.ReadInt32();
           break;
         }
       case 3:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           // Values outside 0 to 6 throw rather than being stored as an undefined enum. A stream
           // holding a newer member therefore fails to load.
-          int value = b.ReadInt32();
+          int value = source.ReadInt32();
           switch(value)
           {
             case 0:
-              a.EnemyType = global::FENRALIO.EALStageUIType.None;
+              obj.EnemyType = global::FENRALIO.EALStageUIType.None;
               break;
             case 1:
-              a.EnemyType = global::FENRALIO.EALStageUIType.PVE;
+              obj.EnemyType = global::FENRALIO.EALStageUIType.PVE;
               break;
             case 2:
-              a.EnemyType = global::FENRALIO.EALStageUIType.PVE_BOSS;
+              obj.EnemyType = global::FENRALIO.EALStageUIType.PVE_BOSS;
               break;
             case 3:
-              a.EnemyType = global::FENRALIO.EALStageUIType.PVE_TAG;
+              obj.EnemyType = global::FENRALIO.EALStageUIType.PVE_TAG;
               break;
             case 4:
-              a.EnemyType = global::FENRALIO.EALStageUIType.PVE_TWIN;
+              obj.EnemyType = global::FENRALIO.EALStageUIType.PVE_TWIN;
               break;
             case 5:
-              a.EnemyType = global::FENRALIO.EALStageUIType.PVP;
+              obj.EnemyType = global::FENRALIO.EALStageUIType.PVP;
               break;
             case 6:
-              a.EnemyType = global::FENRALIO.EALStageUIType.RAID;
+              obj.EnemyType = global::FENRALIO.EALStageUIType.RAID;
               break;
             default:
               // The throw comes after the varint has been consumed, so the reader is not left
               // partway through a field.
-              b.ThrowEnumException(typeof(global::FENRALIO.EALStageUIType), value);
+              source.ThrowEnumException(typeof(global::FENRALIO.EALStageUIType), value);
               break;
           }
           break;
         }
       case 4:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          int value = b.ReadInt32();
+          int value = source.ReadInt32();
           switch(value)
           {
             case 0:
-              a.PlayerType = global::FENRALIO.EALStageSpawnType.Formation;
+              obj.PlayerType = global::FENRALIO.EALStageSpawnType.Formation;
               break;
             case 1:
-              a.PlayerType = global::FENRALIO.EALStageSpawnType.Pivot;
+              obj.PlayerType = global::FENRALIO.EALStageSpawnType.Pivot;
               break;
             case 2:
-              a.PlayerType = global::FENRALIO.EALStageSpawnType.Raid;
+              obj.PlayerType = global::FENRALIO.EALStageSpawnType.Raid;
               break;
             default:
               // The spawn-type mapping must match both the PlayerType write and the
               // DCharSelectPivotData paths.
-              b.ThrowEnumException(typeof(global::FENRALIO.EALStageSpawnType), value);
+              source.ThrowEnumException(typeof(global::FENRALIO.EALStageSpawnType), value);
               break;
           }
           break;
         }
       case 5:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           string newString;
-          if ((newString = b.ReadString()) != null)
+          if ((newString = source.ReadString()) != null)
           {
-            a.PivotAlias = newString;
+            obj.PivotAlias = newString;
           }
           break;
         }
       case 6:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.SaveType = b.ReadInt32();
+          obj.SaveType = source.ReadInt32();
           break;
         }
       case 7:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           // Accepts only 0 to 3, mirroring the DifficultyType write.
-          int value = b.ReadInt32();
+          int value = source.ReadInt32();
           switch(value)
           {
             case 0:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.None;
+              obj.DifficultyType = global::FENRALIO.EALStageDifficultyType.None;
               break;
             case 1:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.Easy;
+              obj.DifficultyType = global::FENRALIO.EALStageDifficultyType.Easy;
               break;
             case 2:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.Normal;
+              obj.DifficultyType = global::FENRALIO.EALStageDifficultyType.Normal;
               break;
             case 3:
-              a.DifficultyType = global::FENRALIO.EALStageDifficultyType.Difficult;
+              obj.DifficultyType = global::FENRALIO.EALStageDifficultyType.Difficult;
               break;
             default:
-              b.ThrowEnumException(typeof(global::FENRALIO.EALStageDifficultyType), value);
+              source.ThrowEnumException(typeof(global::FENRALIO.EALStageDifficultyType), value);
               break;
           }
           break;
         }
       case 8:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           string newString;
-          if ((newString = b.ReadString()) != null)
+          if ((newString = source.ReadString()) != null)
           {
-            a.BGtexAlias = newString;
+            obj.BGtexAlias = newString;
           }
           break;
         }
       case 9:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.TankerRecommenedCount = b.ReadInt32();
+          obj.TankerRecommenedCount = source.ReadInt32();
           break;
         }
       case 10:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.MeleeRecommenedCount = b.ReadInt32();
+          obj.MeleeRecommenedCount = source.ReadInt32();
           break;
         }
       case 11:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.RangeRecommenedCount = b.ReadInt32();
+          obj.RangeRecommenedCount = source.ReadInt32();
           break;
         }
       case 12:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.SuppoterRecommenedCount = b.ReadInt32();
+          obj.SuppoterRecommenedCount = source.ReadInt32();
           break;
         }
       // Unknown field numbers are skipped, whatever their wire type, so data written with extra
@@ -382,123 +382,123 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       // unknown fields yields an instance.
       default:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           // SkipField consumes the value by its wire type. It must be called, or the next
           // ReadFieldHeader would misparse the payload as a header.
-          b.SkipField();
+          source.SkipField();
           break;
         }
     }
     // Empty input, or input with no fields, still returns a default-constructed object rather than
     // null.
-    if(a == null)
+    if(obj == null)
     {
       global::FENRALIO.DCharSelectData newObj = new global::FENRALIO.DCharSelectData();
-      ProtoBuf.ProtoReader.NoteObject(newObj, b);
-      a = newObj;
+      ProtoBuf.ProtoReader.NoteObject(newObj, source);
+      obj = newObj;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Serializes a DCharSelectPivotData as fields 1 to 9. Null strings are omitted, and the booleans
   /// and ints are always written.
   /// </summary>
-  private static void Write(global::FENRALIO.DCharSelectPivotData a, ProtoBuf.ProtoWriter b)
+  private static void Write(global::FENRALIO.DCharSelectPivotData obj, ProtoBuf.ProtoWriter dest)
   {
     // Exact type only, for the same reason as DCharSelectData: derived types cannot be
     // represented.
-    if(a.GetType()!=typeof(global::FENRALIO.DCharSelectPivotData))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DCharSelectPivotData), a.GetType());
-    if(a.Alias != null)
+    if(obj.GetType()!=typeof(global::FENRALIO.DCharSelectPivotData))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DCharSelectPivotData), obj.GetType());
+    if(obj.Alias != null)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(a.Alias, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+      global::ProtoBuf.ProtoWriter.WriteString(obj.Alias, dest);
     }
     {
       // Uses the same 0 to 2 spawn numbering as DCharSelectData.PlayerType.
-      global::FENRALIO.EALStageSpawnType num = a.HeroSpawnType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+      global::FENRALIO.EALStageSpawnType num = obj.HeroSpawnType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(num)
       {
         case global::FENRALIO.EALStageSpawnType.Formation:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Pivot:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Raid:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
           break;
       }
     }
-    if(a.WidgetName != null)
+    if(obj.WidgetName != null)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(a.WidgetName, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+      global::ProtoBuf.ProtoWriter.WriteString(obj.WidgetName, dest);
     }
     {
       // A boolean is a one-byte varint, 0 or 1. False is still written, so field 4 always takes
       // two bytes.
-      bool num = a.Required;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(num, b);
+      bool num = obj.Required;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(num, dest);
     }
     {
       // The role numbers are independent of the EALClass numbering. For example, melee is 1 here
       // but 2 in DClassConstantsData.
-      global::FENRALIO.EALRole num = a.Role;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+      global::FENRALIO.EALRole num = obj.Role;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       switch(num)
       {
         case global::FENRALIO.EALRole.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         case global::FENRALIO.EALRole.Tanker:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         case global::FENRALIO.EALRole.MeleeDPS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         case global::FENRALIO.EALRole.RangeDPS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         case global::FENRALIO.EALRole.Supporter:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
           break;
       }
     }
     {
       // The property names are matched exactly, so any rename must be made in both Write and Read.
-      bool num = a.ProtectiongTarget;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(num, b);
+      bool num = obj.ProtectiongTarget;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(num, dest);
     }
     {
-      bool num = a.phaseSpawnPT;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(num, b);
+      bool num = obj.phaseSpawnPT;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(num, dest);
     }
     {
-      int num = a.StoryHero;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.StoryHero;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.CastingHero;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.CastingHero;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
   }
 
@@ -506,309 +506,309 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
   /// Same merge semantics as the DCharSelectData Read: lazy creation, last value wins, unknown
   /// fields skipped, and a default instance for empty input.
   /// </summary>
-  private static global::FENRALIO.DCharSelectPivotData Read(global::FENRALIO.DCharSelectPivotData a, ProtoBuf.ProtoReader b)
+  private static global::FENRALIO.DCharSelectPivotData Read(global::FENRALIO.DCharSelectPivotData obj, ProtoBuf.ProtoReader source)
   {
     int num;
-    while((num = b.ReadFieldHeader()) > 0)
+    while((num = source.ReadFieldHeader()) > 0)
     switch(num)
     {
       case 1:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           string newString;
-          if ((newString = b.ReadString()) != null)
+          if ((newString = source.ReadString()) != null)
           {
-            a.Alias = newString;
+            obj.Alias = newString;
           }
           break;
         }
       case 2:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          int value = b.ReadInt32();
+          int value = source.ReadInt32();
           switch(value)
           {
             case 0:
-              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Formation;
+              obj.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Formation;
               break;
             case 1:
-              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Pivot;
+              obj.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Pivot;
               break;
             case 2:
-              a.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Raid;
+              obj.HeroSpawnType = global::FENRALIO.EALStageSpawnType.Raid;
               break;
             default:
-              b.ThrowEnumException(typeof(global::FENRALIO.EALStageSpawnType), value);
+              source.ThrowEnumException(typeof(global::FENRALIO.EALStageSpawnType), value);
               break;
           }
           break;
         }
       case 3:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           string newString;
-          if ((newString = b.ReadString()) != null)
+          if ((newString = source.ReadString()) != null)
           {
-            a.WidgetName = newString;
+            obj.WidgetName = newString;
           }
           break;
         }
       case 4:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           // A nonzero varint reads as true.
-          a.Required = b.ReadBoolean();
+          obj.Required = source.ReadBoolean();
           break;
         }
       case 5:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
           // Accepts only 0 to 4. Any other value throws instead of producing an undefined EALRole.
-          int value = b.ReadInt32();
+          int value = source.ReadInt32();
           switch(value)
           {
             case 0:
-              a.Role = global::FENRALIO.EALRole.None;
+              obj.Role = global::FENRALIO.EALRole.None;
               break;
             case 1:
-              a.Role = global::FENRALIO.EALRole.Tanker;
+              obj.Role = global::FENRALIO.EALRole.Tanker;
               break;
             case 2:
-              a.Role = global::FENRALIO.EALRole.MeleeDPS;
+              obj.Role = global::FENRALIO.EALRole.MeleeDPS;
               break;
             case 3:
-              a.Role = global::FENRALIO.EALRole.RangeDPS;
+              obj.Role = global::FENRALIO.EALRole.RangeDPS;
               break;
             case 4:
-              a.Role = global::FENRALIO.EALRole.Supporter;
+              obj.Role = global::FENRALIO.EALRole.Supporter;
               break;
             default:
-              b.ThrowEnumException(typeof(global::FENRALIO.EALRole), value);
+              source.ThrowEnumException(typeof(global::FENRALIO.EALRole), value);
               break;
           }
           break;
         }
       case 6:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.ProtectiongTarget = b.ReadBoolean();
+          obj.ProtectiongTarget = source.ReadBoolean();
           break;
         }
       case 7:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.phaseSpawnPT = b.ReadBoolean();
+          obj.phaseSpawnPT = source.ReadBoolean();
           break;
         }
       case 8:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.StoryHero = b.ReadInt32();
+          obj.StoryHero = source.ReadInt32();
           break;
         }
       case 9:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          a.CastingHero = b.ReadInt32();
+          obj.CastingHero = source.ReadInt32();
           break;
         }
       // Skipping unknown fields keeps older readers working against streams that carry added
       // fields.
       default:
         {
-          if(a == null)
+          if(obj == null)
           {
             global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-            ProtoBuf.ProtoReader.NoteObject(newObj, b);
-            a = newObj;
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
+            obj = newObj;
           }
-          b.SkipField();
+          source.SkipField();
           break;
         }
     }
     // Guarantees a non-null result when the message has no fields.
-    if(a == null)
+    if(obj == null)
     {
       global::FENRALIO.DCharSelectPivotData newObj = new global::FENRALIO.DCharSelectPivotData();
-      ProtoBuf.ProtoReader.NoteObject(newObj, b);
-      a = newObj;
+      ProtoBuf.ProtoReader.NoteObject(newObj, source);
+      obj = newObj;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// Serializes a DClassConstantsData as fields 1 to 14. Every field is always written, so the
   /// message is never empty.
   /// </summary>
-  private static void Write(global::FENRALIO.DClassConstantsData a, ProtoBuf.ProtoWriter b)
+  private static void Write(global::FENRALIO.DClassConstantsData obj, ProtoBuf.ProtoWriter dest)
   {
     // Exact type only. A subclass would be written as the base type and lose its state.
-    if(a.GetType()!=typeof(global::FENRALIO.DClassConstantsData))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DClassConstantsData), a.GetType());
+    if(obj.GetType()!=typeof(global::FENRALIO.DClassConstantsData))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DClassConstantsData), obj.GetType());
     {
       // Wire numbers 0 to 11 are assigned by case, not by the enum's own values. Each case here
       // fixes the stored number, so existing data depends on these pairs staying unchanged.
-      global::FENRALIO.EALClass num = a.Class;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+      global::FENRALIO.EALClass num = obj.Class;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(num)
       {
         case global::FENRALIO.EALClass.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         case global::FENRALIO.EALClass.Templar:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         case global::FENRALIO.EALClass.Gladiator:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         case global::FENRALIO.EALClass.Assassin:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         case global::FENRALIO.EALClass.Ranger:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
         case global::FENRALIO.EALClass.Sorcerer:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
         case global::FENRALIO.EALClass.Spiritmaster:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
         case global::FENRALIO.EALClass.Chanter:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
         case global::FENRALIO.EALClass.Cleric:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
         case global::FENRALIO.EALClass.Rider:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
         case global::FENRALIO.EALClass.ShootingStar:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
         case global::FENRALIO.EALClass.Muse:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
         // An undefined EALClass value stops the write rather than emitting an unmapped number.
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
           break;
       }
     }
     {
       // The constants are raw int32 varints with no scaling or range check. A value of 150 encodes
       // as two bytes, 0x96 0x01. A negative value takes 10 bytes.
-      int num = a.DamageCritical;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.DamageCritical;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.DamagePhysicaldefensepierce;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.DamagePhysicaldefensepierce;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.DamageMagicaldefensepierce;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.DamageMagicaldefensepierce;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.DamageHit;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.DamageHit;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
       // The property is used under its existing name. Renaming it requires updating this line.
-      int num = a.DamgaeConcentrate;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.DamgaeConcentrate;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.DamagePersistpower;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.DamagePersistpower;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.RecoveryCritical;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.RecoveryCritical;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.RecoveryPersistpower;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.RecoveryPersistpower;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.ToughnessPhysicaldefense;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.ToughnessPhysicaldefense;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.ToughnessMagicaldefense;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.ToughnessMagicaldefense;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
-      int num = a.ToughnessDodge;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.ToughnessDodge;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
       // Field 13 gives the tag (13 << 3) | 0 = 0x68. Field numbers up to 15 keep the tag to a
       // single byte.
-      int num = a.ToughnessParry;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.ToughnessParry;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     {
       // Field 14 gives the tag 0x70. This is the last field, so the message ends right after it.
-      int num = a.Toughnessanticritical;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      int num = obj.Toughnessanticritical;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
   }
 }

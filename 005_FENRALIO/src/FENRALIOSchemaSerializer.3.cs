@@ -8,131 +8,131 @@ using FENRALIO;
 
 public sealed partial class FENRALIOSchemaSerializer : TypeModel
 {
-  private static void Write(DActData a, ProtoWriter b)
+  private static void Write(DActData obj, ProtoWriter dest)
   {
     // Only the exact type is accepted; a subclass would lose its extra members here, so the
     // serializer throws instead of writing a partial record.
-    if (a.GetType() != typeof(DActData))
-      ThrowUnexpectedSubtype(typeof(DActData), a.GetType());
-    string alias = a.Alias;
+    if (obj.GetType() != typeof(DActData))
+      ThrowUnexpectedSubtype(typeof(DActData), obj.GetType());
+    string alias = obj.Alias;
     // Null strings are omitted entirely, so Read leaves the property at whatever the instance
     // already holds.
     if (alias != null)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      ProtoWriter.WriteString(alias, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+      ProtoWriter.WriteString(alias, dest);
     }
     // Integer fields are always written, even when zero, so a reader sees an explicit value for
     // each.
-    int stepIndex = a.StepIndex;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(stepIndex, b);
-    EALConditionTargetType targetType = a.TargetType;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+    int stepIndex = obj.StepIndex;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(stepIndex, dest);
+    EALConditionTargetType targetType = obj.TargetType;
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     // Each enum member is written as a fixed wire number rather than its underlying value, so
     // reordering or renumbering the enum leaves stored data unchanged. A new member needs a case
     // here and a matching case in Read, or writing it throws.
     switch (targetType)
     {
       case EALConditionTargetType.None:
-        ProtoWriter.WriteInt32(0, b);
+        ProtoWriter.WriteInt32(0, dest);
         break;
       case EALConditionTargetType.Ally:
-        ProtoWriter.WriteInt32(1, b);
+        ProtoWriter.WriteInt32(1, dest);
         break;
       case EALConditionTargetType.AllyHero:
-        ProtoWriter.WriteInt32(2, b);
+        ProtoWriter.WriteInt32(2, dest);
         break;
       case EALConditionTargetType.AllyHeroCustom:
-        ProtoWriter.WriteInt32(3, b);
+        ProtoWriter.WriteInt32(3, dest);
         break;
       case EALConditionTargetType.AllyNpc:
-        ProtoWriter.WriteInt32(4, b);
+        ProtoWriter.WriteInt32(4, dest);
         break;
       case EALConditionTargetType.AllyNpcCustom:
-        ProtoWriter.WriteInt32(5, b);
+        ProtoWriter.WriteInt32(5, dest);
         break;
       case EALConditionTargetType.Enemy:
-        ProtoWriter.WriteInt32(6, b);
+        ProtoWriter.WriteInt32(6, dest);
         break;
       case EALConditionTargetType.EnemyCustom:
-        ProtoWriter.WriteInt32(7, b);
+        ProtoWriter.WriteInt32(7, dest);
         break;
       case EALConditionTargetType.All:
-        ProtoWriter.WriteInt32(8, b);
+        ProtoWriter.WriteInt32(8, dest);
         break;
       case EALConditionTargetType.Param_Index1:
-        ProtoWriter.WriteInt32(9, b);
+        ProtoWriter.WriteInt32(9, dest);
         break;
       case EALConditionTargetType.Param_Index2:
-        ProtoWriter.WriteInt32(10, b);
+        ProtoWriter.WriteInt32(10, dest);
         break;
       case EALConditionTargetType.Param_Index3:
-        ProtoWriter.WriteInt32(11, b);
+        ProtoWriter.WriteInt32(11, dest);
         break;
       case EALConditionTargetType.Param_Index4:
-        ProtoWriter.WriteInt32(12, b);
+        ProtoWriter.WriteInt32(12, dest);
         break;
       case EALConditionTargetType.Param_Index5:
-        ProtoWriter.WriteInt32(13, b);
+        ProtoWriter.WriteInt32(13, dest);
         break;
       case EALConditionTargetType.SpawnPoint:
-        ProtoWriter.WriteInt32(14, b);
+        ProtoWriter.WriteInt32(14, dest);
         break;
       case EALConditionTargetType.AllyRole:
-        ProtoWriter.WriteInt32(15, b);
+        ProtoWriter.WriteInt32(15, dest);
         break;
       case EALConditionTargetType.EnemyRole:
-        ProtoWriter.WriteInt32(16, b);
+        ProtoWriter.WriteInt32(16, dest);
         break;
       default:
         // The field header for 3 is already written when this throws, so the stream is left
         // incomplete and must not be reused.
-        ProtoWriter.ThrowEnumException(b, targetType);
+        ProtoWriter.ThrowEnumException(dest, targetType);
         break;
     }
-    string target = a.Target;
+    string target = obj.Target;
     if (target != null)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-      ProtoWriter.WriteString(target, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+      ProtoWriter.WriteString(target, dest);
     }
-    int groupDuration = a.GroupDuration;
-    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-    ProtoWriter.WriteInt32(groupDuration, b);
-    int delayTime = a.DelayTime;
-    ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-    ProtoWriter.WriteInt32(delayTime, b);
-    string talk = a.Talk;
+    int groupDuration = obj.GroupDuration;
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(groupDuration, dest);
+    int delayTime = obj.DelayTime;
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(delayTime, dest);
+    string talk = obj.Talk;
     if (talk != null)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-      ProtoWriter.WriteString(talk, b);
+      ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+      ProtoWriter.WriteString(talk, dest);
     }
-    int show = a.Show;
-    ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-    ProtoWriter.WriteInt32(show, b);
-    string uiAction = a.UIAction;
+    int show = obj.Show;
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(show, dest);
+    string uiAction = obj.UIAction;
     if (uiAction != null)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-      ProtoWriter.WriteString(uiAction, b);
+      ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+      ProtoWriter.WriteString(uiAction, dest);
     }
-    string uiActionText = a.UIActionText;
+    string uiActionText = obj.UIActionText;
     if (uiActionText != null)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-      ProtoWriter.WriteString(uiActionText, b);
+      ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+      ProtoWriter.WriteString(uiActionText, dest);
     }
-    int globalPlay = a.GlobalPlay;
-    ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-    ProtoWriter.WriteInt32(globalPlay, b);
-    int wayPointMove = a.WayPointMove;
-    ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-    ProtoWriter.WriteInt32(wayPointMove, b);
+    int globalPlay = obj.GlobalPlay;
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(globalPlay, dest);
+    int wayPointMove = obj.WayPointMove;
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(wayPointMove, dest);
   }
 
-  private static DActData Read(DActData a, ProtoReader b)
+  private static DActData Read(DActData obj, ProtoReader source)
   {
     // Only assigned inside case 3; it is reset by each decoded value before it is stored, so a
     // stale value never reaches the property.
@@ -140,7 +140,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     int field;
     // ReadFieldHeader returns zero at the end of this message, which ends the loop. Fields may
     // arrive in any order, and a repeated field overwrites the earlier value.
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
@@ -148,39 +148,39 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           // Every case creates the instance lazily on the first field seen, so an existing object
           // passed in is filled in place and a null one is built only once. NoteObject registers
           // it with the reader before any member is set.
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          string str1 = b.ReadString();
+          string str1 = source.ReadString();
           // A null string leaves the current value of the property untouched instead of clearing
           // it.
           if (str1 != null)
           {
-            a.Alias = str1;
+            obj.Alias = str1;
             continue;
           }
           continue;
         case 2:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          int num1 = b.ReadInt32();
-          a.StepIndex = num1;
+          int num1 = source.ReadInt32();
+          obj.StepIndex = num1;
           continue;
         case 3:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          int targetValue = b.ReadInt32();
+          int targetValue = source.ReadInt32();
           // This must stay the exact inverse of the mapping in Write, for example wire 14 becomes
           // CUTSCENE. A number outside 0 to 16 throws rather than storing an undefined enum value.
           switch (targetValue)
@@ -237,138 +237,138 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
               targetType = EALConditionTargetType.EnemyRole;
               break;
             default:
-              b.ThrowEnumException(typeof (EALConditionTargetType), targetValue);
+              source.ThrowEnumException(typeof (EALConditionTargetType), targetValue);
               break;
           }
-          a.TargetType = targetType;
+          obj.TargetType = targetType;
           continue;
         case 4:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          string str2 = b.ReadString();
+          string str2 = source.ReadString();
           if (str2 != null)
           {
-            a.Target = str2;
+            obj.Target = str2;
             continue;
           }
           continue;
         case 5:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          int num2 = b.ReadInt32();
-          a.GroupDuration = num2;
+          int num2 = source.ReadInt32();
+          obj.GroupDuration = num2;
           continue;
         case 6:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          int num3 = b.ReadInt32();
-          a.DelayTime = num3;
+          int num3 = source.ReadInt32();
+          obj.DelayTime = num3;
           continue;
         case 7:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          string str3 = b.ReadString();
+          string str3 = source.ReadString();
           if (str3 != null)
           {
-            a.Talk = str3;
+            obj.Talk = str3;
             continue;
           }
           continue;
         case 8:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          int num4 = b.ReadInt32();
-          a.Show = num4;
+          int num4 = source.ReadInt32();
+          obj.Show = num4;
           continue;
         case 9:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          string str4 = b.ReadString();
+          string str4 = source.ReadString();
           if (str4 != null)
           {
-            a.UIAction = str4;
+            obj.UIAction = str4;
             continue;
           }
           continue;
         case 10:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          string str5 = b.ReadString();
+          string str5 = source.ReadString();
           if (str5 != null)
           {
-            a.UIActionText = str5;
+            obj.UIActionText = str5;
             continue;
           }
           continue;
         case 11:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          int num5 = b.ReadInt32();
-          a.GlobalPlay = num5;
+          int num5 = source.ReadInt32();
+          obj.GlobalPlay = num5;
           continue;
         case 12:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          int num6 = b.ReadInt32();
-          a.WayPointMove = num6;
+          int num6 = source.ReadInt32();
+          obj.WayPointMove = num6;
           continue;
         // Unknown field numbers are skipped, so data written with extra fields still reads; those
         // values are dropped.
         default:
-          if (a == null)
+          if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, b);
-            a = actData;
+            ProtoReader.NoteObject((object) actData, source);
+            obj = actData;
           }
-          b.SkipField();
+          source.SkipField();
           continue;
       }
     }
     // An empty message has no fields, so the loop never runs; this still returns a new default
     // instance rather than null.
-    if (a == null)
+    if (obj == null)
     {
       DActData actData = new DActData();
-      ProtoReader.NoteObject((object) actData, b);
-      a = actData;
+      ProtoReader.NoteObject((object) actData, source);
+      obj = actData;
     }
-    return a;
+    return obj;
   }
 }
