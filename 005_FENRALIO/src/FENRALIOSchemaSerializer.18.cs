@@ -200,8 +200,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             // loaded here.
             default: reader.ThrowEnumException(typeof(FENRALIO.EALFilterOP), ifld); break;
         }
-        // The cast is a no-op; only the assignment to ValueOp1 matters.
-        filterOpfld = (FENRALIO.EALFilterOP)filterOpfld; obj.ValueOp1 = filterOpfld;
+        obj.ValueOp1 = filterOpfld;
         continue;
       }
       case 10: {  //Value2 
@@ -221,7 +220,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             case 5 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Le; break;
             default: reader.ThrowEnumException(typeof(FENRALIO.EALFilterOP), ifld); break;
         }
-        filterOpfld = (FENRALIO.EALFilterOP)filterOpfld; obj.ValueOp2 = filterOpfld;
+        obj.ValueOp2 = filterOpfld;
         continue;
       }
       case 12: {  //CompleteValue 
@@ -284,7 +283,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             // Unknown content categories are rejected in the same way as unknown operators.
             default: reader.ThrowEnumException(typeof(FENRALIO.EALChallengeContentsType), ifld); break;
         }
-        venumfld = (FENRALIO.EALChallengeContentsType)venumfld; obj.ContentsType = venumfld;
+        obj.ContentsType = venumfld;
         continue;
       }
       // Unrecognised field numbers are skipped, so streams containing fields added later still
