@@ -54,12 +54,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
       // EALFilterOP members does not change the stored bytes but adding a member requires a new
       // case here and in Read.
       switch (filterOpfld) {
-          case (FENRALIO.EALFilterOP)EALFilterOP.Eq: ProtoWriter.WriteInt32(0, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Neq: ProtoWriter.WriteInt32(1, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Gt: ProtoWriter.WriteInt32(2, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Ge: ProtoWriter.WriteInt32(3, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Lt: ProtoWriter.WriteInt32(4, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Le: ProtoWriter.WriteInt32(5, writer); break;
+          case EALFilterOP.Eq: ProtoWriter.WriteInt32(0, writer); break;
+          case EALFilterOP.Neq: ProtoWriter.WriteInt32(1, writer); break;
+          case EALFilterOP.Gt: ProtoWriter.WriteInt32(2, writer); break;
+          case EALFilterOP.Ge: ProtoWriter.WriteInt32(3, writer); break;
+          case EALFilterOP.Lt: ProtoWriter.WriteInt32(4, writer); break;
+          case EALFilterOP.Le: ProtoWriter.WriteInt32(5, writer); break;
           // Any value outside the six known operators, such as a cast integer, aborts the write
           // instead of emitting an unreadable number.
           default: ProtoWriter.ThrowEnumException(writer, filterOpfld); break;
@@ -72,12 +72,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     filterOpfld = obj.ValueOp2;
       ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       switch (filterOpfld) {
-          case (FENRALIO.EALFilterOP)EALFilterOP.Eq: ProtoWriter.WriteInt32(0, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Neq: ProtoWriter.WriteInt32(1, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Gt: ProtoWriter.WriteInt32(2, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Ge: ProtoWriter.WriteInt32(3, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Lt: ProtoWriter.WriteInt32(4, writer); break;
-          case (FENRALIO.EALFilterOP)EALFilterOP.Le: ProtoWriter.WriteInt32(5, writer); break;
+          case EALFilterOP.Eq: ProtoWriter.WriteInt32(0, writer); break;
+          case EALFilterOP.Neq: ProtoWriter.WriteInt32(1, writer); break;
+          case EALFilterOP.Gt: ProtoWriter.WriteInt32(2, writer); break;
+          case EALFilterOP.Ge: ProtoWriter.WriteInt32(3, writer); break;
+          case EALFilterOP.Lt: ProtoWriter.WriteInt32(4, writer); break;
+          case EALFilterOP.Le: ProtoWriter.WriteInt32(5, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, filterOpfld); break;
       }
     ifld = obj.CompleteValue;
@@ -116,12 +116,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     FENRALIO.EALChallengeContentsType venumfld = obj.ContentsType;
       ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
       switch (venumfld) {
-          case (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Battle: ProtoWriter.WriteInt32(0, writer); break;
-          case (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Construct: ProtoWriter.WriteInt32(1, writer); break;
-          case (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Hero: ProtoWriter.WriteInt32(2, writer); break;
-          case (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Item: ProtoWriter.WriteInt32(3, writer); break;
-          case (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Social: ProtoWriter.WriteInt32(4, writer); break;
-          case (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Story: ProtoWriter.WriteInt32(5, writer); break;
+          case EALChallengeContentsType.Battle: ProtoWriter.WriteInt32(0, writer); break;
+          case EALChallengeContentsType.Construct: ProtoWriter.WriteInt32(1, writer); break;
+          case EALChallengeContentsType.Hero: ProtoWriter.WriteInt32(2, writer); break;
+          case EALChallengeContentsType.Item: ProtoWriter.WriteInt32(3, writer); break;
+          case EALChallengeContentsType.Social: ProtoWriter.WriteInt32(4, writer); break;
+          case EALChallengeContentsType.Story: ProtoWriter.WriteInt32(5, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, venumfld); break;
       }
   }
@@ -189,12 +189,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         if(obj == null) { FENRALIO.DDailyQuestData nobj = new FENRALIO.DDailyQuestData(); ProtoReader.NoteObject(nobj, reader); obj = nobj; };
         int ifld = reader.ReadInt32();
         switch (ifld) {
-            case 0 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Eq; break;
-            case 1 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Neq; break;
-            case 2 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Gt; break;
-            case 3 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Ge; break;
-            case 4 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Lt; break;
-            case 5 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Le; break;
+            case 0 : filterOpfld = EALFilterOP.Eq; break;
+            case 1 : filterOpfld = EALFilterOP.Neq; break;
+            case 2 : filterOpfld = EALFilterOP.Gt; break;
+            case 3 : filterOpfld = EALFilterOP.Ge; break;
+            case 4 : filterOpfld = EALFilterOP.Lt; break;
+            case 5 : filterOpfld = EALFilterOP.Le; break;
             // An unknown operator number fails the whole read instead of being stored as an
             // undefined enum value, so data from a newer schema with extra operators cannot be
             // loaded here.
@@ -212,12 +212,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         if(obj == null) { FENRALIO.DDailyQuestData nobj = new FENRALIO.DDailyQuestData(); ProtoReader.NoteObject(nobj, reader); obj = nobj; };
         int ifld = reader.ReadInt32();
         switch (ifld) {
-            case 0 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Eq; break;
-            case 1 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Neq; break;
-            case 2 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Gt; break;
-            case 3 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Ge; break;
-            case 4 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Lt; break;
-            case 5 : filterOpfld = (FENRALIO.EALFilterOP)EALFilterOP.Le; break;
+            case 0 : filterOpfld = EALFilterOP.Eq; break;
+            case 1 : filterOpfld = EALFilterOP.Neq; break;
+            case 2 : filterOpfld = EALFilterOP.Gt; break;
+            case 3 : filterOpfld = EALFilterOP.Ge; break;
+            case 4 : filterOpfld = EALFilterOP.Lt; break;
+            case 5 : filterOpfld = EALFilterOP.Le; break;
             default: reader.ThrowEnumException(typeof(FENRALIO.EALFilterOP), ifld); break;
         }
         obj.ValueOp2 = filterOpfld;
@@ -274,12 +274,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         if(obj == null) { FENRALIO.DDailyQuestData nobj = new FENRALIO.DDailyQuestData(); ProtoReader.NoteObject(nobj, reader); obj = nobj; };
         int ifld = reader.ReadInt32();
         switch (ifld) {
-            case 0 : venumfld = (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Battle; break;
-            case 1 : venumfld = (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Construct; break;
-            case 2 : venumfld = (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Hero; break;
-            case 3 : venumfld = (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Item; break;
-            case 4 : venumfld = (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Social; break;
-            case 5 : venumfld = (FENRALIO.EALChallengeContentsType)EALChallengeContentsType.Story; break;
+            case 0 : venumfld = EALChallengeContentsType.Battle; break;
+            case 1 : venumfld = EALChallengeContentsType.Construct; break;
+            case 2 : venumfld = EALChallengeContentsType.Hero; break;
+            case 3 : venumfld = EALChallengeContentsType.Item; break;
+            case 4 : venumfld = EALChallengeContentsType.Social; break;
+            case 5 : venumfld = EALChallengeContentsType.Story; break;
             // Unknown content categories are rejected in the same way as unknown operators.
             default: reader.ThrowEnumException(typeof(FENRALIO.EALChallengeContentsType), ifld); break;
         }
