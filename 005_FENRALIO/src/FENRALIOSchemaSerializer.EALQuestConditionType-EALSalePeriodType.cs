@@ -9,7 +9,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// underlying value must equal its wire number. For example, 135 or -1 is rejected with an enum
   /// error. The first argument only selects this overload by its type.
   /// </summary>
-  private static EALQuestConditionType Read(EALQuestConditionType x, ProtoReader source)
+  private static EALQuestConditionType Read(EALQuestConditionType value, ProtoReader source)
   {
     // This is returned only after the range check passes; a rejected number ends the method
     // through the enum error instead.
@@ -26,18 +26,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// Only NONE has a wire number (0), and every other EALRace member is refused. This matches the
   /// reader, which accepts only 0.
   /// </summary>
-  private static void Write(EALRace x, ProtoWriter dest)
+  private static void Write(EALRace value, ProtoWriter dest)
   {
     // The field header goes out before the member is checked, so an unmapped member fails after
     // its header is already written.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRace.Human)
+    if (value == EALRace.Human)
       ProtoWriter.WriteInt32(0, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
-  private static EALRace Read(EALRace x, ProtoReader source)
+  private static EALRace Read(EALRace value, ProtoReader source)
   {
     EALRace obj = default(EALRace);
     int num = source.ReadInt32();
@@ -53,24 +53,24 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// change here must be repeated in the matching Read, or stored data decodes to a different
   /// member.
   /// </summary>
-  private static void Write(EALRaidEffectTargetType x, ProtoWriter dest)
+  private static void Write(EALRaidEffectTargetType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRaidEffectTargetType.Ally)
+    if (value == EALRaidEffectTargetType.Ally)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRaidEffectTargetType.Enemy)
+    else if (value == EALRaidEffectTargetType.Enemy)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRaidEffectTargetType.TargetSpawnId)
+    else if (value == EALRaidEffectTargetType.TargetSpawnId)
       ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
   /// <summary>
   /// This is the inverse of the writer above. 0, 1 and 2 return NONE, PARTY and RAID; any other
   /// number, including a negative one, is rejected.
   /// </summary>
-  private static EALRaidEffectTargetType Read(EALRaidEffectTargetType x, ProtoReader source)
+  private static EALRaidEffectTargetType Read(EALRaidEffectTargetType value, ProtoReader source)
   {
     EALRaidEffectTargetType obj = default(EALRaidEffectTargetType);
     int num = source.ReadInt32();
@@ -91,29 +91,29 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// Each named member gets its own wire number from 0 to 5. For example, D is written as 4, and a
   /// value equal to none of the six is refused.
   /// </summary>
-  private static void Write(EALRaidFlagType x, ProtoWriter dest)
+  private static void Write(EALRaidFlagType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRaidFlagType.None)
+    if (value == EALRaidFlagType.None)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRaidFlagType.Normal)
+    else if (value == EALRaidFlagType.Normal)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRaidFlagType.AllHeal)
+    else if (value == EALRaidFlagType.AllHeal)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALRaidFlagType.Removal)
+    else if (value == EALRaidFlagType.Removal)
       ProtoWriter.WriteInt32(3, dest);
-    else if (x == EALRaidFlagType.Block)
+    else if (value == EALRaidFlagType.Block)
       ProtoWriter.WriteInt32(4, dest);
-    else if (x == EALRaidFlagType.Taunt)
+    else if (value == EALRaidFlagType.Taunt)
       ProtoWriter.WriteInt32(5, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
   /// <summary>
   /// Reads 0 to 5 back as NONE and A through E; 6 or a negative number is rejected.
   /// </summary>
-  private static EALRaidFlagType Read(EALRaidFlagType x, ProtoReader source)
+  private static EALRaidFlagType Read(EALRaidFlagType value, ProtoReader source)
   {
     EALRaidFlagType obj = default(EALRaidFlagType);
     int num = source.ReadInt32();
@@ -143,22 +143,22 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// RAIDHARD is written as 3, and the reader below maps 3 back to RAIDHARD. Both methods must keep
   /// the same table.
   /// </summary>
-  private static void Write(EALRarityType x, ProtoWriter dest)
+  private static void Write(EALRarityType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRarityType.Common)
+    if (value == EALRarityType.Common)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRarityType.Superior)
+    else if (value == EALRarityType.Superior)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRarityType.Heroic)
+    else if (value == EALRarityType.Heroic)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALRarityType.Fabled)
+    else if (value == EALRarityType.Fabled)
       ProtoWriter.WriteInt32(3, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
-  private static EALRarityType Read(EALRarityType x, ProtoReader source)
+  private static EALRarityType Read(EALRarityType value, ProtoReader source)
   {
     EALRarityType obj = default(EALRarityType);
     int num = source.ReadInt32();
@@ -182,29 +182,29 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// There are six members with wire numbers 0 to 5. For example, RACE is written as 4 and PARTY as
   /// 5.
   /// </summary>
-  private static void Write(EALReferenceAbility x, ProtoWriter dest)
+  private static void Write(EALReferenceAbility value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALReferenceAbility.AttackPower)
+    if (value == EALReferenceAbility.AttackPower)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALReferenceAbility.DefencePower)
+    else if (value == EALReferenceAbility.DefencePower)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALReferenceAbility.MagicalDefencePower)
+    else if (value == EALReferenceAbility.MagicalDefencePower)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALReferenceAbility.MaxHP)
+    else if (value == EALReferenceAbility.MaxHP)
       ProtoWriter.WriteInt32(3, dest);
-    else if (x == EALReferenceAbility.MaxHPFixedDamage)
+    else if (value == EALReferenceAbility.MaxHPFixedDamage)
       ProtoWriter.WriteInt32(4, dest);
-    else if (x == EALReferenceAbility.MissingHP)
+    else if (value == EALReferenceAbility.MissingHP)
       ProtoWriter.WriteInt32(5, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
   /// <summary>
   /// This mirrors the writer above, so 4 reads back as RACE; anything outside 0 to 5 is rejected.
   /// </summary>
-  private static EALReferenceAbility Read(EALReferenceAbility x, ProtoReader source)
+  private static EALReferenceAbility Read(EALReferenceAbility value, ProtoReader source)
   {
     EALReferenceAbility obj = default(EALReferenceAbility);
     int num = source.ReadInt32();
@@ -233,21 +233,21 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// <summary>
   /// Only NONE (0) and DAILY (1) can be written; any other member is refused.
   /// </summary>
-  private static void Write(EALRepetitionType x, ProtoWriter dest)
+  private static void Write(EALRepetitionType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRepetitionType.AllowRepeat)
+    if (value == EALRepetitionType.AllowRepeat)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRepetitionType.AllNew)
+    else if (value == EALRepetitionType.AllNew)
       ProtoWriter.WriteInt32(1, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
   /// <summary>
   /// 0 gives NONE and 1 gives DAILY; any other number is rejected.
   /// </summary>
-  private static EALRepetitionType Read(EALRepetitionType x, ProtoReader source)
+  private static EALRepetitionType Read(EALRepetitionType value, ProtoReader source)
   {
     EALRepetitionType obj = default(EALRepetitionType);
     int num = source.ReadInt32();
@@ -261,18 +261,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(EALRewardGroupType x, ProtoWriter dest)
+  private static void Write(EALRewardGroupType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRewardGroupType.Prob)
+    if (value == EALRewardGroupType.Prob)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRewardGroupType.Weight)
+    else if (value == EALRewardGroupType.Weight)
       ProtoWriter.WriteInt32(1, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
-  private static EALRewardGroupType Read(EALRewardGroupType x, ProtoReader source)
+  private static EALRewardGroupType Read(EALRewardGroupType value, ProtoReader source)
   {
     EALRewardGroupType obj = default(EALRewardGroupType);
     int num = source.ReadInt32();
@@ -286,20 +286,20 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(EALRewardMemberType x, ProtoWriter dest)
+  private static void Write(EALRewardMemberType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRewardMemberType.Item)
+    if (value == EALRewardMemberType.Item)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRewardMemberType.RewardEquipment)
+    else if (value == EALRewardMemberType.RewardEquipment)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRewardMemberType.Hero)
+    else if (value == EALRewardMemberType.Hero)
       ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
-  private static EALRewardMemberType Read(EALRewardMemberType x, ProtoReader source)
+  private static EALRewardMemberType Read(EALRewardMemberType value, ProtoReader source)
   {
     EALRewardMemberType obj = default(EALRewardMemberType);
     int num = source.ReadInt32();
@@ -316,20 +316,20 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     return obj;
   }
 
-  private static void Write(EALRewardPopupType x, ProtoWriter dest)
+  private static void Write(EALRewardPopupType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRewardPopupType.Default)
+    if (value == EALRewardPopupType.Default)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRewardPopupType.Equipment)
+    else if (value == EALRewardPopupType.Equipment)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRewardPopupType.Hero)
+    else if (value == EALRewardPopupType.Hero)
       ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
-  private static EALRewardPopupType Read(EALRewardPopupType x, ProtoReader source)
+  private static EALRewardPopupType Read(EALRewardPopupType value, ProtoReader source)
   {
     EALRewardPopupType obj = default(EALRewardPopupType);
     int num = source.ReadInt32();
@@ -350,27 +350,27 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// NONE through TRICKSTER are written as 0 to 4 in declaration order of these checks, not by
   /// underlying value.
   /// </summary>
-  private static void Write(EALRole x, ProtoWriter dest)
+  private static void Write(EALRole value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALRole.None)
+    if (value == EALRole.None)
       ProtoWriter.WriteInt32(0, dest);
-    else if (x == EALRole.Tanker)
+    else if (value == EALRole.Tanker)
       ProtoWriter.WriteInt32(1, dest);
-    else if (x == EALRole.MeleeDPS)
+    else if (value == EALRole.MeleeDPS)
       ProtoWriter.WriteInt32(2, dest);
-    else if (x == EALRole.RangeDPS)
+    else if (value == EALRole.RangeDPS)
       ProtoWriter.WriteInt32(3, dest);
-    else if (x == EALRole.Supporter)
+    else if (value == EALRole.Supporter)
       ProtoWriter.WriteInt32(4, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
   /// <summary>
   /// Reads 0 to 4 back to the same members as the writer; 5 or above is rejected.
   /// </summary>
-  private static EALRole Read(EALRole x, ProtoReader source)
+  private static EALRole Read(EALRole value, ProtoReader source)
   {
     EALRole obj = default(EALRole);
     int num = source.ReadInt32();
@@ -396,19 +396,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
   /// <summary>
   /// Only NONE can be written; every other EALSalePeriodType member is refused.
   /// </summary>
-  private static void Write(EALSalePeriodType x, ProtoWriter dest)
+  private static void Write(EALSalePeriodType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (x == EALSalePeriodType.None)
+    if (value == EALSalePeriodType.None)
       ProtoWriter.WriteInt32(0, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) x);
+      ProtoWriter.ThrowEnumException(dest, (object) value);
   }
 
   /// <summary>
   /// Any nonzero number is rejected, so a successful read always yields NONE.
   /// </summary>
-  private static EALSalePeriodType Read(EALSalePeriodType x, ProtoReader source)
+  private static EALSalePeriodType Read(EALSalePeriodType value, ProtoReader source)
   {
     EALSalePeriodType obj = default(EALSalePeriodType);
     int num = source.ReadInt32();
