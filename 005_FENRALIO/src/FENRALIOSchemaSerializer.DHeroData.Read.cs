@@ -27,7 +27,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            string x;
+            string text;
             if (1 == num)
             {
                 if (null == value)
@@ -36,8 +36,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_1, source);
                     value = tmp_1;
                 }
-                x = source.ReadString();
-                if (null != x) value.Alias = x;
+                text = source.ReadString();
+                if (null != text) value.Alias = text;
                 continue;
             }
             else if (2 == num)
@@ -318,8 +318,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_12, source);
                     value = tmp_12;
                 }
-                x = source.ReadString();
-                if (null != x) value.AppearanceAlias = x;
+                text = source.ReadString();
+                if (null != text) value.AppearanceAlias = text;
                 continue;
             }
             else if (14 == num)
@@ -330,8 +330,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_13, source);
                     value = tmp_13;
                 }
-                x = source.ReadString();
-                if (null != x) value.AppearanceType = x;
+                text = source.ReadString();
+                if (null != text) value.AppearanceType = text;
                 continue;
             }
             else if (15 == num)
@@ -426,8 +426,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_19, source);
                     value = tmp_19;
                 }
-                x = source.ReadString();
-                if (null != x) value.HeroGroup = x;
+                text = source.ReadString();
+                if (null != text) value.HeroGroup = text;
                 continue;
             }
             else if (21 == num)
@@ -438,8 +438,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_20, source);
                     value = tmp_20;
                 }
-                x = source.ReadString();
-                if (null != x) value.LogicHeroGroup = x;
+                text = source.ReadString();
+                if (null != text) value.LogicHeroGroup = text;
                 continue;
             }
             else if (22 == num)
@@ -633,8 +633,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_35, source);
                     value = tmp_35;
                 }
-                x = source.ReadString();
-                if (null != x) value.Brain = x;
+                text = source.ReadString();
+                if (null != text) value.Brain = text;
                 continue;
             }
             else if (37 == num)
@@ -645,8 +645,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_36, source);
                     value = tmp_36;
                 }
-                x = source.ReadString();
-                if (null != x) value.PvpBrain = x;
+                text = source.ReadString();
+                if (null != text) value.PvpBrain = text;
                 continue;
             }
             else if (38 == num)
@@ -1335,8 +1335,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_82, source);
                     value = tmp_82;
                 }
-                x = source.ReadString();
-                if (null != x) value.potential1 = x;
+                text = source.ReadString();
+                if (null != text) value.potential1 = text;
                 continue;
             }
             else if (84 == num)
@@ -1347,8 +1347,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_83, source);
                     value = tmp_83;
                 }
-                x = source.ReadString();
-                if (null != x) value.TransformHero = x;
+                text = source.ReadString();
+                if (null != text) value.TransformHero = text;
                 continue;
             }
             else if (85 == num)
@@ -1371,8 +1371,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_85, source);
                     value = tmp_85;
                 }
-                x = source.ReadString();
-                if (null != x) value.TransformSkill = x;
+                text = source.ReadString();
+                if (null != text) value.TransformSkill = text;
                 continue;
             }
             else if (87 == num)
