@@ -449,7 +449,7 @@ using FENRALIO;
                                 value = new global::FENRALIO.DHeroTransformData();
                                 ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            global::FENRALIO.EALAttribute t;
+                            global::FENRALIO.EALAttribute attribute;
                             int i = source.ReadInt32();
                             // Wire numbers are mapped back through the same table Write uses. A
                             // number outside 0 to 5 throws, so a record with an unknown attribute
@@ -458,30 +458,30 @@ using FENRALIO;
                             switch (i)
                             {
                                 case 0:
-                                    t = global::FENRALIO.EALAttribute.Fire;
+                                    attribute = global::FENRALIO.EALAttribute.Fire;
                                     break;
                                 case 1:
-                                    t = global::FENRALIO.EALAttribute.Water;
+                                    attribute = global::FENRALIO.EALAttribute.Water;
                                     break;
                                 case 2:
-                                    t = global::FENRALIO.EALAttribute.Tree;
+                                    attribute = global::FENRALIO.EALAttribute.Tree;
                                     break;
                                 case 3:
-                                    t = global::FENRALIO.EALAttribute.Light;
+                                    attribute = global::FENRALIO.EALAttribute.Light;
                                     break;
                                 case 4:
-                                    t = global::FENRALIO.EALAttribute.Dark;
+                                    attribute = global::FENRALIO.EALAttribute.Dark;
                                     break;
                                 case 5:
-                                    t = global::FENRALIO.EALAttribute.All;
+                                    attribute = global::FENRALIO.EALAttribute.All;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::FENRALIO.EALAttribute), i);
                                     continue; // this path will never really be hit (above will throw)
                             }
-                            // t is assigned on every branch that reaches this line. The default
+                            // attribute is assigned on every branch that reaches this line. The default
                             // branch leaves through the throw.
-                            value.Attribute = t;
+                            value.Attribute = attribute;
                         }
                         break;
                     case 3: // Gold
