@@ -48,8 +48,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_0, source);
                     value = tmp_0;
                 }
-                int _x = source.ReadInt32();
-                value.Id = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.Id = ((int)(raw));
                 continue;
             }
             else if (3 == num)
@@ -60,8 +60,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp_2, source);
                     value = tmp_2;
                 }
-                int _x = source.ReadInt32();
-                value.Level = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.Level = ((int)(raw));
                 continue;
             }
             else if (4 == num)
@@ -72,14 +72,14 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(tmp_3, source);
                     value = tmp_3;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         Race = EALRace.Human;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALRace), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALRace), ((int)(raw)));
                         break;
                 }
                 value.Race = ((EALRace)(Race));
@@ -93,8 +93,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_4, source);
                     value = tmp_4;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         Gender = EALGender.Male;
@@ -103,7 +103,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Gender = EALGender.Female;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALGender), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALGender), ((int)(raw)));
                         break;
                 }
                 value.Gender = ((EALGender)(Gender));
@@ -117,8 +117,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_5, source);
                     value = tmp_5;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         Class = EALClass.None;
@@ -157,7 +157,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Class = EALClass.Muse;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALClass), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALClass), ((int)(raw)));
                         break;
                 }
                 value.Class = ((EALClass)(Class));
@@ -171,8 +171,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_6, source);
                     value = tmp_6;
                 }
-                int _x = source.ReadInt32();
-                value.StatAlias = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.StatAlias = ((int)(raw));
                 continue;
             }
             else if (8 == num)
@@ -183,8 +183,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_7, source);
                     value = tmp_7;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         Role = EALRole.None;
@@ -202,7 +202,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Role = EALRole.Supporter;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALRole), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALRole), ((int)(raw)));
                         break;
                 }
                 value.Role = ((EALRole)(Role));
@@ -216,8 +216,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_8, source);
                     value = tmp_8;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         Type = EALCharacterType.Hero;
@@ -235,7 +235,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Type = EALCharacterType.RaidBoss;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALCharacterType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALCharacterType), ((int)(raw)));
                         break;
                 }
                 value.Type = ((EALCharacterType)(Type));
@@ -249,8 +249,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_9, source);
                     value = tmp_9;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         HeroType = EALHeroType.Normal;
@@ -268,7 +268,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         HeroType = EALHeroType.SkillLevelUpMaterial;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALHeroType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALHeroType), ((int)(raw)));
                         break;
                 }
                 value.HeroType = ((EALHeroType)(HeroType));
@@ -282,8 +282,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_10, source);
                     value = tmp_10;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         DamageType = EALDamageType.Physical;
@@ -292,7 +292,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         DamageType = EALDamageType.Magic;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALDamageType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALDamageType), ((int)(raw)));
                         break;
                 }
                 value.DamageType = ((EALDamageType)(DamageType));
@@ -306,8 +306,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_11, source);
                     value = tmp_11;
                 }
-                int _x = source.ReadInt32();
-                value.AggroMultiply = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.AggroMultiply = ((int)(raw));
                 continue;
             }
             else if (13 == num)
@@ -342,8 +342,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_14, source);
                     value = tmp_14;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         Attribute = EALAttribute.Fire;
@@ -364,7 +364,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Attribute = EALAttribute.All;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALAttribute), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALAttribute), ((int)(raw)));
                         break;
                 }
                 value.Attribute = ((EALAttribute)(Attribute));
@@ -378,8 +378,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_15, source);
                     value = tmp_15;
                 }
-                int _x = source.ReadInt32();
-                value.Name = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.Name = ((int)(raw));
                 continue;
             }
             else if (17 == num)
@@ -390,8 +390,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_16, source);
                     value = tmp_16;
                 }
-                int _x = source.ReadInt32();
-                value.BaseGrade = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.BaseGrade = ((int)(raw));
                 continue;
             }
             else if (18 == num)
@@ -402,8 +402,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_17, source);
                     value = tmp_17;
                 }
-                int _x = source.ReadInt32();
-                value.StatBaseGrade = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.StatBaseGrade = ((int)(raw));
                 continue;
             }
             else if (19 == num)
@@ -414,8 +414,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_18, source);
                     value = tmp_18;
                 }
-                int _x = source.ReadInt32();
-                value.BaseTalent = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.BaseTalent = ((int)(raw));
                 continue;
             }
             else if (20 == num)
@@ -450,8 +450,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_21, source);
                     value = tmp_21;
                 }
-                int _x = source.ReadInt32();
-                value.HeroTeam1 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.HeroTeam1 = ((int)(raw));
                 continue;
             }
             else if (23 == num)
@@ -462,8 +462,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_22, source);
                     value = tmp_22;
                 }
-                int _x = source.ReadInt32();
-                value.HeroTeam2 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.HeroTeam2 = ((int)(raw));
                 continue;
             }
             else if (24 == num)
@@ -474,8 +474,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_23, source);
                     value = tmp_23;
                 }
-                int _x = source.ReadInt32();
-                value.HeroTeam3 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.HeroTeam3 = ((int)(raw));
                 continue;
             }
             else if (25 == num)
@@ -486,8 +486,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_24, source);
                     value = tmp_24;
                 }
-                int _x = source.ReadInt32();
-                value.HeroTeam4 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.HeroTeam4 = ((int)(raw));
                 continue;
             }
             else if (26 == num)
@@ -498,8 +498,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_25, source);
                     value = tmp_25;
                 }
-                bool _x = source.ReadBoolean();
-                value.TeamStoryHero1 = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.TeamStoryHero1 = ((bool)(raw));
                 continue;
             }
             else if (27 == num)
@@ -510,8 +510,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_26, source);
                     value = tmp_26;
                 }
-                bool _x = source.ReadBoolean();
-                value.TeamStoryHero2 = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.TeamStoryHero2 = ((bool)(raw));
                 continue;
             }
             else if (28 == num)
@@ -522,8 +522,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_27, source);
                     value = tmp_27;
                 }
-                bool _x = source.ReadBoolean();
-                value.TeamStoryHero3 = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.TeamStoryHero3 = ((bool)(raw));
                 continue;
             }
             else if (29 == num)
@@ -534,8 +534,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_28, source);
                     value = tmp_28;
                 }
-                bool _x = source.ReadBoolean();
-                value.TeamStoryHero4 = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.TeamStoryHero4 = ((bool)(raw));
                 continue;
             }
             else if (30 == num)
@@ -546,8 +546,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_29, source);
                     value = tmp_29;
                 }
-                bool _x = source.ReadBoolean();
-                value.CreationMaxLevel = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.CreationMaxLevel = ((bool)(raw));
                 continue;
             }
             else if (31 == num)
@@ -558,8 +558,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_30, source);
                     value = tmp_30;
                 }
-                bool _x = source.ReadBoolean();
-                value.CannotGradeUp = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.CannotGradeUp = ((bool)(raw));
                 continue;
             }
             else if (32 == num)
@@ -570,8 +570,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_31, source);
                     value = tmp_31;
                 }
-                bool _x = source.ReadBoolean();
-                value.AttributeExpBonus = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.AttributeExpBonus = ((bool)(raw));
                 continue;
             }
             else if (33 == num)
@@ -582,8 +582,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_32, source);
                     value = tmp_32;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         AttributveExpBonusType = EALAttributeExpBonusType.None;
@@ -595,7 +595,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         AttributveExpBonusType = EALAttributeExpBonusType.Special;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALAttributeExpBonusType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALAttributeExpBonusType), ((int)(raw)));
                         break;
                 }
                 value.AttributeExpBonusType = ((EALAttributeExpBonusType)(AttributveExpBonusType));
@@ -609,8 +609,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_33, source);
                     value = tmp_33;
                 }
-                bool _x = source.ReadBoolean();
-                value.CreationLocked = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.CreationLocked = ((bool)(raw));
                 continue;
             }
             else if (35 == num)
@@ -621,8 +621,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_34, source);
                     value = tmp_34;
                 }
-                int _x = source.ReadInt32();
-                value.UnlockLegionLevel = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.UnlockLegionLevel = ((int)(raw));
                 continue;
             }
             else if (36 == num)
@@ -657,8 +657,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_37, source);
                     value = tmp_37;
                 }
-                bool _x = source.ReadBoolean();
-                value.bBlockSkillMove = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.bBlockSkillMove = ((bool)(raw));
                 continue;
             }
             else if (39 == num)
@@ -669,8 +669,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_38, source);
                     value = tmp_38;
                 }
-                int _x = source.ReadInt32();
-                value.AttackRange = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.AttackRange = ((int)(raw));
                 continue;
             }
             else if (40 == num)
@@ -681,8 +681,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_39, source);
                     value = tmp_39;
                 }
-                int _x = source.ReadInt32();
-                value.Radius = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.Radius = ((int)(raw));
                 continue;
             }
             else if (41 == num)
@@ -693,8 +693,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_40, source);
                     value = tmp_40;
                 }
-                int _x = source.ReadInt32();
-                value.LogicalRadiusM = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.LogicalRadiusM = ((int)(raw));
                 continue;
             }
             else if (42 == num)
@@ -705,8 +705,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_41, source);
                     value = tmp_41;
                 }
-                int _x = source.ReadInt32();
-                value.LogicalRadiusL = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.LogicalRadiusL = ((int)(raw));
                 continue;
             }
             else if (43 == num)
@@ -717,8 +717,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_42, source);
                     value = tmp_42;
                 }
-                int _x = source.ReadInt32();
-                value.MoveSpeed = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.MoveSpeed = ((int)(raw));
                 continue;
             }
             else if (44 == num)
@@ -729,8 +729,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_43, source);
                     value = tmp_43;
                 }
-                int _x = source.ReadInt32();
-                value.AggroRange = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.AggroRange = ((int)(raw));
                 continue;
             }
             else if (45 == num)
@@ -741,8 +741,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_44, source);
                     value = tmp_44;
                 }
-                int _x = source.ReadInt32();
-                value.AllyAggroRange = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.AllyAggroRange = ((int)(raw));
                 continue;
             }
             else if (46 == num)
@@ -753,8 +753,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_45, source);
                     value = tmp_45;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         ActionAlias1 = EALActionType.None;
@@ -772,7 +772,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias1 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
                         break;
                 }
                 value.ActionAlias1 = ((EALActionType)(ActionAlias1));
@@ -786,8 +786,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_46, source);
                     value = tmp_46;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         ActionAlias2 = EALActionType.None;
@@ -805,7 +805,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias2 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
                         break;
                 }
                 value.ActionAlias2 = ((EALActionType)(ActionAlias2));
@@ -819,8 +819,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_47, source);
                     value = tmp_47;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         ActionAlias3 = EALActionType.None;
@@ -838,7 +838,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias3 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
                         break;
                 }
                 value.ActionAlias3 = ((EALActionType)(ActionAlias3));
@@ -852,8 +852,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_48, source);
                     value = tmp_48;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         ActionAlias4 = EALActionType.None;
@@ -871,7 +871,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias4 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
                         break;
                 }
                 value.ActionAlias4 = ((EALActionType)(ActionAlias4));
@@ -885,8 +885,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_49, source);
                     value = tmp_49;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         ActionAlias5 = EALActionType.None;
@@ -904,7 +904,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias5 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
                         break;
                 }
                 value.ActionAlias5 = ((EALActionType)(ActionAlias5));
@@ -918,8 +918,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_50, source);
                     value = tmp_50;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         ActionAlias6 = EALActionType.None;
@@ -937,7 +937,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias6 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
                         break;
                 }
                 value.ActionAlias6 = ((EALActionType)(ActionAlias6));
@@ -951,8 +951,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_51, source);
                     value = tmp_51;
                 }
-                int _x = source.ReadInt32();
-                value.DefaultSpawnSkillAlias = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.DefaultSpawnSkillAlias = ((int)(raw));
                 continue;
             }
             else if (53 == num)
@@ -963,8 +963,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_52, source);
                     value = tmp_52;
                 }
-                int _x = source.ReadInt32();
-                value.AdditionalSpawnSkillAlias = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.AdditionalSpawnSkillAlias = ((int)(raw));
                 continue;
             }
             else if (54 == num)
@@ -975,8 +975,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_53, source);
                     value = tmp_53;
                 }
-                int _x = source.ReadInt32();
-                value.SpawnEffect1 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SpawnEffect1 = ((int)(raw));
                 continue;
             }
             else if (55 == num)
@@ -987,8 +987,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_54, source);
                     value = tmp_54;
                 }
-                int _x = source.ReadInt32();
-                value.SpawnEffect2 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SpawnEffect2 = ((int)(raw));
                 continue;
             }
             else if (56 == num)
@@ -999,8 +999,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_55, source);
                     value = tmp_55;
                 }
-                int _x = source.ReadInt32();
-                value.ArenaSpawnEffect1 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.ArenaSpawnEffect1 = ((int)(raw));
                 continue;
             }
             else if (57 == num)
@@ -1011,8 +1011,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_56, source);
                     value = tmp_56;
                 }
-                int _x = source.ReadInt32();
-                value.ArenaSpawnEffect2 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.ArenaSpawnEffect2 = ((int)(raw));
                 continue;
             }
             else if (58 == num)
@@ -1023,8 +1023,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_57, source);
                     value = tmp_57;
                 }
-                int _x = source.ReadInt32();
-                value.AdditionalSpawnEffect = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.AdditionalSpawnEffect = ((int)(raw));
                 continue;
             }
             else if (59 == num)
@@ -1035,8 +1035,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_58, source);
                     value = tmp_58;
                 }
-                int _x = source.ReadInt32();
-                value.CreationSkillAlias1 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.CreationSkillAlias1 = ((int)(raw));
                 continue;
             }
             else if (60 == num)
@@ -1047,8 +1047,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_59, source);
                     value = tmp_59;
                 }
-                int _x = source.ReadInt32();
-                value.CreationSkillAlias2 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.CreationSkillAlias2 = ((int)(raw));
                 continue;
             }
             else if (61 == num)
@@ -1059,8 +1059,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_60, source);
                     value = tmp_60;
                 }
-                int _x = source.ReadInt32();
-                value.CreationSkillAlias3 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.CreationSkillAlias3 = ((int)(raw));
                 continue;
             }
             else if (62 == num)
@@ -1071,8 +1071,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_61, source);
                     value = tmp_61;
                 }
-                int _x = source.ReadInt32();
-                value.CreationSkillAlias4 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.CreationSkillAlias4 = ((int)(raw));
                 continue;
             }
             else if (63 == num)
@@ -1083,8 +1083,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_62, source);
                     value = tmp_62;
                 }
-                int _x = source.ReadInt32();
-                value.ChildSkillAlias1 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.ChildSkillAlias1 = ((int)(raw));
                 continue;
             }
             else if (64 == num)
@@ -1095,8 +1095,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_63, source);
                     value = tmp_63;
                 }
-                int _x = source.ReadInt32();
-                value.ChildSkillAlias2 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.ChildSkillAlias2 = ((int)(raw));
                 continue;
             }
             else if (65 == num)
@@ -1107,8 +1107,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_64, source);
                     value = tmp_64;
                 }
-                int _x = source.ReadInt32();
-                value.ChildSkillAlias3 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.ChildSkillAlias3 = ((int)(raw));
                 continue;
             }
             else if (66 == num)
@@ -1119,8 +1119,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_65, source);
                     value = tmp_65;
                 }
-                int _x = source.ReadInt32();
-                value.RaidSkillAlias = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.RaidSkillAlias = ((int)(raw));
                 continue;
             }
             else if (67 == num)
@@ -1131,8 +1131,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_66, source);
                     value = tmp_66;
                 }
-                int _x = source.ReadInt32();
-                value.TransformSkillAlias = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.TransformSkillAlias = ((int)(raw));
                 continue;
             }
             else if (68 == num)
@@ -1143,8 +1143,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_67, source);
                     value = tmp_67;
                 }
-                int _x = source.ReadInt32();
-                value.SkillSlot1_Layer1 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillSlot1_Layer1 = ((int)(raw));
                 continue;
             }
             else if (69 == num)
@@ -1155,8 +1155,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_68, source);
                     value = tmp_68;
                 }
-                int _x = source.ReadInt32();
-                value.SkillSlot1_Layer2 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillSlot1_Layer2 = ((int)(raw));
                 continue;
             }
             else if (70 == num)
@@ -1167,8 +1167,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_69, source);
                     value = tmp_69;
                 }
-                int _x = source.ReadInt32();
-                value.SkillSlot1_Layer3 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillSlot1_Layer3 = ((int)(raw));
                 continue;
             }
             else if (71 == num)
@@ -1179,8 +1179,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_70, source);
                     value = tmp_70;
                 }
-                int _x = source.ReadInt32();
-                value.SkillSlot2_Layer1 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillSlot2_Layer1 = ((int)(raw));
                 continue;
             }
             else if (72 == num)
@@ -1191,8 +1191,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_71, source);
                     value = tmp_71;
                 }
-                int _x = source.ReadInt32();
-                value.SkillSlot2_Layer2 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillSlot2_Layer2 = ((int)(raw));
                 continue;
             }
             else if (73 == num)
@@ -1203,8 +1203,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_72, source);
                     value = tmp_72;
                 }
-                int _x = source.ReadInt32();
-                value.SkillSlot2_Layer3 = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillSlot2_Layer3 = ((int)(raw));
                 continue;
             }
             else if (74 == num)
@@ -1215,8 +1215,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_73, source);
                     value = tmp_73;
                 }
-                int _x = source.ReadInt32();
-                value.SkillHudDefault = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillHudDefault = ((int)(raw));
                 continue;
             }
             else if (75 == num)
@@ -1227,8 +1227,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_74, source);
                     value = tmp_74;
                 }
-                int _x = source.ReadInt32();
-                switch (_x)
+                int raw = source.ReadInt32();
+                switch (raw)
                 {
                     case 0:
                         HudSkillChangeType = EALHudSkillChangeType.None;
@@ -1237,7 +1237,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         HudSkillChangeType = EALHudSkillChangeType.FullPP;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALHudSkillChangeType), ((int)(_x)));
+                        source.ThrowEnumException(typeof(EALHudSkillChangeType), ((int)(raw)));
                         break;
                 }
                 value.SkillHudChangeType = ((EALHudSkillChangeType)(HudSkillChangeType));
@@ -1251,8 +1251,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_75, source);
                     value = tmp_75;
                 }
-                int _x = source.ReadInt32();
-                value.SkillHudChange = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.SkillHudChange = ((int)(raw));
                 continue;
             }
             else if (77 == num)
@@ -1263,8 +1263,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_76, source);
                     value = tmp_76;
                 }
-                int _x = source.ReadInt32();
-                value.RaidSkillSlot = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.RaidSkillSlot = ((int)(raw));
                 continue;
             }
             else if (78 == num)
@@ -1275,8 +1275,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_77, source);
                     value = tmp_77;
                 }
-                bool _x = source.ReadBoolean();
-                value.UIIconInitMez = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.UIIconInitMez = ((bool)(raw));
                 continue;
             }
             else if (79 == num)
@@ -1287,8 +1287,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_78, source);
                     value = tmp_78;
                 }
-                bool _x = source.ReadBoolean();
-                value.UIIconComboMez = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.UIIconComboMez = ((bool)(raw));
                 continue;
             }
             else if (80 == num)
@@ -1299,8 +1299,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_79, source);
                     value = tmp_79;
                 }
-                bool _x = source.ReadBoolean();
-                value.UIIconWildcard = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.UIIconWildcard = ((bool)(raw));
                 continue;
             }
             else if (81 == num)
@@ -1311,8 +1311,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_80, source);
                     value = tmp_80;
                 }
-                bool _x = source.ReadBoolean();
-                value.bForceHiddenHPBar = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.bForceHiddenHPBar = ((bool)(raw));
                 continue;
             }
             else if (82 == num)
@@ -1323,8 +1323,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_81, source);
                     value = tmp_81;
                 }
-                int _x = source.ReadInt32();
-                value.Stat = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.Stat = ((int)(raw));
                 continue;
             }
             else if (83 == num)
@@ -1359,8 +1359,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_84, source);
                     value = tmp_84;
                 }
-                bool _x = source.ReadBoolean();
-                value.awaken = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.awaken = ((bool)(raw));
                 continue;
             }
             else if (86 == num)
@@ -1383,8 +1383,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_86, source);
                     value = tmp_86;
                 }
-                bool _x = source.ReadBoolean();
-                value.RarityEffect = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.RarityEffect = ((bool)(raw));
                 continue;
             }
             else if (88 == num)
@@ -1395,8 +1395,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_87, source);
                     value = tmp_87;
                 }
-                int _x = source.ReadInt32();
-                value.AcquireAlias = ((int)(_x));
+                int raw = source.ReadInt32();
+                value.AcquireAlias = ((int)(raw));
                 continue;
             }
             else if (89 == num)
@@ -1407,8 +1407,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     ProtoReader.NoteObject(tmp_88, source);
                     value = tmp_88;
                 }
-                bool _x = source.ReadBoolean();
-                value.UIHideTeamMark = ((bool)(_x));
+                bool raw = source.ReadBoolean();
+                value.UIHideTeamMark = ((bool)(raw));
                 continue;
             }
             else
