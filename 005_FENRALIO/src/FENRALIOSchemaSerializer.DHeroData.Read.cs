@@ -49,7 +49,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_0;
                 }
                 int raw = source.ReadInt32();
-                value.Id = ((int)(raw));
+                value.Id = raw;
                 continue;
             }
             else if (3 == num)
@@ -61,7 +61,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_2;
                 }
                 int raw = source.ReadInt32();
-                value.Level = ((int)(raw));
+                value.Level = raw;
                 continue;
             }
             else if (4 == num)
@@ -79,7 +79,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Race = EALRace.Human;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALRace), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALRace), raw);
                         break;
                 }
                 value.Race = ((EALRace)(Race));
@@ -103,7 +103,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Gender = EALGender.Female;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALGender), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALGender), raw);
                         break;
                 }
                 value.Gender = ((EALGender)(Gender));
@@ -157,7 +157,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Class = EALClass.Muse;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALClass), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALClass), raw);
                         break;
                 }
                 value.Class = ((EALClass)(Class));
@@ -172,7 +172,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_6;
                 }
                 int raw = source.ReadInt32();
-                value.StatAlias = ((int)(raw));
+                value.StatAlias = raw;
                 continue;
             }
             else if (8 == num)
@@ -202,7 +202,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Role = EALRole.Supporter;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALRole), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALRole), raw);
                         break;
                 }
                 value.Role = ((EALRole)(Role));
@@ -235,7 +235,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Type = EALCharacterType.RaidBoss;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALCharacterType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALCharacterType), raw);
                         break;
                 }
                 value.Type = ((EALCharacterType)(Type));
@@ -268,7 +268,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         HeroType = EALHeroType.SkillLevelUpMaterial;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALHeroType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALHeroType), raw);
                         break;
                 }
                 value.HeroType = ((EALHeroType)(HeroType));
@@ -292,7 +292,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         DamageType = EALDamageType.Magic;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALDamageType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALDamageType), raw);
                         break;
                 }
                 value.DamageType = ((EALDamageType)(DamageType));
@@ -307,7 +307,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_11;
                 }
                 int raw = source.ReadInt32();
-                value.AggroMultiply = ((int)(raw));
+                value.AggroMultiply = raw;
                 continue;
             }
             else if (13 == num)
@@ -364,7 +364,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         Attribute = EALAttribute.All;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALAttribute), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALAttribute), raw);
                         break;
                 }
                 value.Attribute = ((EALAttribute)(Attribute));
@@ -379,7 +379,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_15;
                 }
                 int raw = source.ReadInt32();
-                value.Name = ((int)(raw));
+                value.Name = raw;
                 continue;
             }
             else if (17 == num)
@@ -391,7 +391,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_16;
                 }
                 int raw = source.ReadInt32();
-                value.BaseGrade = ((int)(raw));
+                value.BaseGrade = raw;
                 continue;
             }
             else if (18 == num)
@@ -403,7 +403,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_17;
                 }
                 int raw = source.ReadInt32();
-                value.StatBaseGrade = ((int)(raw));
+                value.StatBaseGrade = raw;
                 continue;
             }
             else if (19 == num)
@@ -415,7 +415,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_18;
                 }
                 int raw = source.ReadInt32();
-                value.BaseTalent = ((int)(raw));
+                value.BaseTalent = raw;
                 continue;
             }
             else if (20 == num)
@@ -451,7 +451,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_21;
                 }
                 int raw = source.ReadInt32();
-                value.HeroTeam1 = ((int)(raw));
+                value.HeroTeam1 = raw;
                 continue;
             }
             else if (23 == num)
@@ -463,7 +463,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_22;
                 }
                 int raw = source.ReadInt32();
-                value.HeroTeam2 = ((int)(raw));
+                value.HeroTeam2 = raw;
                 continue;
             }
             else if (24 == num)
@@ -475,7 +475,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_23;
                 }
                 int raw = source.ReadInt32();
-                value.HeroTeam3 = ((int)(raw));
+                value.HeroTeam3 = raw;
                 continue;
             }
             else if (25 == num)
@@ -487,7 +487,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_24;
                 }
                 int raw = source.ReadInt32();
-                value.HeroTeam4 = ((int)(raw));
+                value.HeroTeam4 = raw;
                 continue;
             }
             else if (26 == num)
@@ -595,7 +595,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         AttributveExpBonusType = EALAttributeExpBonusType.Special;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALAttributeExpBonusType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALAttributeExpBonusType), raw);
                         break;
                 }
                 value.AttributeExpBonusType = ((EALAttributeExpBonusType)(AttributveExpBonusType));
@@ -622,7 +622,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_34;
                 }
                 int raw = source.ReadInt32();
-                value.UnlockLegionLevel = ((int)(raw));
+                value.UnlockLegionLevel = raw;
                 continue;
             }
             else if (36 == num)
@@ -670,7 +670,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_38;
                 }
                 int raw = source.ReadInt32();
-                value.AttackRange = ((int)(raw));
+                value.AttackRange = raw;
                 continue;
             }
             else if (40 == num)
@@ -682,7 +682,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_39;
                 }
                 int raw = source.ReadInt32();
-                value.Radius = ((int)(raw));
+                value.Radius = raw;
                 continue;
             }
             else if (41 == num)
@@ -694,7 +694,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_40;
                 }
                 int raw = source.ReadInt32();
-                value.LogicalRadiusM = ((int)(raw));
+                value.LogicalRadiusM = raw;
                 continue;
             }
             else if (42 == num)
@@ -706,7 +706,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_41;
                 }
                 int raw = source.ReadInt32();
-                value.LogicalRadiusL = ((int)(raw));
+                value.LogicalRadiusL = raw;
                 continue;
             }
             else if (43 == num)
@@ -718,7 +718,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_42;
                 }
                 int raw = source.ReadInt32();
-                value.MoveSpeed = ((int)(raw));
+                value.MoveSpeed = raw;
                 continue;
             }
             else if (44 == num)
@@ -730,7 +730,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_43;
                 }
                 int raw = source.ReadInt32();
-                value.AggroRange = ((int)(raw));
+                value.AggroRange = raw;
                 continue;
             }
             else if (45 == num)
@@ -742,7 +742,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_44;
                 }
                 int raw = source.ReadInt32();
-                value.AllyAggroRange = ((int)(raw));
+                value.AllyAggroRange = raw;
                 continue;
             }
             else if (46 == num)
@@ -772,7 +772,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias1 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
                 value.ActionAlias1 = ((EALActionType)(ActionAlias1));
@@ -805,7 +805,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias2 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
                 value.ActionAlias2 = ((EALActionType)(ActionAlias2));
@@ -838,7 +838,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias3 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
                 value.ActionAlias3 = ((EALActionType)(ActionAlias3));
@@ -871,7 +871,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias4 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
                 value.ActionAlias4 = ((EALActionType)(ActionAlias4));
@@ -904,7 +904,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias5 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
                 value.ActionAlias5 = ((EALActionType)(ActionAlias5));
@@ -937,7 +937,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ActionAlias6 = EALActionType.Move;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALActionType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
                 value.ActionAlias6 = ((EALActionType)(ActionAlias6));
@@ -952,7 +952,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_51;
                 }
                 int raw = source.ReadInt32();
-                value.DefaultSpawnSkillAlias = ((int)(raw));
+                value.DefaultSpawnSkillAlias = raw;
                 continue;
             }
             else if (53 == num)
@@ -964,7 +964,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_52;
                 }
                 int raw = source.ReadInt32();
-                value.AdditionalSpawnSkillAlias = ((int)(raw));
+                value.AdditionalSpawnSkillAlias = raw;
                 continue;
             }
             else if (54 == num)
@@ -976,7 +976,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_53;
                 }
                 int raw = source.ReadInt32();
-                value.SpawnEffect1 = ((int)(raw));
+                value.SpawnEffect1 = raw;
                 continue;
             }
             else if (55 == num)
@@ -988,7 +988,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_54;
                 }
                 int raw = source.ReadInt32();
-                value.SpawnEffect2 = ((int)(raw));
+                value.SpawnEffect2 = raw;
                 continue;
             }
             else if (56 == num)
@@ -1000,7 +1000,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_55;
                 }
                 int raw = source.ReadInt32();
-                value.ArenaSpawnEffect1 = ((int)(raw));
+                value.ArenaSpawnEffect1 = raw;
                 continue;
             }
             else if (57 == num)
@@ -1012,7 +1012,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_56;
                 }
                 int raw = source.ReadInt32();
-                value.ArenaSpawnEffect2 = ((int)(raw));
+                value.ArenaSpawnEffect2 = raw;
                 continue;
             }
             else if (58 == num)
@@ -1024,7 +1024,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_57;
                 }
                 int raw = source.ReadInt32();
-                value.AdditionalSpawnEffect = ((int)(raw));
+                value.AdditionalSpawnEffect = raw;
                 continue;
             }
             else if (59 == num)
@@ -1036,7 +1036,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_58;
                 }
                 int raw = source.ReadInt32();
-                value.CreationSkillAlias1 = ((int)(raw));
+                value.CreationSkillAlias1 = raw;
                 continue;
             }
             else if (60 == num)
@@ -1048,7 +1048,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_59;
                 }
                 int raw = source.ReadInt32();
-                value.CreationSkillAlias2 = ((int)(raw));
+                value.CreationSkillAlias2 = raw;
                 continue;
             }
             else if (61 == num)
@@ -1060,7 +1060,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_60;
                 }
                 int raw = source.ReadInt32();
-                value.CreationSkillAlias3 = ((int)(raw));
+                value.CreationSkillAlias3 = raw;
                 continue;
             }
             else if (62 == num)
@@ -1072,7 +1072,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_61;
                 }
                 int raw = source.ReadInt32();
-                value.CreationSkillAlias4 = ((int)(raw));
+                value.CreationSkillAlias4 = raw;
                 continue;
             }
             else if (63 == num)
@@ -1084,7 +1084,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_62;
                 }
                 int raw = source.ReadInt32();
-                value.ChildSkillAlias1 = ((int)(raw));
+                value.ChildSkillAlias1 = raw;
                 continue;
             }
             else if (64 == num)
@@ -1096,7 +1096,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_63;
                 }
                 int raw = source.ReadInt32();
-                value.ChildSkillAlias2 = ((int)(raw));
+                value.ChildSkillAlias2 = raw;
                 continue;
             }
             else if (65 == num)
@@ -1108,7 +1108,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_64;
                 }
                 int raw = source.ReadInt32();
-                value.ChildSkillAlias3 = ((int)(raw));
+                value.ChildSkillAlias3 = raw;
                 continue;
             }
             else if (66 == num)
@@ -1120,7 +1120,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_65;
                 }
                 int raw = source.ReadInt32();
-                value.RaidSkillAlias = ((int)(raw));
+                value.RaidSkillAlias = raw;
                 continue;
             }
             else if (67 == num)
@@ -1132,7 +1132,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_66;
                 }
                 int raw = source.ReadInt32();
-                value.TransformSkillAlias = ((int)(raw));
+                value.TransformSkillAlias = raw;
                 continue;
             }
             else if (68 == num)
@@ -1144,7 +1144,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_67;
                 }
                 int raw = source.ReadInt32();
-                value.SkillSlot1_Layer1 = ((int)(raw));
+                value.SkillSlot1_Layer1 = raw;
                 continue;
             }
             else if (69 == num)
@@ -1156,7 +1156,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_68;
                 }
                 int raw = source.ReadInt32();
-                value.SkillSlot1_Layer2 = ((int)(raw));
+                value.SkillSlot1_Layer2 = raw;
                 continue;
             }
             else if (70 == num)
@@ -1168,7 +1168,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_69;
                 }
                 int raw = source.ReadInt32();
-                value.SkillSlot1_Layer3 = ((int)(raw));
+                value.SkillSlot1_Layer3 = raw;
                 continue;
             }
             else if (71 == num)
@@ -1180,7 +1180,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_70;
                 }
                 int raw = source.ReadInt32();
-                value.SkillSlot2_Layer1 = ((int)(raw));
+                value.SkillSlot2_Layer1 = raw;
                 continue;
             }
             else if (72 == num)
@@ -1192,7 +1192,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_71;
                 }
                 int raw = source.ReadInt32();
-                value.SkillSlot2_Layer2 = ((int)(raw));
+                value.SkillSlot2_Layer2 = raw;
                 continue;
             }
             else if (73 == num)
@@ -1204,7 +1204,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_72;
                 }
                 int raw = source.ReadInt32();
-                value.SkillSlot2_Layer3 = ((int)(raw));
+                value.SkillSlot2_Layer3 = raw;
                 continue;
             }
             else if (74 == num)
@@ -1216,7 +1216,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_73;
                 }
                 int raw = source.ReadInt32();
-                value.SkillHudDefault = ((int)(raw));
+                value.SkillHudDefault = raw;
                 continue;
             }
             else if (75 == num)
@@ -1237,7 +1237,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         HudSkillChangeType = EALHudSkillChangeType.FullPP;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(EALHudSkillChangeType), ((int)(raw)));
+                        source.ThrowEnumException(typeof(EALHudSkillChangeType), raw);
                         break;
                 }
                 value.SkillHudChangeType = ((EALHudSkillChangeType)(HudSkillChangeType));
@@ -1252,7 +1252,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_75;
                 }
                 int raw = source.ReadInt32();
-                value.SkillHudChange = ((int)(raw));
+                value.SkillHudChange = raw;
                 continue;
             }
             else if (77 == num)
@@ -1264,7 +1264,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_76;
                 }
                 int raw = source.ReadInt32();
-                value.RaidSkillSlot = ((int)(raw));
+                value.RaidSkillSlot = raw;
                 continue;
             }
             else if (78 == num)
@@ -1324,7 +1324,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_81;
                 }
                 int raw = source.ReadInt32();
-                value.Stat = ((int)(raw));
+                value.Stat = raw;
                 continue;
             }
             else if (83 == num)
@@ -1396,7 +1396,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_87;
                 }
                 int raw = source.ReadInt32();
-                value.AcquireAlias = ((int)(raw));
+                value.AcquireAlias = raw;
                 continue;
             }
             else if (89 == num)
