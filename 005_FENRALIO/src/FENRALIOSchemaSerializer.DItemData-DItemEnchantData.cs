@@ -13,236 +13,236 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
 /// </summary>
 private static global::FENRALIO.DItemData Read(global::FENRALIO.DItemData value, global::ProtoBuf.ProtoReader source)
 {
-	int __field;
+	int field;
 	// ReadFieldHeader returns zero or less at the end of this message, which ends the loop. Fields
 	// may come in any order, and when a number repeats, the last value read wins.
-	while ((__field = source.ReadFieldHeader()) > 0)
+	while ((field = source.ReadFieldHeader()) > 0)
 	{
-		switch (__field)
+		switch (field)
 		{
 			case 1:
 				// NoteObject registers the new instance with the reader before any member is set,
 				// which lets protobuf-net track references to this object. Each case repeats this
 				// guard because any field number can arrive first.
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					string __x = source.ReadString();
+					string fieldValue = source.ReadString();
 					// A null string leaves the current Alias as it is instead of clearing it. The
 					// same rule applies to every string field below, so reading into an existing
 					// object keeps its old text.
-					if (__x != null)
-						value.Alias = __x;
+					if (fieldValue != null)
+						value.Alias = fieldValue;
 				}
 				break;
 			case 2:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.Id = __x;
+					int fieldValue = source.ReadInt32();
+					value.Id = fieldValue;
 				}
 				break;
 			case 3:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.Price = __x;
+					int fieldValue = source.ReadInt32();
+					value.Price = fieldValue;
 				}
 				break;
 			case 4:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __raw = source.ReadInt32();
-					global::FENRALIO.EALItemType __x = default(global::FENRALIO.EALItemType);
+					int raw = source.ReadInt32();
+					global::FENRALIO.EALItemType fieldValue = default(global::FENRALIO.EALItemType);
 					// Accepts only 0 through 15 for EALItemType. Any other raw number, even one
 					// the enum might later define, makes ThrowEnumException fail the whole read.
 					// Widening the enum therefore means widening this bound too.
-					if (__raw >= 0 && __raw <= 15)
-						__x = (global::FENRALIO.EALItemType)__raw;
+					if (raw >= 0 && raw <= 15)
+						fieldValue = (global::FENRALIO.EALItemType)raw;
 					else
-						source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), __raw);
-					value.ItemType = __x;
+						source.ThrowEnumException(typeof(global::FENRALIO.EALItemType), raw);
+					value.ItemType = fieldValue;
 				}
 				break;
 			case 5:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __raw = source.ReadInt32();
-					global::FENRALIO.EALSlotType __x = default(global::FENRALIO.EALSlotType);
+					int raw = source.ReadInt32();
+					global::FENRALIO.EALSlotType fieldValue = default(global::FENRALIO.EALSlotType);
 					// EALSlotType is limited to 0 through 6 in the same way. Out-of-range values
 					// throw instead of falling back to the default slot.
-					if (__raw >= 0 && __raw <= 6)
-						__x = (global::FENRALIO.EALSlotType)__raw;
+					if (raw >= 0 && raw <= 6)
+						fieldValue = (global::FENRALIO.EALSlotType)raw;
 					else
-						source.ThrowEnumException(typeof(global::FENRALIO.EALSlotType), __raw);
-					value.EquipSlot = __x;
+						source.ThrowEnumException(typeof(global::FENRALIO.EALSlotType), raw);
+					value.EquipSlot = fieldValue;
 				}
 				break;
 			case 6:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.EquipFilter = __x;
+					int fieldValue = source.ReadInt32();
+					value.EquipFilter = fieldValue;
 				}
 				break;
 			case 7:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.Grade = __x;
+					int fieldValue = source.ReadInt32();
+					value.Grade = fieldValue;
 				}
 				break;
 			case 8:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					string __x = source.ReadString();
-					if (__x != null)
-						value.ItemMainStat = __x;
+					string fieldValue = source.ReadString();
+					if (fieldValue != null)
+						value.ItemMainStat = fieldValue;
 				}
 				break;
 			case 9:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					string __x = source.ReadString();
-					if (__x != null)
-						value.ItemMainStat2 = __x;
+					string fieldValue = source.ReadString();
+					if (fieldValue != null)
+						value.ItemMainStat2 = fieldValue;
 				}
 				break;
 			case 10:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.ItemSubStatGroup = __x;
+					int fieldValue = source.ReadInt32();
+					value.ItemSubStatGroup = fieldValue;
 				}
 				break;
 			case 11:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.ItemSubStatGroup2 = __x;
+					int fieldValue = source.ReadInt32();
+					value.ItemSubStatGroup2 = fieldValue;
 				}
 				break;
 			case 12:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.ItemSubStatGroup3 = __x;
+					int fieldValue = source.ReadInt32();
+					value.ItemSubStatGroup3 = fieldValue;
 				}
 				break;
 			case 13:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.CriticalItemSubStatGroup = __x;
+					int fieldValue = source.ReadInt32();
+					value.CriticalItemSubStatGroup = fieldValue;
 				}
 				break;
 			case 14:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					string __x = source.ReadString();
-					if (__x != null)
-						value.ItemEnhance = __x;
+					string fieldValue = source.ReadString();
+					if (fieldValue != null)
+						value.ItemEnhance = fieldValue;
 				}
 				break;
 			case 15:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.StackAmount = __x;
+					int fieldValue = source.ReadInt32();
+					value.StackAmount = fieldValue;
 				}
 				break;
 			case 16:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.AccountBuff = __x;
+					int fieldValue = source.ReadInt32();
+					value.AccountBuff = fieldValue;
 				}
 				break;
 			case 17:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					string __x = source.ReadString();
-					if (__x != null)
-						value.Reward = __x;
+					string fieldValue = source.ReadString();
+					if (fieldValue != null)
+						value.Reward = fieldValue;
 				}
 				break;
 			case 18:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.RewardInfoAlias = __x;
+					int fieldValue = source.ReadInt32();
+					value.RewardInfoAlias = fieldValue;
 				}
 				break;
 			case 19:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.RewardInfoGroupAlias = __x;
+					int fieldValue = source.ReadInt32();
+					value.RewardInfoGroupAlias = fieldValue;
 				}
 				break;
 			case 20:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
 					// Field 20 is read as a boolean varint, so any nonzero value becomes true.
-					bool __x = source.ReadBoolean();
-					value.bHeroConfinitePiece = __x;
+					bool fieldValue = source.ReadBoolean();
+					value.bHeroConfinitePiece = fieldValue;
 				}
 				break;
 			case 21:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					string __x = source.ReadString();
-					if (__x != null)
-						value.HeroAlias = __x;
+					string fieldValue = source.ReadString();
+					if (fieldValue != null)
+						value.HeroAlias = fieldValue;
 				}
 				break;
 			case 22:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.Package = __x;
+					int fieldValue = source.ReadInt32();
+					value.Package = fieldValue;
 				}
 				break;
 			case 23:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.ItemName = __x;
+					int fieldValue = source.ReadInt32();
+					value.ItemName = fieldValue;
 				}
 				break;
 			case 24:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.ItemDesc = __x;
+					int fieldValue = source.ReadInt32();
+					value.ItemDesc = fieldValue;
 				}
 				break;
 			case 25:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.Mesh = __x;
+					int fieldValue = source.ReadInt32();
+					value.Mesh = fieldValue;
 				}
 				break;
 			case 26:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					string __x = source.ReadString();
-					if (__x != null)
-						value.IconTextureAlias = __x;
+					string fieldValue = source.ReadString();
+					if (fieldValue != null)
+						value.IconTextureAlias = fieldValue;
 				}
 				break;
 			case 27:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				{
-					int __x = source.ReadInt32();
-					value.AcquireAlias = __x;
+					int fieldValue = source.ReadInt32();
+					value.AcquireAlias = fieldValue;
 				}
 				break;
 			// Unknown field numbers are skipped rather than rejected. This lets data written with
 			// extra fields still load, and the object is still created first so a record made only
 			// of unknown fields is non-null.
 			default:
-				if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+				if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 				source.SkipField();
 				break;
 		}
@@ -250,7 +250,7 @@ private static global::FENRALIO.DItemData Read(global::FENRALIO.DItemData value,
 	// With an empty message the loop never runs, and this line still returns a fresh DItemData
 	// with default members. Callers cannot tell an empty record apart from one that was never
 	// written.
-	if (value == null) { object __obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(__obj, source); value = (global::FENRALIO.DItemData)__obj; };
+	if (value == null) { object obj = new global::FENRALIO.DItemData(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); value = (global::FENRALIO.DItemData)obj; };
 	return value;
 }
 /// <summary>
@@ -264,22 +264,22 @@ private static void Write(global::FENRALIO.DItemEnchantData value, global::Proto
 	// would have no field numbers and would be lost silently.
 	if (value.GetType() != typeof(global::FENRALIO.DItemEnchantData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DItemEnchantData), value.GetType()); }
 	{
-		global::System.String __value = value.Alias;
+		global::System.String fieldValue = value.Alias;
 		// A null Alias writes nothing for field 1. On reading this cannot be told apart from an
 		// Alias that was never set.
-		if (__value != null)
+		if (fieldValue != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(fieldValue, dest);
 		}
 	}
 	{
-		global::FENRALIO.EALCurrencyType __value = value.EnchantCurrencyType1;
+		global::FENRALIO.EALCurrencyType fieldValue = value.EnchantCurrencyType1;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// Maps each EALCurrencyType member to an explicit wire number from 0 to 6 instead of
 		// casting. Gold is written as 0 and DiamondFromApple as 6, so reordering or renumbering
 		// the enum members does not change stored data.
-		switch (__value)
+		switch (fieldValue)
 		{
 			case global::FENRALIO.EALCurrencyType.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -306,21 +306,21 @@ private static void Write(global::FENRALIO.DItemEnchantData value, global::Proto
 				// By this point the field header for field 2 has already been written. If the
 				// currency value is not one of the seven known members, the exception leaves dest
 				// holding a header with no value, and that output must be thrown away.
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __value);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, fieldValue);
 				break;
 		}
 	}
 	{
-		global::System.Int32 __value = value.EnchantCurrencyValue1;
+		global::System.Int32 fieldValue = value.EnchantCurrencyValue1;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
 		// EnchantCurrencyType2 uses the same member-to-number table as field 2. Both switches must
 		// be changed together so the two currency slots stay consistent.
-		global::FENRALIO.EALCurrencyType __value = value.EnchantCurrencyType2;
+		global::FENRALIO.EALCurrencyType fieldValue = value.EnchantCurrencyType2;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-		switch (__value)
+		switch (fieldValue)
 		{
 			case global::FENRALIO.EALCurrencyType.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -346,137 +346,137 @@ private static void Write(global::FENRALIO.DItemEnchantData value, global::Proto
 			default:
 				// This has the same partial-write hazard as field 2: the header for field 4 is
 				// already in dest when an unknown currency throws.
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __value);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, fieldValue);
 				break;
 		}
 	}
 	{
-		global::System.Int32 __value = value.EnchantCurrencyValue2;
+		global::System.Int32 fieldValue = value.EnchantCurrencyValue2;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
 		// Fields 6 through 27 alternate between a SubStat and its Prob. SubStatN goes to field
 		// 2N+4 and ProbN to 2N+5, so SubStat1 is 6 and Prob1 is 7, and SubStat11 is 26 and Prob11
 		// is 27. Keep this pattern when adding pairs so the numbers stay unique.
-		global::System.Int32 __value = value.SubStat1;
+		global::System.Int32 fieldValue = value.SubStat1;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		// WriteInt32 on a Variant field takes ten bytes for a negative value and one byte for
 		// values from 0 to 127. Probabilities and stat ids are small only when they are
 		// non-negative.
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob1;
+		global::System.Int32 fieldValue = value.Prob1;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat2;
+		global::System.Int32 fieldValue = value.SubStat2;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob2;
+		global::System.Int32 fieldValue = value.Prob2;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat3;
+		global::System.Int32 fieldValue = value.SubStat3;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob3;
+		global::System.Int32 fieldValue = value.Prob3;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat4;
+		global::System.Int32 fieldValue = value.SubStat4;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob4;
+		global::System.Int32 fieldValue = value.Prob4;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat5;
+		global::System.Int32 fieldValue = value.SubStat5;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob5;
+		global::System.Int32 fieldValue = value.Prob5;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat6;
+		global::System.Int32 fieldValue = value.SubStat6;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob6;
+		global::System.Int32 fieldValue = value.Prob6;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat7;
+		global::System.Int32 fieldValue = value.SubStat7;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob7;
+		global::System.Int32 fieldValue = value.Prob7;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat8;
+		global::System.Int32 fieldValue = value.SubStat8;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob8;
+		global::System.Int32 fieldValue = value.Prob8;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat9;
+		global::System.Int32 fieldValue = value.SubStat9;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob9;
+		global::System.Int32 fieldValue = value.Prob9;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat10;
+		global::System.Int32 fieldValue = value.SubStat10;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob10;
+		global::System.Int32 fieldValue = value.Prob10;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.SubStat11;
+		global::System.Int32 fieldValue = value.SubStat11;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
-		global::System.Int32 __value = value.Prob11;
+		global::System.Int32 fieldValue = value.Prob11;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 	{
 		// AutoKey takes field 28, right after the last Prob. Any new sub-stat pair would need
 		// numbers above 28, which breaks the 2N+4 pattern.
-		global::System.Int32 __value = value.AutoKey;
+		global::System.Int32 fieldValue = value.AutoKey;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 	}
 }
 #pragma warning restore CS1591
