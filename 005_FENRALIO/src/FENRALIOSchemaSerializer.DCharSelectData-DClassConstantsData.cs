@@ -38,25 +38,25 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       switch(num)
       {
         case global::FENRALIO.EALStageUIType.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE_BOSS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE_TAG:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVE_TWIN:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         case global::FENRALIO.EALStageUIType.PVP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         case global::FENRALIO.EALStageUIType.RAID:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
         // An undefined value, such as a cast integer, aborts the whole write instead of emitting a
         // number that Read would reject.
@@ -73,13 +73,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       switch(num)
       {
         case global::FENRALIO.EALStageSpawnType.Formation:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Pivot:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Raid:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -105,16 +105,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       switch(num)
       {
         case global::FENRALIO.EALStageDifficultyType.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case global::FENRALIO.EALStageDifficultyType.Easy:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case global::FENRALIO.EALStageDifficultyType.Normal:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case global::FENRALIO.EALStageDifficultyType.Difficult:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -427,13 +427,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       switch(num)
       {
         case global::FENRALIO.EALStageSpawnType.Formation:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Pivot:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case global::FENRALIO.EALStageSpawnType.Raid:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -460,19 +460,19 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       switch(num)
       {
         case global::FENRALIO.EALRole.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case global::FENRALIO.EALRole.Tanker:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case global::FENRALIO.EALRole.MeleeDPS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case global::FENRALIO.EALRole.RangeDPS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case global::FENRALIO.EALRole.Supporter:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -698,40 +698,40 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
       switch(num)
       {
         case global::FENRALIO.EALClass.None:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case global::FENRALIO.EALClass.Templar:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case global::FENRALIO.EALClass.Gladiator:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case global::FENRALIO.EALClass.Assassin:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case global::FENRALIO.EALClass.Ranger:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         case global::FENRALIO.EALClass.Sorcerer:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         case global::FENRALIO.EALClass.Spiritmaster:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
         case global::FENRALIO.EALClass.Chanter:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
         case global::FENRALIO.EALClass.Cleric:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
         case global::FENRALIO.EALClass.Rider:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
         case global::FENRALIO.EALClass.ShootingStar:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
         case global::FENRALIO.EALClass.Muse:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
           break;
         // An undefined EALClass value stops the write rather than emitting an unmapped number.
         default:

@@ -43,9 +43,9 @@ using FENRALIO;
                 // Renumbering the C# enum does not change stored data. A new member needs its own
                 // case here, or writing it throws.
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     // Any value outside Item, RewardEquipment and Hero, for example an int cast into the
                     // enum, stops the whole write here.
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
@@ -77,9 +77,9 @@ using FENRALIO;
                 // Same fixed mapping as slot 1. Every one of the twelve switches must be kept in
                 // step when reward kinds change.
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -104,9 +104,9 @@ using FENRALIO;
                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 // Slot 3 reward kind, field 13. The pattern repeats every five field numbers.
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -130,9 +130,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_4;
                 ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -156,9 +156,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_5;
                 ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -182,9 +182,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_6;
                 ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -208,9 +208,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_7;
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -234,9 +234,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_8;
                 ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -260,9 +260,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_9;
                 ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -286,9 +286,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_10;
                 ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -312,9 +312,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_11;
                 ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -338,9 +338,9 @@ using FENRALIO;
             { FENRALIO.EALRewardMemberType val = obj.RewardType_12;
                 ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
                 switch(val) {
-                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32((int) 2, dest); break;
+                    case EALRewardMemberType.Item: ProtoWriter.WriteInt32(0, dest); break;
+                    case EALRewardMemberType.RewardEquipment: ProtoWriter.WriteInt32(1, dest); break;
+                    case EALRewardMemberType.Hero: ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }

@@ -35,39 +35,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         switch (TargetType1Value)
         {
             case FENRALIO.EALConditionTargetType.None:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break; case FENRALIO.EALConditionTargetType.Ally:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHero:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpc:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break; case FENRALIO.EALConditionTargetType.Enemy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break; case FENRALIO.EALConditionTargetType.All:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index1:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index2:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index3:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index4:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index5:
-                ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break; case FENRALIO.EALConditionTargetType.SpawnPoint:
-                ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             default:
                 // Any TargetType1 value without a case above ends up here, including members added
@@ -93,39 +93,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         switch (TargetType2Value)
         {
             case FENRALIO.EALConditionTargetType.None:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break; case FENRALIO.EALConditionTargetType.Ally:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHero:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpc:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break; case FENRALIO.EALConditionTargetType.Enemy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break; case FENRALIO.EALConditionTargetType.All:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index1:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index2:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index3:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index4:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index5:
-                ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break; case FENRALIO.EALConditionTargetType.SpawnPoint:
-                ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             default:
                 // Unmapped TargetType2 values throw here, after the field 4 header has already
@@ -144,39 +144,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         switch (TargetType3Value)
         {
             case FENRALIO.EALConditionTargetType.None:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break; case FENRALIO.EALConditionTargetType.Ally:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHero:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpc:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break; case FENRALIO.EALConditionTargetType.Enemy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break; case FENRALIO.EALConditionTargetType.All:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index1:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index2:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index3:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index4:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index5:
-                ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break; case FENRALIO.EALConditionTargetType.SpawnPoint:
-                ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             default:
                 // Unmapped TargetType3 values throw here, after the field 6 header has already
@@ -194,39 +194,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         switch (TargetType4Value)
         {
             case FENRALIO.EALConditionTargetType.None:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break; case FENRALIO.EALConditionTargetType.Ally:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHero:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpc:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break; case FENRALIO.EALConditionTargetType.Enemy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break; case FENRALIO.EALConditionTargetType.All:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index1:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index2:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index3:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index4:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index5:
-                ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break; case FENRALIO.EALConditionTargetType.SpawnPoint:
-                ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             default:
                 // Unmapped TargetType4 values throw here, after the field 8 header has already
@@ -244,39 +244,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         switch (TargetType5Value)
         {
             case FENRALIO.EALConditionTargetType.None:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break; case FENRALIO.EALConditionTargetType.Ally:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHero:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyHeroCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpc:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyNpcCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break; case FENRALIO.EALConditionTargetType.Enemy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyCustom:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break; case FENRALIO.EALConditionTargetType.All:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index1:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index2:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index3:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index4:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break; case FENRALIO.EALConditionTargetType.Param_Index5:
-                ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break; case FENRALIO.EALConditionTargetType.SpawnPoint:
-                ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break; case FENRALIO.EALConditionTargetType.AllyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break; case FENRALIO.EALConditionTargetType.EnemyRole:
-                ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             default:
                 // Unmapped TargetType5 values throw here, after the field 10 header has already

@@ -17,40 +17,40 @@ using FENRALIO;
             switch(val14)
             {
             case global::FENRALIO.EALClass.None:
-                ProtoWriter.WriteInt32((int)0, writer);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::FENRALIO.EALClass.Templar:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case global::FENRALIO.EALClass.Gladiator:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case global::FENRALIO.EALClass.Assassin:
-                ProtoWriter.WriteInt32((int)3, writer);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case global::FENRALIO.EALClass.Ranger:
-                ProtoWriter.WriteInt32((int)4, writer);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case global::FENRALIO.EALClass.Sorcerer:
-                ProtoWriter.WriteInt32((int)5, writer);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case global::FENRALIO.EALClass.Spiritmaster:
-                ProtoWriter.WriteInt32((int)6, writer);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             case global::FENRALIO.EALClass.Chanter:
-                ProtoWriter.WriteInt32((int)7, writer);
+                ProtoWriter.WriteInt32(7, writer);
                 break;
             case global::FENRALIO.EALClass.Cleric:
-                ProtoWriter.WriteInt32((int)8, writer);
+                ProtoWriter.WriteInt32(8, writer);
                 break;
             case global::FENRALIO.EALClass.Rider:
-                ProtoWriter.WriteInt32((int)9, writer);
+                ProtoWriter.WriteInt32(9, writer);
                 break;
             case global::FENRALIO.EALClass.ShootingStar:
-                ProtoWriter.WriteInt32((int)10, writer);
+                ProtoWriter.WriteInt32(10, writer);
                 break;
             case global::FENRALIO.EALClass.Muse:
-                ProtoWriter.WriteInt32((int)11, writer);
+                ProtoWriter.WriteInt32(11, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, val14);

@@ -262,13 +262,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 			// header has already gone into dest.
 			switch(tmp2)
 			{
-				case EALCurrencyType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-				case EALCurrencyType.Gold: ProtoWriter.WriteInt32((int)1, dest); break;
-				case EALCurrencyType.Gem: ProtoWriter.WriteInt32((int)2, dest); break;
-				case EALCurrencyType.Aether: ProtoWriter.WriteInt32((int)3, dest); break;
-				case EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32((int)4, dest); break;
-				case EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32((int)5, dest); break;
-				case EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32((int)6, dest); break;
+				case EALCurrencyType.None: ProtoWriter.WriteInt32(0, dest); break;
+				case EALCurrencyType.Gold: ProtoWriter.WriteInt32(1, dest); break;
+				case EALCurrencyType.Gem: ProtoWriter.WriteInt32(2, dest); break;
+				case EALCurrencyType.Aether: ProtoWriter.WriteInt32(3, dest); break;
+				case EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32(4, dest); break;
+				case EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32(5, dest); break;
+				case EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32(6, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, tmp2); break;
 			}
 		}
@@ -282,13 +282,13 @@ public sealed partial class FENRALIOSchemaSerializer : global::ProtoBuf.Meta.Typ
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			switch(tmp4)
 			{
-				case EALCurrencyType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-				case EALCurrencyType.Gold: ProtoWriter.WriteInt32((int)1, dest); break;
-				case EALCurrencyType.Gem: ProtoWriter.WriteInt32((int)2, dest); break;
-				case EALCurrencyType.Aether: ProtoWriter.WriteInt32((int)3, dest); break;
-				case EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32((int)4, dest); break;
-				case EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32((int)5, dest); break;
-				case EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32((int)6, dest); break;
+				case EALCurrencyType.None: ProtoWriter.WriteInt32(0, dest); break;
+				case EALCurrencyType.Gold: ProtoWriter.WriteInt32(1, dest); break;
+				case EALCurrencyType.Gem: ProtoWriter.WriteInt32(2, dest); break;
+				case EALCurrencyType.Aether: ProtoWriter.WriteInt32(3, dest); break;
+				case EALCurrencyType.SocialCoin: ProtoWriter.WriteInt32(4, dest); break;
+				case EALCurrencyType.HonorCoin: ProtoWriter.WriteInt32(5, dest); break;
+				case EALCurrencyType.GuildCoin: ProtoWriter.WriteInt32(6, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, tmp4); break;
 			}
 		}

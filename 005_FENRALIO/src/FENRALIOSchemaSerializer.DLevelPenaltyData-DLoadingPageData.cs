@@ -128,10 +128,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     // always overwrites them.
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     switch (valueOfFadeOut) {
-      case FENRALIO.EALLoadingFadeType.NONE: { ProtoWriter.WriteInt32((int) 0, dest); break; }
-      case FENRALIO.EALLoadingFadeType.BLACK: { ProtoWriter.WriteInt32((int) 1, dest); break; }
-      case FENRALIO.EALLoadingFadeType.SWEEP: { ProtoWriter.WriteInt32((int) 2, dest); break; }
-      case FENRALIO.EALLoadingFadeType.WHITE: { ProtoWriter.WriteInt32((int) 3, dest); break; }
+      case FENRALIO.EALLoadingFadeType.NONE: { ProtoWriter.WriteInt32(0, dest); break; }
+      case FENRALIO.EALLoadingFadeType.BLACK: { ProtoWriter.WriteInt32(1, dest); break; }
+      case FENRALIO.EALLoadingFadeType.SWEEP: { ProtoWriter.WriteInt32(2, dest); break; }
+      case FENRALIO.EALLoadingFadeType.WHITE: { ProtoWriter.WriteInt32(3, dest); break; }
       default: { ProtoWriter.ThrowEnumException(dest, valueOfFadeOut); break; }
     }
     // Written as a plain varint via WriteInt32; a negative time therefore still round-trips, but
@@ -144,10 +144,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     FENRALIO.EALLoadingFadeType valueOfFadeIn = instance.@fadeIn;
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     switch (valueOfFadeIn) {
-      case FENRALIO.EALLoadingFadeType.NONE: { ProtoWriter.WriteInt32((int) 0, dest); break; }
-      case FENRALIO.EALLoadingFadeType.BLACK: { ProtoWriter.WriteInt32((int) 1, dest); break; }
-      case FENRALIO.EALLoadingFadeType.SWEEP: { ProtoWriter.WriteInt32((int) 2, dest); break; }
-      case FENRALIO.EALLoadingFadeType.WHITE: { ProtoWriter.WriteInt32((int) 3, dest); break; }
+      case FENRALIO.EALLoadingFadeType.NONE: { ProtoWriter.WriteInt32(0, dest); break; }
+      case FENRALIO.EALLoadingFadeType.BLACK: { ProtoWriter.WriteInt32(1, dest); break; }
+      case FENRALIO.EALLoadingFadeType.SWEEP: { ProtoWriter.WriteInt32(2, dest); break; }
+      case FENRALIO.EALLoadingFadeType.WHITE: { ProtoWriter.WriteInt32(3, dest); break; }
       default: { ProtoWriter.ThrowEnumException(dest, valueOfFadeIn); break; }
     }
     int valueOfFadeInTime = instance.@fadeInTime;

@@ -21,33 +21,33 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         {
             // Numbers below 128 take one varint byte, so EALAT_Normal goes out as 0x08 0x00 and
             // EALAT_Training as 0x08 0x06.
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAdventureTier.Easy)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALAdventureTier.Normal)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else if (value == FENRALIO.EALAdventureTier.Hard)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         }
         else if (value == FENRALIO.EALAdventureTier.Expert)
         {
             // Wire numbers follow the branch order, so EALAT_Novice (5) and EALAT_Training (6)
             // come after EALAT_Nightmare (4). The numbers identify members and do not rank them.
-            ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         }
         else if (value == FENRALIO.EALAdventureTier.Hell)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         }
         else if (value == FENRALIO.EALAdventureTier.Max)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         }
         else
         {
@@ -134,11 +134,11 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALAdventureZonePattern.LINEAR)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAdventureZonePattern.SELECT)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else
         {
@@ -179,15 +179,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALAimingType.None)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAimingType.Focusing)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALAimingType.NotFocusing)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else
         {
@@ -234,11 +234,11 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALAITargetSide.EventerSide)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAITargetSide.CounterSide)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else
         {
@@ -279,15 +279,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALArenaBattle.None)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALArenaBattle.Win)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALArenaBattle.Lose)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else
         {
@@ -337,99 +337,99 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALArenaLeague.None)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.BronzeTier1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.BronzeTier2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.BronzeTier3)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.SilverTier1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.SilverTier2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.SilverTier3)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.GoldTier1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.GoldTier2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.GoldTier3)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.PlatinumTier1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(10, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.PlatinumTier2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(11, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.PlatinumTier3)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.DiamondTier1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(13, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.DiamondTier2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(14, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.DiamondTier3)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(15, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.ChallengerTier1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(16, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.ChallengerTier2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(17, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.ChallengerTier3)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(18, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.ChampionTier1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(19, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.ChampionTier2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(20, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.ChampionTier3)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(21, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.Legend)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(22, dest);
         }
         else if (value == FENRALIO.EALArenaLeague.Master)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(23, dest);
         }
         else
         {
@@ -627,15 +627,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALArenaMatchDifficult.Easy)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALArenaMatchDifficult.Normal)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALArenaMatchDifficult.Hard)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else
         {
@@ -682,15 +682,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALAttendanceRewardType.Count)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAttendanceRewardType.Day)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALAttendanceRewardType.Repeat)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else
         {
@@ -740,39 +740,39 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         // prefix in their own type, so the two mappings are independent.
         if (value == FENRALIO.EALAttendanceType.Normal)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.Achievement)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.Event)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.HeroBook)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.DailyLogin)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.CashPackage)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.CashPackage_Mail)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.ChargeBonus)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         }
         else if (value == FENRALIO.EALAttendanceType.Newbie)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         }
         else
         {
@@ -861,27 +861,27 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALAttribute.Fire)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAttribute.Water)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALAttribute.Tree)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else if (value == FENRALIO.EALAttribute.Light)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         }
         else if (value == FENRALIO.EALAttribute.Dark)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         }
         else if (value == FENRALIO.EALAttribute.All)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         }
         else
         {
@@ -950,15 +950,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALAttributeExpBonusType.None)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAttributeExpBonusType.Normal)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALAttributeExpBonusType.Special)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else
         {
@@ -1006,11 +1006,11 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALAvailableMode.All)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALAvailableMode.Raid)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else
         {
@@ -1050,19 +1050,19 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALBannerFocusType.None)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALBannerFocusType.Acquire)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALBannerFocusType.EventList)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else if (value == FENRALIO.EALBannerFocusType.Campain)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         }
         else
         {
@@ -1116,11 +1116,11 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALBarrierType.BasicBarrier)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALBarrierType.CountBarrier)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else
         {
@@ -1161,15 +1161,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (value == FENRALIO.EALBattleInfoType.None)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         else if (value == FENRALIO.EALBattleInfoType.Default)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
         else if (value == FENRALIO.EALBattleInfoType.TitleOnly)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
         else
         {

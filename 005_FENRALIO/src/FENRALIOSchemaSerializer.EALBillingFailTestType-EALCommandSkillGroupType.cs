@@ -15,59 +15,59 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Both sides are cast to int, so matching is by number. An integer cast to this enum that
         // equals no listed member reaches the ThrowEnumException branch instead of being written.
         if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.None) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersRequestFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersResponseFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.CreateOrderRequestFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.CreateOrderResponseFail) {
             // Count is serialized as an ordinary member with wire number 4. It is not treated as a
             // limit, and it round-trips like the others.
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.PurchaseRequestFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.PurchaseResponseFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemRequestFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingNpWarehouseListFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerAddPendingPaymentFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingPaymentListFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerBuyStoreStaticGoodsFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredPendingPaymentFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredNpFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.DeliveryItemResponseFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.FinishRequestFail) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBillingFailTestType.FinishResponseFail) {
             // Every wire number in this chain is 0..16, so each value fits in one varint byte.
             // With the header, EqualHPValue_SelectedTarget goes out as the two bytes 0x08 0x10.
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -82,25 +82,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // above 16, lands in the default branch and throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALBillingFailTestType.None;
-            case (int) 1: return global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersRequestFail;
-            case (int) 2: return global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersResponseFail;
-            case (int) 3: return global::FENRALIO.EALBillingFailTestType.CreateOrderRequestFail;
+            case 0: return global::FENRALIO.EALBillingFailTestType.None;
+            case 1: return global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersRequestFail;
+            case 2: return global::FENRALIO.EALBillingFailTestType.UnfinishedOrdersResponseFail;
+            case 3: return global::FENRALIO.EALBillingFailTestType.CreateOrderRequestFail;
             // Wire number 4 maps back to Count, mirroring Write, so a table holding Count decodes
             // without error.
-            case (int) 4: return global::FENRALIO.EALBillingFailTestType.CreateOrderResponseFail;
-            case (int) 5: return global::FENRALIO.EALBillingFailTestType.PurchaseRequestFail;
-            case (int) 6: return global::FENRALIO.EALBillingFailTestType.PurchaseResponseFail;
-            case (int) 7: return global::FENRALIO.EALBillingFailTestType.DeliveryItemRequestFail;
-            case (int) 8: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingNpWarehouseListFail;
-            case (int) 9: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerAddPendingPaymentFail;
-            case (int) 10: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingPaymentListFail;
-            case (int) 11: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerBuyStoreStaticGoodsFail;
-            case (int) 12: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredPendingPaymentFail;
-            case (int) 13: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredNpFail;
-            case (int) 14: return global::FENRALIO.EALBillingFailTestType.DeliveryItemResponseFail;
-            case (int) 15: return global::FENRALIO.EALBillingFailTestType.FinishRequestFail;
-            case (int) 16: return global::FENRALIO.EALBillingFailTestType.FinishResponseFail;
+            case 4: return global::FENRALIO.EALBillingFailTestType.CreateOrderResponseFail;
+            case 5: return global::FENRALIO.EALBillingFailTestType.PurchaseRequestFail;
+            case 6: return global::FENRALIO.EALBillingFailTestType.PurchaseResponseFail;
+            case 7: return global::FENRALIO.EALBillingFailTestType.DeliveryItemRequestFail;
+            case 8: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingNpWarehouseListFail;
+            case 9: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerAddPendingPaymentFail;
+            case 10: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerGetPendingPaymentListFail;
+            case 11: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerBuyStoreStaticGoodsFail;
+            case 12: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredPendingPaymentFail;
+            case 13: return global::FENRALIO.EALBillingFailTestType.DeliveryItemToGameServerDeliveredNpFail;
+            case 14: return global::FENRALIO.EALBillingFailTestType.DeliveryItemResponseFail;
+            case 15: return global::FENRALIO.EALBillingFailTestType.FinishRequestFail;
+            case 16: return global::FENRALIO.EALBillingFailTestType.FinishResponseFail;
             // The return after ThrowEnumException is only there for the compiler, which can't see
             // that the call does not come back. Since protobuf-net throws there, no default value
             // reaches the caller.
@@ -115,65 +115,65 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALBuildingType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALBuildingType.None) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Adventure) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Dungeon) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Tower) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Arena) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Raid) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Command) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.GoldMine) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.GemMine) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.AetherMine) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Training) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Summon) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.PowerUp) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Roulette) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Store) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Guild) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Offense) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.WorldBoss) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.Compound) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALBuildingType.SecretStore) {
             // 19 still fits in a single varint byte, so this member encodes as 0x08 0x13.
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -187,27 +187,27 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // a later member this list lacks fails to load.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALBuildingType.None;
-            case (int) 1: return global::FENRALIO.EALBuildingType.Adventure;
-            case (int) 2: return global::FENRALIO.EALBuildingType.Dungeon;
-            case (int) 3: return global::FENRALIO.EALBuildingType.Tower;
-            case (int) 4: return global::FENRALIO.EALBuildingType.Arena;
-            case (int) 5: return global::FENRALIO.EALBuildingType.Raid;
-            case (int) 6: return global::FENRALIO.EALBuildingType.Command;
-            case (int) 7: return global::FENRALIO.EALBuildingType.GoldMine;
-            case (int) 8: return global::FENRALIO.EALBuildingType.GemMine;
-            case (int) 9: return global::FENRALIO.EALBuildingType.AetherMine;
-            case (int) 10: return global::FENRALIO.EALBuildingType.Training;
-            case (int) 11: return global::FENRALIO.EALBuildingType.Summon;
-            case (int) 12: return global::FENRALIO.EALBuildingType.PowerUp;
-            case (int) 13: return global::FENRALIO.EALBuildingType.Roulette;
-            case (int) 14: return global::FENRALIO.EALBuildingType.Store;
-            case (int) 15: return global::FENRALIO.EALBuildingType.Guild;
-            case (int) 16: return global::FENRALIO.EALBuildingType.Offense;
-            case (int) 17: return global::FENRALIO.EALBuildingType.WorldBoss;
-            case (int) 18: return global::FENRALIO.EALBuildingType.Compound;
+            case 0: return global::FENRALIO.EALBuildingType.None;
+            case 1: return global::FENRALIO.EALBuildingType.Adventure;
+            case 2: return global::FENRALIO.EALBuildingType.Dungeon;
+            case 3: return global::FENRALIO.EALBuildingType.Tower;
+            case 4: return global::FENRALIO.EALBuildingType.Arena;
+            case 5: return global::FENRALIO.EALBuildingType.Raid;
+            case 6: return global::FENRALIO.EALBuildingType.Command;
+            case 7: return global::FENRALIO.EALBuildingType.GoldMine;
+            case 8: return global::FENRALIO.EALBuildingType.GemMine;
+            case 9: return global::FENRALIO.EALBuildingType.AetherMine;
+            case 10: return global::FENRALIO.EALBuildingType.Training;
+            case 11: return global::FENRALIO.EALBuildingType.Summon;
+            case 12: return global::FENRALIO.EALBuildingType.PowerUp;
+            case 13: return global::FENRALIO.EALBuildingType.Roulette;
+            case 14: return global::FENRALIO.EALBuildingType.Store;
+            case 15: return global::FENRALIO.EALBuildingType.Guild;
+            case 16: return global::FENRALIO.EALBuildingType.Offense;
+            case 17: return global::FENRALIO.EALBuildingType.WorldBoss;
+            case 18: return global::FENRALIO.EALBuildingType.Compound;
             // Wire number 19 maps back to Max, so a table holding Max decodes without error.
-            case (int) 19: return global::FENRALIO.EALBuildingType.SecretStore;
+            case 19: return global::FENRALIO.EALBuildingType.SecretStore;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALBuildingType), raw);return default(FENRALIO.EALBuildingType);
         }
     }
@@ -217,13 +217,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALCastConditionCheckArea obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.WholeMap) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.AttackRange) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckArea.AutoTarget) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -232,9 +232,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0, 1 and 2 are accepted; anything else throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCastConditionCheckArea.WholeMap;
-            case (int) 1: return global::FENRALIO.EALCastConditionCheckArea.AttackRange;
-            case (int) 2: return global::FENRALIO.EALCastConditionCheckArea.AutoTarget;
+            case 0: return global::FENRALIO.EALCastConditionCheckArea.WholeMap;
+            case 1: return global::FENRALIO.EALCastConditionCheckArea.AttackRange;
+            case 2: return global::FENRALIO.EALCastConditionCheckArea.AutoTarget;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCastConditionCheckArea), raw);return default(FENRALIO.EALCastConditionCheckArea);
         }
     }
@@ -245,25 +245,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALCastConditionCheckTeamType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.Enemy) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.Ally) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.Both) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.AllyWithOutMe) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.BothWithOutMe) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.AllyIncludeDead) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCastConditionCheckTeamType.SelfDead) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -273,13 +273,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Write.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCastConditionCheckTeamType.Enemy;
-            case (int) 1: return global::FENRALIO.EALCastConditionCheckTeamType.Ally;
-            case (int) 2: return global::FENRALIO.EALCastConditionCheckTeamType.Both;
-            case (int) 3: return global::FENRALIO.EALCastConditionCheckTeamType.AllyWithOutMe;
-            case (int) 4: return global::FENRALIO.EALCastConditionCheckTeamType.BothWithOutMe;
-            case (int) 5: return global::FENRALIO.EALCastConditionCheckTeamType.AllyIncludeDead;
-            case (int) 6: return global::FENRALIO.EALCastConditionCheckTeamType.SelfDead;
+            case 0: return global::FENRALIO.EALCastConditionCheckTeamType.Enemy;
+            case 1: return global::FENRALIO.EALCastConditionCheckTeamType.Ally;
+            case 2: return global::FENRALIO.EALCastConditionCheckTeamType.Both;
+            case 3: return global::FENRALIO.EALCastConditionCheckTeamType.AllyWithOutMe;
+            case 4: return global::FENRALIO.EALCastConditionCheckTeamType.BothWithOutMe;
+            case 5: return global::FENRALIO.EALCastConditionCheckTeamType.AllyIncludeDead;
+            case 6: return global::FENRALIO.EALCastConditionCheckTeamType.SelfDead;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCastConditionCheckTeamType), raw);return default(FENRALIO.EALCastConditionCheckTeamType);
         }
     }
@@ -290,13 +290,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALCasterInterruptTypeOnCasting obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -305,9 +305,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..2 are accepted; anything else throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange;
-            case (int) 1: return global::FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow;
-            case (int) 2: return global::FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll;
+            case 0: return global::FENRALIO.EALCasterInterruptTypeOnCasting.NotChange;
+            case 1: return global::FENRALIO.EALCasterInterruptTypeOnCasting.NotAllow;
+            case 2: return global::FENRALIO.EALCasterInterruptTypeOnCasting.AllowAll;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCasterInterruptTypeOnCasting), raw);return default(FENRALIO.EALCasterInterruptTypeOnCasting);
         }
     }
@@ -318,10 +318,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALCasterType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALCasterType.Ally) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCasterType.Enemy) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -330,8 +330,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // A 0 on the wire always decodes as Monster. Any number other than 0 or 1 throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCasterType.Ally;
-            case (int) 1: return global::FENRALIO.EALCasterType.Enemy;
+            case 0: return global::FENRALIO.EALCasterType.Ally;
+            case 1: return global::FENRALIO.EALCasterType.Enemy;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCasterType), raw);return default(FENRALIO.EALCasterType);
         }
     }
@@ -341,24 +341,24 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALChallengeContentsType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Battle) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Construct) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Hero) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Item) {
             // Max sits at 3 with AutoBattleMax and DropUp after it. Here it is an ordinary member,
             // not the last wire number and not a bound.
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Social) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALChallengeContentsType.Story) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -367,12 +367,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..5 are accepted; a stored 5 reads back as DropUp.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALChallengeContentsType.Battle;
-            case (int) 1: return global::FENRALIO.EALChallengeContentsType.Construct;
-            case (int) 2: return global::FENRALIO.EALChallengeContentsType.Hero;
-            case (int) 3: return global::FENRALIO.EALChallengeContentsType.Item;
-            case (int) 4: return global::FENRALIO.EALChallengeContentsType.Social;
-            case (int) 5: return global::FENRALIO.EALChallengeContentsType.Story;
+            case 0: return global::FENRALIO.EALChallengeContentsType.Battle;
+            case 1: return global::FENRALIO.EALChallengeContentsType.Construct;
+            case 2: return global::FENRALIO.EALChallengeContentsType.Hero;
+            case 3: return global::FENRALIO.EALChallengeContentsType.Item;
+            case 4: return global::FENRALIO.EALChallengeContentsType.Social;
+            case 5: return global::FENRALIO.EALChallengeContentsType.Story;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALChallengeContentsType), raw);return default(FENRALIO.EALChallengeContentsType);
         }
     }
@@ -382,13 +382,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALCharacterAppearanceSize obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Small) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Medium) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCharacterAppearanceSize.Large) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -397,9 +397,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..2 are accepted; anything else throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCharacterAppearanceSize.Small;
-            case (int) 1: return global::FENRALIO.EALCharacterAppearanceSize.Medium;
-            case (int) 2: return global::FENRALIO.EALCharacterAppearanceSize.Large;
+            case 0: return global::FENRALIO.EALCharacterAppearanceSize.Small;
+            case 1: return global::FENRALIO.EALCharacterAppearanceSize.Medium;
+            case 2: return global::FENRALIO.EALCharacterAppearanceSize.Large;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCharacterAppearanceSize), raw);return default(FENRALIO.EALCharacterAppearanceSize);
         }
     }
@@ -410,19 +410,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     private static void Write(global::FENRALIO.EALCharacterType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALCharacterType.Hero) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCharacterType.Boss) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCharacterType.MiddleBoss) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCharacterType.Elite) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCharacterType.RaidBoss) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -431,11 +431,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // Only 0..4 are accepted; a stored 3 reads back as Espert.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALCharacterType.Hero;
-            case (int) 1: return global::FENRALIO.EALCharacterType.Boss;
-            case (int) 2: return global::FENRALIO.EALCharacterType.MiddleBoss;
-            case (int) 3: return global::FENRALIO.EALCharacterType.Elite;
-            case (int) 4: return global::FENRALIO.EALCharacterType.RaidBoss;
+            case 0: return global::FENRALIO.EALCharacterType.Hero;
+            case 1: return global::FENRALIO.EALCharacterType.Boss;
+            case 2: return global::FENRALIO.EALCharacterType.MiddleBoss;
+            case 3: return global::FENRALIO.EALCharacterType.Elite;
+            case 4: return global::FENRALIO.EALCharacterType.RaidBoss;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALCharacterType), raw);return default(FENRALIO.EALCharacterType);
         }
     }
@@ -447,40 +447,40 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // encodes as 0x08 0x06.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALClass.None) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Templar) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Gladiator) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Assassin) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Ranger) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Sorcerer) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Spiritmaster) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Chanter) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Cleric) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Rider) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.ShootingStar) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALClass.Muse) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -490,18 +490,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // number, throws.
         int raw = reader.ReadInt32();
         switch(raw) {
-            case (int) 0: return global::FENRALIO.EALClass.None;
-            case (int) 1: return global::FENRALIO.EALClass.Templar;
-            case (int) 2: return global::FENRALIO.EALClass.Gladiator;
-            case (int) 3: return global::FENRALIO.EALClass.Assassin;
-            case (int) 4: return global::FENRALIO.EALClass.Ranger;
-            case (int) 5: return global::FENRALIO.EALClass.Sorcerer;
-            case (int) 6: return global::FENRALIO.EALClass.Spiritmaster;
-            case (int) 7: return global::FENRALIO.EALClass.Chanter;
-            case (int) 8: return global::FENRALIO.EALClass.Cleric;
-            case (int) 9: return global::FENRALIO.EALClass.Rider;
-            case (int) 10: return global::FENRALIO.EALClass.ShootingStar;
-            case (int) 11: return global::FENRALIO.EALClass.Muse;
+            case 0: return global::FENRALIO.EALClass.None;
+            case 1: return global::FENRALIO.EALClass.Templar;
+            case 2: return global::FENRALIO.EALClass.Gladiator;
+            case 3: return global::FENRALIO.EALClass.Assassin;
+            case 4: return global::FENRALIO.EALClass.Ranger;
+            case 5: return global::FENRALIO.EALClass.Sorcerer;
+            case 6: return global::FENRALIO.EALClass.Spiritmaster;
+            case 7: return global::FENRALIO.EALClass.Chanter;
+            case 8: return global::FENRALIO.EALClass.Cleric;
+            case 9: return global::FENRALIO.EALClass.Rider;
+            case 10: return global::FENRALIO.EALClass.ShootingStar;
+            case 11: return global::FENRALIO.EALClass.Muse;
             default: reader.ThrowEnumException(typeof(global::FENRALIO.EALClass), raw);return default(FENRALIO.EALClass);
         }
     }
@@ -514,46 +514,46 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         // 0x08 0x0D.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.None) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_STR) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_WIL) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_INT) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_DEX) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_PDefense) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_MDefense) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_PPierce) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_MPierce) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_FireATK) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_WaterATK) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_TreeATK) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_DarkATK) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         }
         else if((int) obj == (int) global::FENRALIO.EALCommandSkillGroupType.SkillGroup_LightATK) {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         }
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);

@@ -49,88 +49,88 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEffectType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEffectType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             case (FENRALIO.EALEffectType)2:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)2, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(2, ctx);
                 break;
             case (FENRALIO.EALEffectType)3:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)3, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(3, ctx);
                 break;
             case (FENRALIO.EALEffectType)4:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)4, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(4, ctx);
                 break;
             case (FENRALIO.EALEffectType)5:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)5, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(5, ctx);
                 break;
             case (FENRALIO.EALEffectType)6:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)6, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(6, ctx);
                 break;
             case (FENRALIO.EALEffectType)7:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)7, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(7, ctx);
                 break;
             case (FENRALIO.EALEffectType)8:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)8, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(8, ctx);
                 break;
             case (FENRALIO.EALEffectType)9:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)9, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(9, ctx);
                 break;
             case (FENRALIO.EALEffectType)10:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)10, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(10, ctx);
                 break;
             case (FENRALIO.EALEffectType)11:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)11, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(11, ctx);
                 break;
             case (FENRALIO.EALEffectType)12:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)12, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(12, ctx);
                 break;
             case (FENRALIO.EALEffectType)13:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)13, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(13, ctx);
                 break;
             case (FENRALIO.EALEffectType)14:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)14, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(14, ctx);
                 break;
             case (FENRALIO.EALEffectType)15:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)15, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(15, ctx);
                 break;
             case (FENRALIO.EALEffectType)16:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)16, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(16, ctx);
                 break;
             case (FENRALIO.EALEffectType)17:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)17, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(17, ctx);
                 break;
             case (FENRALIO.EALEffectType)18:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)18, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(18, ctx);
                 break;
             case (FENRALIO.EALEffectType)19:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)19, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(19, ctx);
                 break;
             case (FENRALIO.EALEffectType)20:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)20, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(20, ctx);
                 break;
             case (FENRALIO.EALEffectType)21:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)21, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(21, ctx);
                 break;
             case (FENRALIO.EALEffectType)22:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)22, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(22, ctx);
                 break;
             case (FENRALIO.EALEffectType)23:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)23, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(23, ctx);
                 break;
             case (FENRALIO.EALEffectType)24:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)24, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(24, ctx);
                 break;
             case (FENRALIO.EALEffectType)25:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)25, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(25, ctx);
                 break;
             case (FENRALIO.EALEffectType)26:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)26, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(26, ctx);
                 break;
             case (FENRALIO.EALEffectType)27:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)27, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(27, ctx);
                 break;
             // A value outside 0 to 27, such as a cast integer or a combination of members, is
             // rejected here rather than written.
@@ -247,16 +247,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEffectUIType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEffectUIType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             case (FENRALIO.EALEffectUIType)2:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)2, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(2, ctx);
                 break;
             case (FENRALIO.EALEffectUIType)3:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)3, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(3, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -296,13 +296,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEncirclementTeamType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEncirclementTeamType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             case (FENRALIO.EALEncirclementTeamType)2:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)2, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(2, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -338,10 +338,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEnterResourceType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEnterResourceType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -376,85 +376,85 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEquipType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEquipType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             case (FENRALIO.EALEquipType)2:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)2, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(2, ctx);
                 break;
             case (FENRALIO.EALEquipType)3:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)3, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(3, ctx);
                 break;
             case (FENRALIO.EALEquipType)4:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)4, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(4, ctx);
                 break;
             case (FENRALIO.EALEquipType)5:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)5, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(5, ctx);
                 break;
             case (FENRALIO.EALEquipType)6:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)6, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(6, ctx);
                 break;
             case (FENRALIO.EALEquipType)7:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)7, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(7, ctx);
                 break;
             case (FENRALIO.EALEquipType)8:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)8, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(8, ctx);
                 break;
             case (FENRALIO.EALEquipType)9:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)9, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(9, ctx);
                 break;
             case (FENRALIO.EALEquipType)10:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)10, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(10, ctx);
                 break;
             case (FENRALIO.EALEquipType)11:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)11, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(11, ctx);
                 break;
             case (FENRALIO.EALEquipType)12:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)12, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(12, ctx);
                 break;
             case (FENRALIO.EALEquipType)13:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)13, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(13, ctx);
                 break;
             case (FENRALIO.EALEquipType)14:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)14, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(14, ctx);
                 break;
             case (FENRALIO.EALEquipType)15:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)15, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(15, ctx);
                 break;
             case (FENRALIO.EALEquipType)16:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)16, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(16, ctx);
                 break;
             case (FENRALIO.EALEquipType)17:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)17, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(17, ctx);
                 break;
             case (FENRALIO.EALEquipType)18:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)18, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(18, ctx);
                 break;
             case (FENRALIO.EALEquipType)19:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)19, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(19, ctx);
                 break;
             case (FENRALIO.EALEquipType)20:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)20, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(20, ctx);
                 break;
             case (FENRALIO.EALEquipType)21:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)21, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(21, ctx);
                 break;
             case (FENRALIO.EALEquipType)22:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)22, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(22, ctx);
                 break;
             case (FENRALIO.EALEquipType)23:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)23, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(23, ctx);
                 break;
             case (FENRALIO.EALEquipType)24:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)24, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(24, ctx);
                 break;
             case (FENRALIO.EALEquipType)25:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)25, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(25, ctx);
                 break;
             case (FENRALIO.EALEquipType)26:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)26, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(26, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -562,25 +562,25 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEventBoostingType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEventBoostingType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             case (FENRALIO.EALEventBoostingType)2:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)2, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(2, ctx);
                 break;
             case (FENRALIO.EALEventBoostingType)3:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)3, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(3, ctx);
                 break;
             case (FENRALIO.EALEventBoostingType)4:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)4, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(4, ctx);
                 break;
             case (FENRALIO.EALEventBoostingType)5:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)5, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(5, ctx);
                 break;
             case (FENRALIO.EALEventBoostingType)6:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)6, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(6, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -628,10 +628,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEventDungeonType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEventDungeonType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -664,16 +664,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEventFeeType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEventFeeType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             case (FENRALIO.EALEventFeeType)2:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)2, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(2, ctx);
                 break;
             case (FENRALIO.EALEventFeeType)3:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)3, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(3, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -712,25 +712,25 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EALEventListType)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             case (FENRALIO.EALEventListType)1:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)1, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(1, ctx);
                 break;
             case (FENRALIO.EALEventListType)2:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)2, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(2, ctx);
                 break;
             case (FENRALIO.EALEventListType)3:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)3, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(3, ctx);
                 break;
             case (FENRALIO.EALEventListType)4:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)4, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(4, ctx);
                 break;
             case (FENRALIO.EALEventListType)5:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)5, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(5, ctx);
                 break;
             case (FENRALIO.EALEventListType)6:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)6, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(6, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
@@ -780,7 +780,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         switch(value) {
             case (FENRALIO.EAlEventPermission)0:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)0, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(0, ctx);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(ctx, value);
