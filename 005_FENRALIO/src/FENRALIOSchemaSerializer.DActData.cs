@@ -151,7 +151,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           string str1 = source.ReadString();
@@ -167,7 +167,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           int num1 = source.ReadInt32();
@@ -177,7 +177,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           int targetValue = source.ReadInt32();
@@ -246,7 +246,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           string str2 = source.ReadString();
@@ -260,7 +260,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           int num2 = source.ReadInt32();
@@ -270,7 +270,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           int num3 = source.ReadInt32();
@@ -280,7 +280,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           string str3 = source.ReadString();
@@ -294,7 +294,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           int num4 = source.ReadInt32();
@@ -304,7 +304,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           string str4 = source.ReadString();
@@ -318,7 +318,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           string str5 = source.ReadString();
@@ -332,7 +332,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           int num5 = source.ReadInt32();
@@ -342,7 +342,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           int num6 = source.ReadInt32();
@@ -354,7 +354,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
           if (obj == null)
           {
             DActData actData = new DActData();
-            ProtoReader.NoteObject((object) actData, source);
+            ProtoReader.NoteObject(actData, source);
             obj = actData;
           }
           source.SkipField();
@@ -366,7 +366,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     if (obj == null)
     {
       DActData actData = new DActData();
-      ProtoReader.NoteObject((object) actData, source);
+      ProtoReader.NoteObject(actData, source);
       obj = actData;
     }
     return obj;

@@ -162,7 +162,7 @@ private static void Write(FENRALIO.DAdventureZoneData obj, ProtoBuf.ProtoWriter 
 	// error.
 	if ((object)((object)obj).GetType() != typeof(FENRALIO.DAdventureZoneData))
 	{
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdventureZoneData), ((object)obj).GetType());
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdventureZoneData), obj.GetType());
 	}
 	
 	var tmp = obj.@alias;
@@ -335,7 +335,7 @@ private static void Write(FENRALIO.DAdventureZoneDifficultyData obj, ProtoBuf.Pr
 	// this method writes a fixed set of eight fields and has no way to describe extra ones.
 	if ((object)((object)obj).GetType() != typeof(FENRALIO.DAdventureZoneDifficultyData))
 	{
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdventureZoneDifficultyData), ((object)obj).GetType());
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdventureZoneDifficultyData), obj.GetType());
 	}
 	
 	var val = obj.AdventureStep;
@@ -488,7 +488,7 @@ private static void Write(FENRALIO.DAdventureZonePatternData obj, ProtoBuf.Proto
 	// only the eight fields listed here would reach the stream.
 	if ((object)((object)obj).GetType() != typeof(FENRALIO.DAdventureZonePatternData))
 	{
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdventureZonePatternData), ((object)obj).GetType());
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DAdventureZonePatternData), obj.GetType());
 	}
 	
 	var tmp = obj.@alias;
@@ -530,7 +530,7 @@ private static void Write(FENRALIO.DAdventureZonePatternData obj, ProtoBuf.Proto
 		ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		break;
 	default:
-		ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val2);
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
 		break;
 	} }
 	var tmp6 = obj.AdventureStarReward;

@@ -25,7 +25,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 // caller's instance is kept when it is non-null. NoteObject registers the new
                 // object with the reader for reference tracking, and it must run before any field
                 // is assigned.
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -173,7 +173,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 2) // DArenaLeagueData.Rating
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -184,7 +184,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 3) // DArenaLeagueData.MinRank
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -195,7 +195,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 4) // DArenaLeagueData.MaxRank
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -206,7 +206,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 5) // DArenaLeagueData.MaxAquireRating
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -217,7 +217,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 6) // DArenaLeagueData.RatingValue
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -228,7 +228,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 7) // DArenaLeagueData.Name
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -241,7 +241,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 8) // DArenaLeagueData.SeasonReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -257,7 +257,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 9) // DArenaLeagueData.FirstLeagueReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -271,7 +271,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 10) // DArenaLeagueData.AttackWinReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -285,7 +285,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 11) // DArenaLeagueData.AttackLoseReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -299,7 +299,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 12) // DArenaLeagueData.DefenseWinReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -313,7 +313,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 13) // DArenaLeagueData.BerserkReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -327,7 +327,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 14) // DArenaLeagueData.InitSeasonLeague
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -469,7 +469,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 15) // DArenaLeagueData.TextureAlias
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -483,7 +483,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 16) // DArenaLeagueData.AllClearReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -497,7 +497,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 17) // DArenaLeagueData.AttackWinRewardInfo
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -511,7 +511,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 18) // DArenaLeagueData.AllClearRewardInfo
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -525,7 +525,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 19) // DArenaLeagueData.SeasonRewardInfo
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -539,7 +539,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 20) // DArenaLeagueData.FirstLeagueRewardInfo
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaLeagueData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -554,7 +554,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             // Unknown field numbers are skipped rather than rejected, so data written by a schema
             // with extra fields still loads. The record is still created first, so a message
             // holding only unknown fields returns a non-null instance.
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::FENRALIO.@DArenaLeagueData();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -564,7 +564,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 
         // This runs when the message had no fields at all. Without it, a zero-length record would
         // come back null instead of as an all-default instance.
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::FENRALIO.@DArenaLeagueData();
             global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -642,7 +642,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         {
             if (num == 1) // DArenaMatchingData.BerserkLevel
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -653,7 +653,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 2) // DArenaMatchingData.EasyCount
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -664,7 +664,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 3) // DArenaMatchingData.EasyReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -678,7 +678,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 4) // DArenaMatchingData.NormalCount
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -689,7 +689,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 5) // DArenaMatchingData.NormalReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -703,7 +703,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 6) // DArenaMatchingData.HardCount
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -714,7 +714,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 7) // DArenaMatchingData.HardReward
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -728,7 +728,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             // Unknown fields are skipped so that newer data stays readable, and the record is
             // created even if only unknown fields appear.
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::FENRALIO.@DArenaMatchingData();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -736,7 +736,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             source.SkipField();
         }
 
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::FENRALIO.@DArenaMatchingData();
             global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -814,7 +814,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         {
             if (num == 1) // DArenaMatchingStepData.BerserkLevel
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingStepData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -825,7 +825,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 2) // DArenaMatchingStepData.Step
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingStepData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -836,7 +836,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 3) // DArenaMatchingStepData.Difficult
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingStepData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -873,7 +873,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 4) // DArenaMatchingStepData.Min
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingStepData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -884,7 +884,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 5) // DArenaMatchingStepData.Max
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaMatchingStepData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -893,7 +893,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 value.Max = tmp149;
                 continue;
             }
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::FENRALIO.@DArenaMatchingStepData();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -901,7 +901,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             source.SkipField();
         }
 
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::FENRALIO.@DArenaMatchingStepData();
             global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1009,7 +1009,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         {
             if (num == 1) // DArenaRivalData.alias
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1023,7 +1023,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 2) // DArenaRivalData.RivalId
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1034,7 +1034,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 3) // DArenaRivalData.RivalName
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1048,7 +1048,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 4) // DArenaRivalData.RivalHero
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1062,7 +1062,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 5) // DArenaRivalData.UnlockAchievement
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1073,7 +1073,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 6) // DArenaRivalData.UnlockLegionLevel
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1084,7 +1084,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 7) // DArenaRivalData.UnlockScript
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1098,7 +1098,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 8) // DArenaRivalData.BattleScript
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1112,7 +1112,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 9) // DArenaRivalData.WinScript
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1126,7 +1126,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 10) // DArenaRivalData.LoseScript
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1140,7 +1140,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             if (num == 11) // DArenaRivalData.StageId
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new global::FENRALIO.@DArenaRivalData();
                     global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1151,7 +1151,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             }
             // Fields this reader does not recognise are skipped, and the record is still created
             // so that the return value is never null.
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::FENRALIO.@DArenaRivalData();
                 global::ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -1160,7 +1160,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         }
 
         // A zero-length rival message produces an instance with all defaults rather than null.
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::FENRALIO.@DArenaRivalData();
             global::ProtoBuf.ProtoReader.NoteObject(value, source);

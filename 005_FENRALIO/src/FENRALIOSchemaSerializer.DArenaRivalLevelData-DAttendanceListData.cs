@@ -53,38 +53,38 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // The instance is created lazily on the first field and passed to NoteObject before its
         // fields are filled. This registers it with the reader for reference tracking, so creation
         // must stay ahead of the assignments.
-        case 1:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+        case 1:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             string alias=reader.ReadString();
             // The null check keeps an existing value when merging into a passed-in object.
             if(alias!=null)obj.@alias=alias;
-            continue;case 2:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 2:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             int rivalLevelMin=reader.ReadInt32();
             obj.RivalLevel_Min=rivalLevelMin;
-            continue;case 3:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 3:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             int rivalLevelMax=reader.ReadInt32();
             obj.RivalLevel_Max=rivalLevelMax;
-            continue;case 4:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 4:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             int dummyUserId=reader.ReadInt32();
             obj.DummyUserID=dummyUserId;
-            continue;case 5:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 5:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             int resetTime=reader.ReadInt32();
             obj.ResetTime=resetTime;
-            continue;case 6:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 6:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             string rewardData=reader.ReadString();
             if(rewardData!=null)obj.RewardData=rewardData;
-            continue;case 7:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 7:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             string rewardInfoData=reader.ReadString();
             if(rewardInfoData!=null)obj.RewardInfoData=rewardInfoData;
-            continue;case 8:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 8:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             string unlockScript=reader.ReadString();
             if(unlockScript!=null)obj.UnlockScript=unlockScript;
             // Unknown field numbers are skipped rather than rejected. Data written with extra
             // fields still loads, but those values are dropped and will not survive a re-write.
-            continue;default:if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;default:if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
             reader.SkipField();break;}
         // An empty message still yields a new, registered instance with default values, so this
         // method never returns null.
-        if(((object)obj)==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
+        if(obj==null){DArenaRivalLevelData created=new DArenaRivalLevelData();ProtoReader.NoteObject(created,reader);obj=created;}
         return obj;
     }
 
@@ -107,15 +107,15 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // Same merge-or-create loop as DArenaRivalLevelData. Unknown fields are skipped, and an
         // empty message gives a default instance.
         int field; while((field=reader.ReadFieldHeader())>0) switch(field) {
-        case 1:if(((object)obj)==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
+        case 1:if(obj==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
             int combo=reader.ReadInt32();
             obj.Combo=combo;
-            continue;case 2:if(((object)obj)==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 2:if(obj==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
             int additionalStat=reader.ReadInt32();
             obj.AdditionalStat=additionalStat;
-            continue;default:if(((object)obj)==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;default:if(obj==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
             reader.SkipField();break;}
-        if(((object)obj)==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
+        if(obj==null){DArenaWinComboBuffData created=new DArenaWinComboBuffData();ProtoReader.NoteObject(created,reader);obj=created;}
         return obj;
     }
 
@@ -220,13 +220,13 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     private static DAttendanceData Read(DAttendanceData obj, ProtoReader reader)
     {
         int field; while((field=reader.ReadFieldHeader())>0) switch(field) {
-        case 1:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+        case 1:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             string alias=reader.ReadString();
             if(alias!=null)obj.Alias=alias;
-            continue;case 2:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 2:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int id=reader.ReadInt32();
             obj.id=id;
-            continue;case 3:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 3:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int rawRewardType=reader.ReadInt32();
             // The raw value starts at the enum default and is replaced only for a known value. Any
             // other number throws, so a record with an unknown reward type fails the whole read
@@ -237,10 +237,10 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     case 2:rewardType=(EALAttendanceRewardType)2;break;
                     default:reader.ThrowEnumException(typeof(EALAttendanceRewardType),rawRewardType);break;}
             obj.RewardType=rewardType;
-            continue;case 4:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 4:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             string rewardAlias=reader.ReadString();
             if(rewardAlias!=null)obj.RewardAlias=rewardAlias;
-            continue;case 5:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 5:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int rawAttendanceType=reader.ReadInt32();
             EALAttendanceType attendanceType=default(EALAttendanceType);switch(rawAttendanceType){
                     case 0:attendanceType=(EALAttendanceType)0;break;
@@ -255,28 +255,28 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     // Values outside 0 through 8 throw here, matching the set that Write accepts.
                     default:reader.ThrowEnumException(typeof(EALAttendanceType),rawAttendanceType);break;}
             obj.Type=attendanceType;
-            continue;case 6:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 6:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int name=reader.ReadInt32();
             obj.name=name;
-            continue;case 7:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 7:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int contents=reader.ReadInt32();
             obj.contents=contents;
-            continue;case 8:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 8:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int priority=reader.ReadInt32();
             obj.Priority=priority;
-            continue;case 9:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 9:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             string imageAlias=reader.ReadString();
             if(imageAlias!=null)obj.ImageAlias=imageAlias;
-            continue;case 10:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 10:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int startDate=reader.ReadInt32();
             obj.StartDate=startDate;
-            continue;case 11:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 11:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int closeDate=reader.ReadInt32();
             obj.CloseDate=closeDate;
-            continue;case 12:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 12:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int closeExpireDay=reader.ReadInt32();
             obj.CloseExpireDay=closeExpireDay;
-            continue;case 13:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 13:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int rawHeroBookType=reader.ReadInt32();
             EALUIHeroBookType heroBookType=default(EALUIHeroBookType);switch(rawHeroBookType){
                     case 0:heroBookType=(EALUIHeroBookType)0;break;
@@ -285,28 +285,28 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     // Values outside 0 through 2 throw, matching Write.
                     default:reader.ThrowEnumException(typeof(EALUIHeroBookType),rawHeroBookType);break;}
             obj.HeroBookType=heroBookType;
-            continue;case 14:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 14:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             string uiHeroAlias=reader.ReadString();
             if(uiHeroAlias!=null)obj.UIHeroAlias=uiHeroAlias;
-            continue;case 15:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 15:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             string displayName=reader.ReadString();
             if(displayName!=null)obj.Name=displayName;
-            continue;case 16:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 16:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int sender=reader.ReadInt32();
             obj.Sender=sender;
-            continue;case 17:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 17:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int mailContent=reader.ReadInt32();
             obj.MailContent=mailContent;
-            continue;case 18:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 18:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             int vipMailContent=reader.ReadInt32();
             obj.VipMailContent=vipMailContent;
-            continue;case 19:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;case 19:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             bool supplyAttendance=reader.ReadBoolean();
             obj.SupplyAttendance=supplyAttendance;
             // Unknown fields are skipped, as in the other readers.
-            continue;default:if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+            continue;default:if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
             reader.SkipField();break;}
-        if(((object)obj)==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
+        if(obj==null){DAttendanceData created=new DAttendanceData();ProtoReader.NoteObject(created,reader);obj=created;}
         return obj;
     }
 

@@ -27,7 +27,7 @@ using ProtoBuf;
 			    		// Each case creates the object lazily on the first field it sees, so a
 			    		// merge into an existing instance keeps its current values and only
 			    		// overwrites fields present in the stream.
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		// NoteObject registers the new object with the reader before any field
@@ -39,7 +39,7 @@ using ProtoBuf;
 						source.SkipField();
 			        	break;
 			        case 1:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -52,7 +52,7 @@ using ProtoBuf;
 							instance.@alias = tmpstr;
 			        	break;
 			        case 2:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -63,7 +63,7 @@ using ProtoBuf;
 						instance.EpicQuestId = source.ReadInt32();
 			        	break;
 			        case 3:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -72,7 +72,7 @@ using ProtoBuf;
 						instance.HideEpic = source.ReadBoolean();
 			        	break;
 			        case 4:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -81,7 +81,7 @@ using ProtoBuf;
 						instance.RequiredEnterLegionLevel = source.ReadInt32();
 			        	break;
 			        case 5:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -92,7 +92,7 @@ using ProtoBuf;
 							instance.RequiredClearEpicQuest = tmpstr;
 			        	break;
 			        case 6:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -101,7 +101,7 @@ using ProtoBuf;
 						instance.RequiredClearAchievement = source.ReadInt32();
 			        	break;
 			        case 7:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -112,7 +112,7 @@ using ProtoBuf;
 							instance.PortraitTextureAlias = tmpstr;
 			        	break;
 			        case 8:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -121,7 +121,7 @@ using ProtoBuf;
 						instance.PortraitLevel = source.ReadInt32();
 			        	break;
 			        case 9:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -132,7 +132,7 @@ using ProtoBuf;
 							instance.PortraitTitle = tmpstr;
 			        	break;
 			        case 10:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -143,7 +143,7 @@ using ProtoBuf;
 							instance.PortraitSubTitle = tmpstr;
 			        	break;
 			        case 11:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -152,7 +152,7 @@ using ProtoBuf;
 						instance.PortraitStar = source.ReadInt32();
 			        	break;
 			        case 12:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -161,7 +161,7 @@ using ProtoBuf;
 						instance.Stage = source.ReadInt32();
 			        	break;
 			        case 13:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -172,7 +172,7 @@ using ProtoBuf;
 							instance.QuestName = tmpstr;
 			        	break;
 			        case 14:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -183,7 +183,7 @@ using ProtoBuf;
 							instance.QuestNameAbyss = tmpstr;
 			        	break;
 			        case 15:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -194,7 +194,7 @@ using ProtoBuf;
 							instance.QuestInfo = tmpstr;
 			        	break;
 			        case 16:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -203,7 +203,7 @@ using ProtoBuf;
 						instance.RecommendHeroGrade = source.ReadInt32();
 			        	break;
 			        case 17:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -212,7 +212,7 @@ using ProtoBuf;
 						instance.RecommendHeroLV = source.ReadInt32();
 			        	break;
 			        case 18:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -223,7 +223,7 @@ using ProtoBuf;
 							instance.StoryHero1 = tmpstr;
 			        	break;
 			        case 19:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -234,7 +234,7 @@ using ProtoBuf;
 							instance.StoryHero2 = tmpstr;
 			        	break;
 			        case 20:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -245,7 +245,7 @@ using ProtoBuf;
 							instance.StoryHero3 = tmpstr;
 			        	break;
 			        case 21:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -256,7 +256,7 @@ using ProtoBuf;
 							instance.CastingHero1 = tmpstr;
 			        	break;
 			        case 22:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -267,7 +267,7 @@ using ProtoBuf;
 							instance.CastingHero2 = tmpstr;
 			        	break;
 			        case 23:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -278,7 +278,7 @@ using ProtoBuf;
 							instance.CastingHero3 = tmpstr;
 			        	break;
 			        case 24:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -289,7 +289,7 @@ using ProtoBuf;
 							instance.RecommendHero1 = tmpstr;
 			        	break;
 			        case 25:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -300,7 +300,7 @@ using ProtoBuf;
 							instance.RecommendHero2 = tmpstr;
 			        	break;
 			        case 26:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -311,7 +311,7 @@ using ProtoBuf;
 							instance.RecommendHero3 = tmpstr;
 			        	break;
 			        case 27:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -322,7 +322,7 @@ using ProtoBuf;
 							instance.RecommendHero4 = tmpstr;
 			        	break;
 			        case 28:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -333,7 +333,7 @@ using ProtoBuf;
 							instance.RecommendHero5 = tmpstr;
 			        	break;
 			        case 29:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -344,7 +344,7 @@ using ProtoBuf;
 							instance.SetRewardInfo1 = tmpstr;
 			        	break;
 			        case 30:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -355,7 +355,7 @@ using ProtoBuf;
 							instance.SetRewardInfo2 = tmpstr;
 			        	break;
 			        case 31:
-			    		if (((object)instance) == null)
+			    		if (instance == null)
 			    		{
 			    			created = new global::FENRALIO.DEpicQuestData();
 			        		ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -368,7 +368,7 @@ using ProtoBuf;
 			    }
 			// An empty message reads no fields, so no case ran; this guarantees a fresh default
 			// DEpicQuestData is returned instead of null.
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				created = new global::FENRALIO.DEpicQuestData();
 				ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -385,8 +385,8 @@ using ProtoBuf;
 		{
 			// Only the exact DEquipFilterData type is accepted; a derived instance throws here,
 			// before anything is written, so no partial record reaches dest.
-			if ((((object)instance).GetType() != typeof(global::FENRALIO.DEquipFilterData)))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DEquipFilterData), ((object)instance).GetType());
+			if ((instance.GetType() != typeof(global::FENRALIO.DEquipFilterData)))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DEquipFilterData), instance.GetType());
 			string tmpstr;
 			// A null alias emits no field 1 at all, so a reader sees the field as absent rather
 			// than as an empty string.

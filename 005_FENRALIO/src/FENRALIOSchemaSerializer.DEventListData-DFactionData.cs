@@ -8,7 +8,7 @@ using FENRALIO;
                 switch (fieldNumber) {
                     case 1:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -19,7 +19,7 @@ using FENRALIO;
                         break;
                     case 2:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -30,7 +30,7 @@ using FENRALIO;
                         break;
                     case 3:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -41,7 +41,7 @@ using FENRALIO;
                         break;
                     case 4:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -52,7 +52,7 @@ using FENRALIO;
                         break;
                     case 5:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -89,7 +89,7 @@ using FENRALIO;
                         break;
                     case 6:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -100,7 +100,7 @@ using FENRALIO;
                         break;
                     case 7:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -111,7 +111,7 @@ using FENRALIO;
                         break;
                     default:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventListData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -120,7 +120,7 @@ using FENRALIO;
                         }
                 }
             }
-            if (((object)(obj)) == null) {
+            if (obj == null) {
                 obj = new FENRALIO.DEventListData();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
@@ -128,7 +128,7 @@ using FENRALIO;
         }
         private static void Write(FENRALIO.DEventSequenceData obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(((object)(obj)).GetType())) != ((object)(typeof(FENRALIO.DEventSequenceData))))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DEventSequenceData), ((object)(obj)).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DEventSequenceData), obj.GetType());
             string alias = obj.Alias;
             if (alias != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -278,7 +278,7 @@ using FENRALIO;
                 switch (fieldNumber) {
                     case 1:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -289,7 +289,7 @@ using FENRALIO;
                         break;
                     case 2:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -300,7 +300,7 @@ using FENRALIO;
                         break;
                     case 3:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -311,7 +311,7 @@ using FENRALIO;
                         break;
                     case 4:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -322,7 +322,7 @@ using FENRALIO;
                         break;
                     case 5:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -333,7 +333,7 @@ using FENRALIO;
                         break;
                     case 6:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -344,7 +344,7 @@ using FENRALIO;
                         break;
                     case 7:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -355,7 +355,7 @@ using FENRALIO;
                         break;
                     case 8:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -366,7 +366,7 @@ using FENRALIO;
                         break;
                     case 9:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -377,7 +377,7 @@ using FENRALIO;
                         break;
                     case 10:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -388,7 +388,7 @@ using FENRALIO;
                         break;
                     case 11:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -410,7 +410,7 @@ using FENRALIO;
                         break;
                     case 12:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -421,7 +421,7 @@ using FENRALIO;
                         break;
                     case 13:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -432,7 +432,7 @@ using FENRALIO;
                         break;
                     case 14:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -457,7 +457,7 @@ using FENRALIO;
                         break;
                     case 15:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -482,7 +482,7 @@ using FENRALIO;
                         break;
                     case 16:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -493,7 +493,7 @@ using FENRALIO;
                         break;
                     case 17:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -504,7 +504,7 @@ using FENRALIO;
                         break;
                     case 18:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -515,7 +515,7 @@ using FENRALIO;
                         break;
                     case 19:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -543,7 +543,7 @@ using FENRALIO;
                         break;
                     case 20:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -571,7 +571,7 @@ using FENRALIO;
                         break;
                     default:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DEventSequenceData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -580,7 +580,7 @@ using FENRALIO;
                         }
                 }
             }
-            if (((object)(obj)) == null) {
+            if (obj == null) {
                 obj = new FENRALIO.DEventSequenceData();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
@@ -588,7 +588,7 @@ using FENRALIO;
         }
         private static void Write(FENRALIO.DFactionData obj, ProtoBuf.ProtoWriter writer) {
             if (((object)(((object)(obj)).GetType())) != ((object)(typeof(FENRALIO.DFactionData))))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DFactionData), ((object)(obj)).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DFactionData), obj.GetType());
             string alias = obj.Alias;
             if (alias != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -609,7 +609,7 @@ using FENRALIO;
                 switch (fieldNumber) {
                     case 1:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DFactionData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -620,7 +620,7 @@ using FENRALIO;
                         break;
                     case 2:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DFactionData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -631,7 +631,7 @@ using FENRALIO;
                         break;
                     case 3:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DFactionData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -642,7 +642,7 @@ using FENRALIO;
                         break;
                     default:
                         {
-                            if (((object)(obj)) == null) {
+                            if (obj == null) {
                                 obj = new FENRALIO.DFactionData();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
@@ -651,7 +651,7 @@ using FENRALIO;
                         }
                 }
             }
-            if (((object)(obj)) == null) {
+            if (obj == null) {
                 obj = new FENRALIO.DFactionData();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }

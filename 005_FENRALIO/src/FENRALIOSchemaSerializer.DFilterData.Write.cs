@@ -19,8 +19,8 @@ using FENRALIO;
       // DFilterData, so a derived instance written here would lose anything the subtype adds
       // without any error. Rejecting it up front, before anything reaches dest, makes that case
       // fail loudly instead.
-      if (((object) obj).GetType() != typeof (FENRALIO.DFilterData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FENRALIO.DFilterData), ((object) obj).GetType());
+      if (obj.GetType() != typeof (FENRALIO.DFilterData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FENRALIO.DFilterData), obj.GetType());
       // Alias is read once into a local so the null test and the write below use the same value.
       string alias = obj.Alias;
       // A null Alias leaves field 1 out of the stream altogether, so a reader keeps whatever
@@ -83,7 +83,7 @@ using FENRALIO;
         default:
           // ThrowEnumException does not return, so the break that follows is never reached. Fields
           // 1 and 2 and the header of field 3 are already in dest at this point.
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enumFilterType);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumFilterType);
           break;
       }
       // Op is field 4, header byte 0x20. Only the values 0 to 5 are accepted.
@@ -115,7 +115,7 @@ using FENRALIO;
         // An Op outside 0 to 5 throws with fields 1 to 3 and the header of field 4 already
         // written.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enumFilterOP);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumFilterOP);
           break;
       }
       // Flag1 to Flag4 all use EALFlag and go to fields 5, 6, 7 and 8, in that order. Each one is
@@ -461,7 +461,7 @@ using FENRALIO;
           break;
         // A Flag1 outside 0 to 109 throws here, after fields 1 to 4 and the header of field 5.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlag1);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlag1);
           break;
       }
       // Flag2 is field 6, header byte 0x30. It has the same 0 to 109 range as Flag1 and does not
@@ -807,7 +807,7 @@ using FENRALIO;
         // A Flag2 outside 0 to 109 throws after fields 1 to 5 and the header of field 6 are
         // already in dest.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlag2);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlag2);
           break;
       }
       // Flag3 is field 7, header byte 0x38. It is checked independently against 0 to 109.
@@ -1149,7 +1149,7 @@ using FENRALIO;
           break;
         // A Flag3 outside 0 to 109 throws after fields 1 to 6 and the header of field 7.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlag3);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlag3);
           break;
       }
       // Flag4 is field 8, header byte 0x40. It is the last of the four EALFlag fields.
@@ -1492,7 +1492,7 @@ using FENRALIO;
           break;
         // A Flag4 outside 0 to 109 throws after fields 1 to 7 and the header of field 8.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlag4);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlag4);
           break;
       }
       // FlagCategory1 to FlagCategory4 use EALFlagCategory and go to fields 9 to 12, in order.
@@ -1716,7 +1716,7 @@ using FENRALIO;
         // A FlagCategory1 outside 0 to 68 throws here, after fields 1 to 8 and the header of field
         // 9. A value such as 100, which would be accepted in a flag field, is rejected here.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlagCategory1);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlagCategory1);
           break;
       }
       // FlagCategory2 is field 10, header byte 0x50. It has the same 0 to 68 range.
@@ -1936,7 +1936,7 @@ using FENRALIO;
           break;
         // A FlagCategory2 outside 0 to 68 throws after fields 1 to 9 and the header of field 10.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlagCategory2);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlagCategory2);
           break;
       }
       // FlagCategory3 is field 11, header byte 0x58. It is checked against 0 to 68.
@@ -2155,7 +2155,7 @@ using FENRALIO;
           break;
         // A FlagCategory3 outside 0 to 68 throws after fields 1 to 10 and the header of field 11.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlagCategory3);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlagCategory3);
           break;
       }
       // FlagCategory4 is field 12, header byte 0x60. It is the last EALFlagCategory field.
@@ -2374,7 +2374,7 @@ using FENRALIO;
           break;
         // A FlagCategory4 outside 0 to 68 throws after fields 1 to 11 and the header of field 12.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) ealFlagCategory4);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, ealFlagCategory4);
           break;
       }
       // The Property member has the type EALFilterAbility and is written as field 13, header byte
@@ -2393,7 +2393,7 @@ using FENRALIO;
           break;
         // Any other EALFilterAbility value throws after fields 1 to 12 and the header of field 13.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enumProperty);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumProperty);
           break;
       }
       // PropertyValuePercent is written as a plain int with no range check, so values above 100
@@ -2430,7 +2430,7 @@ using FENRALIO;
           break;
         // An Attribute outside 0 to 5 throws after fields 1 to 14 and the header of field 15.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enumAttribute);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumAttribute);
           break;
       }
       // Class is field 16. Its header is (16 << 3) | 0 = 128, which no longer fits in seven bits,
@@ -2480,7 +2480,7 @@ using FENRALIO;
           break;
         // A Class outside 0 to 11 throws after fields 1 to 15 and the header of field 16.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enumClass);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumClass);
           break;
       }
       // Role is field 17. Its header is (17 << 3) | 0 = 136, written as 0x88 0x01. Only the values
@@ -2508,7 +2508,7 @@ using FENRALIO;
           break;
         // A Role outside 0 to 4 throws after fields 1 to 16 and the header of field 17.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enumRole);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumRole);
           break;
       }
       // Either is field 18, with the header bytes 0x90 0x01. It is written even when false, so the
@@ -2546,7 +2546,7 @@ using FENRALIO;
         // Any other team type throws after fields 1 to 20 and the header of field 21. This is the
         // last check in the method that can fail.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enumTeamType);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumTeamType);
           break;
       }
       // AliveCharacterCheckCount is field 22, header bytes 0xB0 0x01. It is written as a plain int

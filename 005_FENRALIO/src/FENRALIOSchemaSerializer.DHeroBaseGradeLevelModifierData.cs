@@ -32,7 +32,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     if((((int)(type1)) >= 0) && (((int)(type1)) <= 3)) {
       ProtoBuf.ProtoWriter.WriteInt32(((int)(type1)), writer);
     } else {
-      ProtoBuf.ProtoWriter.ThrowEnumException(writer, ((object)(type1)));
+      ProtoBuf.ProtoWriter.ThrowEnumException(writer, type1);
     }
     int diff1 = obj.Diff1;
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
@@ -46,7 +46,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     if((((int)(type2)) >= 0) && (((int)(type2)) <= 3)) {
       ProtoBuf.ProtoWriter.WriteInt32(((int)(type2)), writer);
     } else {
-      ProtoBuf.ProtoWriter.ThrowEnumException(writer, ((object)(type2)));
+      ProtoBuf.ProtoWriter.ThrowEnumException(writer, type2);
     }
     int diff2 = obj.Diff2;
     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
@@ -59,7 +59,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
     if((((int)(type3)) >= 0) && (((int)(type3)) <= 3)) {
       ProtoBuf.ProtoWriter.WriteInt32(((int)(type3)), writer);
     } else {
-      ProtoBuf.ProtoWriter.ThrowEnumException(writer, ((object)(type3)));
+      ProtoBuf.ProtoWriter.ThrowEnumException(writer, type3);
     }
     int diff3 = obj.Diff3;
     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);

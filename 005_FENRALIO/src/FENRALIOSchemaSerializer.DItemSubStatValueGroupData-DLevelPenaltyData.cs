@@ -19,7 +19,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
                 // Creating and noting the object before reading the field keeps the object
                 // registered with the reader from the first field onward. Every case repeats this,
                 // because any field can come first.
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DItemSubStatValueGroupData created = new FENRALIO.DItemSubStatValueGroupData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -33,7 +33,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 2: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DItemSubStatValueGroupData created = new FENRALIO.DItemSubStatValueGroupData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -44,7 +44,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 3: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DItemSubStatValueGroupData created = new FENRALIO.DItemSubStatValueGroupData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -55,7 +55,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 4: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DItemSubStatValueGroupData created = new FENRALIO.DItemSubStatValueGroupData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -66,7 +66,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 5: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DItemSubStatValueGroupData created = new FENRALIO.DItemSubStatValueGroupData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -78,7 +78,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             // Unrecognized fields are consumed with SkipField so the stream stays aligned for the
             // next header.
             default: {
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DItemSubStatValueGroupData created = new FENRALIO.DItemSubStatValueGroupData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -90,7 +90,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         }
         // Reached when the message carried no fields at all. A default instance is still created,
         // noted and returned, never null.
-        if (((Object)obj) == null) {
+        if (obj == null) {
             FENRALIO.DItemSubStatValueGroupData result = new FENRALIO.DItemSubStatValueGroupData();
             ProtoBuf.ProtoReader.NoteObject(result, context);
             obj = result;
@@ -257,7 +257,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
                 // is assigned. The reader can then resolve references to this object while the
                 // record is still being filled. This block appears in every case so the first
                 // field read, whichever it is, creates the object.
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -268,7 +268,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 2: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -279,7 +279,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 3: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -290,7 +290,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 4: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -301,7 +301,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 5: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -312,7 +312,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 6: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -327,7 +327,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 7: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -340,7 +340,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 8: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -353,7 +353,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 9: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -366,7 +366,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 10: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -379,7 +379,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 11: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -392,7 +392,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 12: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -405,7 +405,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 13: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -418,7 +418,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 14: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -431,7 +431,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 15: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -444,7 +444,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 16: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -457,7 +457,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 17: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -470,7 +470,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 18: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -483,7 +483,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 19: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -496,7 +496,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 20: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -509,7 +509,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 21: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -522,7 +522,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 22: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -535,7 +535,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 23: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -548,7 +548,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 24: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -561,7 +561,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 25: {
                 string text = null;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -576,7 +576,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             // skipped with SkipField rather than failing. The record still deserializes with the
             // fields this method recognizes.
             default: {
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLegionLevelData created = new FENRALIO.DLegionLevelData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -588,7 +588,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
         }
         // An empty message, one with no field headers, still yields a new default instance
         // registered with the reader, so callers never get null back.
-        if (((Object)obj) == null) {
+        if (obj == null) {
             FENRALIO.DLegionLevelData result = new FENRALIO.DLegionLevelData();
             ProtoBuf.ProtoReader.NoteObject(result, context);
             obj = result;
@@ -678,7 +678,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
                 int number;
                 // Lazy creation plus NoteObject makes sure the instance exists and is registered
                 // before the first assignment, whichever field number arrives first.
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -689,7 +689,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 2: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -700,7 +700,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 3: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -711,7 +711,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 4: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -722,7 +722,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 5: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -733,7 +733,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 6: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -744,7 +744,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 7: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -755,7 +755,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 8: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -766,7 +766,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 9: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -777,7 +777,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 10: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -788,7 +788,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 11: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -799,7 +799,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 12: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -810,7 +810,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 13: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -821,7 +821,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 14: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -832,7 +832,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 15: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -843,7 +843,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 16: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -854,7 +854,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 17: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -865,7 +865,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
             case 18: {
                 int number;
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -877,7 +877,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             // Unknown fields are skipped, so a stream carrying extra modifier fields still loads,
             // and those extra values are dropped.
             default: {
-                if (((Object)obj) == null) {
+                if (obj == null) {
                     FENRALIO.DLevelModifierData created = new FENRALIO.DLevelModifierData();
                     ProtoBuf.ProtoReader.NoteObject(created, context);
                     obj = created;
@@ -888,7 +888,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
             }
         }
         // An empty message still produces a registered default instance rather than null.
-        if (((Object)obj) == null) {
+        if (obj == null) {
             FENRALIO.DLevelModifierData result = new FENRALIO.DLevelModifierData();
             ProtoBuf.ProtoReader.NoteObject(result, context);
             obj = result;

@@ -106,8 +106,8 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel {
   /// is accepted; a subclass throws, because its extra members would be silently dropped.
   /// </summary>
   private static void Write(FENRALIO.DLoadingPageData instance, ProtoWriter dest) {
-    if (((object)instance).GetType() != typeof(FENRALIO.DLoadingPageData))
-      TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DLoadingPageData), ((object)instance).GetType());
+    if (instance.GetType() != typeof(FENRALIO.DLoadingPageData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DLoadingPageData), instance.GetType());
     // Null strings are omitted entirely, so on reading they stay at the target's current value
     // instead of becoming an empty string; an empty string is still written.
     string text = instance.@alias;

@@ -72,7 +72,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             default:
                 // Values outside the listed cases are refused rather than written as raw numbers.
                 // A cast such as (EALDecalEndPhase)3 throws here.
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -129,7 +129,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -292,7 +292,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             default:
                 // Any value above 36, or below 0, stops the write here after the field header has
                 // already been emitted.
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -446,7 +446,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -494,7 +494,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -538,7 +538,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -585,7 +585,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -635,7 +635,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -691,7 +691,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -753,7 +753,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -812,7 +812,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -862,7 +862,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -910,7 +910,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }

@@ -54,7 +54,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALEventType.GlobalPlay)
       ProtoWriter.WriteInt32(16, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -126,7 +126,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALFadeTransitType.OutOnly)
       ProtoWriter.WriteInt32(3, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -161,7 +161,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALFilterAbility.CurrentHP)
       ProtoWriter.WriteInt32(1, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -199,7 +199,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALFilterOP.Le)
       ProtoWriter.WriteInt32(5, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -250,7 +250,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALFilterType.CountTeam)
       ProtoWriter.WriteInt32(7, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -295,7 +295,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALFinishNextStageType.AdventureWorld)
       ProtoWriter.WriteInt32(2, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 
   /// <summary>
@@ -550,6 +550,6 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALFlag.Sidekick)
       ProtoWriter.WriteInt32(109, writer);
     else
-      ProtoWriter.ThrowEnumException(writer, (object) value);
+      ProtoWriter.ThrowEnumException(writer, value);
   }
 }

@@ -176,7 +176,7 @@ using ProtoBuf.Meta;
 																												{
 																													// Reached for any int outside 0 to 25. The value is
 																													// boxed so the exception can report it.
-																													global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+																													global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 																												}
 																											}
 																										}
@@ -441,7 +441,7 @@ using ProtoBuf.Meta;
 						{
 							// Reached for any value outside 0 to 3, after the field header has
 							// already been written.
-							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 						}
 					}
 				}
@@ -568,7 +568,7 @@ using ProtoBuf.Meta;
 														else
 														{
 															// Reached for any value outside 0 to 11.
-															global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+															global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 														}
 													}
 												}
@@ -711,7 +711,7 @@ using ProtoBuf.Meta;
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 						}
 					}
 				}
@@ -782,7 +782,7 @@ using ProtoBuf.Meta;
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					}
 				}
 			}
@@ -857,7 +857,7 @@ using ProtoBuf.Meta;
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+								global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 							}
 						}
 					}
@@ -949,7 +949,7 @@ using ProtoBuf.Meta;
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+								global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 							}
 						}
 					}
@@ -1022,7 +1022,7 @@ using ProtoBuf.Meta;
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 				}
 			}
 		}
@@ -1083,7 +1083,7 @@ using ProtoBuf.Meta;
 						}
 						else
 						{
-							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 						}
 					}
 				}
@@ -1154,7 +1154,7 @@ using ProtoBuf.Meta;
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					}
 				}
 			}
@@ -1229,7 +1229,7 @@ using ProtoBuf.Meta;
 							}
 							else
 							{
-								global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+								global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 							}
 						}
 					}
@@ -1308,7 +1308,7 @@ using ProtoBuf.Meta;
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					}
 				}
 			}
@@ -1371,7 +1371,7 @@ using ProtoBuf.Meta;
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					}
 				}
 			}
@@ -1434,7 +1434,7 @@ using ProtoBuf.Meta;
 					}
 					else
 					{
-						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					}
 				}
 			}
@@ -1493,7 +1493,7 @@ using ProtoBuf.Meta;
 				{
 					// Reached for any value other than 0 or 1, after the field header has already
 					// been written.
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 				}
 			}
 		}

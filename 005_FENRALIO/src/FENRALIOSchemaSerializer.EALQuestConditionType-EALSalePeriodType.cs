@@ -34,7 +34,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     if (value == EALRace.Human)
       ProtoWriter.WriteInt32(0, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   private static EALRace Read(EALRace value, ProtoReader source)
@@ -63,7 +63,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRaidEffectTargetType.TargetSpawnId)
       ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -107,7 +107,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRaidFlagType.Taunt)
       ProtoWriter.WriteInt32(5, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -155,7 +155,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRarityType.Fabled)
       ProtoWriter.WriteInt32(3, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   private static EALRarityType Read(EALRarityType value, ProtoReader source)
@@ -198,7 +198,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALReferenceAbility.MissingHP)
       ProtoWriter.WriteInt32(5, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -241,7 +241,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRepetitionType.AllNew)
       ProtoWriter.WriteInt32(1, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -269,7 +269,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRewardGroupType.Weight)
       ProtoWriter.WriteInt32(1, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   private static EALRewardGroupType Read(EALRewardGroupType value, ProtoReader source)
@@ -296,7 +296,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRewardMemberType.Hero)
       ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   private static EALRewardMemberType Read(EALRewardMemberType value, ProtoReader source)
@@ -326,7 +326,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRewardPopupType.Hero)
       ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   private static EALRewardPopupType Read(EALRewardPopupType value, ProtoReader source)
@@ -364,7 +364,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     else if (value == EALRole.Supporter)
       ProtoWriter.WriteInt32(4, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -402,7 +402,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     if (value == EALSalePeriodType.None)
       ProtoWriter.WriteInt32(0, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
