@@ -183,7 +183,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar2 = reader.ReadInt32();
-                    obj.Id = (int)regVar2;
+                    obj.Id = regVar2;
                     break;
                 case 3: // Type
                     if (obj == null) 
@@ -219,7 +219,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar4 = reader.ReadInt32();
-                    obj.QuestCondition = (int)regVar4;
+                    obj.QuestCondition = regVar4;
                     break;
                 case 5: // StrValue1
                     if (obj == null) 
@@ -228,7 +228,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar5 = reader.ReadInt32();
-                    obj.StrValue1 = (int)regVar5;
+                    obj.StrValue1 = regVar5;
                     break;
                 case 6: // StrValue2
                     if (obj == null) 
@@ -237,7 +237,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar6 = reader.ReadInt32();
-                    obj.StrValue2 = (int)regVar6;
+                    obj.StrValue2 = regVar6;
                     break;
                 case 7: // Value1
                     if (obj == null) 
@@ -246,7 +246,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar7 = reader.ReadInt32();
-                    obj.Value1 = (int)regVar7;
+                    obj.Value1 = regVar7;
                     break;
                 case 8: // ValueOp1
                     if (obj == null) 
@@ -275,7 +275,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar9 = reader.ReadInt32();
-                    obj.Value2 = (int)regVar9;
+                    obj.Value2 = regVar9;
                     break;
                 case 10: // ValueOp2
                     if (obj == null) 
@@ -302,7 +302,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar11 = reader.ReadInt32();
-                    obj.CompleteValue = (int)regVar11;
+                    obj.CompleteValue = regVar11;
                     break;
                 case 12: // CompleteReward
                     if (obj == null) 
@@ -329,7 +329,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar14 = reader.ReadInt32();
-                    obj.AttendanceReward = (int)regVar14;
+                    obj.AttendanceReward = regVar14;
                     break;
                 case 15: // HeroTeamLevelUpReward
                     if (obj == null) 
@@ -338,7 +338,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar15 = reader.ReadInt32();
-                    obj.HeroTeamLevelUpReward = (int)regVar15;
+                    obj.HeroTeamLevelUpReward = regVar15;
                     break;
                 case 16: // AchievementPoint
                     if (obj == null) 
@@ -347,7 +347,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar16 = reader.ReadInt32();
-                    obj.AchievementPoint = (int)regVar16;
+                    obj.AchievementPoint = regVar16;
                     break;
                 case 17: // AchievementPoint2
                     if (obj == null) 
@@ -356,7 +356,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar17 = reader.ReadInt32();
-                    obj.AchievementPoint2 = (int)regVar17;
+                    obj.AchievementPoint2 = regVar17;
                     break;
                 case 18: // AchievementPoint3
                     if (obj == null) 
@@ -365,7 +365,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar18 = reader.ReadInt32();
-                    obj.AchievementPoint3 = (int)regVar18;
+                    obj.AchievementPoint3 = regVar18;
                     break;
                 case 19: // AchievementPoint4
                     if (obj == null) 
@@ -374,7 +374,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar19 = reader.ReadInt32();
-                    obj.AchievementPoint4 = (int)regVar19;
+                    obj.AchievementPoint4 = regVar19;
                     break;
                 case 20: // CompleteAchievementPoint
                     if (obj == null) 
@@ -383,7 +383,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar20 = reader.ReadInt32();
-                    obj.CompleteAchievementPoint = (int)regVar20;
+                    obj.CompleteAchievementPoint = regVar20;
                     break;
                 case 21: // Title
                     if (obj == null) 
@@ -392,7 +392,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar21 = reader.ReadInt32();
-                    obj.Title = (int)regVar21;
+                    obj.Title = regVar21;
                     break;
                 case 22: // Info
                     if (obj == null) 
@@ -401,7 +401,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar22 = reader.ReadInt32();
-                    obj.Info = (int)regVar22;
+                    obj.Info = regVar22;
                     break;
                 case 23: // ContentsType
                     if (obj == null) 
@@ -429,7 +429,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar24 = reader.ReadInt32();
-                    obj.PriorityPoint = (int)regVar24;
+                    obj.PriorityPoint = regVar24;
                     break;
                 // Unknown field numbers are skipped by their wire type, so data written with extra
                 // fields still loads and those fields are dropped. The instance is still created
@@ -491,7 +491,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     var regVar25 = reader.ReadInt32();
-                    obj.Id = (int)regVar25;
+                    obj.Id = regVar25;
                     break;
                 case 2: // Alias
                     if (obj == null) 

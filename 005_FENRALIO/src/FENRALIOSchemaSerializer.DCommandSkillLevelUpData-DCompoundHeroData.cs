@@ -128,7 +128,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp501 = protoReader.ReadInt32();
                         {
-                            protoInstance.Level = (global::System.Int32)tmp501;
+                            protoInstance.Level = tmp501;
                         }
                     }
                     break;
@@ -140,7 +140,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp505 = protoReader.ReadInt32();
                         {
-                            protoInstance.Value = (global::System.Int32)tmp505;
+                            protoInstance.Value = tmp505;
                         }
                     }
                     break;
@@ -152,7 +152,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp509 = protoReader.ReadInt32();
                         {
-                            protoInstance.AdditionalStat = (global::System.Int32)tmp509;
+                            protoInstance.AdditionalStat = tmp509;
                         }
                     }
                     break;
@@ -164,7 +164,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp513 = protoReader.ReadInt32();
                         {
-                            protoInstance.Skill = (global::System.Int32)tmp513;
+                            protoInstance.Skill = tmp513;
                         }
                     }
                     break;
@@ -176,7 +176,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp517 = protoReader.ReadInt32();
                         {
-                            protoInstance.TalentValue = (global::System.Int32)tmp517;
+                            protoInstance.TalentValue = tmp517;
                         }
                     }
                     break;
@@ -223,7 +223,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // This assignment runs only after a value was matched, because an unmapped
                     // wire number throws inside the switch above and never reaches this line.
-                    protoInstance.LevelUpFeeType = (global::FENRALIO.EALCurrencyType)tmp511;
+                    protoInstance.LevelUpFeeType = tmp511;
                     break;
                 case 8:
                     if (protoInstance == null)
@@ -233,7 +233,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp528 = protoReader.ReadInt32();
                         {
-                            protoInstance.LevelUpFeeCost = (global::System.Int32)tmp528;
+                            protoInstance.LevelUpFeeCost = tmp528;
                         }
                     }
                     break;
@@ -245,7 +245,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp532 = protoReader.ReadInt32();
                         {
-                            protoInstance.LevelUpCommandLevel = (global::System.Int32)tmp532;
+                            protoInstance.LevelUpCommandLevel = tmp532;
                         }
                     }
                     break;
@@ -257,7 +257,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp536 = protoReader.ReadInt32();
                         {
-                            protoInstance.SkillDesc = (global::System.Int32)tmp536;
+                            protoInstance.SkillDesc = tmp536;
                         }
                     }
                     break;
@@ -323,7 +323,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp612 = protoReader.ReadInt32();
                         {
-                            protoInstance.CommandLevel = (global::System.Int32)tmp612;
+                            protoInstance.CommandLevel = tmp612;
                         }
                     }
                     break;
@@ -335,7 +335,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp616 = protoReader.ReadInt32();
                         {
-                            protoInstance.UnlockSlotCount = (global::System.Int32)tmp616;
+                            protoInstance.UnlockSlotCount = tmp616;
                         }
                     }
                     break;
@@ -474,7 +474,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp837 = protoReader.ReadInt32();
                         {
-                            protoInstance.Id = (global::System.Int32)tmp837;
+                            protoInstance.Id = tmp837;
                         }
                     }
                     break;
@@ -499,7 +499,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp841 = protoReader.ReadInt32();
                         {
-                            protoInstance.ResultHero = (global::System.Int32)tmp841;
+                            protoInstance.ResultHero = tmp841;
                         }
                     }
                     break;
@@ -545,7 +545,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Reached only after a successful match, since an unmapped value throws inside
                     // the switch above.
-                    protoInstance.CurrencyType = (global::FENRALIO.EALCurrencyType)tmp843;
+                    protoInstance.CurrencyType = tmp843;
                     break;
                 case 5:
                     if (protoInstance == null)
@@ -555,7 +555,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp858 = protoReader.ReadInt32();
                         {
-                            protoInstance.CurrencyCost = (global::System.Int32)tmp858;
+                            protoInstance.CurrencyCost = tmp858;
                         }
                     }
                     break;
@@ -567,7 +567,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp862 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHero1 = (global::System.Int32)tmp862;
+                            protoInstance.RequiredHero1 = tmp862;
                         }
                     }
                     break;
@@ -579,7 +579,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp866 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHeroGrade1 = (global::System.Int32)tmp866;
+                            protoInstance.RequiredHeroGrade1 = tmp866;
                         }
                     }
                     break;
@@ -591,7 +591,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp870 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHero2 = (global::System.Int32)tmp870;
+                            protoInstance.RequiredHero2 = tmp870;
                         }
                     }
                     break;
@@ -603,7 +603,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp874 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHeroGrade2 = (global::System.Int32)tmp874;
+                            protoInstance.RequiredHeroGrade2 = tmp874;
                         }
                     }
                     break;
@@ -615,7 +615,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp878 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHero3 = (global::System.Int32)tmp878;
+                            protoInstance.RequiredHero3 = tmp878;
                         }
                     }
                     break;
@@ -627,7 +627,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp882 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHeroGrade3 = (global::System.Int32)tmp882;
+                            protoInstance.RequiredHeroGrade3 = tmp882;
                         }
                     }
                     break;
@@ -639,7 +639,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp886 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHero4 = (global::System.Int32)tmp886;
+                            protoInstance.RequiredHero4 = tmp886;
                         }
                     }
                     break;
@@ -651,7 +651,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         global::System.Int32 tmp890 = protoReader.ReadInt32();
                         {
-                            protoInstance.RequiredHeroGrade4 = (global::System.Int32)tmp890;
+                            protoInstance.RequiredHeroGrade4 = tmp890;
                         }
                     }
                     break;
@@ -665,7 +665,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         // other encoders as 1 or larger all read as true.
                         global::System.Boolean tmp894 = protoReader.ReadBoolean();
                         {
-                            protoInstance.IsPremier = (global::System.Boolean)tmp894;
+                            protoInstance.IsPremier = tmp894;
                         }
                     }
                     break;

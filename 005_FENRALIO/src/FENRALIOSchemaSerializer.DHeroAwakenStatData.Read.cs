@@ -39,7 +39,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALClass member
 
                         //FENRALIO.EALClass
-                        int member_Class = (int)reader.ReadInt32();
+                        int member_Class = reader.ReadInt32();
 
                         // Each wire number is mapped to its EALClass member by an explicit case,
                         // so exactly 0 to 11 are accepted. Renumbering the enum does not change
@@ -76,7 +76,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat1 = (int)reader.ReadInt32();
+                        int member_Stat1 = reader.ReadInt32();
 
                         // Stat1 accepts exactly 0 to 100. The same table is repeated for all eight
                         // slots, so a new EALAbility member needs a case in each of the eight
@@ -212,7 +212,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat2 = (int)reader.ReadInt32();
+                        int member_Stat2 = reader.ReadInt32();
 
                         switch (member_Stat2)
                         {
@@ -339,7 +339,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat3 = (int)reader.ReadInt32();
+                        int member_Stat3 = reader.ReadInt32();
 
                         switch (member_Stat3)
                         {
@@ -465,7 +465,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat4 = (int)reader.ReadInt32();
+                        int member_Stat4 = reader.ReadInt32();
 
                         switch (member_Stat4)
                         {
@@ -591,7 +591,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat5 = (int)reader.ReadInt32();
+                        int member_Stat5 = reader.ReadInt32();
 
                         switch (member_Stat5)
                         {
@@ -717,7 +717,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat6 = (int)reader.ReadInt32();
+                        int member_Stat6 = reader.ReadInt32();
 
                         switch (member_Stat6)
                         {
@@ -843,7 +843,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat7 = (int)reader.ReadInt32();
+                        int member_Stat7 = reader.ReadInt32();
 
                         switch (member_Stat7)
                         {
@@ -970,7 +970,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                         //FENRALIO.EALAbility member
 
                         //FENRALIO.EALAbility
-                        int member_Stat8 = (int)reader.ReadInt32();
+                        int member_Stat8 = reader.ReadInt32();
 
                         switch (member_Stat8)
                         {

@@ -82,7 +82,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALRace), raw);
                         break;
                 }
-                value.Race = ((EALRace)(Race));
+                value.Race = Race;
                 continue;
             }
             else if (5 == num)
@@ -106,7 +106,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALGender), raw);
                         break;
                 }
-                value.Gender = ((EALGender)(Gender));
+                value.Gender = Gender;
                 continue;
             }
             else if (6 == num)
@@ -160,7 +160,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALClass), raw);
                         break;
                 }
-                value.Class = ((EALClass)(Class));
+                value.Class = Class;
                 continue;
             }
             else if (7 == num)
@@ -205,7 +205,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALRole), raw);
                         break;
                 }
-                value.Role = ((EALRole)(Role));
+                value.Role = Role;
                 continue;
             }
             else if (9 == num)
@@ -238,7 +238,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALCharacterType), raw);
                         break;
                 }
-                value.Type = ((EALCharacterType)(Type));
+                value.Type = Type;
                 continue;
             }
             else if (10 == num)
@@ -271,7 +271,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALHeroType), raw);
                         break;
                 }
-                value.HeroType = ((EALHeroType)(HeroType));
+                value.HeroType = HeroType;
                 continue;
             }
             else if (11 == num)
@@ -295,7 +295,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALDamageType), raw);
                         break;
                 }
-                value.DamageType = ((EALDamageType)(DamageType));
+                value.DamageType = DamageType;
                 continue;
             }
             else if (12 == num)
@@ -367,7 +367,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALAttribute), raw);
                         break;
                 }
-                value.Attribute = ((EALAttribute)(Attribute));
+                value.Attribute = Attribute;
                 continue;
             }
             else if (16 == num)
@@ -499,7 +499,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_25;
                 }
                 bool raw = source.ReadBoolean();
-                value.TeamStoryHero1 = ((bool)(raw));
+                value.TeamStoryHero1 = raw;
                 continue;
             }
             else if (27 == num)
@@ -511,7 +511,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_26;
                 }
                 bool raw = source.ReadBoolean();
-                value.TeamStoryHero2 = ((bool)(raw));
+                value.TeamStoryHero2 = raw;
                 continue;
             }
             else if (28 == num)
@@ -523,7 +523,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_27;
                 }
                 bool raw = source.ReadBoolean();
-                value.TeamStoryHero3 = ((bool)(raw));
+                value.TeamStoryHero3 = raw;
                 continue;
             }
             else if (29 == num)
@@ -535,7 +535,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_28;
                 }
                 bool raw = source.ReadBoolean();
-                value.TeamStoryHero4 = ((bool)(raw));
+                value.TeamStoryHero4 = raw;
                 continue;
             }
             else if (30 == num)
@@ -547,7 +547,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_29;
                 }
                 bool raw = source.ReadBoolean();
-                value.CreationMaxLevel = ((bool)(raw));
+                value.CreationMaxLevel = raw;
                 continue;
             }
             else if (31 == num)
@@ -559,7 +559,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_30;
                 }
                 bool raw = source.ReadBoolean();
-                value.CannotGradeUp = ((bool)(raw));
+                value.CannotGradeUp = raw;
                 continue;
             }
             else if (32 == num)
@@ -571,7 +571,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_31;
                 }
                 bool raw = source.ReadBoolean();
-                value.AttributeExpBonus = ((bool)(raw));
+                value.AttributeExpBonus = raw;
                 continue;
             }
             else if (33 == num)
@@ -598,7 +598,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALAttributeExpBonusType), raw);
                         break;
                 }
-                value.AttributeExpBonusType = ((EALAttributeExpBonusType)(AttributveExpBonusType));
+                value.AttributeExpBonusType = AttributveExpBonusType;
                 continue;
             }
             else if (34 == num)
@@ -610,7 +610,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_33;
                 }
                 bool raw = source.ReadBoolean();
-                value.CreationLocked = ((bool)(raw));
+                value.CreationLocked = raw;
                 continue;
             }
             else if (35 == num)
@@ -658,7 +658,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_37;
                 }
                 bool raw = source.ReadBoolean();
-                value.bBlockSkillMove = ((bool)(raw));
+                value.bBlockSkillMove = raw;
                 continue;
             }
             else if (39 == num)
@@ -775,7 +775,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
-                value.ActionAlias1 = ((EALActionType)(ActionAlias1));
+                value.ActionAlias1 = ActionAlias1;
                 continue;
             }
             else if (47 == num)
@@ -808,7 +808,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
-                value.ActionAlias2 = ((EALActionType)(ActionAlias2));
+                value.ActionAlias2 = ActionAlias2;
                 continue;
             }
             else if (48 == num)
@@ -841,7 +841,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
-                value.ActionAlias3 = ((EALActionType)(ActionAlias3));
+                value.ActionAlias3 = ActionAlias3;
                 continue;
             }
             else if (49 == num)
@@ -874,7 +874,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
-                value.ActionAlias4 = ((EALActionType)(ActionAlias4));
+                value.ActionAlias4 = ActionAlias4;
                 continue;
             }
             else if (50 == num)
@@ -907,7 +907,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
-                value.ActionAlias5 = ((EALActionType)(ActionAlias5));
+                value.ActionAlias5 = ActionAlias5;
                 continue;
             }
             else if (51 == num)
@@ -940,7 +940,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALActionType), raw);
                         break;
                 }
-                value.ActionAlias6 = ((EALActionType)(ActionAlias6));
+                value.ActionAlias6 = ActionAlias6;
                 continue;
             }
             else if (52 == num)
@@ -1240,7 +1240,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                         source.ThrowEnumException(typeof(EALHudSkillChangeType), raw);
                         break;
                 }
-                value.SkillHudChangeType = ((EALHudSkillChangeType)(HudSkillChangeType));
+                value.SkillHudChangeType = HudSkillChangeType;
                 continue;
             }
             else if (76 == num)
@@ -1276,7 +1276,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_77;
                 }
                 bool raw = source.ReadBoolean();
-                value.UIIconInitMez = ((bool)(raw));
+                value.UIIconInitMez = raw;
                 continue;
             }
             else if (79 == num)
@@ -1288,7 +1288,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_78;
                 }
                 bool raw = source.ReadBoolean();
-                value.UIIconComboMez = ((bool)(raw));
+                value.UIIconComboMez = raw;
                 continue;
             }
             else if (80 == num)
@@ -1300,7 +1300,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_79;
                 }
                 bool raw = source.ReadBoolean();
-                value.UIIconWildcard = ((bool)(raw));
+                value.UIIconWildcard = raw;
                 continue;
             }
             else if (81 == num)
@@ -1312,7 +1312,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_80;
                 }
                 bool raw = source.ReadBoolean();
-                value.bForceHiddenHPBar = ((bool)(raw));
+                value.bForceHiddenHPBar = raw;
                 continue;
             }
             else if (82 == num)
@@ -1360,7 +1360,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_84;
                 }
                 bool raw = source.ReadBoolean();
-                value.awaken = ((bool)(raw));
+                value.awaken = raw;
                 continue;
             }
             else if (86 == num)
@@ -1384,7 +1384,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_86;
                 }
                 bool raw = source.ReadBoolean();
-                value.RarityEffect = ((bool)(raw));
+                value.RarityEffect = raw;
                 continue;
             }
             else if (88 == num)
@@ -1408,7 +1408,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                     value = tmp_88;
                 }
                 bool raw = source.ReadBoolean();
-                value.UIHideTeamMark = ((bool)(raw));
+                value.UIHideTeamMark = raw;
                 continue;
             }
             else
