@@ -26,15 +26,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         }
         // Int32 fields are always written, even when zero. Negative values take ten bytes as a
         // varint, because WriteInt32 sign-extends to 64 bits.
-        int val0 = obj.id;
+        int id = obj.id;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
+        ProtoWriter.WriteInt32(id, writer);
         // Each enum maps explicitly by name to a wire number, not by its underlying value.
         // Reordering or renumbering the C# enum therefore leaves the output unchanged, but any new
         // member must also get a case here.
-        FENRALIO.EALAdminEventType val1 = obj.EventType;
+        FENRALIO.EALAdminEventType eventType = obj.EventType;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        switch (val1)
+        switch (eventType)
         {
             case FENRALIO.EALAdminEventType.Buff:
                 ProtoWriter.WriteInt32(0, writer);
@@ -49,15 +49,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             // point. The field header has already been written, so the writer's output is
             // incomplete and must not be used.
             default:
-                ProtoWriter.ThrowEnumException(writer, val1);
+                ProtoWriter.ThrowEnumException(writer, eventType);
                 break;
         }
         // The four content-type fields (tags 4, 12, 13 and 14) share the same 0 to 8 mapping. A
         // member added to EALAdminContentType must be added to all four switches, or only some
         // fields will accept it.
-        FENRALIO.EALAdminContentType val2 = obj.ContentType_1;
+        FENRALIO.EALAdminContentType contentType_1 = obj.ContentType_1;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        switch (val2)
+        switch (contentType_1)
         {
             case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -87,56 +87,56 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val2);
+                ProtoWriter.ThrowEnumException(writer, contentType_1);
                 break;
         }
         // ContentAlias_1 to ContentAlias_7 occupy tags 5 to 11, which sit between ContentType_1
         // (tag 4) and ContentType_2 (tag 12). Tags follow this layout, not the property numbering.
-        string val3 = obj.ContentAlias_1;
-        if (val3 != null)
+        string contentAlias_1 = obj.ContentAlias_1;
+        if (contentAlias_1 != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoWriter.WriteString(val3, writer);
+            ProtoWriter.WriteString(contentAlias_1, writer);
         }
-        string val4 = obj.ContentAlias_2;
-        if (val4 != null)
+        string contentAlias_2 = obj.ContentAlias_2;
+        if (contentAlias_2 != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(contentAlias_2, writer);
         }
-        string val5 = obj.ContentAlias_3;
-        if (val5 != null)
+        string contentAlias_3 = obj.ContentAlias_3;
+        if (contentAlias_3 != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            ProtoWriter.WriteString(val5, writer);
+            ProtoWriter.WriteString(contentAlias_3, writer);
         }
-        string val6 = obj.ContentAlias_4;
-        if (val6 != null)
+        string contentAlias_4 = obj.ContentAlias_4;
+        if (contentAlias_4 != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            ProtoWriter.WriteString(val6, writer);
+            ProtoWriter.WriteString(contentAlias_4, writer);
         }
-        string val7 = obj.ContentAlias_5;
-        if (val7 != null)
+        string contentAlias_5 = obj.ContentAlias_5;
+        if (contentAlias_5 != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            ProtoWriter.WriteString(val7, writer);
+            ProtoWriter.WriteString(contentAlias_5, writer);
         }
-        string val8 = obj.ContentAlias_6;
-        if (val8 != null)
+        string contentAlias_6 = obj.ContentAlias_6;
+        if (contentAlias_6 != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            ProtoWriter.WriteString(val8, writer);
+            ProtoWriter.WriteString(contentAlias_6, writer);
         }
-        string val9 = obj.ContentAlias_7;
-        if (val9 != null)
+        string contentAlias_7 = obj.ContentAlias_7;
+        if (contentAlias_7 != null)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-            ProtoWriter.WriteString(val9, writer);
+            ProtoWriter.WriteString(contentAlias_7, writer);
         }
-        FENRALIO.EALAdminContentType val10 = obj.ContentType_2;
+        FENRALIO.EALAdminContentType contentType_2 = obj.ContentType_2;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        switch (val10)
+        switch (contentType_2)
         {
             case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -166,12 +166,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val10);
+                ProtoWriter.ThrowEnumException(writer, contentType_2);
                 break;
         }
-        FENRALIO.EALAdminContentType val11 = obj.ContentType_3;
+        FENRALIO.EALAdminContentType contentType_3 = obj.ContentType_3;
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-        switch (val11)
+        switch (contentType_3)
         {
             case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -201,12 +201,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val11);
+                ProtoWriter.ThrowEnumException(writer, contentType_3);
                 break;
         }
-        FENRALIO.EALAdminContentType val12 = obj.ContentType_4;
+        FENRALIO.EALAdminContentType contentType_4 = obj.ContentType_4;
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-        switch (val12)
+        switch (contentType_4)
         {
             case FENRALIO.EALAdminContentType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -236,15 +236,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val12);
+                ProtoWriter.ThrowEnumException(writer, contentType_4);
                 break;
         }
         // These operation kinds use wire numbers 0 to 17 in the listed order. Inserting a new case
         // in the middle would shift every later number. New members should take the next free
         // number, 18.
-        FENRALIO.EALAdminOperationType val13 = obj.OperationType;
+        FENRALIO.EALAdminOperationType operationType = obj.OperationType;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        switch (val13)
+        switch (operationType)
         {
             case FENRALIO.EALAdminOperationType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -301,16 +301,16 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(17, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val13);
+                ProtoWriter.ThrowEnumException(writer, operationType);
                 break;
         }
         // The open-kind members share the EALAOT_ prefix with the operation kinds but belong to a
         // separate enum, EALAdminOpenType, with its own wire numbers 0 to 5. For example,
         // EALAOT_OPEN is written as 1 here, while wire value 1 in field 15 means
         // EALAOT_SET_GM_NICKNAME.
-        FENRALIO.EALAdminOpenType val14 = obj.OpenType;
+        FENRALIO.EALAdminOpenType openType = obj.OpenType;
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        switch (val14)
+        switch (openType)
         {
             case FENRALIO.EALAdminOpenType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -331,47 +331,47 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val14);
+                ProtoWriter.ThrowEnumException(writer, openType);
                 break;
         }
-        string val15 = obj.StrValue;
-        if (val15 != null)
+        string strValue = obj.StrValue;
+        if (strValue != null)
         {
             ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
-            ProtoWriter.WriteString(val15, writer);
+            ProtoWriter.WriteString(strValue, writer);
         }
         // IntValue is written unconditionally. Unlike StrValue, there is no way to mark it as
         // absent.
-        int val16 = obj.IntValue;
+        int intValue = obj.IntValue;
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val16, writer);
-        string val17 = obj.TidName;
-        if (val17 != null)
+        ProtoWriter.WriteInt32(intValue, writer);
+        string tidName = obj.TidName;
+        if (tidName != null)
         {
             ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-            ProtoWriter.WriteString(val17, writer);
+            ProtoWriter.WriteString(tidName, writer);
         }
-        int val18 = obj.TidBuffNameForClient;
+        int tidBuffNameForClient = obj.TidBuffNameForClient;
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val18, writer);
-        int val19 = obj.TidBuffDescForClient;
+        ProtoWriter.WriteInt32(tidBuffNameForClient, writer);
+        int tidBuffDescForClient = obj.TidBuffDescForClient;
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val19, writer);
-        int val20 = obj.TidBuffEffectForClient;
+        ProtoWriter.WriteInt32(tidBuffDescForClient, writer);
+        int tidBuffEffectForClient = obj.TidBuffEffectForClient;
         ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val20, writer);
+        ProtoWriter.WriteInt32(tidBuffEffectForClient, writer);
         // A bool is written as a one-byte varint, either 0 or 1. False is still emitted because it
         // is not treated as a default.
-        bool val21 = obj.bShowBuffIcon;
+        bool bShowBuffIcon = obj.bShowBuffIcon;
         ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val21, writer);
+        ProtoWriter.WriteBoolean(bShowBuffIcon, writer);
         // IconTextureAlias and IntValueTextureAlias are ints written as varints, even though the
         // other alias fields are strings.
-        int val22 = obj.IconTextureAlias;
+        int iconTextureAlias = obj.IconTextureAlias;
         ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val22, writer);
-        int val23 = obj.IntValueTextureAlias;
+        ProtoWriter.WriteInt32(iconTextureAlias, writer);
+        int intValueTextureAlias = obj.IntValueTextureAlias;
         ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val23, writer);
+        ProtoWriter.WriteInt32(intValueTextureAlias, writer);
     }
 }

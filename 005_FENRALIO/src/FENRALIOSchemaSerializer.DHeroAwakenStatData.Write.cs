@@ -71,7 +71,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Each property is read once into a local. The value the switch checks is therefore the
         // same value that gets written, even if the getter does work.
-        FENRALIO.EALAbility val0 = obj.Stat1;
+        FENRALIO.EALAbility stat1 = obj.Stat1;
         // Stat n, Diff n and Percent n use field numbers 3n-1, 3n and 3n+1. For Stat1 these are 2,
         // 3 and 4; for Stat8 they are 23, 24 and 25. Changing a number here breaks every reader
         // that expects the old layout.
@@ -79,7 +79,7 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // All eight stat switches must stay identical. Each EALAbility member has to map to the
         // same number in every one. A new member needs a case in all eight; otherwise it writes in
         // some slots and throws in the others.
-        switch (val0) {
+        switch (stat1) {
             // NONE is written as 0 like any other member. An empty stat slot still emits field 2.
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
@@ -395,29 +395,29 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 // At this point field 1 and the tag for field 2 (0x10) are already in dest.
                 // Throwing here leaves a record cut off after that tag.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat1);
                 break;
         }
         // Diff1 is written even when it is 0; no field in this method is ever left out. An
         // all-zero slot still costs a tag byte and a 0x00 value byte here.
-        int val1 = obj.Diff1;
+        int diff1 = obj.Diff1;
         // The tag is 0x18, which is (3 << 3) | 0.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // The int goes out as a varint. Values 0 to 127 take one byte, and 300 takes two (0xAC
         // 0x02). A negative value such as -5 is sign-extended to 64 bits and always takes ten
         // bytes. There is no range check, so any int is accepted.
-        ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-        int val2 = obj.Percent1;
+        ProtoBuf.ProtoWriter.WriteInt32(diff1, dest);
+        int percent1 = obj.Percent1;
         // The tag is 0x20. The pair Diff1/Percent1 belongs to Stat1, and the three must keep
         // adjacent field numbers.
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // The percent value is written exactly as stored. Nothing here limits it to 0 to 100, so
         // 250 is written as 250 (0xFA 0x01).
-        ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-        FENRALIO.EALAbility val3 = obj.Stat2;
+        ProtoBuf.ProtoWriter.WriteInt32(percent1, dest);
+        FENRALIO.EALAbility stat2 = obj.Stat2;
         // Stat2 uses field 5, tag 0x28. The case list must match the Stat1 switch case for case.
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-        switch (val3) {
+        switch (stat2) {
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
@@ -723,22 +723,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             default:
                 // When this throws, fields 1 to 4 and the tag for field 5 are already in dest.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val3);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat2);
                 break;
         }
-        int val4 = obj.Diff2;
+        int diff2 = obj.Diff2;
         // Diff2 uses field 6, tag 0x30. A negative value costs ten bytes, as for Diff1.
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
-        int val5 = obj.Percent2;
+        ProtoBuf.ProtoWriter.WriteInt32(diff2, dest);
+        int percent2 = obj.Percent2;
         // Percent2 uses field 7, tag 0x38. It is written unscaled and unchecked.
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
-        FENRALIO.EALAbility val6 = obj.Stat3;
+        ProtoBuf.ProtoWriter.WriteInt32(percent2, dest);
+        FENRALIO.EALAbility stat3 = obj.Stat3;
         // Stat3 uses field 8, tag 0x40. Its cases must stay the same as the other seven stat
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-        switch (val6) {
+        switch (stat3) {
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
@@ -1044,22 +1044,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             default:
                 // When this throws, fields 1 to 7 and the tag for field 8 are already in dest.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val6);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat3);
                 break;
         }
-        int val7 = obj.Diff3;
+        int diff3 = obj.Diff3;
         // Diff3 uses field 9, tag 0x48.
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
-        int val8 = obj.Percent3;
+        ProtoBuf.ProtoWriter.WriteInt32(diff3, dest);
+        int percent3 = obj.Percent3;
         // Percent3 uses field 10, tag 0x50.
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
-        FENRALIO.EALAbility val9 = obj.Stat4;
+        ProtoBuf.ProtoWriter.WriteInt32(percent3, dest);
+        FENRALIO.EALAbility stat4 = obj.Stat4;
         // Stat4 uses field 11, tag 0x58. Its cases must stay the same as the other seven stat
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-        switch (val9) {
+        switch (stat4) {
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
@@ -1365,22 +1365,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             default:
                 // When this throws, fields 1 to 10 and the tag for field 11 are already in dest.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val9);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat4);
                 break;
         }
-        int val10 = obj.Diff4;
+        int diff4 = obj.Diff4;
         // Diff4 uses field 12, tag 0x60.
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
-        int val11 = obj.Percent4;
+        ProtoBuf.ProtoWriter.WriteInt32(diff4, dest);
+        int percent4 = obj.Percent4;
         // Percent4 uses field 13, tag 0x68.
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
-        FENRALIO.EALAbility val12 = obj.Stat5;
+        ProtoBuf.ProtoWriter.WriteInt32(percent4, dest);
+        FENRALIO.EALAbility stat5 = obj.Stat5;
         // Stat5 uses field 14, tag 0x70. Its cases must stay the same as the other seven stat
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-        switch (val12) {
+        switch (stat5) {
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
@@ -1686,23 +1686,23 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             default:
                 // When this throws, fields 1 to 13 and the tag for field 14 are already in dest.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val12);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat5);
                 break;
         }
-        int val13 = obj.Diff5;
+        int diff5 = obj.Diff5;
         // Diff5 uses field 15, tag 0x78. This is the last field whose tag fits in one byte.
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
-        int val14 = obj.Percent5;
+        ProtoBuf.ProtoWriter.WriteInt32(diff5, dest);
+        int percent5 = obj.Percent5;
         // Percent5 uses field 16. (16 << 3) = 128 no longer fits in seven bits, so the tag takes
         // two bytes, 0x80 0x01. From here to field 25 every tag costs two bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val14, dest);
-        FENRALIO.EALAbility val15 = obj.Stat6;
+        ProtoBuf.ProtoWriter.WriteInt32(percent5, dest);
+        FENRALIO.EALAbility stat6 = obj.Stat6;
         // Stat6 uses field 17, tag 0x88 0x01. Its cases must stay the same as the other seven stat
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-        switch (val15) {
+        switch (stat6) {
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
@@ -2008,22 +2008,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             default:
                 // When this throws, fields 1 to 16 and the tag for field 17 are already in dest.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val15);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat6);
                 break;
         }
-        int val16 = obj.Diff6;
+        int diff6 = obj.Diff6;
         // Diff6 uses field 18, tag 0x90 0x01.
         ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val16, dest);
-        int val17 = obj.Percent6;
+        ProtoBuf.ProtoWriter.WriteInt32(diff6, dest);
+        int percent6 = obj.Percent6;
         // Percent6 uses field 19, tag 0x98 0x01.
         ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
-        FENRALIO.EALAbility val18 = obj.Stat7;
+        ProtoBuf.ProtoWriter.WriteInt32(percent6, dest);
+        FENRALIO.EALAbility stat7 = obj.Stat7;
         // Stat7 uses field 20, tag 0xA0 0x01. Its cases must stay the same as the other seven stat
         // switches.
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-        switch (val18) {
+        switch (stat7) {
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
@@ -2329,22 +2329,22 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             default:
                 // When this throws, fields 1 to 19 and the tag for field 20 are already in dest.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val18);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat7);
                 break;
         }
-        int val19 = obj.Diff7;
+        int diff7 = obj.Diff7;
         // Diff7 uses field 21, tag 0xA8 0x01.
         ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val19, dest);
-        int val20 = obj.Percent7;
+        ProtoBuf.ProtoWriter.WriteInt32(diff7, dest);
+        int percent7 = obj.Percent7;
         // Percent7 uses field 22, tag 0xB0 0x01.
         ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val20, dest);
-        FENRALIO.EALAbility val21 = obj.Stat8;
+        ProtoBuf.ProtoWriter.WriteInt32(percent7, dest);
+        FENRALIO.EALAbility stat8 = obj.Stat8;
         // Stat8 uses field 23, tag 0xB8 0x01. It is the last stat slot; a record never carries
         // more than eight.
         ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
-        switch (val21) {
+        switch (stat8) {
             case FENRALIO.EALAbility.None:
                 ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                 break;
@@ -2650,17 +2650,17 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             default:
                 // When this throws, fields 1 to 22 and the tag for field 23 are already in dest.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val21);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat8);
                 break;
         }
-        int val22 = obj.Diff8;
+        int diff8 = obj.Diff8;
         // Diff8 uses field 24, tag 0xC0 0x01.
         ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val22, dest);
-        int val23 = obj.Percent8;
+        ProtoBuf.ProtoWriter.WriteInt32(diff8, dest);
+        int percent8 = obj.Percent8;
         // Percent8 uses field 25, tag 0xC8 0x01. This is the highest field number. A reader that
         // stops at 25 sees the whole record.
         ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(val23, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(percent8, dest);
     }
 }

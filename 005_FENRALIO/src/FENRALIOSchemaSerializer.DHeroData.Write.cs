@@ -34,18 +34,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         
-        var val0 = obj.Level;
+        var level = obj.Level;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val0, writer);
+        ProtoWriter.WriteInt32(level, writer);
         
-        var val1 = obj.Race;
+        var race = obj.Race;
         // Each enum field's header is written before its value is checked. If the value is
         // unknown, ThrowEnumException fires after the header is already in the stream. The output
         // must therefore be discarded on that exception, not read as a partial record.
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         // EALRace accepts only the NONE member; any other value throws. Adding a race to the enum
         // without adding a case here makes every hero of that race fail to serialize.
-        switch(val1){
+        switch(race){
             // Enum members are mapped to explicit wire numbers instead of casting the enum to int.
             // This means reordering or renumbering the C# enum does not change the stored values,
             // but each new member needs its own case. Example: FENRALIO_EAL_CLASS_DRUID is always
@@ -54,12 +54,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val1);
+                ProtoWriter.ThrowEnumException(writer, race);
                 break;
         }
-        var val2 = obj.Gender;
+        var gender = obj.Gender;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        switch(val2){
+        switch(gender){
             // EALGender accepts only NONE (0) and MALE (1).
             case FENRALIO.EALGender.Male:
                 ProtoWriter.WriteInt32(0, writer);
@@ -68,12 +68,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val2);
+                ProtoWriter.ThrowEnumException(writer, gender);
                 break;
         }
-        var val3 = obj.Class;
+        var classValue = obj.Class;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        switch(val3){
+        switch(classValue){
             // Class wire values run contiguously from 0 (NONE) to 11 (DRUID). A new class should
             // take the next free number, 12, so existing stored numbers keep their meaning.
             case FENRALIO.EALClass.None:
@@ -113,16 +113,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(11, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val3);
+                ProtoWriter.ThrowEnumException(writer, classValue);
                 break;
         }
-        var val4 = obj.StatAlias;
+        var statAlias = obj.StatAlias;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val4, writer);
+        ProtoWriter.WriteInt32(statAlias, writer);
         
-        var val5 = obj.Role;
+        var role = obj.Role;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        switch(val5){
+        switch(role){
             // Role wire values range from 0 to 4.
             case FENRALIO.EALRole.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -140,12 +140,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val5);
+                ProtoWriter.ThrowEnumException(writer, role);
                 break;
         }
-        var val6 = obj.Type;
+        var type = obj.Type;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        switch(val6){
+        switch(type){
             // Character type wire values range from 0 to 4.
             case FENRALIO.EALCharacterType.Hero:
                 ProtoWriter.WriteInt32(0, writer);
@@ -163,12 +163,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val6);
+                ProtoWriter.ThrowEnumException(writer, type);
                 break;
         }
-        var val7 = obj.HeroType;
+        var heroType = obj.HeroType;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        switch(val7){
+        switch(heroType){
             // Hero type wire values range from 0 to 4.
             case FENRALIO.EALHeroType.Normal:
                 ProtoWriter.WriteInt32(0, writer);
@@ -186,12 +186,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val7);
+                ProtoWriter.ThrowEnumException(writer, heroType);
                 break;
         }
-        var val8 = obj.DamageType;
+        var damageType = obj.DamageType;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        switch(val8){
+        switch(damageType){
             // Damage type has no NONE member; NORMAL is wire value 0, so a default-initialised
             // field is written as NORMAL.
             case FENRALIO.EALDamageType.Physical:
@@ -201,12 +201,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val8);
+                ProtoWriter.ThrowEnumException(writer, damageType);
                 break;
         }
-        var val9 = obj.AggroMultiply;
+        var aggroMultiply = obj.AggroMultiply;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val9, writer);
+        ProtoWriter.WriteInt32(aggroMultiply, writer);
         
         if(obj.AppearanceAlias is string){
             ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
@@ -216,9 +216,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
             ProtoWriter.WriteString(obj.AppearanceType, writer);
         }
-        var val10 = obj.Attribute;
+        var attribute = obj.Attribute;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        switch(val10){
+        switch(attribute){
             // Attribute wire values range from 0 (NONE) to 5 (LIGHT).
             case FENRALIO.EALAttribute.Fire:
                 ProtoWriter.WriteInt32(0, writer);
@@ -239,26 +239,26 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val10);
+                ProtoWriter.ThrowEnumException(writer, attribute);
                 break;
         }
         // Name is an Int32, not a string, so it is written as a varint like the other numeric
         // members.
-        var val11 = obj.Name;
+        var name = obj.Name;
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val11, writer);
+        ProtoWriter.WriteInt32(name, writer);
         
-        var val12 = obj.BaseGrade;
+        var baseGrade = obj.BaseGrade;
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val12, writer);
+        ProtoWriter.WriteInt32(baseGrade, writer);
         
-        var val13 = obj.StatBaseGrade;
+        var statBaseGrade = obj.StatBaseGrade;
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val13, writer);
+        ProtoWriter.WriteInt32(statBaseGrade, writer);
         
-        var val14 = obj.BaseTalent;
+        var baseTalent = obj.BaseTalent;
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val14, writer);
+        ProtoWriter.WriteInt32(baseTalent, writer);
         
         if(obj.HeroGroup is string){
             ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
@@ -268,55 +268,55 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
             ProtoWriter.WriteString(obj.LogicHeroGroup, writer);
         }
-        var val15 = obj.HeroTeam1;
+        var heroTeam1 = obj.HeroTeam1;
         ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val15, writer);
+        ProtoWriter.WriteInt32(heroTeam1, writer);
         
-        var val16 = obj.HeroTeam2;
+        var heroTeam2 = obj.HeroTeam2;
         ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val16, writer);
+        ProtoWriter.WriteInt32(heroTeam2, writer);
         
-        var val17 = obj.HeroTeam3;
+        var heroTeam3 = obj.HeroTeam3;
         ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val17, writer);
+        ProtoWriter.WriteInt32(heroTeam3, writer);
         
-        var val18 = obj.HeroTeam4;
+        var heroTeam4 = obj.HeroTeam4;
         ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val18, writer);
+        ProtoWriter.WriteInt32(heroTeam4, writer);
         
         // Booleans are always written, even when false, and each takes one byte as a 0 or 1
         // varint.
-        var val19 = obj.TeamStoryHero1;
+        var teamStoryHero1 = obj.TeamStoryHero1;
         ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val19, writer);
+        ProtoWriter.WriteBoolean(teamStoryHero1, writer);
         
-        var val20 = obj.TeamStoryHero2;
+        var teamStoryHero2 = obj.TeamStoryHero2;
         ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val20, writer);
+        ProtoWriter.WriteBoolean(teamStoryHero2, writer);
         
-        var val21 = obj.TeamStoryHero3;
+        var teamStoryHero3 = obj.TeamStoryHero3;
         ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val21, writer);
+        ProtoWriter.WriteBoolean(teamStoryHero3, writer);
         
-        var val22 = obj.TeamStoryHero4;
+        var teamStoryHero4 = obj.TeamStoryHero4;
         ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val22, writer);
+        ProtoWriter.WriteBoolean(teamStoryHero4, writer);
         
-        var val23 = obj.CreationMaxLevel;
+        var creationMaxLevel = obj.CreationMaxLevel;
         ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val23, writer);
+        ProtoWriter.WriteBoolean(creationMaxLevel, writer);
         
-        var val24 = obj.CannotGradeUp;
+        var cannotGradeUp = obj.CannotGradeUp;
         ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val24, writer);
+        ProtoWriter.WriteBoolean(cannotGradeUp, writer);
         
-        var val25 = obj.AttributeExpBonus;
+        var attributeExpBonus = obj.AttributeExpBonus;
         ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val25, writer);
+        ProtoWriter.WriteBoolean(attributeExpBonus, writer);
         
-        var val26 = obj.AttributeExpBonusType;
+        var attributeExpBonusType = obj.AttributeExpBonusType;
         ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
-        switch(val26){
+        switch(attributeExpBonusType){
             // Exp bonus type wire values range from 0 to 2.
             case FENRALIO.EALAttributeExpBonusType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -328,16 +328,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val26);
+                ProtoWriter.ThrowEnumException(writer, attributeExpBonusType);
                 break;
         }
-        var val27 = obj.CreationLocked;
+        var creationLocked = obj.CreationLocked;
         ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val27, writer);
+        ProtoWriter.WriteBoolean(creationLocked, writer);
         
-        var val28 = obj.UnlockLegionLevel;
+        var unlockLegionLevel = obj.UnlockLegionLevel;
         ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val28, writer);
+        ProtoWriter.WriteInt32(unlockLegionLevel, writer);
         
         if(obj.Brain is string){
             ProtoWriter.WriteFieldHeader(36, WireType.String, writer);
@@ -349,44 +349,44 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         }
         // Fields 38 to 45 are mixed booleans and Int32s, each written unconditionally in field
         // order.
-        var val29 = obj.bBlockSkillMove;
+        var bBlockSkillMove = obj.bBlockSkillMove;
         ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val29, writer);
+        ProtoWriter.WriteBoolean(bBlockSkillMove, writer);
         
-        var val30 = obj.AttackRange;
+        var attackRange = obj.AttackRange;
         ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val30, writer);
+        ProtoWriter.WriteInt32(attackRange, writer);
         
-        var val31 = obj.Radius;
+        var radius = obj.Radius;
         ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val31, writer);
+        ProtoWriter.WriteInt32(radius, writer);
         
-        var val32 = obj.LogicalRadiusM;
+        var logicalRadiusM = obj.LogicalRadiusM;
         ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val32, writer);
+        ProtoWriter.WriteInt32(logicalRadiusM, writer);
         
-        var val33 = obj.LogicalRadiusL;
+        var logicalRadiusL = obj.LogicalRadiusL;
         ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val33, writer);
+        ProtoWriter.WriteInt32(logicalRadiusL, writer);
         
-        var val34 = obj.MoveSpeed;
+        var moveSpeed = obj.MoveSpeed;
         ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val34, writer);
+        ProtoWriter.WriteInt32(moveSpeed, writer);
         
-        var val35 = obj.AggroRange;
+        var aggroRange = obj.AggroRange;
         ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val35, writer);
+        ProtoWriter.WriteInt32(aggroRange, writer);
         
-        var val36 = obj.AllyAggroRange;
+        var allyAggroRange = obj.AllyAggroRange;
         ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val36, writer);
+        ProtoWriter.WriteInt32(allyAggroRange, writer);
         
         // ActionAlias1 to ActionAlias6 (fields 46 to 51) share the same EALActionType mapping, 0
         // to 4. A new action member has to be added to all six switches, or the slots that lack it
         // throw on that value.
-        var val37 = obj.ActionAlias1;
+        var actionAlias1 = obj.ActionAlias1;
         ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
-        switch(val37){
+        switch(actionAlias1){
             case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -403,12 +403,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val37);
+                ProtoWriter.ThrowEnumException(writer, actionAlias1);
                 break;
         }
-        var val38 = obj.ActionAlias2;
+        var actionAlias2 = obj.ActionAlias2;
         ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
-        switch(val38){
+        switch(actionAlias2){
             case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -425,12 +425,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val38);
+                ProtoWriter.ThrowEnumException(writer, actionAlias2);
                 break;
         }
-        var val39 = obj.ActionAlias3;
+        var actionAlias3 = obj.ActionAlias3;
         ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
-        switch(val39){
+        switch(actionAlias3){
             case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -447,12 +447,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val39);
+                ProtoWriter.ThrowEnumException(writer, actionAlias3);
                 break;
         }
-        var val40 = obj.ActionAlias4;
+        var actionAlias4 = obj.ActionAlias4;
         ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
-        switch(val40){
+        switch(actionAlias4){
             case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -469,12 +469,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val40);
+                ProtoWriter.ThrowEnumException(writer, actionAlias4);
                 break;
         }
-        var val41 = obj.ActionAlias5;
+        var actionAlias5 = obj.ActionAlias5;
         ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
-        switch(val41){
+        switch(actionAlias5){
             case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -491,12 +491,12 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val41);
+                ProtoWriter.ThrowEnumException(writer, actionAlias5);
                 break;
         }
-        var val42 = obj.ActionAlias6;
+        var actionAlias6 = obj.ActionAlias6;
         ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
-        switch(val42){
+        switch(actionAlias6){
             case FENRALIO.EALActionType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -513,108 +513,108 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val42);
+                ProtoWriter.ThrowEnumException(writer, actionAlias6);
                 break;
         }
         // Fields 52 to 77 are skill and effect references written as plain Int32 values. There is
         // no check that the referenced entries exist.
-        var val43 = obj.DefaultSpawnSkillAlias;
+        var defaultSpawnSkillAlias = obj.DefaultSpawnSkillAlias;
         ProtoWriter.WriteFieldHeader(52, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val43, writer);
+        ProtoWriter.WriteInt32(defaultSpawnSkillAlias, writer);
         
-        var val44 = obj.AdditionalSpawnSkillAlias;
+        var additionalSpawnSkillAlias = obj.AdditionalSpawnSkillAlias;
         ProtoWriter.WriteFieldHeader(53, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val44, writer);
+        ProtoWriter.WriteInt32(additionalSpawnSkillAlias, writer);
         
-        var val45 = obj.SpawnEffect1;
+        var spawnEffect1 = obj.SpawnEffect1;
         ProtoWriter.WriteFieldHeader(54, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val45, writer);
+        ProtoWriter.WriteInt32(spawnEffect1, writer);
         
-        var val46 = obj.SpawnEffect2;
+        var spawnEffect2 = obj.SpawnEffect2;
         ProtoWriter.WriteFieldHeader(55, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val46, writer);
+        ProtoWriter.WriteInt32(spawnEffect2, writer);
         
-        var val47 = obj.ArenaSpawnEffect1;
+        var arenaSpawnEffect1 = obj.ArenaSpawnEffect1;
         ProtoWriter.WriteFieldHeader(56, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val47, writer);
+        ProtoWriter.WriteInt32(arenaSpawnEffect1, writer);
         
-        var val48 = obj.ArenaSpawnEffect2;
+        var arenaSpawnEffect2 = obj.ArenaSpawnEffect2;
         ProtoWriter.WriteFieldHeader(57, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val48, writer);
+        ProtoWriter.WriteInt32(arenaSpawnEffect2, writer);
         
-        var val49 = obj.AdditionalSpawnEffect;
+        var additionalSpawnEffect = obj.AdditionalSpawnEffect;
         ProtoWriter.WriteFieldHeader(58, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val49, writer);
+        ProtoWriter.WriteInt32(additionalSpawnEffect, writer);
         
-        var val50 = obj.CreationSkillAlias1;
+        var creationSkillAlias1 = obj.CreationSkillAlias1;
         ProtoWriter.WriteFieldHeader(59, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val50, writer);
+        ProtoWriter.WriteInt32(creationSkillAlias1, writer);
         
-        var val51 = obj.CreationSkillAlias2;
+        var creationSkillAlias2 = obj.CreationSkillAlias2;
         ProtoWriter.WriteFieldHeader(60, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val51, writer);
+        ProtoWriter.WriteInt32(creationSkillAlias2, writer);
         
-        var val52 = obj.CreationSkillAlias3;
+        var creationSkillAlias3 = obj.CreationSkillAlias3;
         ProtoWriter.WriteFieldHeader(61, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val52, writer);
+        ProtoWriter.WriteInt32(creationSkillAlias3, writer);
         
-        var val53 = obj.CreationSkillAlias4;
+        var creationSkillAlias4 = obj.CreationSkillAlias4;
         ProtoWriter.WriteFieldHeader(62, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val53, writer);
+        ProtoWriter.WriteInt32(creationSkillAlias4, writer);
         
-        var val54 = obj.ChildSkillAlias1;
+        var childSkillAlias1 = obj.ChildSkillAlias1;
         ProtoWriter.WriteFieldHeader(63, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val54, writer);
+        ProtoWriter.WriteInt32(childSkillAlias1, writer);
         
-        var val55 = obj.ChildSkillAlias2;
+        var childSkillAlias2 = obj.ChildSkillAlias2;
         ProtoWriter.WriteFieldHeader(64, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val55, writer);
+        ProtoWriter.WriteInt32(childSkillAlias2, writer);
         
-        var val56 = obj.ChildSkillAlias3;
+        var childSkillAlias3 = obj.ChildSkillAlias3;
         ProtoWriter.WriteFieldHeader(65, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val56, writer);
+        ProtoWriter.WriteInt32(childSkillAlias3, writer);
         
-        var val57 = obj.RaidSkillAlias;
+        var raidSkillAlias = obj.RaidSkillAlias;
         ProtoWriter.WriteFieldHeader(66, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val57, writer);
+        ProtoWriter.WriteInt32(raidSkillAlias, writer);
         
-        var val58 = obj.TransformSkillAlias;
+        var transformSkillAlias = obj.TransformSkillAlias;
         ProtoWriter.WriteFieldHeader(67, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val58, writer);
+        ProtoWriter.WriteInt32(transformSkillAlias, writer);
         
         // Skill slots are laid out slot-major: slot 1 layers 1 to 3 use fields 68 to 70, and slot
         // 2 layers 1 to 3 use fields 71 to 73.
-        var val59 = obj.SkillSlot1_Layer1;
+        var skillSlot1_Layer1 = obj.SkillSlot1_Layer1;
         ProtoWriter.WriteFieldHeader(68, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val59, writer);
+        ProtoWriter.WriteInt32(skillSlot1_Layer1, writer);
         
-        var val60 = obj.SkillSlot1_Layer2;
+        var skillSlot1_Layer2 = obj.SkillSlot1_Layer2;
         ProtoWriter.WriteFieldHeader(69, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val60, writer);
+        ProtoWriter.WriteInt32(skillSlot1_Layer2, writer);
         
-        var val61 = obj.SkillSlot1_Layer3;
+        var skillSlot1_Layer3 = obj.SkillSlot1_Layer3;
         ProtoWriter.WriteFieldHeader(70, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val61, writer);
+        ProtoWriter.WriteInt32(skillSlot1_Layer3, writer);
         
-        var val62 = obj.SkillSlot2_Layer1;
+        var skillSlot2_Layer1 = obj.SkillSlot2_Layer1;
         ProtoWriter.WriteFieldHeader(71, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val62, writer);
+        ProtoWriter.WriteInt32(skillSlot2_Layer1, writer);
         
-        var val63 = obj.SkillSlot2_Layer2;
+        var skillSlot2_Layer2 = obj.SkillSlot2_Layer2;
         ProtoWriter.WriteFieldHeader(72, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val63, writer);
+        ProtoWriter.WriteInt32(skillSlot2_Layer2, writer);
         
-        var val64 = obj.SkillSlot2_Layer3;
+        var skillSlot2_Layer3 = obj.SkillSlot2_Layer3;
         ProtoWriter.WriteFieldHeader(73, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val64, writer);
+        ProtoWriter.WriteInt32(skillSlot2_Layer3, writer);
         
-        var val65 = obj.SkillHudDefault;
+        var skillHudDefault = obj.SkillHudDefault;
         ProtoWriter.WriteFieldHeader(74, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val65, writer);
+        ProtoWriter.WriteInt32(skillHudDefault, writer);
         
-        var val66 = obj.SkillHudChangeType;
+        var skillHudChangeType = obj.SkillHudChangeType;
         ProtoWriter.WriteFieldHeader(75, WireType.Variant, writer);
-        switch(val66){
+        switch(skillHudChangeType){
             // HUD skill change type wire values are 0 (NORMAL) and 1 (COSTUME).
             case FENRALIO.EALHudSkillChangeType.None:
                 ProtoWriter.WriteInt32(0, writer);
@@ -623,36 +623,36 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, val66);
+                ProtoWriter.ThrowEnumException(writer, skillHudChangeType);
                 break;
         }
-        var val67 = obj.SkillHudChange;
+        var skillHudChange = obj.SkillHudChange;
         ProtoWriter.WriteFieldHeader(76, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val67, writer);
+        ProtoWriter.WriteInt32(skillHudChange, writer);
         
-        var val68 = obj.RaidSkillSlot;
+        var raidSkillSlot = obj.RaidSkillSlot;
         ProtoWriter.WriteFieldHeader(77, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val68, writer);
+        ProtoWriter.WriteInt32(raidSkillSlot, writer);
         
-        var val69 = obj.UIIconInitMez;
+        var uIIconInitMez = obj.UIIconInitMez;
         ProtoWriter.WriteFieldHeader(78, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val69, writer);
+        ProtoWriter.WriteBoolean(uIIconInitMez, writer);
         
-        var val70 = obj.UIIconComboMez;
+        var uIIconComboMez = obj.UIIconComboMez;
         ProtoWriter.WriteFieldHeader(79, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val70, writer);
+        ProtoWriter.WriteBoolean(uIIconComboMez, writer);
         
-        var val71 = obj.UIIconWildcard;
+        var uIIconWildcard = obj.UIIconWildcard;
         ProtoWriter.WriteFieldHeader(80, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val71, writer);
+        ProtoWriter.WriteBoolean(uIIconWildcard, writer);
         
-        var val72 = obj.bForceHiddenHPBar;
+        var bForceHiddenHPBar = obj.bForceHiddenHPBar;
         ProtoWriter.WriteFieldHeader(81, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val72, writer);
+        ProtoWriter.WriteBoolean(bForceHiddenHPBar, writer);
         
-        var val73 = obj.Stat;
+        var stat = obj.Stat;
         ProtoWriter.WriteFieldHeader(82, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val73, writer);
+        ProtoWriter.WriteInt32(stat, writer);
         
         // Fields 83, 84 and 86 are strings that are omitted when null, interleaved with
         // always-written booleans at 85 and 87.
@@ -664,27 +664,27 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(84, WireType.String, writer);
             ProtoWriter.WriteString(obj.TransformHero, writer);
         }
-        var val74 = obj.awaken;
+        var awaken = obj.awaken;
         ProtoWriter.WriteFieldHeader(85, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val74, writer);
+        ProtoWriter.WriteBoolean(awaken, writer);
         
         if(obj.TransformSkill is string){
             ProtoWriter.WriteFieldHeader(86, WireType.String, writer);
             ProtoWriter.WriteString(obj.TransformSkill, writer);
         }
-        var val75 = obj.RarityEffect;
+        var rarityEffect = obj.RarityEffect;
         ProtoWriter.WriteFieldHeader(87, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val75, writer);
+        ProtoWriter.WriteBoolean(rarityEffect, writer);
         
-        var val76 = obj.AcquireAlias;
+        var acquireAlias = obj.AcquireAlias;
         ProtoWriter.WriteFieldHeader(88, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val76, writer);
+        ProtoWriter.WriteInt32(acquireAlias, writer);
         
         // Field 89 is the last one written. Nothing follows, so the caller is responsible for
         // closing any enclosing length-prefixed or group scope.
-        var val77 = obj.UIHideTeamMark;
+        var uIHideTeamMark = obj.UIHideTeamMark;
         ProtoWriter.WriteFieldHeader(89, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val77, writer);
+        ProtoWriter.WriteBoolean(uIHideTeamMark, writer);
         
     }
 }

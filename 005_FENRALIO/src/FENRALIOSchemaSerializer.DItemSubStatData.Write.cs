@@ -17,20 +17,20 @@ using FENRALIO;
 			// because this writer knows only these fields and any extra data would be lost without
 			// notice.
 			if(obj.GetType() != typeof(FENRALIO.DItemSubStatData)) ThrowUnexpectedSubtype(typeof(FENRALIO.DItemSubStatData), obj.GetType());
-			int val0 = obj.Id;
+			int id = obj.Id;
 			// Field numbers are the contract with the reader. Renumbering any field makes
 			// previously stored tables decode into the wrong members. Int32 goes out as a varint:
 			// 300 takes 2 bytes, but a negative Id such as -1 is sign-extended to 64 bits and
 			// takes 10 bytes.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-			string val1 = obj.Alias;
+			ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+			string alias = obj.Alias;
 			// A null Alias writes nothing for field 2, so the reader sees the field as absent. Any
 			// non-null string is written as a length-prefixed UTF-8 string.
-			if (val1!=null)
+			if (alias!=null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteString(val1, dest);
+				ProtoBuf.ProtoWriter.WriteString(alias, dest);
 			}
 			// The field 3 header is written before the value is chosen. If the stat is unlisted,
 			// the throw below leaves a header with no value in dest, so the partial output cannot
@@ -148,37 +148,37 @@ using FENRALIO;
 			}
 			// Value is written even when it is 0. A zero costs two bytes, one for the header and
 			// one for the value.
-			int val3 = obj.Value;
+			int valueValue = obj.Value;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-			int val4 = obj.AP_SubStat;
+			ProtoBuf.ProtoWriter.WriteInt32(valueValue, dest);
+			int aP_SubStat = obj.AP_SubStat;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(aP_SubStat, dest);
 			// Enhance and Prob values are interleaved in pairs: Enhance1 and Prob1 are fields 6
 			// and 7, the second pair is 8 and 9, and the third is 10 and 11. Each probability
 			// belongs to the enhancement written just before it.
-			int val5 = obj.Enhance1;
+			int enhance1 = obj.Enhance1;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
-			int val6 = obj.Prob1;
+			ProtoBuf.ProtoWriter.WriteInt32(enhance1, dest);
+			int prob1 = obj.Prob1;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
-			int val7 = obj.Enhance2;
+			ProtoBuf.ProtoWriter.WriteInt32(prob1, dest);
+			int enhance2 = obj.Enhance2;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
-			int val8 = obj.Prob2;
+			ProtoBuf.ProtoWriter.WriteInt32(enhance2, dest);
+			int prob2 = obj.Prob2;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
-			int val9 = obj.Enhance3;
+			ProtoBuf.ProtoWriter.WriteInt32(prob2, dest);
+			int enhance3 = obj.Enhance3;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
-			int val10 = obj.Prob3;
+			ProtoBuf.ProtoWriter.WriteInt32(enhance3, dest);
+			int prob3 = obj.Prob3;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(prob3, dest);
 			// Enchant is the last field. Any new field should take number 13 or higher so that
 			// existing numbers keep their meaning.
-			int val11 = obj.Enchant;
+			int enchant = obj.Enchant;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(enchant, dest);
 		}
 	}
