@@ -19,16 +19,16 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DAcquireData), instance.GetType());
 		}
-		string s = instance.Alias;
+		string alias = instance.Alias;
 		// A null alias writes nothing, neither header nor payload, so a reader sees the field as
 		// absent. An empty string still writes the header and a zero length, so null and empty
 		// stay distinct on the wire. The same rule applies to every AcquireAliasN below.
-		if (s != null)
+		if (alias != null)
 		{
 			// The tag byte is (1 << 3) | 2 = 0x0A, field 1 with the length-delimited wire type.
 			// The string follows as a length prefix and its UTF-8 bytes.
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(s, dest);
+			ProtoWriter.WriteString(alias, dest);
 		}
 		// Within each pair the type is written before the alias, which keeps the output in
 		// field-number order: type 1 at field 2, alias 1 at field 3.
@@ -108,11 +108,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s2 = instance.AcquireAlias1;
-		if (s2 != null)
+		string acquireAlias1 = instance.AcquireAlias1;
+		if (acquireAlias1 != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(s2, dest);
+			ProtoWriter.WriteString(acquireAlias1, dest);
 		}
 		// value is shared by all ten type blocks. It is reassigned before every switch, so an
 		// earlier type never carries into a later field.
@@ -182,11 +182,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s3 = instance.AcquireAlias2;
-		if (s3 != null)
+		string acquireAlias2 = instance.AcquireAlias2;
+		if (acquireAlias2 != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			ProtoWriter.WriteString(s3, dest);
+			ProtoWriter.WriteString(acquireAlias2, dest);
 		}
 		value = instance.AcquireType3;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
@@ -253,11 +253,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s4 = instance.AcquireAlias3;
-		if (s4 != null)
+		string acquireAlias3 = instance.AcquireAlias3;
+		if (acquireAlias3 != null)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-			ProtoWriter.WriteString(s4, dest);
+			ProtoWriter.WriteString(acquireAlias3, dest);
 		}
 		value = instance.AcquireType4;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
@@ -324,11 +324,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s5 = instance.AcquireAlias4;
-		if (s5 != null)
+		string acquireAlias4 = instance.AcquireAlias4;
+		if (acquireAlias4 != null)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-			ProtoWriter.WriteString(s5, dest);
+			ProtoWriter.WriteString(acquireAlias4, dest);
 		}
 		// Following the 2N and 2N+1 rule, AcquireType5 goes to field 10 and AcquireAlias5 to field
 		// 11.
@@ -397,11 +397,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s6 = instance.AcquireAlias5;
-		if (s6 != null)
+		string acquireAlias5 = instance.AcquireAlias5;
+		if (acquireAlias5 != null)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-			ProtoWriter.WriteString(s6, dest);
+			ProtoWriter.WriteString(acquireAlias5, dest);
 		}
 		value = instance.AcquireType6;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
@@ -468,11 +468,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s7 = instance.AcquireAlias6;
-		if (s7 != null)
+		string acquireAlias6 = instance.AcquireAlias6;
+		if (acquireAlias6 != null)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-			ProtoWriter.WriteString(s7, dest);
+			ProtoWriter.WriteString(acquireAlias6, dest);
 		}
 		value = instance.AcquireType7;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
@@ -539,11 +539,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s8 = instance.AcquireAlias7;
-		if (s8 != null)
+		string acquireAlias7 = instance.AcquireAlias7;
+		if (acquireAlias7 != null)
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
-			ProtoWriter.WriteString(s8, dest);
+			ProtoWriter.WriteString(acquireAlias7, dest);
 		}
 		value = instance.AcquireType8;
 		// Field numbers from 16 on need a two-byte varint tag. Field 16 gives 16 << 3 = 128,
@@ -613,11 +613,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s9 = instance.AcquireAlias8;
-		if (s9 != null)
+		string acquireAlias8 = instance.AcquireAlias8;
+		if (acquireAlias8 != null)
 		{
 			ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
-			ProtoWriter.WriteString(s9, dest);
+			ProtoWriter.WriteString(acquireAlias8, dest);
 		}
 		value = instance.AcquireType9;
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
@@ -684,11 +684,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
-		string s10 = instance.AcquireAlias9;
-		if (s10 != null)
+		string acquireAlias9 = instance.AcquireAlias9;
+		if (acquireAlias9 != null)
 		{
 			ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
-			ProtoWriter.WriteString(s10, dest);
+			ProtoWriter.WriteString(acquireAlias9, dest);
 		}
 		// AcquireType10 is the last type and goes to field 20, with the same nineteen-case mapping
 		// as the others.
@@ -758,11 +758,11 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			break;
 		}
 		// AcquireAlias10 goes to field 21, the last of the pairs. Only AutoKey follows it.
-		string s11 = instance.AcquireAlias10;
-		if (s11 != null)
+		string acquireAlias10 = instance.AcquireAlias10;
+		if (acquireAlias10 != null)
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
-			ProtoWriter.WriteString(s11, dest);
+			ProtoWriter.WriteString(acquireAlias10, dest);
 		}
 		// AutoKey is written unconditionally, zero included. As a plain varint, 300 takes two
 		// bytes (0xAC 0x02). A negative key is sign-extended to 64 bits per the protobuf encoding,

@@ -20,10 +20,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
     // Alias is the only member that may be left out. default(string) is null, so only a null Alias
     // skips field 1. An empty string is still written: tag byte 10 (1 << 3 | wire type 2) and a
     // zero length, two bytes. The stream therefore tells a null Alias apart from an empty one.
-    string tmp1 = obj.Alias; if(tmp1 != default(string)) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+    string alias = obj.Alias; if(alias != default(string)) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
     // The brace after WriteString only opens a scope. The block runs whether or not Alias was
     // written, so Class, Role, Attribute and Stat1 are always present.
-    ProtoWriter.WriteString(tmp1, dest); }{
+    ProtoWriter.WriteString(alias, dest); }{
       // Class, Role and Attribute also go out as numbers fixed by the switch cases, not by the
       // enum's underlying value. Reordering or renumbering an enum leaves the output unchanged.
       // Editing a case value here changes the meaning of every record already written.
@@ -206,15 +206,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // in dest.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat1); break;
       }
-    }int tmp7 = obj.Diff1; ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+    }int diff1 = obj.Diff1; ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     // Diff1 (field 6) and Percent1 (field 7) are always written, zero included, so a 0 costs a
     // header byte plus a value byte. WriteInt32 encodes through a varint that sign-extends to 64
     // bits. A negative number therefore takes ten bytes: -1 needs ten, while 1 needs one. Values
     // from 128 upward need two or more bytes; 150 becomes 0x96 0x01.
-    ProtoWriter.WriteInt32(tmp7, dest);int tmp9 = obj.Percent1; ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(diff1, dest);int percent1 = obj.Percent1; ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     // Percent1 is written as given. Nothing in this method limits it to 0 to 100, so any int32,
     // negative included, is accepted.
-    ProtoWriter.WriteInt32(tmp9, dest);{
+    ProtoWriter.WriteInt32(percent1, dest);{
       // Stat2 is field 8 (3 × 2 + 2), tag byte 64.
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       // Same table as Stat1. A value present in Stat1's table but missing here would pass slot 1
@@ -325,11 +325,11 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Throwing here leaves fields 1 to 7 complete in dest, followed by a bare field 8 header.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat2); break;
       }
-    }int tmp13 = obj.Diff2; ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+    }int diff2 = obj.Diff2; ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
     // Diff2 is field 9 and Percent2 is field 10 (3 × 2 + 4). Both are always written and follow
     // the same varint sizing as Diff1 and Percent1.
-    ProtoWriter.WriteInt32(tmp13, dest);int tmp15 = obj.Percent2; ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(tmp15, dest);{
+    ProtoWriter.WriteInt32(diff2, dest);int percent2 = obj.Percent2; ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(percent2, dest);{
       // Stat3 is field 11 (3 × 3 + 2), tag byte 88.
       ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
       switch(obj.Stat3) {
@@ -437,10 +437,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Throwing here leaves a bare field 11 header after ten complete fields.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat3); break;
       }
-    }int tmp19 = obj.Diff3; ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+    }int diff3 = obj.Diff3; ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
     // Diff3 is field 12 and Percent3 is field 13, still one-byte headers (96 and 104).
-    ProtoWriter.WriteInt32(tmp19, dest);int tmp21 = obj.Percent3; ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(tmp21, dest);{
+    ProtoWriter.WriteInt32(diff3, dest);int percent3 = obj.Percent3; ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(percent3, dest);{
       // Stat4 is field 14 (3 × 4 + 2), tag byte 112.
       ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
       switch(obj.Stat4) {
@@ -548,12 +548,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Throwing here leaves a bare field 14 header after thirteen complete fields.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat4); break;
       }
-    }int tmp25 = obj.Diff4; ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+    }int diff4 = obj.Diff4; ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
     // Diff4 at field 15 is the last field whose header fits in one byte (15 << 3 = 120). Percent4
     // at field 16 gives 128, which needs two varint bytes, 0x80 0x01. Every field from here
     // through AutoKey pays that extra header byte.
-    ProtoWriter.WriteInt32(tmp25, dest);int tmp27 = obj.Percent4; ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(tmp27, dest);{
+    ProtoWriter.WriteInt32(diff4, dest);int percent4 = obj.Percent4; ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(percent4, dest);{
       // Stat5 is field 17 (3 × 5 + 2). Its tag is 136, written as 0x88 0x01, so the field is three
       // bytes with a one-byte value.
       ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
@@ -662,10 +662,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Throwing here leaves a bare field 17 header in dest.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat5); break;
       }
-    }int tmp31 = obj.Diff5; ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+    }int diff5 = obj.Diff5; ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
     // Diff5 is field 18 and Percent5 is field 19, each with a two-byte header.
-    ProtoWriter.WriteInt32(tmp31, dest);int tmp33 = obj.Percent5; ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(tmp33, dest);{
+    ProtoWriter.WriteInt32(diff5, dest);int percent5 = obj.Percent5; ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(percent5, dest);{
       // Stat6 is field 20 (3 × 6 + 2).
       ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
       switch(obj.Stat6) {
@@ -773,10 +773,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Throwing here leaves a bare field 20 header in dest.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat6); break;
       }
-    }int tmp37 = obj.Diff6; ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+    }int diff6 = obj.Diff6; ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
     // Diff6 is field 21 and Percent6 is field 22.
-    ProtoWriter.WriteInt32(tmp37, dest);int tmp39 = obj.Percent6; ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(tmp39, dest);{
+    ProtoWriter.WriteInt32(diff6, dest);int percent6 = obj.Percent6; ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(percent6, dest);{
       // Stat7 is field 23 (3 × 7 + 2).
       ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
       switch(obj.Stat7) {
@@ -884,10 +884,10 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Throwing here leaves a bare field 23 header in dest.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat7); break;
       }
-    }int tmp43 = obj.Diff7; ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+    }int diff7 = obj.Diff7; ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
     // Diff7 is field 24 and Percent7 is field 25.
-    ProtoWriter.WriteInt32(tmp43, dest);int tmp45 = obj.Percent7; ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(tmp45, dest);{
+    ProtoWriter.WriteInt32(diff7, dest);int percent7 = obj.Percent7; ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(percent7, dest);{
       // Stat8 is field 26 (3 × 8 + 2), the last stat slot.
       ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
       switch(obj.Stat8) {
@@ -996,15 +996,15 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // Percent8 or AutoKey.
         default: ProtoWriter.ThrowEnumException(dest, obj.Stat8); break;
       }
-    }int tmp49 = obj.Diff8; ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+    }int diff8 = obj.Diff8; ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
     // Diff8 is field 27 and Percent8 is field 28, which closes the eighth triple.
-    ProtoWriter.WriteInt32(tmp49, dest);int tmp51 = obj.Percent8; ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(diff8, dest);int percent8 = obj.Percent8; ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
     // AutoKey, field 29, is written last and always, even when 0. Its header is 29 << 3 = 232, two
     // bytes (0xE8 0x01). It is a signed int32 varint like Diff and Percent, so a negative key
     // takes ten bytes plus the header.
-    ProtoWriter.WriteInt32(tmp51, dest);int tmp53 = obj.AutoKey; ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(percent8, dest);int autoKey = obj.AutoKey; ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
     // This method writes no length or terminator of its own. Where the record ends in the stream
     // is set by whatever wraps this call.
-    ProtoWriter.WriteInt32(tmp53, dest);
+    ProtoWriter.WriteInt32(autoKey, dest);
   }
 }

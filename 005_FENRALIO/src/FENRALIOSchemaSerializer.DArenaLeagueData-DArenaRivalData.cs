@@ -582,51 +582,51 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         // trip, so it is rejected outright instead of being written as its base type.
         if ((object)value.GetType() != (object)typeof(global::FENRALIO.@DArenaMatchingData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.@DArenaMatchingData), value.GetType());
         {
-            int tmp1 = value.@BerserkLevel;
+            int berserkLevel = value.@BerserkLevel;
             // Variant is the wire type that ReadInt32 expects for these fields. Switching to a
             // fixed-width type would break any reader built on this schema.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(berserkLevel, dest);
         }
         {
-            int tmp3 = value.@EasyCount;
+            int easyCount = value.@EasyCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(easyCount, dest);
         }
         {
-            string tmp5 = value.@EasyReward;
+            string easyReward = value.@EasyReward;
             // Null strings are left out entirely, because protobuf has no null. The reader then
             // leaves the property untouched.
-            if (tmp5 != null)
+            if (easyReward != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp5, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(easyReward, dest);
             }
         }
         {
-            int tmp7 = value.@NormalCount;
+            int normalCount = value.@NormalCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(normalCount, dest);
         }
         {
-            string tmp9 = value.@NormalReward;
-            if (tmp9 != null)
+            string normalReward = value.@NormalReward;
+            if (normalReward != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp9, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(normalReward, dest);
             }
         }
         {
-            int tmp11 = value.@HardCount;
+            int hardCount = value.@HardCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(hardCount, dest);
         }
         {
-            string tmp13 = value.@HardReward;
-            if (tmp13 != null)
+            string hardReward = value.@HardReward;
+            if (hardReward != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp13, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(hardReward, dest);
             }
         }
     }
@@ -751,14 +751,14 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
     {
         if ((object)value.GetType() != (object)typeof(global::FENRALIO.@DArenaMatchingStepData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.@DArenaMatchingStepData), value.GetType());
         {
-            int tmp1 = value.@BerserkLevel;
+            int berserkLevel = value.@BerserkLevel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(berserkLevel, dest);
         }
         {
-            int tmp3 = value.@Step;
+            int step = value.@Step;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(step, dest);
         }
         {
             // The field header is written before the switch. If the enum value is unknown, the
@@ -789,14 +789,14 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         {
             // Min and Max are written as given. Nothing here checks that Min is not greater than
             // Max.
-            int tmp55 = value.@Min;
+            int min = value.@Min;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp55, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(min, dest);
         }
         {
-            int tmp57 = value.@Max;
+            int max = value.@Max;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp57, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(max, dest);
         }
     }
 
@@ -919,82 +919,82 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
         {
             // The lowercase alias is used as the member name exactly as it stands, and it is field
             // 1 on the wire.
-            string tmp1 = value.@alias;
-            if (tmp1 != null)
+            string alias = value.@alias;
+            if (alias != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(alias, dest);
             }
         }
         {
-            int tmp3 = value.@RivalId;
+            int rivalId = value.@RivalId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(rivalId, dest);
         }
         {
-            string tmp5 = value.@RivalName;
-            if (tmp5 != null)
+            string rivalName = value.@RivalName;
+            if (rivalName != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp5, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(rivalName, dest);
             }
         }
         {
-            string tmp7 = value.@RivalHero;
-            if (tmp7 != null)
+            string rivalHero = value.@RivalHero;
+            if (rivalHero != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp7, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(rivalHero, dest);
             }
         }
         {
             // UnlockAchievement and UnlockLegionLevel are plain ints. A value of 0 is written like
             // any other, so the reader cannot tell an unset value from zero.
-            int tmp9 = value.@UnlockAchievement;
+            int unlockAchievement = value.@UnlockAchievement;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(unlockAchievement, dest);
         }
         {
-            int tmp11 = value.@UnlockLegionLevel;
+            int unlockLegionLevel = value.@UnlockLegionLevel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(unlockLegionLevel, dest);
         }
         {
-            string tmp13 = value.@UnlockScript;
-            if (tmp13 != null)
+            string unlockScript = value.@UnlockScript;
+            if (unlockScript != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp13, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(unlockScript, dest);
             }
         }
         {
-            string tmp15 = value.@BattleScript;
-            if (tmp15 != null)
+            string battleScript = value.@BattleScript;
+            if (battleScript != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp15, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(battleScript, dest);
             }
         }
         {
-            string tmp17 = value.@WinScript;
-            if (tmp17 != null)
+            string winScript = value.@WinScript;
+            if (winScript != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp17, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(winScript, dest);
             }
         }
         {
-            string tmp19 = value.@LoseScript;
-            if (tmp19 != null)
+            string loseScript = value.@LoseScript;
+            if (loseScript != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp19, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(loseScript, dest);
             }
         }
         {
-            int tmp21 = value.@StageId;
+            int stageId = value.@StageId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp21, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(stageId, dest);
         }
     }
 

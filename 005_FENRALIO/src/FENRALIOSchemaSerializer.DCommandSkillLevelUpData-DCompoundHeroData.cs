@@ -14,35 +14,35 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(FENRALIO.DCommandSkillLevelUpData), protoInstance.GetType());
         // A null alias writes no field at all, so it reads back as whatever the constructor leaves
         // in alias rather than as an empty string.
-        string tmp400 = protoInstance.alias;
-        if (tmp400 != null)
+        string alias = protoInstance.alias;
+        if (alias != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, protoWriter);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp400, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteString(alias, protoWriter);
         }
-        global::System.Int32 tmp414 = protoInstance.Level;
+        global::System.Int32 level = protoInstance.Level;
         // Int32 values are always written, even when zero. A negative value encoded as a varint
         // takes ten bytes, so negative levels or costs make the record noticeably larger.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp414, protoWriter);
-        global::System.Int32 tmp422 = protoInstance.Value;
+        global::ProtoBuf.ProtoWriter.WriteInt32(level, protoWriter);
+        global::System.Int32 valueValue = protoInstance.Value;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp422, protoWriter);
-        global::System.Int32 tmp430 = protoInstance.AdditionalStat;
+        global::ProtoBuf.ProtoWriter.WriteInt32(valueValue, protoWriter);
+        global::System.Int32 additionalStat = protoInstance.AdditionalStat;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp430, protoWriter);
-        global::System.Int32 tmp438 = protoInstance.Skill;
+        global::ProtoBuf.ProtoWriter.WriteInt32(additionalStat, protoWriter);
+        global::System.Int32 skill = protoInstance.Skill;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp438, protoWriter);
-        global::System.Int32 tmp446 = protoInstance.TalentValue;
+        global::ProtoBuf.ProtoWriter.WriteInt32(skill, protoWriter);
+        global::System.Int32 talentValue = protoInstance.TalentValue;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp446, protoWriter);
-        global::FENRALIO.EALCurrencyType tmp454 = protoInstance.LevelUpFeeType;
+        global::ProtoBuf.ProtoWriter.WriteInt32(talentValue, protoWriter);
+        global::FENRALIO.EALCurrencyType levelUpFeeType = protoInstance.LevelUpFeeType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, protoWriter);
         // Each enum member is mapped to a fixed wire number rather than cast, so reordering or
         // renumbering the enum in code keeps old data readable; a member added without a case here
         // throws instead of writing an unknown number.
-        switch (tmp454)
+        switch (levelUpFeeType)
         {
             case global::FENRALIO.EALCurrencyType.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
@@ -69,18 +69,18 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 // Any value outside the seven named members, such as an integer cast into the
                 // enum, stops the write here, so no record is emitted with a number the reader
                 // would reject.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(protoWriter, tmp454);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(protoWriter, levelUpFeeType);
                 break;
         }
-        global::System.Int32 tmp481 = protoInstance.LevelUpFeeCost;
+        global::System.Int32 levelUpFeeCost = protoInstance.LevelUpFeeCost;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp481, protoWriter);
-        global::System.Int32 tmp489 = protoInstance.LevelUpCommandLevel;
+        global::ProtoBuf.ProtoWriter.WriteInt32(levelUpFeeCost, protoWriter);
+        global::System.Int32 levelUpCommandLevel = protoInstance.LevelUpCommandLevel;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp489, protoWriter);
-        global::System.Int32 tmp497 = protoInstance.SkillDesc;
+        global::ProtoBuf.ProtoWriter.WriteInt32(levelUpCommandLevel, protoWriter);
+        global::System.Int32 skillDesc = protoInstance.SkillDesc;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp497, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(skillDesc, protoWriter);
     }
 
     /// <summary>
@@ -293,12 +293,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(FENRALIO.DCommandSkillSlotData), protoInstance.GetType());
         // Both members are always written, so a zero CommandLevel or UnlockSlotCount still appears
         // on the wire as a two-byte field.
-        global::System.Int32 tmp600 = protoInstance.CommandLevel;
+        global::System.Int32 commandLevel = protoInstance.CommandLevel;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp600, protoWriter);
-        global::System.Int32 tmp608 = protoInstance.UnlockSlotCount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(commandLevel, protoWriter);
+        global::System.Int32 unlockSlotCount = protoInstance.UnlockSlotCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp608, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(unlockSlotCount, protoWriter);
     }
 
     /// <summary>
@@ -369,25 +369,25 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         // serialized without its extra members.
         if (protoInstance.GetType() != typeof(FENRALIO.DCompoundHeroData))
             ThrowUnexpectedSubtype(typeof(FENRALIO.DCompoundHeroData), protoInstance.GetType());
-        global::System.Int32 tmp700 = protoInstance.Id;
+        global::System.Int32 id = protoInstance.Id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp700, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(id, protoWriter);
         // A null Alias emits nothing for field 2, so on read Alias keeps the constructor's value
         // rather than becoming an empty string.
-        global::System.String tmp712 = protoInstance.Alias;
-        if (tmp712 != null)
+        global::System.String alias = protoInstance.Alias;
+        if (alias != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp712, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteString(alias, protoWriter);
         }
-        global::System.Int32 tmp726 = protoInstance.ResultHero;
+        global::System.Int32 resultHero = protoInstance.ResultHero;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp726, protoWriter);
-        global::FENRALIO.EALCurrencyType tmp734 = protoInstance.CurrencyType;
+        global::ProtoBuf.ProtoWriter.WriteInt32(resultHero, protoWriter);
+        global::FENRALIO.EALCurrencyType currencyType = protoInstance.CurrencyType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter);
         // Currency uses the same fixed mapping as the skill level-up record: Strong 0 through
         // GuildCoin 6. Both tables must change together so the two record types agree.
-        switch (tmp734)
+        switch (currencyType)
         {
             case global::FENRALIO.EALCurrencyType.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
@@ -413,42 +413,42 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
             default:
                 // An enum value outside the seven named members stops the write instead of
                 // emitting a number the reader would reject.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(protoWriter, tmp734);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(protoWriter, currencyType);
                 break;
         }
-        global::System.Int32 tmp761 = protoInstance.CurrencyCost;
+        global::System.Int32 currencyCost = protoInstance.CurrencyCost;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp761, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(currencyCost, protoWriter);
         // The four required heroes and their grades are written as interleaved pairs, hero then
         // grade, on fields 6 to 13; each is always written even when zero.
-        global::System.Int32 tmp769 = protoInstance.RequiredHero1;
+        global::System.Int32 requiredHero1 = protoInstance.RequiredHero1;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp769, protoWriter);
-        global::System.Int32 tmp777 = protoInstance.RequiredHeroGrade1;
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHero1, protoWriter);
+        global::System.Int32 requiredHeroGrade1 = protoInstance.RequiredHeroGrade1;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp777, protoWriter);
-        global::System.Int32 tmp785 = protoInstance.RequiredHero2;
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHeroGrade1, protoWriter);
+        global::System.Int32 requiredHero2 = protoInstance.RequiredHero2;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp785, protoWriter);
-        global::System.Int32 tmp793 = protoInstance.RequiredHeroGrade2;
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHero2, protoWriter);
+        global::System.Int32 requiredHeroGrade2 = protoInstance.RequiredHeroGrade2;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp793, protoWriter);
-        global::System.Int32 tmp801 = protoInstance.RequiredHero3;
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHeroGrade2, protoWriter);
+        global::System.Int32 requiredHero3 = protoInstance.RequiredHero3;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp801, protoWriter);
-        global::System.Int32 tmp809 = protoInstance.RequiredHeroGrade3;
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHero3, protoWriter);
+        global::System.Int32 requiredHeroGrade3 = protoInstance.RequiredHeroGrade3;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp809, protoWriter);
-        global::System.Int32 tmp817 = protoInstance.RequiredHero4;
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHeroGrade3, protoWriter);
+        global::System.Int32 requiredHero4 = protoInstance.RequiredHero4;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp817, protoWriter);
-        global::System.Int32 tmp825 = protoInstance.RequiredHeroGrade4;
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHero4, protoWriter);
+        global::System.Int32 requiredHeroGrade4 = protoInstance.RequiredHeroGrade4;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp825, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteInt32(requiredHeroGrade4, protoWriter);
         // The flag is always written; false is encoded as a one-byte zero varint after the header.
-        global::System.Boolean tmp833 = protoInstance.IsPremier;
+        global::System.Boolean isPremier = protoInstance.IsPremier;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, protoWriter);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(tmp833, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isPremier, protoWriter);
     }
 
     /// <summary>

@@ -77,15 +77,12 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
 
-        // The local names run __field7 to __field13, but they do not match the tags. Target1 is
-        // tag 3 and Prob is tag 14, so read the tag from the WriteFieldHeader call, not from the
-        // variable name.
-        int __field7 = _value.Target1;
+        int Target1Value = _value.Target1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         // Integer fields are written even when they hold 0, so every record carries tags 3, 5, 7,
         // 9, 11, 12 and 14. A negative value becomes a ten-byte varint because WriteInt32
         // sign-extends. For example, a Target1 of -1 takes 10 bytes, while 1 takes one byte.
-        ProtoBuf.ProtoWriter.WriteInt32(__field7, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(Target1Value, writer);
         FENRALIO.EALConditionTargetType TargetType2Value = _value.TargetType2;
         // This field uses the same fixed mapping as TargetType1. The five target slots share a
         // single enum, and each slot has its own copy of the table.
@@ -134,9 +131,9 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
 
-        int __field8 = _value.Target2;
+        int Target2Value = _value.Target2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__field8, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(Target2Value, writer);
         FENRALIO.EALConditionTargetType TargetType3Value = _value.TargetType3;
         // Tag 6 holds the third target type. The mapping matches the other slots value for value,
         // so any change to one table has to be made in all five.
@@ -185,9 +182,9 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
 
-        int __field9 = _value.Target3;
+        int Target3Value = _value.Target3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__field9, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(Target3Value, writer);
         FENRALIO.EALConditionTargetType TargetType4Value = _value.TargetType4;
         // Tag 8 holds the fourth target type, written with the same fixed mapping.
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
@@ -235,9 +232,9 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
 
-        int __field10 = _value.Target4;
+        int Target4Value = _value.Target4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__field10, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(Target4Value, writer);
         FENRALIO.EALConditionTargetType TargetType5Value = _value.TargetType5;
         // Tag 10 holds the fifth target type, written with the same fixed mapping.
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
@@ -285,13 +282,13 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
 
-        int __field11 = _value.Target5;
+        int Target5Value = _value.Target5;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__field11, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(Target5Value, writer);
         // TargetLevelScene is always written as tag 12, with no check on its range.
-        int __field12 = _value.TargetLevelScene;
+        int TargetLevelSceneValue = _value.TargetLevelScene;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__field12, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(TargetLevelSceneValue, writer);
         string RefActValue = _value.RefAct;
         // This follows the same rule as the group name. A null RefAct leaves out field 13, while
         // an empty string is still written.
@@ -302,8 +299,8 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel
         }
         // Prob is stored as a plain int. This method applies no bounds and no scaling, so whatever
         // range the value has is up to the code that sets it.
-        int __field13 = _value.Prob;
+        int ProbValue = _value.Prob;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__field13, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(ProbValue, writer);
     }
 }

@@ -10,30 +10,30 @@ using FENRALIO;
             if (obj.GetType() != typeof(FENRALIO.DFortressBannerData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DFortressBannerData), obj.GetType());
             // Strings are written only when they are non-null, so null and an absent field look
             // the same to Read. An empty string is not null, so it is still written.
-            string tmp1 = obj.alias;
-            if (tmp1 != null)
+            string alias = obj.alias;
+            if (alias != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+                ProtoBuf.ProtoWriter.WriteString(alias, writer);
             }
 
-            int tmp2 = obj.Id;
+            int id = obj.Id;
             // Numeric and bool fields are always written, zero included, so every record carries
             // fields 2, 3, 4, 8 and 9 whatever their values.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 
-            int tmp3 = obj.Priority;
+            int priority = obj.Priority;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(priority, writer);
 
-            FENRALIO.EALBannerFocusType tmp4 = obj.FocusType;
+            FENRALIO.EALBannerFocusType focusType = obj.FocusType;
             // The header goes out before the value is checked. The switch below must write exactly
             // one value for every member it accepts.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             // The numbers written here must match the switch in Read one for one. Adding a member
             // to EALBannerFocusType without a case here makes every record that uses it throw.
-            switch (tmp4)
+            switch (focusType)
             {
                 case FENRALIO.EALBannerFocusType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -50,38 +50,38 @@ using FENRALIO;
                 default:
                     // Values outside the four mapped members, such as a value cast from an int,
                     // throw here rather than being written as a raw number.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp4);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, focusType);
                     break;
             }
 
-            string tmp5 = obj.Argument1;
-            if (tmp5 != null)
+            string argument1 = obj.Argument1;
+            if (argument1 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
+                ProtoBuf.ProtoWriter.WriteString(argument1, writer);
             }
 
-            string tmp6 = obj.Argument2;
-            if (tmp6 != null)
+            string argument2 = obj.Argument2;
+            if (argument2 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp6, writer);
+                ProtoBuf.ProtoWriter.WriteString(argument2, writer);
             }
 
-            string tmp7 = obj.ResourcePath;
-            if (tmp7 != null)
+            string resourcePath = obj.ResourcePath;
+            if (resourcePath != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp7, writer);
+                ProtoBuf.ProtoWriter.WriteString(resourcePath, writer);
             }
 
-            bool tmp8 = obj.bEventBanner;
+            bool bEventBanner = obj.bEventBanner;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp8, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(bEventBanner, writer);
 
-            int tmp9 = obj.AdminEventDataId;
+            int adminEventDataId = obj.AdminEventDataId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(adminEventDataId, writer);
 
         }
         private static FENRALIO.DFortressBannerData Read(FENRALIO.DFortressBannerData obj, ProtoBuf.ProtoReader reader)
@@ -185,38 +185,38 @@ using FENRALIO;
             if (obj.GetType() != typeof(FENRALIO.DFriendsHeroData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DFriendsHeroData), obj.GetType());
             // The three strings are written only when they are non-null. The three ints are always
             // written, so a hero with level 0 still carries field 4.
-            string tmp1 = obj.Alias;
-            if (tmp1 != null)
+            string alias = obj.Alias;
+            if (alias != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+                ProtoBuf.ProtoWriter.WriteString(alias, writer);
             }
 
-            string tmp2 = obj.Character;
-            if (tmp2 != null)
+            string character = obj.Character;
+            if (character != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
+                ProtoBuf.ProtoWriter.WriteString(character, writer);
             }
 
-            string tmp3 = obj.Name;
-            if (tmp3 != null)
+            string name = obj.Name;
+            if (name != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp3, writer);
+                ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
 
-            int tmp4 = obj.level;
+            int level = obj.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 
-            int tmp5 = obj.Grade;
+            int grade = obj.Grade;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(grade, writer);
 
-            int tmp6 = obj.ID;
+            int iD = obj.ID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(iD, writer);
 
         }
         private static FENRALIO.DFriendsHeroData Read(FENRALIO.DFriendsHeroData obj, ProtoBuf.ProtoReader reader)
@@ -279,34 +279,34 @@ using FENRALIO;
             if (obj.GetType() != typeof(FENRALIO.DGachaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FENRALIO.DGachaData), obj.GetType());
             // The field order here follows the field numbers, 1 to 25. The reader does not depend
             // on that order, but each number must stay tied to the same member.
-            int tmp1 = obj.Id;
+            int id = obj.Id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 
-            string tmp2 = obj.Alias;
-            if (tmp2 != null)
+            string alias = obj.Alias;
+            if (alias != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
+                ProtoBuf.ProtoWriter.WriteString(alias, writer);
             }
 
-            string tmp3 = obj.RequiredItem;
-            if (tmp3 != null)
+            string requiredItem = obj.RequiredItem;
+            if (requiredItem != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp3, writer);
+                ProtoBuf.ProtoWriter.WriteString(requiredItem, writer);
             }
 
-            int tmp4 = obj.RequiredItemCount;
+            int requiredItemCount = obj.RequiredItemCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(requiredItemCount, writer);
 
-            FENRALIO.EALCurrencyType tmp5 = obj.CurrencyType;
+            FENRALIO.EALCurrencyType currencyType = obj.CurrencyType;
             // EALCurrencyType uses wire values 0 to 6. For example,
             // EAL_CURRENCY_TYPE_AWAKE_DIAMOND is written as 6. A reader of this record must map
             // the same numbers back.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            switch (tmp5)
+            switch (currencyType)
             {
                 case FENRALIO.EALCurrencyType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -331,27 +331,27 @@ using FENRALIO;
                     break;
                 default:
                     // Any currency value without a case aborts the whole record write.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp5);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, currencyType);
                     break;
             }
 
-            int tmp6 = obj.CurrencyCost;
+            int currencyCost = obj.CurrencyCost;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(currencyCost, writer);
 
-            int tmp7 = obj.RequiredMileage;
+            int requiredMileage = obj.RequiredMileage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(requiredMileage, writer);
 
-            int tmp8 = obj.MileageUIGrade;
+            int mileageUIGrade = obj.MileageUIGrade;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(mileageUIGrade, writer);
 
-            FENRALIO.EALGachaType tmp9 = obj.GachaType;
+            FENRALIO.EALGachaType gachaType = obj.GachaType;
             // EALGachaType is written as 0 to 4. This numbering is separate from EALCurrencyType,
             // even though both start with an LCOIN member at 0.
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            switch (tmp9)
+            switch (gachaType)
             {
                 case FENRALIO.EALGachaType.Show:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -369,39 +369,39 @@ using FENRALIO;
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp9);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, gachaType);
                     break;
             }
 
-            int tmp10 = obj.ChargeMileageHeroGrade;
+            int chargeMileageHeroGrade = obj.ChargeMileageHeroGrade;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp10, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(chargeMileageHeroGrade, writer);
 
-            int tmp11 = obj.ChargeMileageAmount;
+            int chargeMileageAmount = obj.ChargeMileageAmount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp11, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(chargeMileageAmount, writer);
 
-            int tmp12 = obj.TabID;
+            int tabID = obj.TabID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp12, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tabID, writer);
 
-            int tmp13 = obj.GroupID;
+            int groupID = obj.GroupID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp13, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(groupID, writer);
 
-            int tmp14 = obj.GroupLayer;
+            int groupLayer = obj.GroupLayer;
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp14, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(groupLayer, writer);
 
-            int tmp15 = obj.ListPriority;
+            int listPriority = obj.ListPriority;
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp15, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(listPriority, writer);
 
-            FENRALIO.EALGachaUIType tmp16 = obj.UIType;
+            FENRALIO.EALGachaUIType uIType = obj.UIType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             // The UI type is written as 0 to 4. The member names carry digits, but those digits do
             // not set the wire value: EAL_GACHA_UI_TYPE_3_HEROGRADE is written as 1.
-            switch (tmp16)
+            switch (uIType)
             {
                 case FENRALIO.EALGachaUIType.Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -419,15 +419,15 @@ using FENRALIO;
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp16);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, uIType);
                     break;
             }
 
-            FENRALIO.EALGachaBonusType tmp17 = obj.BonusType;
+            FENRALIO.EALGachaBonusType bonusType = obj.BonusType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
             // The bonus type is written as 0 to 3. Here too, the digits in a name are not its
             // number: EAL_GACHA_BONUS_TYPE_3HIT is written as 2.
-            switch (tmp17)
+            switch (bonusType)
             {
                 case FENRALIO.EALGachaBonusType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -442,42 +442,42 @@ using FENRALIO;
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp17);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, bonusType);
                     break;
             }
 
             // The bool is always written, so false still produces field 18.
-            bool tmp18 = obj.bUseTenthGacha;
+            bool bUseTenthGacha = obj.bUseTenthGacha;
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp18, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(bUseTenthGacha, writer);
 
             // GachaName, GachaDesc, GachaUIImage and AcquireAlias are int members written as
             // varints, not strings.
-            int tmp19 = obj.GachaName;
+            int gachaName = obj.GachaName;
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp19, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gachaName, writer);
 
-            int tmp20 = obj.GachaDesc;
+            int gachaDesc = obj.GachaDesc;
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp20, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gachaDesc, writer);
 
-            int tmp21 = obj.GachaUIImage;
+            int gachaUIImage = obj.GachaUIImage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp21, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gachaUIImage, writer);
 
-            int tmp22 = obj.AcquireAlias;
+            int acquireAlias = obj.AcquireAlias;
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp22, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(acquireAlias, writer);
 
-            int tmp23 = obj.BannerId;
+            int bannerId = obj.BannerId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(bannerId, writer);
 
-            FENRALIO.EALGachaCristalMesh tmp24 = obj.CristalMeshType;
+            FENRALIO.EALGachaCristalMesh cristalMeshType = obj.CristalMeshType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
             // Mesh members TYPE1 to TYPE11 are written as 1 to 11 and NONE as 0, so adding a
             // TYPE12 needs a new case with the next unused number.
-            switch (tmp24)
+            switch (cristalMeshType)
             {
                 case FENRALIO.EALGachaCristalMesh.Normal_White:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -517,14 +517,14 @@ using FENRALIO;
                     break;
                 default:
                     // An unmapped mesh value throws, like the other enum fields.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp24);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, cristalMeshType);
                     break;
             }
 
-            FENRALIO.EALGachaFortressEffectType tmp25 = obj.FortressEffectType;
+            FENRALIO.EALGachaFortressEffectType fortressEffectType = obj.FortressEffectType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
             // The fortress effect is written as 0 to 3. It is the last field, number 25.
-            switch (tmp25)
+            switch (fortressEffectType)
             {
                 case FENRALIO.EALGachaFortressEffectType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -539,7 +539,7 @@ using FENRALIO;
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp25);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, fortressEffectType);
                     break;
             }
 

@@ -35,7 +35,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			ProtoWriter.WriteString(value, dest);
 		}
-		EALClass value2 = obj.Class;
+		EALClass classValue = obj.Class;
 		// The tag is written before the switch, so an unknown class leaves it in dest without a
 		// value. The tag byte is (2 << 3) | 0 = 16, that is 0x10, with wire type 0 for a varint.
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -43,7 +43,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// Reordering or renumbering the EALClass declaration leaves the output unchanged, but
 		// editing a number here changes what every reader decodes from field 2. Classes map to 0
 		// through 11, so each value takes one varint byte.
-		switch (value2)
+		switch (classValue)
 		{
 		case EALClass.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -88,25 +88,25 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// already written. Output from a failed call has to be thrown away rather than sent or
 		// stored.
 		default:
-			ProtoWriter.ThrowEnumException(dest, value2);
+			ProtoWriter.ThrowEnumException(dest, classValue);
 			break;
 		}
 		// BaseGrade is written even when zero. WriteInt32 sign-extends a negative value to 64
 		// bits, so any negative grade takes ten varint bytes. Non-negative values take one byte up
 		// to 127 and two up to 16383. For example, 300 is written as 0xAC 0x02.
-		int value3 = obj.BaseGrade;
+		int baseGrade = obj.BaseGrade;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value3, dest);
+		ProtoWriter.WriteInt32(baseGrade, dest);
 		// Lv follows the same rule as BaseGrade: it is always written, and a negative value costs
 		// ten bytes. Its tag byte is (4 << 3) | 0 = 32.
-		int value4 = obj.Lv;
+		int lv = obj.Lv;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value4, dest);
+		ProtoWriter.WriteInt32(lv, dest);
 		// Stats and their values alternate: Stat n goes to field 2n + 3 and Value n to field 2n +
 		// 4. For example, Stat4 uses field 11 and Value4 field 12, and Stat7 uses field 17 and
 		// Value7 field 18. Keeping each pair adjacent is only a convention. What ties a value to
 		// its stat is the field number, so the two must not be swapped.
-		EALAbility value5 = obj.Stat1;
+		EALAbility stat1 = obj.Stat1;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		// This member-to-number table is repeated in full for all seven stat fields (5, 7, 9, 11,
 		// 13, 15 and 17), and the seven copies must stay identical. A reader decodes each stat
@@ -114,7 +114,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// different stat depending on which slot held it. A new EALAbility member needs a case
 		// with the same number in all seven switches. If any switch misses it, that member throws
 		// only when it appears in that slot.
-		switch (value5)
+		switch (stat1)
 		{
 		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -436,19 +436,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// already in dest at that point, so the partial output must be discarded. The same holds
 		// for the default branch of each later stat switch, with more fields already written.
 		default:
-			ProtoWriter.ThrowEnumException(dest, value5);
+			ProtoWriter.ThrowEnumException(dest, stat1);
 			break;
 		}
 		// Value1 is written unconditionally, zero included, right after Stat1 under field 6. A
 		// negative value takes ten bytes, as with BaseGrade.
-		int value6 = obj.Value1;
+		int value1 = obj.Value1;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value6, dest);
-		EALAbility value7 = obj.Stat2;
+		ProtoWriter.WriteInt32(value1, dest);
+		EALAbility stat2 = obj.Stat2;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		// Uses the same member-to-number table as Stat1; keep it in step with the other six
 		// copies.
-		switch (value7)
+		switch (stat2)
 		{
 		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -754,18 +754,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, value7);
+			ProtoWriter.ThrowEnumException(dest, stat2);
 			break;
 		}
 		// Value2 is always written under field 8, after its stat in field 7.
-		int value8 = obj.Value2;
+		int value2 = obj.Value2;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value8, dest);
-		EALAbility value9 = obj.Stat3;
+		ProtoWriter.WriteInt32(value2, dest);
+		EALAbility stat3 = obj.Stat3;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		// Uses the same member-to-number table as Stat1; keep it in step with the other six
 		// copies.
-		switch (value9)
+		switch (stat3)
 		{
 		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -1071,18 +1071,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, value9);
+			ProtoWriter.ThrowEnumException(dest, stat3);
 			break;
 		}
 		// Value3 is always written under field 10, after its stat in field 9.
-		int value10 = obj.Value3;
+		int value3 = obj.Value3;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value10, dest);
-		EALAbility value11 = obj.Stat4;
+		ProtoWriter.WriteInt32(value3, dest);
+		EALAbility stat4 = obj.Stat4;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		// Uses the same member-to-number table as Stat1; keep it in step with the other six
 		// copies.
-		switch (value11)
+		switch (stat4)
 		{
 		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -1388,18 +1388,18 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, value11);
+			ProtoWriter.ThrowEnumException(dest, stat4);
 			break;
 		}
 		// Value4 is always written under field 12, after its stat in field 11.
-		int value12 = obj.Value4;
+		int value4 = obj.Value4;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value12, dest);
-		EALAbility value13 = obj.Stat5;
+		ProtoWriter.WriteInt32(value4, dest);
+		EALAbility stat5 = obj.Stat5;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		// Uses the same member-to-number table as Stat1; keep it in step with the other six
 		// copies.
-		switch (value13)
+		switch (stat5)
 		{
 		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -1705,19 +1705,19 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, value13);
+			ProtoWriter.ThrowEnumException(dest, stat5);
 			break;
 		}
 		// Value5 is always written under field 14. Field 14 is one of the last fields with a
 		// one-byte tag: (14 << 3) | 0 = 112.
-		int value14 = obj.Value5;
+		int value5 = obj.Value5;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value14, dest);
-		EALAbility value15 = obj.Stat6;
+		ProtoWriter.WriteInt32(value5, dest);
+		EALAbility stat6 = obj.Stat6;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 		// Uses the same member-to-number table as Stat1; keep it in step with the other six
 		// copies.
-		switch (value15)
+		switch (stat6)
 		{
 		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -2023,20 +2023,20 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, value15);
+			ProtoWriter.ThrowEnumException(dest, stat6);
 			break;
 		}
-		int value16 = obj.Value6;
+		int value6 = obj.Value6;
 		// Field 16 is the first field whose tag needs two varint bytes. Its tag is (16 << 3) | 0 =
 		// 128, encoded as 0x80 0x01. Fields 1 to 15 have one-byte tags, and fields 16 to 21 each
 		// cost one extra byte per record.
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value16, dest);
-		EALAbility value17 = obj.Stat7;
+		ProtoWriter.WriteInt32(value6, dest);
+		EALAbility stat7 = obj.Stat7;
 		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 		// Uses the same member-to-number table as Stat1; keep it in step with the other six
 		// copies. Its field, 17, has a two-byte tag, 0x88 0x01.
-		switch (value17)
+		switch (stat7)
 		{
 		case EALAbility.None:
 			ProtoWriter.WriteInt32(0, dest);
@@ -2342,35 +2342,35 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			ProtoWriter.WriteInt32(100, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, value17);
+			ProtoWriter.ThrowEnumException(dest, stat7);
 			break;
 		}
 		// Value7 is always written under field 18 and completes the seventh stat pair. Its tag is
 		// (18 << 3) | 0 = 144, encoded as 0x90 0x01.
-		int value18 = obj.Value7;
+		int value7 = obj.Value7;
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value18, dest);
+		ProtoWriter.WriteInt32(value7, dest);
 		// PotentialName is an int, so it goes out as a varint under field 19, not as a
 		// length-delimited string. It is written even when zero, so a reader cannot tell zero from
 		// "not set".
-		int value19 = obj.PotentialName;
+		int potentialName = obj.PotentialName;
 		ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value19, dest);
+		ProtoWriter.WriteInt32(potentialName, dest);
 		// PotentialDesc follows the same rule as PotentialName: it is an int varint under field 20
 		// and is always written, zero included.
-		int value20 = obj.PotentialDesc;
+		int potentialDesc = obj.PotentialDesc;
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value20, dest);
+		ProtoWriter.WriteInt32(potentialDesc, dest);
 		// A null IconTextureAlias leaves out field 21. Because this is the last field, the record
 		// then ends right after field 20's value.
-		string value21 = obj.IconTextureAlias;
-		if (value21 != null)
+		string iconTextureAlias = obj.IconTextureAlias;
+		if (iconTextureAlias != null)
 		{
 			// The tag for field 21 as a length-delimited string is (21 << 3) | 2 = 170, which
 			// takes two varint bytes, 0xAA 0x01. After it come the byte length and the string's
 			// UTF-8 bytes.
 			ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
-			ProtoWriter.WriteString(value21, dest);
+			ProtoWriter.WriteString(iconTextureAlias, dest);
 		}
 	}
 }
