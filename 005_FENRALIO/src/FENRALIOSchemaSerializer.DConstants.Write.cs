@@ -25,7 +25,7 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::FENRALIO.DConstants), instance.GetType());
 		}
 		{
-			int value = instance.formationAnglemin;
+			int formationAnglemin = instance.formationAnglemin;
 			// Field numbers 1 to 15 fit in a one-byte header. The key is (field << 3) | wire type,
 			// so field 1 as a varint gives 8, which is one byte.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -33,475 +33,475 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			// in this record takes 10 bytes on the wire. Values from 0 to 127 take one byte. The
 			// value is written even when it is zero, so a reader always receives an explicit value
 			// for this field.
-			ProtoWriter.WriteInt32(value, dest);
+			ProtoWriter.WriteInt32(formationAnglemin, dest);
 		}
 		{
-			int value2 = instance.formationAnglemax;
+			int formationAnglemax = instance.formationAnglemax;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value2, dest);
+			ProtoWriter.WriteInt32(formationAnglemax, dest);
 		}
 		{
-			int value3 = instance.formationLine1AngleRatio;
+			int formationLine1AngleRatio = instance.formationLine1AngleRatio;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value3, dest);
+			ProtoWriter.WriteInt32(formationLine1AngleRatio, dest);
 		}
 		{
-			int value4 = instance.formationLine2AngleRatio;
+			int formationLine2AngleRatio = instance.formationLine2AngleRatio;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value4, dest);
+			ProtoWriter.WriteInt32(formationLine2AngleRatio, dest);
 		}
 		{
-			int value5 = instance.formationLine3AngleRatio;
+			int formationLine3AngleRatio = instance.formationLine3AngleRatio;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value5, dest);
+			ProtoWriter.WriteInt32(formationLine3AngleRatio, dest);
 		}
 		{
-			int value6 = instance.formationLine4AngleRatio;
+			int formationLine4AngleRatio = instance.formationLine4AngleRatio;
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value6, dest);
+			ProtoWriter.WriteInt32(formationLine4AngleRatio, dest);
 		}
 		{
-			int value7 = instance.formationLine5AngleRatio;
+			int formationLine5AngleRatio = instance.formationLine5AngleRatio;
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value7, dest);
+			ProtoWriter.WriteInt32(formationLine5AngleRatio, dest);
 		}
 		{
-			int value8 = instance.formationLine6AngleRatio;
+			int formationLine6AngleRatio = instance.formationLine6AngleRatio;
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value8, dest);
+			ProtoWriter.WriteInt32(formationLine6AngleRatio, dest);
 		}
 		{
-			int value9 = instance.formationLineAngleRatioMax;
+			int formationLineAngleRatioMax = instance.formationLineAngleRatioMax;
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value9, dest);
+			ProtoWriter.WriteInt32(formationLineAngleRatioMax, dest);
 		}
 		{
-			int value10 = instance.FormationAngleLine1;
+			int formationAngleLine1 = instance.FormationAngleLine1;
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value10, dest);
+			ProtoWriter.WriteInt32(formationAngleLine1, dest);
 		}
 		{
-			int value11 = instance.FormationAngleLine2;
+			int formationAngleLine2 = instance.FormationAngleLine2;
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value11, dest);
+			ProtoWriter.WriteInt32(formationAngleLine2, dest);
 		}
 		{
-			int value12 = instance.FormationAngleLine3;
+			int formationAngleLine3 = instance.FormationAngleLine3;
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value12, dest);
+			ProtoWriter.WriteInt32(formationAngleLine3, dest);
 		}
 		{
-			int value13 = instance.FormationAngleLine4;
+			int formationAngleLine4 = instance.FormationAngleLine4;
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value13, dest);
+			ProtoWriter.WriteInt32(formationAngleLine4, dest);
 		}
 		{
-			int value14 = instance.FormationLineMaxCount;
+			int formationLineMaxCount = instance.FormationLineMaxCount;
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value14, dest);
+			ProtoWriter.WriteInt32(formationLineMaxCount, dest);
 		}
 		{
-			int value15 = instance.FormationAngleMultipleForRaid;
+			int formationAngleMultipleForRaid = instance.FormationAngleMultipleForRaid;
 			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			// Up to field 15 the header is one byte.
-			ProtoWriter.WriteInt32(value15, dest);
+			ProtoWriter.WriteInt32(formationAngleMultipleForRaid, dest);
 		}
 		{
-			int value16 = instance.FormationAngleMultipleForArena;
+			int formationAngleMultipleForArena = instance.FormationAngleMultipleForArena;
 			// From field 16 on, the header needs two bytes: (16 << 3) | 0 = 128, which does not
 			// fit in 7 bits. Every field from here to 376 carries a two-byte header.
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value16, dest);
+			ProtoWriter.WriteInt32(formationAngleMultipleForArena, dest);
 		}
 		{
-			int value17 = instance.AttackRangeRatio;
+			int attackRangeRatio = instance.AttackRangeRatio;
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value17, dest);
+			ProtoWriter.WriteInt32(attackRangeRatio, dest);
 		}
 		{
-			int value18 = instance.ShortMinimumRange;
+			int shortMinimumRange = instance.ShortMinimumRange;
 			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value18, dest);
+			ProtoWriter.WriteInt32(shortMinimumRange, dest);
 		}
 		{
-			int value19 = instance.LongMinimumRange;
+			int longMinimumRange = instance.LongMinimumRange;
 			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value19, dest);
+			ProtoWriter.WriteInt32(longMinimumRange, dest);
 		}
 		{
-			int value20 = instance.ShortPositioningAttackRangeRatio;
+			int shortPositioningAttackRangeRatio = instance.ShortPositioningAttackRangeRatio;
 			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value20, dest);
+			ProtoWriter.WriteInt32(shortPositioningAttackRangeRatio, dest);
 		}
 		{
-			int value21 = instance.LongPositioningAttackRangeRatio;
+			int longPositioningAttackRangeRatio = instance.LongPositioningAttackRangeRatio;
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value21, dest);
+			ProtoWriter.WriteInt32(longPositioningAttackRangeRatio, dest);
 		}
 		{
-			int value22 = instance.RepositionDuration;
+			int repositionDuration = instance.RepositionDuration;
 			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value22, dest);
+			ProtoWriter.WriteInt32(repositionDuration, dest);
 		}
 		{
-			int value23 = instance.BottomRatioOfTargetTriangle;
+			int bottomRatioOfTargetTriangle = instance.BottomRatioOfTargetTriangle;
 			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value23, dest);
+			ProtoWriter.WriteInt32(bottomRatioOfTargetTriangle, dest);
 		}
 		{
-			int value24 = instance.maxAggroEnemy_Count;
+			int maxAggroEnemy_Count = instance.maxAggroEnemy_Count;
 			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value24, dest);
+			ProtoWriter.WriteInt32(maxAggroEnemy_Count, dest);
 		}
 		{
-			int value25 = instance.DetectAggroValue;
+			int detectAggroValue = instance.DetectAggroValue;
 			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value25, dest);
+			ProtoWriter.WriteInt32(detectAggroValue, dest);
 		}
 		{
-			int value26 = instance.DetectAggroMultipleForMainTanker;
+			int detectAggroMultipleForMainTanker = instance.DetectAggroMultipleForMainTanker;
 			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value26, dest);
+			ProtoWriter.WriteInt32(detectAggroMultipleForMainTanker, dest);
 		}
 		{
-			int value27 = instance.SumDamageAggroValueForMainTanker;
+			int sumDamageAggroValueForMainTanker = instance.SumDamageAggroValueForMainTanker;
 			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value27, dest);
+			ProtoWriter.WriteInt32(sumDamageAggroValueForMainTanker, dest);
 		}
 		{
-			int value28 = instance.MultipleDamageAggroValueForMainTanker;
+			int multipleDamageAggroValueForMainTanker = instance.MultipleDamageAggroValueForMainTanker;
 			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value28, dest);
+			ProtoWriter.WriteInt32(multipleDamageAggroValueForMainTanker, dest);
 		}
 		{
-			int value29 = instance.DamageAggroMultiple;
+			int damageAggroMultiple = instance.DamageAggroMultiple;
 			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value29, dest);
+			ProtoWriter.WriteInt32(damageAggroMultiple, dest);
 		}
 		{
-			int value30 = instance.AttackFrequencyAggroMultiple;
+			int attackFrequencyAggroMultiple = instance.AttackFrequencyAggroMultiple;
 			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value30, dest);
+			ProtoWriter.WriteInt32(attackFrequencyAggroMultiple, dest);
 		}
 		{
-			int value31 = instance.HealAggroMultiple;
+			int healAggroMultiple = instance.HealAggroMultiple;
 			ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value31, dest);
+			ProtoWriter.WriteInt32(healAggroMultiple, dest);
 		}
 		{
-			int value32 = instance.PerpectparryAggroMultiple;
+			int perpectparryAggroMultiple = instance.PerpectparryAggroMultiple;
 			ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value32, dest);
+			ProtoWriter.WriteInt32(perpectparryAggroMultiple, dest);
 		}
 		{
-			int value33 = instance.BounceAggroMultiple;
+			int bounceAggroMultiple = instance.BounceAggroMultiple;
 			ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value33, dest);
+			ProtoWriter.WriteInt32(bounceAggroMultiple, dest);
 		}
 		{
-			int value34 = instance.DodgeAggroMultiple;
+			int dodgeAggroMultiple = instance.DodgeAggroMultiple;
 			ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value34, dest);
+			ProtoWriter.WriteInt32(dodgeAggroMultiple, dest);
 		}
 		{
-			int value35 = instance.ImmuneAggroMultiple;
+			int immuneAggroMultiple = instance.ImmuneAggroMultiple;
 			ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value35, dest);
+			ProtoWriter.WriteInt32(immuneAggroMultiple, dest);
 		}
 		{
-			int value36 = instance.AttackAreaWideAggroMultiple;
+			int attackAreaWideAggroMultiple = instance.AttackAreaWideAggroMultiple;
 			ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value36, dest);
+			ProtoWriter.WriteInt32(attackAreaWideAggroMultiple, dest);
 		}
 		{
-			int value37 = instance.BuffDebuffAggroValue;
+			int buffDebuffAggroValue = instance.BuffDebuffAggroValue;
 			ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value37, dest);
+			ProtoWriter.WriteInt32(buffDebuffAggroValue, dest);
 		}
 		{
-			int value38 = instance.aggroTargetChangePercent;
+			int aggroTargetChangePercent = instance.aggroTargetChangePercent;
 			ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value38, dest);
+			ProtoWriter.WriteInt32(aggroTargetChangePercent, dest);
 		}
 		{
-			int value39 = instance.partyValueOfAggro;
+			int partyValueOfAggro = instance.partyValueOfAggro;
 			ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value39, dest);
+			ProtoWriter.WriteInt32(partyValueOfAggro, dest);
 		}
 		{
-			int value40 = instance.partyAggroDistance;
+			int partyAggroDistance = instance.partyAggroDistance;
 			ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value40, dest);
+			ProtoWriter.WriteInt32(partyAggroDistance, dest);
 		}
 		{
-			int value41 = instance.ShortLongDivisionDistance;
+			int shortLongDivisionDistance = instance.ShortLongDivisionDistance;
 			ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value41, dest);
+			ProtoWriter.WriteInt32(shortLongDivisionDistance, dest);
 		}
 		{
-			int value42 = instance.desireSizeForInterpolateMoveMin;
+			int desireSizeForInterpolateMoveMin = instance.desireSizeForInterpolateMoveMin;
 			ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value42, dest);
+			ProtoWriter.WriteInt32(desireSizeForInterpolateMoveMin, dest);
 		}
 		{
-			int value43 = instance.desireSizeForInterpolateMoveMax;
+			int desireSizeForInterpolateMoveMax = instance.desireSizeForInterpolateMoveMax;
 			ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value43, dest);
+			ProtoWriter.WriteInt32(desireSizeForInterpolateMoveMax, dest);
 		}
 		{
-			int value44 = instance.rotationTimeForInterpolateMoveMin;
+			int rotationTimeForInterpolateMoveMin = instance.rotationTimeForInterpolateMoveMin;
 			ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value44, dest);
+			ProtoWriter.WriteInt32(rotationTimeForInterpolateMoveMin, dest);
 		}
 		{
-			int value45 = instance.rotationTimeForInterpolateMoveMax;
+			int rotationTimeForInterpolateMoveMax = instance.rotationTimeForInterpolateMoveMax;
 			ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value45, dest);
+			ProtoWriter.WriteInt32(rotationTimeForInterpolateMoveMax, dest);
 		}
 		{
-			int value46 = instance.MoveAvoidDirKeepDuration;
+			int moveAvoidDirKeepDuration = instance.MoveAvoidDirKeepDuration;
 			ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value46, dest);
+			ProtoWriter.WriteInt32(moveAvoidDirKeepDuration, dest);
 		}
 		{
-			int value47 = instance.WayPointFly_RunPhaseRandomDurMin;
+			int wayPointFly_RunPhaseRandomDurMin = instance.WayPointFly_RunPhaseRandomDurMin;
 			ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value47, dest);
+			ProtoWriter.WriteInt32(wayPointFly_RunPhaseRandomDurMin, dest);
 		}
 		{
-			int value48 = instance.WayPointFly_RunPhaseRandomDurMax;
+			int wayPointFly_RunPhaseRandomDurMax = instance.WayPointFly_RunPhaseRandomDurMax;
 			ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value48, dest);
+			ProtoWriter.WriteInt32(wayPointFly_RunPhaseRandomDurMax, dest);
 		}
 		{
-			int value49 = instance.WayPointFlyRandomVerticalOffset;
+			int wayPointFlyRandomVerticalOffset = instance.WayPointFlyRandomVerticalOffset;
 			ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value49, dest);
+			ProtoWriter.WriteInt32(wayPointFlyRandomVerticalOffset, dest);
 		}
 		{
-			int value50 = instance.WayPointFlyRandomHorizontalOffset;
+			int wayPointFlyRandomHorizontalOffset = instance.WayPointFlyRandomHorizontalOffset;
 			ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value50, dest);
+			ProtoWriter.WriteInt32(wayPointFlyRandomHorizontalOffset, dest);
 		}
 		{
-			int value51 = instance.MoveSpeedMultipleForTacticMove;
+			int moveSpeedMultipleForTacticMove = instance.MoveSpeedMultipleForTacticMove;
 			ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value51, dest);
+			ProtoWriter.WriteInt32(moveSpeedMultipleForTacticMove, dest);
 		}
 		{
-			int value52 = instance.ParryDamageReduceConstant;
+			int parryDamageReduceConstant = instance.ParryDamageReduceConstant;
 			ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value52, dest);
+			ProtoWriter.WriteInt32(parryDamageReduceConstant, dest);
 		}
 		{
-			int value53 = instance.CriticalscaleConstant;
+			int criticalscaleConstant = instance.CriticalscaleConstant;
 			ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value53, dest);
+			ProtoWriter.WriteInt32(criticalscaleConstant, dest);
 		}
 		{
-			int value54 = instance.DodgeConstant;
+			int dodgeConstant = instance.DodgeConstant;
 			ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value54, dest);
+			ProtoWriter.WriteInt32(dodgeConstant, dest);
 		}
 		{
-			int value55 = instance.CriticalConstant;
+			int criticalConstant = instance.CriticalConstant;
 			ProtoWriter.WriteFieldHeader(55, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value55, dest);
+			ProtoWriter.WriteInt32(criticalConstant, dest);
 		}
 		{
-			int value56 = instance.DefendConstant;
+			int defendConstant = instance.DefendConstant;
 			ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value56, dest);
+			ProtoWriter.WriteInt32(defendConstant, dest);
 		}
 		{
-			int value57 = instance.ParryConstant;
+			int parryConstant = instance.ParryConstant;
 			ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value57, dest);
+			ProtoWriter.WriteInt32(parryConstant, dest);
 		}
 		{
-			int value58 = instance.PerfectParryConstant;
+			int perfectParryConstant = instance.PerfectParryConstant;
 			ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value58, dest);
+			ProtoWriter.WriteInt32(perfectParryConstant, dest);
 		}
 		{
-			int value59 = instance.ResistConstant;
+			int resistConstant = instance.ResistConstant;
 			ProtoWriter.WriteFieldHeader(59, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value59, dest);
+			ProtoWriter.WriteInt32(resistConstant, dest);
 		}
 		{
-			int value60 = instance.PhysicalDefendConstant;
+			int physicalDefendConstant = instance.PhysicalDefendConstant;
 			ProtoWriter.WriteFieldHeader(60, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value60, dest);
+			ProtoWriter.WriteInt32(physicalDefendConstant, dest);
 		}
 		{
-			int value61 = instance.MagicalDefendConstant;
+			int magicalDefendConstant = instance.MagicalDefendConstant;
 			ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value61, dest);
+			ProtoWriter.WriteInt32(magicalDefendConstant, dest);
 		}
 		{
-			int value62 = instance.PersistPowerConstant;
+			int persistPowerConstant = instance.PersistPowerConstant;
 			ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value62, dest);
+			ProtoWriter.WriteInt32(persistPowerConstant, dest);
 		}
 		{
-			int value63 = instance.DamageToSPModifier;
+			int damageToSPModifier = instance.DamageToSPModifier;
 			ProtoWriter.WriteFieldHeader(63, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value63, dest);
+			ProtoWriter.WriteInt32(damageToSPModifier, dest);
 		}
 		{
-			int value64 = instance.elementalAccuracyMod_Good;
+			int elementalAccuracyMod_Good = instance.elementalAccuracyMod_Good;
 			ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value64, dest);
+			ProtoWriter.WriteInt32(elementalAccuracyMod_Good, dest);
 		}
 		{
-			int value65 = instance.elementalAccuracyMod_Normal;
+			int elementalAccuracyMod_Normal = instance.elementalAccuracyMod_Normal;
 			ProtoWriter.WriteFieldHeader(65, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value65, dest);
+			ProtoWriter.WriteInt32(elementalAccuracyMod_Normal, dest);
 		}
 		{
-			int value66 = instance.elementalAccuracyMod_Bad;
+			int elementalAccuracyMod_Bad = instance.elementalAccuracyMod_Bad;
 			ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value66, dest);
+			ProtoWriter.WriteInt32(elementalAccuracyMod_Bad, dest);
 		}
 		{
-			int value67 = instance.missDamageRateMod;
+			int missDamageRateMod = instance.missDamageRateMod;
 			ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value67, dest);
+			ProtoWriter.WriteInt32(missDamageRateMod, dest);
 		}
 		{
-			int value68 = instance.ElementalGlancingRateMod_Good;
+			int elementalGlancingRateMod_Good = instance.ElementalGlancingRateMod_Good;
 			ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value68, dest);
+			ProtoWriter.WriteInt32(elementalGlancingRateMod_Good, dest);
 		}
 		{
-			int value69 = instance.ElementalGlancingRateMod_Normal;
+			int elementalGlancingRateMod_Normal = instance.ElementalGlancingRateMod_Normal;
 			ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value69, dest);
+			ProtoWriter.WriteInt32(elementalGlancingRateMod_Normal, dest);
 		}
 		{
-			int value70 = instance.ElementalGlancingRateMod_Bad;
+			int elementalGlancingRateMod_Bad = instance.ElementalGlancingRateMod_Bad;
 			ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value70, dest);
+			ProtoWriter.WriteInt32(elementalGlancingRateMod_Bad, dest);
 		}
 		{
-			int value71 = instance.GlancingDamageRate;
+			int glancingDamageRate = instance.GlancingDamageRate;
 			ProtoWriter.WriteFieldHeader(71, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value71, dest);
+			ProtoWriter.WriteInt32(glancingDamageRate, dest);
 		}
 		{
-			int value72 = instance.elementalSmiteRateMod_Good;
+			int elementalSmiteRateMod_Good = instance.elementalSmiteRateMod_Good;
 			ProtoWriter.WriteFieldHeader(72, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value72, dest);
+			ProtoWriter.WriteInt32(elementalSmiteRateMod_Good, dest);
 		}
 		{
-			int value73 = instance.elementalSmiteRateMod_Normal;
+			int elementalSmiteRateMod_Normal = instance.elementalSmiteRateMod_Normal;
 			ProtoWriter.WriteFieldHeader(73, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value73, dest);
+			ProtoWriter.WriteInt32(elementalSmiteRateMod_Normal, dest);
 		}
 		{
-			int value74 = instance.elementalSmiteRateMod_Bad;
+			int elementalSmiteRateMod_Bad = instance.elementalSmiteRateMod_Bad;
 			ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value74, dest);
+			ProtoWriter.WriteInt32(elementalSmiteRateMod_Bad, dest);
 		}
 		{
-			int value75 = instance.smiteDamageRate;
+			int smiteDamageRate = instance.smiteDamageRate;
 			ProtoWriter.WriteFieldHeader(75, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value75, dest);
+			ProtoWriter.WriteInt32(smiteDamageRate, dest);
 		}
 		{
-			int value76 = instance.elementalDamageRateMod_Good;
+			int elementalDamageRateMod_Good = instance.elementalDamageRateMod_Good;
 			ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value76, dest);
+			ProtoWriter.WriteInt32(elementalDamageRateMod_Good, dest);
 		}
 		{
-			int value77 = instance.elementalDamageRateMod_Normal;
+			int elementalDamageRateMod_Normal = instance.elementalDamageRateMod_Normal;
 			ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value77, dest);
+			ProtoWriter.WriteInt32(elementalDamageRateMod_Normal, dest);
 		}
 		{
-			int value78 = instance.elementalDamageRateMod_Bad;
+			int elementalDamageRateMod_Bad = instance.elementalDamageRateMod_Bad;
 			ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value78, dest);
+			ProtoWriter.WriteInt32(elementalDamageRateMod_Bad, dest);
 		}
 		{
-			int value79 = instance.elementalCritRateMod_Good;
+			int elementalCritRateMod_Good = instance.elementalCritRateMod_Good;
 			ProtoWriter.WriteFieldHeader(79, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value79, dest);
+			ProtoWriter.WriteInt32(elementalCritRateMod_Good, dest);
 		}
 		{
-			int value80 = instance.elementalCritRateMod_Normal;
+			int elementalCritRateMod_Normal = instance.elementalCritRateMod_Normal;
 			ProtoWriter.WriteFieldHeader(80, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value80, dest);
+			ProtoWriter.WriteInt32(elementalCritRateMod_Normal, dest);
 		}
 		{
-			int value81 = instance.elementalCritRateMod_Bad;
+			int elementalCritRateMod_Bad = instance.elementalCritRateMod_Bad;
 			ProtoWriter.WriteFieldHeader(81, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value81, dest);
+			ProtoWriter.WriteInt32(elementalCritRateMod_Bad, dest);
 		}
 		{
-			int value82 = instance.resistConvertRate;
+			int resistConvertRate = instance.resistConvertRate;
 			ProtoWriter.WriteFieldHeader(82, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value82, dest);
+			ProtoWriter.WriteInt32(resistConvertRate, dest);
 		}
 		{
-			int value83 = instance.basicResistValue;
+			int basicResistValue = instance.basicResistValue;
 			ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value83, dest);
+			ProtoWriter.WriteInt32(basicResistValue, dest);
 		}
 		{
-			int value84 = instance.UnequipPriceRate;
+			int unequipPriceRate = instance.UnequipPriceRate;
 			ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value84, dest);
+			ProtoWriter.WriteInt32(unequipPriceRate, dest);
 		}
 		{
-			int value85 = instance.NormalMailPeriodDay;
+			int normalMailPeriodDay = instance.NormalMailPeriodDay;
 			ProtoWriter.WriteFieldHeader(85, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value85, dest);
+			ProtoWriter.WriteInt32(normalMailPeriodDay, dest);
 		}
 		{
-			int value86 = instance.SocialMailPeriodDay;
+			int socialMailPeriodDay = instance.SocialMailPeriodDay;
 			ProtoWriter.WriteFieldHeader(86, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value86, dest);
+			ProtoWriter.WriteInt32(socialMailPeriodDay, dest);
 		}
 		{
-			int value87 = instance.BMMailPeriodDay;
+			int bMMailPeriodDay = instance.BMMailPeriodDay;
 			ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value87, dest);
+			ProtoWriter.WriteInt32(bMMailPeriodDay, dest);
 		}
 		{
-			int value88 = instance.MaxMailCount;
+			int maxMailCount = instance.MaxMailCount;
 			ProtoWriter.WriteFieldHeader(88, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value88, dest);
+			ProtoWriter.WriteInt32(maxMailCount, dest);
 		}
 		{
-			int value89 = instance.MailKeepDay;
+			int mailKeepDay = instance.MailKeepDay;
 			ProtoWriter.WriteFieldHeader(89, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value89, dest);
+			ProtoWriter.WriteInt32(mailKeepDay, dest);
 		}
 		{
-			int value90 = instance.RandomStoreId;
+			int randomStoreId = instance.RandomStoreId;
 			ProtoWriter.WriteFieldHeader(90, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value90, dest);
+			ProtoWriter.WriteInt32(randomStoreId, dest);
 		}
 		{
-			int value91 = instance.RandomStoreSize;
+			int randomStoreSize = instance.RandomStoreSize;
 			ProtoWriter.WriteFieldHeader(91, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value91, dest);
+			ProtoWriter.WriteInt32(randomStoreSize, dest);
 		}
 		{
-			int value92 = instance.MaxEquipmentLevel;
+			int maxEquipmentLevel = instance.MaxEquipmentLevel;
 			ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value92, dest);
+			ProtoWriter.WriteInt32(maxEquipmentLevel, dest);
 		}
 		{
-			int value93 = instance.ItemEnhanceAdditionalRate;
+			int itemEnhanceAdditionalRate = instance.ItemEnhanceAdditionalRate;
 			ProtoWriter.WriteFieldHeader(93, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value93, dest);
+			ProtoWriter.WriteInt32(itemEnhanceAdditionalRate, dest);
 		}
 		{
-			int value94 = instance.TenthGachaCount;
+			int tenthGachaCount = instance.TenthGachaCount;
 			ProtoWriter.WriteFieldHeader(94, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value94, dest);
+			ProtoWriter.WriteInt32(tenthGachaCount, dest);
 		}
 		// This is the first reference-typed member. When it is null, the field is left out
 		// entirely, and the reader keeps whatever default its own type gives that member. An empty
@@ -509,302 +509,302 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		// arrive as different things.
 		if (instance.WeeklyRefreshDayOfWeek != null)
 		{
-			string value95 = instance.WeeklyRefreshDayOfWeek;
+			string weeklyRefreshDayOfWeek = instance.WeeklyRefreshDayOfWeek;
 			// WireType.String means a length-prefixed UTF-8 payload. The header must use this wire
 			// type, or the reader cannot skip or parse the field.
 			ProtoWriter.WriteFieldHeader(95, WireType.String, dest);
-			ProtoWriter.WriteString(value95, dest);
+			ProtoWriter.WriteString(weeklyRefreshDayOfWeek, dest);
 		}
 		{
-			int value96 = instance.WeeklyRefreshHour;
+			int weeklyRefreshHour = instance.WeeklyRefreshHour;
 			ProtoWriter.WriteFieldHeader(96, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value96, dest);
+			ProtoWriter.WriteInt32(weeklyRefreshHour, dest);
 		}
 		{
-			int value97 = instance.SPRegenTime;
+			int sPRegenTime = instance.SPRegenTime;
 			ProtoWriter.WriteFieldHeader(97, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value97, dest);
+			ProtoWriter.WriteInt32(sPRegenTime, dest);
 		}
 		{
-			int value98 = instance.HPRegenTime;
+			int hPRegenTime = instance.HPRegenTime;
 			ProtoWriter.WriteFieldHeader(98, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value98, dest);
+			ProtoWriter.WriteInt32(hPRegenTime, dest);
 		}
 		{
 			// Booleans go out as a varint 0 or 1 and take one byte after the header.
-			bool value99 = instance.ShowHPDecalPlayer;
+			bool showHPDecalPlayer = instance.ShowHPDecalPlayer;
 			// The wire type must be Varint to match WriteBoolean. A mismatched header and payload
 			// corrupts every field that follows.
 			ProtoWriter.WriteFieldHeader(99, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value99, dest);
+			ProtoWriter.WriteBoolean(showHPDecalPlayer, dest);
 		}
 		{
-			bool value100 = instance.ShowHPDecalEnemy;
+			bool showHPDecalEnemy = instance.ShowHPDecalEnemy;
 			ProtoWriter.WriteFieldHeader(100, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value100, dest);
+			ProtoWriter.WriteBoolean(showHPDecalEnemy, dest);
 		}
 		{
-			int value101 = instance.AutoSkillUseDelay;
+			int autoSkillUseDelay = instance.AutoSkillUseDelay;
 			ProtoWriter.WriteFieldHeader(101, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value101, dest);
+			ProtoWriter.WriteInt32(autoSkillUseDelay, dest);
 		}
 		{
-			int value102 = instance.SkillDecalEndShowTime;
+			int skillDecalEndShowTime = instance.SkillDecalEndShowTime;
 			ProtoWriter.WriteFieldHeader(102, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value102, dest);
+			ProtoWriter.WriteInt32(skillDecalEndShowTime, dest);
 		}
 		{
 			// Floats use Fixed32, which is always four little-endian bytes, whatever the value.
 			// Changing this to Varint would break readers that expect field 103 as fixed-width.
-			float value103 = instance.PawnSpeechBubbleDistance;
+			float pawnSpeechBubbleDistance = instance.PawnSpeechBubbleDistance;
 			// The header for field 103 as Fixed32 is (103 << 3) | 5 = 829, which takes two varint
 			// bytes. The four payload bytes follow it.
 			ProtoWriter.WriteFieldHeader(103, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(value103, dest);
+			ProtoWriter.WriteSingle(pawnSpeechBubbleDistance, dest);
 		}
 		{
-			int value104 = instance.MainStartSpawnDelayTime;
+			int mainStartSpawnDelayTime = instance.MainStartSpawnDelayTime;
 			ProtoWriter.WriteFieldHeader(104, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value104, dest);
+			ProtoWriter.WriteInt32(mainStartSpawnDelayTime, dest);
 		}
 		{
-			int value105 = instance.SubStartSpawnDelayTime;
+			int subStartSpawnDelayTime = instance.SubStartSpawnDelayTime;
 			ProtoWriter.WriteFieldHeader(105, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value105, dest);
+			ProtoWriter.WriteInt32(subStartSpawnDelayTime, dest);
 		}
 		{
-			int value106 = instance.EmptyRuleBattleStartTime;
+			int emptyRuleBattleStartTime = instance.EmptyRuleBattleStartTime;
 			ProtoWriter.WriteFieldHeader(106, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value106, dest);
+			ProtoWriter.WriteInt32(emptyRuleBattleStartTime, dest);
 		}
 		{
-			int value107 = instance.DelayBattleStartTime;
+			int delayBattleStartTime = instance.DelayBattleStartTime;
 			ProtoWriter.WriteFieldHeader(107, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value107, dest);
+			ProtoWriter.WriteInt32(delayBattleStartTime, dest);
 		}
 		{
-			int value108 = instance.BattleHudDelayTime;
+			int battleHudDelayTime = instance.BattleHudDelayTime;
 			ProtoWriter.WriteFieldHeader(108, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value108, dest);
+			ProtoWriter.WriteInt32(battleHudDelayTime, dest);
 		}
 		{
-			int value109 = instance.PhaseRegionTextDelayTime;
+			int phaseRegionTextDelayTime = instance.PhaseRegionTextDelayTime;
 			ProtoWriter.WriteFieldHeader(109, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value109, dest);
+			ProtoWriter.WriteInt32(phaseRegionTextDelayTime, dest);
 		}
 		{
 			// The four time-scale floats are written the same way as field 103. Each costs 2
 			// header bytes plus 4 payload bytes, 6 bytes in total.
-			float value110 = instance.TimeScale1;
+			float timeScale1 = instance.TimeScale1;
 			ProtoWriter.WriteFieldHeader(110, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(value110, dest);
+			ProtoWriter.WriteSingle(timeScale1, dest);
 		}
 		{
-			float value111 = instance.TimeScale2;
+			float timeScale2 = instance.TimeScale2;
 			ProtoWriter.WriteFieldHeader(111, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(value111, dest);
+			ProtoWriter.WriteSingle(timeScale2, dest);
 		}
 		{
-			float value112 = instance.TimeScale3;
+			float timeScale3 = instance.TimeScale3;
 			ProtoWriter.WriteFieldHeader(112, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(value112, dest);
+			ProtoWriter.WriteSingle(timeScale3, dest);
 		}
 		{
-			float value113 = instance.TimeScaleHalf;
+			float timeScaleHalf = instance.TimeScaleHalf;
 			ProtoWriter.WriteFieldHeader(113, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(value113, dest);
+			ProtoWriter.WriteSingle(timeScaleHalf, dest);
 		}
 		{
-			int value114 = instance.HPFillSpeed;
+			int hPFillSpeed = instance.HPFillSpeed;
 			ProtoWriter.WriteFieldHeader(114, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value114, dest);
+			ProtoWriter.WriteInt32(hPFillSpeed, dest);
 		}
 		{
-			bool value115 = instance.HPbarHead;
+			bool hPbarHead = instance.HPbarHead;
 			ProtoWriter.WriteFieldHeader(115, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value115, dest);
+			ProtoWriter.WriteBoolean(hPbarHead, dest);
 		}
 		{
-			bool value116 = instance.HPbarAlly;
+			bool hPbarAlly = instance.HPbarAlly;
 			ProtoWriter.WriteFieldHeader(116, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value116, dest);
+			ProtoWriter.WriteBoolean(hPbarAlly, dest);
 		}
 		{
-			bool value117 = instance.HPbarEnemy;
+			bool hPbarEnemy = instance.HPbarEnemy;
 			ProtoWriter.WriteFieldHeader(117, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value117, dest);
+			ProtoWriter.WriteBoolean(hPbarEnemy, dest);
 		}
 		{
-			bool value118 = instance.HPbarEnemyBoss;
+			bool hPbarEnemyBoss = instance.HPbarEnemyBoss;
 			ProtoWriter.WriteFieldHeader(118, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value118, dest);
+			ProtoWriter.WriteBoolean(hPbarEnemyBoss, dest);
 		}
 		{
-			int value119 = instance.MassiveNumDamageFont;
+			int massiveNumDamageFont = instance.MassiveNumDamageFont;
 			ProtoWriter.WriteFieldHeader(119, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value119, dest);
+			ProtoWriter.WriteInt32(massiveNumDamageFont, dest);
 		}
 		{
-			int value120 = instance.autoSpawnDelay;
+			int autoSpawnDelay = instance.autoSpawnDelay;
 			ProtoWriter.WriteFieldHeader(120, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value120, dest);
+			ProtoWriter.WriteInt32(autoSpawnDelay, dest);
 		}
 		{
-			int value121 = instance.autoNormalDelay;
+			int autoNormalDelay = instance.autoNormalDelay;
 			ProtoWriter.WriteFieldHeader(121, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value121, dest);
+			ProtoWriter.WriteInt32(autoNormalDelay, dest);
 		}
 		{
-			int value122 = instance.autoSPSkillDelay1;
+			int autoSPSkillDelay1 = instance.autoSPSkillDelay1;
 			ProtoWriter.WriteFieldHeader(122, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value122, dest);
+			ProtoWriter.WriteInt32(autoSPSkillDelay1, dest);
 		}
 		{
-			int value123 = instance.autoSPSkillDelay2;
+			int autoSPSkillDelay2 = instance.autoSPSkillDelay2;
 			ProtoWriter.WriteFieldHeader(123, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value123, dest);
+			ProtoWriter.WriteInt32(autoSPSkillDelay2, dest);
 		}
 		{
-			int value124 = instance.autoContextSkillDelay1;
+			int autoContextSkillDelay1 = instance.autoContextSkillDelay1;
 			ProtoWriter.WriteFieldHeader(124, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value124, dest);
+			ProtoWriter.WriteInt32(autoContextSkillDelay1, dest);
 		}
 		{
-			int value125 = instance.autoContextSkillDelay2;
+			int autoContextSkillDelay2 = instance.autoContextSkillDelay2;
 			ProtoWriter.WriteFieldHeader(125, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value125, dest);
+			ProtoWriter.WriteInt32(autoContextSkillDelay2, dest);
 		}
 		{
-			int value126 = instance.HPbarOffHP;
+			int hPbarOffHP = instance.HPbarOffHP;
 			ProtoWriter.WriteFieldHeader(126, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value126, dest);
+			ProtoWriter.WriteInt32(hPbarOffHP, dest);
 		}
 		{
-			int value127 = instance.HPbarOnTime;
+			int hPbarOnTime = instance.HPbarOnTime;
 			ProtoWriter.WriteFieldHeader(127, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value127, dest);
+			ProtoWriter.WriteInt32(hPbarOnTime, dest);
 		}
 		{
-			bool value128 = instance.PassiveAnimHPbarOff;
+			bool passiveAnimHPbarOff = instance.PassiveAnimHPbarOff;
 			ProtoWriter.WriteFieldHeader(128, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value128, dest);
+			ProtoWriter.WriteBoolean(passiveAnimHPbarOff, dest);
 		}
 		{
-			bool value129 = instance.ScreenFilterHPbarOn;
+			bool screenFilterHPbarOn = instance.ScreenFilterHPbarOn;
 			ProtoWriter.WriteFieldHeader(129, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value129, dest);
+			ProtoWriter.WriteBoolean(screenFilterHPbarOn, dest);
 		}
 		{
-			int value130 = instance.EnergyChargeTime;
+			int energyChargeTime = instance.EnergyChargeTime;
 			ProtoWriter.WriteFieldHeader(130, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value130, dest);
+			ProtoWriter.WriteInt32(energyChargeTime, dest);
 		}
 		{
-			int value131 = instance.ValorChargeTime;
+			int valorChargeTime = instance.ValorChargeTime;
 			ProtoWriter.WriteFieldHeader(131, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value131, dest);
+			ProtoWriter.WriteInt32(valorChargeTime, dest);
 		}
 		{
-			bool value132 = instance.TermsVisible;
+			bool termsVisible = instance.TermsVisible;
 			ProtoWriter.WriteFieldHeader(132, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value132, dest);
+			ProtoWriter.WriteBoolean(termsVisible, dest);
 		}
 		{
-			int value133 = instance.PartySPMax;
+			int partySPMax = instance.PartySPMax;
 			ProtoWriter.WriteFieldHeader(133, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value133, dest);
+			ProtoWriter.WriteInt32(partySPMax, dest);
 		}
 		{
-			int value134 = instance.PartySPCount;
+			int partySPCount = instance.PartySPCount;
 			ProtoWriter.WriteFieldHeader(134, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value134, dest);
+			ProtoWriter.WriteInt32(partySPCount, dest);
 		}
 		{
-			int value135 = instance.PPRegenTime;
+			int pPRegenTime = instance.PPRegenTime;
 			ProtoWriter.WriteFieldHeader(135, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value135, dest);
+			ProtoWriter.WriteInt32(pPRegenTime, dest);
 		}
 		{
-			int value136 = instance.PPRegenValue;
+			int pPRegenValue = instance.PPRegenValue;
 			ProtoWriter.WriteFieldHeader(136, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value136, dest);
+			ProtoWriter.WriteInt32(pPRegenValue, dest);
 		}
 		{
-			int value137 = instance.PartyRPMax;
+			int partyRPMax = instance.PartyRPMax;
 			ProtoWriter.WriteFieldHeader(137, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value137, dest);
+			ProtoWriter.WriteInt32(partyRPMax, dest);
 		}
 		{
-			int value138 = instance.RPRegenTime;
+			int rPRegenTime = instance.RPRegenTime;
 			ProtoWriter.WriteFieldHeader(138, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value138, dest);
+			ProtoWriter.WriteInt32(rPRegenTime, dest);
 		}
 		{
-			int value139 = instance.RPRegenValue;
+			int rPRegenValue = instance.RPRegenValue;
 			ProtoWriter.WriteFieldHeader(139, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value139, dest);
+			ProtoWriter.WriteInt32(rPRegenValue, dest);
 		}
 		{
-			int value140 = instance.DailyResetHour;
+			int dailyResetHour = instance.DailyResetHour;
 			ProtoWriter.WriteFieldHeader(140, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value140, dest);
+			ProtoWriter.WriteInt32(dailyResetHour, dest);
 		}
 		{
-			int value141 = instance.AssetBundleCacheByDependencyCount;
+			int assetBundleCacheByDependencyCount = instance.AssetBundleCacheByDependencyCount;
 			ProtoWriter.WriteFieldHeader(141, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value141, dest);
+			ProtoWriter.WriteInt32(assetBundleCacheByDependencyCount, dest);
 		}
 		{
-			int value142 = instance.holdFeedbackDuration;
+			int holdFeedbackDuration = instance.holdFeedbackDuration;
 			ProtoWriter.WriteFieldHeader(142, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value142, dest);
+			ProtoWriter.WriteInt32(holdFeedbackDuration, dest);
 		}
 		{
-			int value143 = instance.LineChatDurationTime;
+			int lineChatDurationTime = instance.LineChatDurationTime;
 			ProtoWriter.WriteFieldHeader(143, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value143, dest);
+			ProtoWriter.WriteInt32(lineChatDurationTime, dest);
 		}
 		{
-			int value144 = instance.ChatInputCount;
+			int chatInputCount = instance.ChatInputCount;
 			ProtoWriter.WriteFieldHeader(144, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value144, dest);
+			ProtoWriter.WriteInt32(chatInputCount, dest);
 		}
 		{
-			int value145 = instance.ChatInputDurationTime;
+			int chatInputDurationTime = instance.ChatInputDurationTime;
 			ProtoWriter.WriteFieldHeader(145, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value145, dest);
+			ProtoWriter.WriteInt32(chatInputDurationTime, dest);
 		}
 		{
-			int value146 = instance.UILongPressDelay;
+			int uILongPressDelay = instance.UILongPressDelay;
 			ProtoWriter.WriteFieldHeader(146, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value146, dest);
+			ProtoWriter.WriteInt32(uILongPressDelay, dest);
 		}
 		{
-			int value147 = instance.ExplorePatternMaxCount;
+			int explorePatternMaxCount = instance.ExplorePatternMaxCount;
 			ProtoWriter.WriteFieldHeader(147, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value147, dest);
+			ProtoWriter.WriteInt32(explorePatternMaxCount, dest);
 		}
 		{
-			int value148 = instance.ExploreMaxPoint;
+			int exploreMaxPoint = instance.ExploreMaxPoint;
 			ProtoWriter.WriteFieldHeader(148, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value148, dest);
+			ProtoWriter.WriteInt32(exploreMaxPoint, dest);
 		}
 		{
-			int value149 = instance.ExploreSpendPoint;
+			int exploreSpendPoint = instance.ExploreSpendPoint;
 			ProtoWriter.WriteFieldHeader(149, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value149, dest);
+			ProtoWriter.WriteInt32(exploreSpendPoint, dest);
 		}
 		{
 			// Enum members are not cast to int directly. Each accepted value is checked one by
 			// one, and only values 0 to 6 are written. Any other value stored in the enum, such as
 			// a number cast in from data, makes the write fail instead of sending a number the
 			// reader may not know.
-			global::FENRALIO.EALCurrencyType value150 = instance.ExploreInitCurrencyType;
+			global::FENRALIO.EALCurrencyType exploreInitCurrencyType = instance.ExploreInitCurrencyType;
 			// The header goes out before the value is checked. If the check below throws, the
 			// stream is already left with a header that has no payload, so the whole message is
 			// unusable after an exception.
 			ProtoWriter.WriteFieldHeader(150, WireType.Variant, dest);
-			global::FENRALIO.EALCurrencyType eALCurrencyType = value150;
+			global::FENRALIO.EALCurrencyType eALCurrencyType = exploreInitCurrencyType;
 			// Zero is handled in its own branch and is always written explicitly as 0, never left
 			// out.
 			if (eALCurrencyType != 0)
@@ -851,184 +851,184 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 		}
 		{
-			int value151 = instance.ExploreInitFeeCost;
+			int exploreInitFeeCost = instance.ExploreInitFeeCost;
 			ProtoWriter.WriteFieldHeader(151, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value151, dest);
+			ProtoWriter.WriteInt32(exploreInitFeeCost, dest);
 		}
 		{
-			int value152 = instance.MaxEquipmentSlot;
+			int maxEquipmentSlot = instance.MaxEquipmentSlot;
 			ProtoWriter.WriteFieldHeader(152, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value152, dest);
+			ProtoWriter.WriteInt32(maxEquipmentSlot, dest);
 		}
 		{
-			int value153 = instance.PrologueAlias;
+			int prologueAlias = instance.PrologueAlias;
 			ProtoWriter.WriteFieldHeader(153, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value153, dest);
+			ProtoWriter.WriteInt32(prologueAlias, dest);
 		}
 		{
-			int value154 = instance.MissingHpConstant;
+			int missingHpConstant = instance.MissingHpConstant;
 			ProtoWriter.WriteFieldHeader(154, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value154, dest);
+			ProtoWriter.WriteInt32(missingHpConstant, dest);
 		}
 		{
-			int value155 = instance.LoadingTipBattle;
+			int loadingTipBattle = instance.LoadingTipBattle;
 			ProtoWriter.WriteFieldHeader(155, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value155, dest);
+			ProtoWriter.WriteInt32(loadingTipBattle, dest);
 		}
 		{
-			int value156 = instance.LoadingTipGameSystem;
+			int loadingTipGameSystem = instance.LoadingTipGameSystem;
 			ProtoWriter.WriteFieldHeader(156, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value156, dest);
+			ProtoWriter.WriteInt32(loadingTipGameSystem, dest);
 		}
 		{
-			int value157 = instance.LoadingTipScenario;
+			int loadingTipScenario = instance.LoadingTipScenario;
 			ProtoWriter.WriteFieldHeader(157, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value157, dest);
+			ProtoWriter.WriteInt32(loadingTipScenario, dest);
 		}
 		{
-			int value158 = instance.LoadingTipRaid;
+			int loadingTipRaid = instance.LoadingTipRaid;
 			ProtoWriter.WriteFieldHeader(158, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value158, dest);
+			ProtoWriter.WriteInt32(loadingTipRaid, dest);
 		}
 		{
-			int value159 = instance.LoadingAdventure;
+			int loadingAdventure = instance.LoadingAdventure;
 			ProtoWriter.WriteFieldHeader(159, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value159, dest);
+			ProtoWriter.WriteInt32(loadingAdventure, dest);
 		}
 		{
-			int value160 = instance.LoadingTower;
+			int loadingTower = instance.LoadingTower;
 			ProtoWriter.WriteFieldHeader(160, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value160, dest);
+			ProtoWriter.WriteInt32(loadingTower, dest);
 		}
 		{
-			int value161 = instance.LoadingDungeon;
+			int loadingDungeon = instance.LoadingDungeon;
 			ProtoWriter.WriteFieldHeader(161, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value161, dest);
+			ProtoWriter.WriteInt32(loadingDungeon, dest);
 		}
 		{
-			int value162 = instance.HeroAttributeExpBonusPercent;
+			int heroAttributeExpBonusPercent = instance.HeroAttributeExpBonusPercent;
 			ProtoWriter.WriteFieldHeader(162, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value162, dest);
+			ProtoWriter.WriteInt32(heroAttributeExpBonusPercent, dest);
 		}
 		{
-			int value163 = instance.HeroAttributeExpBonusPercentBySpecial;
+			int heroAttributeExpBonusPercentBySpecial = instance.HeroAttributeExpBonusPercentBySpecial;
 			ProtoWriter.WriteFieldHeader(163, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value163, dest);
+			ProtoWriter.WriteInt32(heroAttributeExpBonusPercentBySpecial, dest);
 		}
 		{
-			int value164 = instance.HeroSkillRefreshCostGem;
+			int heroSkillRefreshCostGem = instance.HeroSkillRefreshCostGem;
 			ProtoWriter.WriteFieldHeader(164, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value164, dest);
+			ProtoWriter.WriteInt32(heroSkillRefreshCostGem, dest);
 		}
 		{
-			int value165 = instance.MaxBossBuffIcon;
+			int maxBossBuffIcon = instance.MaxBossBuffIcon;
 			ProtoWriter.WriteFieldHeader(165, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value165, dest);
+			ProtoWriter.WriteInt32(maxBossBuffIcon, dest);
 		}
 		{
-			int value166 = instance.MaxBossDebuffIcon;
+			int maxBossDebuffIcon = instance.MaxBossDebuffIcon;
 			ProtoWriter.WriteFieldHeader(166, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value166, dest);
+			ProtoWriter.WriteInt32(maxBossDebuffIcon, dest);
 		}
 		{
-			int value167 = instance.MaxBossBuffDebuffIcon;
+			int maxBossBuffDebuffIcon = instance.MaxBossBuffDebuffIcon;
 			ProtoWriter.WriteFieldHeader(167, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value167, dest);
+			ProtoWriter.WriteInt32(maxBossBuffDebuffIcon, dest);
 		}
 		{
-			int value168 = instance.AllHealCheckDuration;
+			int allHealCheckDuration = instance.AllHealCheckDuration;
 			ProtoWriter.WriteFieldHeader(168, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value168, dest);
+			ProtoWriter.WriteInt32(allHealCheckDuration, dest);
 		}
 		{
-			int value169 = instance.ExtraCategoryCoolTime;
+			int extraCategoryCoolTime = instance.ExtraCategoryCoolTime;
 			ProtoWriter.WriteFieldHeader(169, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value169, dest);
+			ProtoWriter.WriteInt32(extraCategoryCoolTime, dest);
 		}
 		{
-			int value170 = instance.CommonActiveCoolTime;
+			int commonActiveCoolTime = instance.CommonActiveCoolTime;
 			ProtoWriter.WriteFieldHeader(170, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value170, dest);
+			ProtoWriter.WriteInt32(commonActiveCoolTime, dest);
 		}
 		{
-			int value171 = instance.battleLeftTime1;
+			int battleLeftTime1 = instance.battleLeftTime1;
 			ProtoWriter.WriteFieldHeader(171, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value171, dest);
+			ProtoWriter.WriteInt32(battleLeftTime1, dest);
 		}
 		{
-			int value172 = instance.battleLeftTime2;
+			int battleLeftTime2 = instance.battleLeftTime2;
 			ProtoWriter.WriteFieldHeader(172, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value172, dest);
+			ProtoWriter.WriteInt32(battleLeftTime2, dest);
 		}
 		{
-			int value173 = instance.battleCountTime;
+			int battleCountTime = instance.battleCountTime;
 			ProtoWriter.WriteFieldHeader(173, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value173, dest);
+			ProtoWriter.WriteInt32(battleCountTime, dest);
 		}
 		{
-			int value174 = instance.PoppingDeadPlayProbability_Hit;
+			int poppingDeadPlayProbability_Hit = instance.PoppingDeadPlayProbability_Hit;
 			ProtoWriter.WriteFieldHeader(174, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value174, dest);
+			ProtoWriter.WriteInt32(poppingDeadPlayProbability_Hit, dest);
 		}
 		{
-			int value175 = instance.PoppingDeadPlayProbability_CriticalHit;
+			int poppingDeadPlayProbability_CriticalHit = instance.PoppingDeadPlayProbability_CriticalHit;
 			ProtoWriter.WriteFieldHeader(175, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value175, dest);
+			ProtoWriter.WriteInt32(poppingDeadPlayProbability_CriticalHit, dest);
 		}
 		{
-			int value176 = instance.PoppingDeadPlayProbability_Parry;
+			int poppingDeadPlayProbability_Parry = instance.PoppingDeadPlayProbability_Parry;
 			ProtoWriter.WriteFieldHeader(176, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value176, dest);
+			ProtoWriter.WriteInt32(poppingDeadPlayProbability_Parry, dest);
 		}
 		{
-			int value177 = instance.PoppingDeadPlayProbability_Smite;
+			int poppingDeadPlayProbability_Smite = instance.PoppingDeadPlayProbability_Smite;
 			ProtoWriter.WriteFieldHeader(177, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value177, dest);
+			ProtoWriter.WriteInt32(poppingDeadPlayProbability_Smite, dest);
 		}
 		{
-			int value178 = instance.DPSconstant;
+			int dPSconstant = instance.DPSconstant;
 			ProtoWriter.WriteFieldHeader(178, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value178, dest);
+			ProtoWriter.WriteInt32(dPSconstant, dest);
 		}
 		{
-			int value179 = instance.DFPconstant;
+			int dFPconstant = instance.DFPconstant;
 			ProtoWriter.WriteFieldHeader(179, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value179, dest);
+			ProtoWriter.WriteInt32(dFPconstant, dest);
 		}
 		{
-			int value180 = instance.HPSconstant;
+			int hPSconstant = instance.HPSconstant;
 			ProtoWriter.WriteFieldHeader(180, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value180, dest);
+			ProtoWriter.WriteInt32(hPSconstant, dest);
 		}
 		{
-			int value181 = instance.Tankerconstant;
+			int tankerconstant = instance.Tankerconstant;
 			ProtoWriter.WriteFieldHeader(181, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value181, dest);
+			ProtoWriter.WriteInt32(tankerconstant, dest);
 		}
 		{
-			int value182 = instance.MeleeDPSconstan;
+			int meleeDPSconstan = instance.MeleeDPSconstan;
 			ProtoWriter.WriteFieldHeader(182, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value182, dest);
+			ProtoWriter.WriteInt32(meleeDPSconstan, dest);
 		}
 		{
-			int value183 = instance.RangeDPSconstant;
+			int rangeDPSconstant = instance.RangeDPSconstant;
 			ProtoWriter.WriteFieldHeader(183, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value183, dest);
+			ProtoWriter.WriteInt32(rangeDPSconstant, dest);
 		}
 		{
-			int value184 = instance.Supportconstant;
+			int supportconstant = instance.Supportconstant;
 			ProtoWriter.WriteFieldHeader(184, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value184, dest);
+			ProtoWriter.WriteInt32(supportconstant, dest);
 		}
 		{
 			// EALAbility is checked the same way as the currency enum, but it accepts 0 to 100.
 			// The chain is repeated for each of the seven displayAbility fields (185 to 191), and
 			// each repeat must list the same accepted values.
-			global::FENRALIO.EALAbility value185 = instance.displayAbility1;
+			global::FENRALIO.EALAbility displayAbility1 = instance.displayAbility1;
 			// The header is written before the value is checked, as in the currency case. A
 			// rejected value leaves a header with no payload in the stream.
 			ProtoWriter.WriteFieldHeader(185, WireType.Variant, dest);
-			global::FENRALIO.EALAbility eALAbility = value185;
+			global::FENRALIO.EALAbility eALAbility = displayAbility1;
 			// Zero is written explicitly. A display slot holding 0 still puts a field on the wire.
 			if (eALAbility != 0)
 			{
@@ -1448,9 +1448,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			// The second display slot uses the same value check, under field 186.
-			global::FENRALIO.EALAbility value186 = instance.displayAbility2;
+			global::FENRALIO.EALAbility displayAbility2 = instance.displayAbility2;
 			ProtoWriter.WriteFieldHeader(186, WireType.Variant, dest);
-			global::FENRALIO.EALAbility eALAbility = value186;
+			global::FENRALIO.EALAbility eALAbility = displayAbility2;
 			// Zero is written explicitly here as well.
 			if (eALAbility != 0)
 			{
@@ -1868,9 +1868,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			// The third display slot, field 187. Its accepted values must stay identical to the
 			// other six slots.
-			global::FENRALIO.EALAbility value187 = instance.displayAbility3;
+			global::FENRALIO.EALAbility displayAbility3 = instance.displayAbility3;
 			ProtoWriter.WriteFieldHeader(187, WireType.Variant, dest);
-			global::FENRALIO.EALAbility eALAbility = value187;
+			global::FENRALIO.EALAbility eALAbility = displayAbility3;
 			if (eALAbility != 0)
 			{
 				if (eALAbility == (global::FENRALIO.EALAbility)1)
@@ -2286,9 +2286,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			// The fourth display slot, field 188.
-			global::FENRALIO.EALAbility value188 = instance.displayAbility4;
+			global::FENRALIO.EALAbility displayAbility4 = instance.displayAbility4;
 			ProtoWriter.WriteFieldHeader(188, WireType.Variant, dest);
-			global::FENRALIO.EALAbility eALAbility = value188;
+			global::FENRALIO.EALAbility eALAbility = displayAbility4;
 			if (eALAbility != 0)
 			{
 				if (eALAbility == (global::FENRALIO.EALAbility)1)
@@ -2704,9 +2704,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			// The fifth display slot, field 189.
-			global::FENRALIO.EALAbility value189 = instance.displayAbility5;
+			global::FENRALIO.EALAbility displayAbility5 = instance.displayAbility5;
 			ProtoWriter.WriteFieldHeader(189, WireType.Variant, dest);
-			global::FENRALIO.EALAbility eALAbility = value189;
+			global::FENRALIO.EALAbility eALAbility = displayAbility5;
 			if (eALAbility != 0)
 			{
 				if (eALAbility == (global::FENRALIO.EALAbility)1)
@@ -3122,9 +3122,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		}
 		{
 			// The sixth display slot, field 190.
-			global::FENRALIO.EALAbility value190 = instance.displayAbility6;
+			global::FENRALIO.EALAbility displayAbility6 = instance.displayAbility6;
 			ProtoWriter.WriteFieldHeader(190, WireType.Variant, dest);
-			global::FENRALIO.EALAbility eALAbility = value190;
+			global::FENRALIO.EALAbility eALAbility = displayAbility6;
 			if (eALAbility != 0)
 			{
 				if (eALAbility == (global::FENRALIO.EALAbility)1)
@@ -3541,9 +3541,9 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			// The seventh and last display slot, field 191. Field 192 follows directly, so the
 			// numbers stay contiguous.
-			global::FENRALIO.EALAbility value191 = instance.displayAbility7;
+			global::FENRALIO.EALAbility displayAbility7 = instance.displayAbility7;
 			ProtoWriter.WriteFieldHeader(191, WireType.Variant, dest);
-			global::FENRALIO.EALAbility eALAbility = value191;
+			global::FENRALIO.EALAbility eALAbility = displayAbility7;
 			if (eALAbility != 0)
 			{
 				if (eALAbility == (global::FENRALIO.EALAbility)1)
@@ -3960,103 +3960,103 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 		{
 			// Plain integer fields resume here. Each is written unconditionally, like fields 1 to
 			// 94.
-			int value192 = instance.UsingSkillInfoTime;
+			int usingSkillInfoTime = instance.UsingSkillInfoTime;
 			ProtoWriter.WriteFieldHeader(192, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value192, dest);
+			ProtoWriter.WriteInt32(usingSkillInfoTime, dest);
 		}
 		{
-			int value193 = instance.AnimStandardSpeedOfDefaultAnimWalk;
+			int animStandardSpeedOfDefaultAnimWalk = instance.AnimStandardSpeedOfDefaultAnimWalk;
 			ProtoWriter.WriteFieldHeader(193, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value193, dest);
+			ProtoWriter.WriteInt32(animStandardSpeedOfDefaultAnimWalk, dest);
 		}
 		{
-			int value194 = instance.AnimPlaySpeedOfDefaultAnimWalkMax;
+			int animPlaySpeedOfDefaultAnimWalkMax = instance.AnimPlaySpeedOfDefaultAnimWalkMax;
 			ProtoWriter.WriteFieldHeader(194, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value194, dest);
+			ProtoWriter.WriteInt32(animPlaySpeedOfDefaultAnimWalkMax, dest);
 		}
 		{
-			int value195 = instance.MaxFriendCount;
+			int maxFriendCount = instance.MaxFriendCount;
 			ProtoWriter.WriteFieldHeader(195, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value195, dest);
+			ProtoWriter.WriteInt32(maxFriendCount, dest);
 		}
 		{
-			int value196 = instance.MaxFriendWaitCount;
+			int maxFriendWaitCount = instance.MaxFriendWaitCount;
 			ProtoWriter.WriteFieldHeader(196, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value196, dest);
+			ProtoWriter.WriteInt32(maxFriendWaitCount, dest);
 		}
 		{
-			int value197 = instance.MaxFriendRequestCount;
+			int maxFriendRequestCount = instance.MaxFriendRequestCount;
 			ProtoWriter.WriteFieldHeader(197, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value197, dest);
+			ProtoWriter.WriteInt32(maxFriendRequestCount, dest);
 		}
 		{
-			int value198 = instance.FriendRequestExpiredDays;
+			int friendRequestExpiredDays = instance.FriendRequestExpiredDays;
 			ProtoWriter.WriteFieldHeader(198, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value198, dest);
+			ProtoWriter.WriteInt32(friendRequestExpiredDays, dest);
 		}
 		{
-			int value199 = instance.RemoveFriendCount;
+			int removeFriendCount = instance.RemoveFriendCount;
 			ProtoWriter.WriteFieldHeader(199, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value199, dest);
+			ProtoWriter.WriteInt32(removeFriendCount, dest);
 		}
 		{
-			int value200 = instance.RecommendFriendSearchLegionLevel;
+			int recommendFriendSearchLegionLevel = instance.RecommendFriendSearchLegionLevel;
 			ProtoWriter.WriteFieldHeader(200, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value200, dest);
+			ProtoWriter.WriteInt32(recommendFriendSearchLegionLevel, dest);
 		}
 		{
-			int value201 = instance.RecommendFriendCount;
+			int recommendFriendCount = instance.RecommendFriendCount;
 			ProtoWriter.WriteFieldHeader(201, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value201, dest);
+			ProtoWriter.WriteInt32(recommendFriendCount, dest);
 		}
 		{
-			int value202 = instance.RecommendFriendConditionDate;
+			int recommendFriendConditionDate = instance.RecommendFriendConditionDate;
 			ProtoWriter.WriteFieldHeader(202, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value202, dest);
+			ProtoWriter.WriteInt32(recommendFriendConditionDate, dest);
 		}
 		{
-			int value203 = instance.SocialDungeonMaxUser;
+			int socialDungeonMaxUser = instance.SocialDungeonMaxUser;
 			ProtoWriter.WriteFieldHeader(203, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value203, dest);
+			ProtoWriter.WriteInt32(socialDungeonMaxUser, dest);
 		}
 		{
-			int value204 = instance.ArenaMatchIntervalSecond;
+			int arenaMatchIntervalSecond = instance.ArenaMatchIntervalSecond;
 			ProtoWriter.WriteFieldHeader(204, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value204, dest);
+			ProtoWriter.WriteInt32(arenaMatchIntervalSecond, dest);
 		}
 		{
-			int value205 = instance.ArenaDefaultRating;
+			int arenaDefaultRating = instance.ArenaDefaultRating;
 			ProtoWriter.WriteFieldHeader(205, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value205, dest);
+			ProtoWriter.WriteInt32(arenaDefaultRating, dest);
 		}
 		{
-			int value206 = instance.ArenaDropRating;
+			int arenaDropRating = instance.ArenaDropRating;
 			ProtoWriter.WriteFieldHeader(206, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value206, dest);
+			ProtoWriter.WriteInt32(arenaDropRating, dest);
 		}
 		{
-			int value207 = instance.ArenaStageAlias;
+			int arenaStageAlias = instance.ArenaStageAlias;
 			ProtoWriter.WriteFieldHeader(207, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value207, dest);
+			ProtoWriter.WriteInt32(arenaStageAlias, dest);
 		}
 		{
-			int value208 = instance.ArenaRivalStageId;
+			int arenaRivalStageId = instance.ArenaRivalStageId;
 			ProtoWriter.WriteFieldHeader(208, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value208, dest);
+			ProtoWriter.WriteInt32(arenaRivalStageId, dest);
 		}
 		{
-			int value209 = instance.ArenaWinComboBuffSecond;
+			int arenaWinComboBuffSecond = instance.ArenaWinComboBuffSecond;
 			ProtoWriter.WriteFieldHeader(209, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value209, dest);
+			ProtoWriter.WriteInt32(arenaWinComboBuffSecond, dest);
 		}
 		{
 			// The second currency-typed member. It accepts the same values, 0 to 6, as field 150,
 			// and the two chains must be kept in step when EALCurrencyType changes.
-			global::FENRALIO.EALCurrencyType value210 = instance.ArenaMatchResetCurrencyType;
+			global::FENRALIO.EALCurrencyType arenaMatchResetCurrencyType = instance.ArenaMatchResetCurrencyType;
 			// The header is written before the value check, so a rejected value leaves a header
 			// with no payload.
 			ProtoWriter.WriteFieldHeader(210, WireType.Variant, dest);
-			global::FENRALIO.EALCurrencyType eALCurrencyType = value210;
+			global::FENRALIO.EALCurrencyType eALCurrencyType = arenaMatchResetCurrencyType;
 			if (eALCurrencyType != 0)
 			{
 				if (eALCurrencyType == (global::FENRALIO.EALCurrencyType)1)
@@ -4096,726 +4096,726 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 		}
 		{
-			int value211 = instance.ArenaMatchResetFeeCost;
+			int arenaMatchResetFeeCost = instance.ArenaMatchResetFeeCost;
 			ProtoWriter.WriteFieldHeader(211, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value211, dest);
+			ProtoWriter.WriteInt32(arenaMatchResetFeeCost, dest);
 		}
 		{
-			int value212 = instance.ArenaLimitRank;
+			int arenaLimitRank = instance.ArenaLimitRank;
 			ProtoWriter.WriteFieldHeader(212, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value212, dest);
+			ProtoWriter.WriteInt32(arenaLimitRank, dest);
 		}
 		// The mail-text strings from here on are written only when they are non-null. A reader
 		// gets no field for a null value and keeps its own default.
 		if (instance.ArenaSeasonRewardMailStr != null)
 		{
-			string value213 = instance.ArenaSeasonRewardMailStr;
+			string arenaSeasonRewardMailStr = instance.ArenaSeasonRewardMailStr;
 			ProtoWriter.WriteFieldHeader(213, WireType.String, dest);
-			ProtoWriter.WriteString(value213, dest);
+			ProtoWriter.WriteString(arenaSeasonRewardMailStr, dest);
 		}
 		if (instance.ArenaDefenseRewardMailStr != null)
 		{
-			string value214 = instance.ArenaDefenseRewardMailStr;
+			string arenaDefenseRewardMailStr = instance.ArenaDefenseRewardMailStr;
 			ProtoWriter.WriteFieldHeader(214, WireType.String, dest);
-			ProtoWriter.WriteString(value214, dest);
+			ProtoWriter.WriteString(arenaDefenseRewardMailStr, dest);
 		}
 		{
-			int value215 = instance.ArenaDefenseListMaxCount;
+			int arenaDefenseListMaxCount = instance.ArenaDefenseListMaxCount;
 			ProtoWriter.WriteFieldHeader(215, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value215, dest);
+			ProtoWriter.WriteInt32(arenaDefenseListMaxCount, dest);
 		}
 		{
-			int value216 = instance.ArenaAvengeListMaxCount;
+			int arenaAvengeListMaxCount = instance.ArenaAvengeListMaxCount;
 			ProtoWriter.WriteFieldHeader(216, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value216, dest);
+			ProtoWriter.WriteInt32(arenaAvengeListMaxCount, dest);
 		}
 		{
-			int value217 = instance.ArenaPlayerMaxCount;
+			int arenaPlayerMaxCount = instance.ArenaPlayerMaxCount;
 			ProtoWriter.WriteFieldHeader(217, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value217, dest);
+			ProtoWriter.WriteInt32(arenaPlayerMaxCount, dest);
 		}
 		{
-			int value218 = instance.ArenaWildCardMaxCount;
+			int arenaWildCardMaxCount = instance.ArenaWildCardMaxCount;
 			ProtoWriter.WriteFieldHeader(218, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value218, dest);
+			ProtoWriter.WriteInt32(arenaWildCardMaxCount, dest);
 		}
 		{
-			int value219 = instance.ArenaMaxAquireRating;
+			int arenaMaxAquireRating = instance.ArenaMaxAquireRating;
 			ProtoWriter.WriteFieldHeader(219, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value219, dest);
+			ProtoWriter.WriteInt32(arenaMaxAquireRating, dest);
 		}
 		{
-			int value220 = instance.ArenaRatingValue;
+			int arenaRatingValue = instance.ArenaRatingValue;
 			ProtoWriter.WriteFieldHeader(220, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value220, dest);
+			ProtoWriter.WriteInt32(arenaRatingValue, dest);
 		}
 		{
-			int value221 = instance.ArenaSeasonEndNotiMinite;
+			int arenaSeasonEndNotiMinite = instance.ArenaSeasonEndNotiMinite;
 			ProtoWriter.WriteFieldHeader(221, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value221, dest);
+			ProtoWriter.WriteInt32(arenaSeasonEndNotiMinite, dest);
 		}
 		{
-			int value222 = instance.ReturnBattleDelayTime;
+			int returnBattleDelayTime = instance.ReturnBattleDelayTime;
 			ProtoWriter.WriteFieldHeader(222, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value222, dest);
+			ProtoWriter.WriteInt32(returnBattleDelayTime, dest);
 		}
 		if (instance.SocialDungeonRewardMailStr != null)
 		{
-			string value223 = instance.SocialDungeonRewardMailStr;
+			string socialDungeonRewardMailStr = instance.SocialDungeonRewardMailStr;
 			ProtoWriter.WriteFieldHeader(223, WireType.String, dest);
-			ProtoWriter.WriteString(value223, dest);
+			ProtoWriter.WriteString(socialDungeonRewardMailStr, dest);
 		}
 		if (instance.RaidRewardMailStr != null)
 		{
-			string value224 = instance.RaidRewardMailStr;
+			string raidRewardMailStr = instance.RaidRewardMailStr;
 			ProtoWriter.WriteFieldHeader(224, WireType.String, dest);
-			ProtoWriter.WriteString(value224, dest);
+			ProtoWriter.WriteString(raidRewardMailStr, dest);
 		}
 		{
-			int value225 = instance.DailyQuestMax;
+			int dailyQuestMax = instance.DailyQuestMax;
 			ProtoWriter.WriteFieldHeader(225, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value225, dest);
+			ProtoWriter.WriteInt32(dailyQuestMax, dest);
 		}
 		// A null reward string is left out, while an empty one is still sent with a zero length.
 		if (instance.DailyQuestCompleteReward != null)
 		{
-			string value226 = instance.DailyQuestCompleteReward;
+			string dailyQuestCompleteReward = instance.DailyQuestCompleteReward;
 			ProtoWriter.WriteFieldHeader(226, WireType.String, dest);
-			ProtoWriter.WriteString(value226, dest);
+			ProtoWriter.WriteString(dailyQuestCompleteReward, dest);
 		}
 		if (instance.DailyQuestCompleteRewardInfo != null)
 		{
-			string value227 = instance.DailyQuestCompleteRewardInfo;
+			string dailyQuestCompleteRewardInfo = instance.DailyQuestCompleteRewardInfo;
 			ProtoWriter.WriteFieldHeader(227, WireType.String, dest);
-			ProtoWriter.WriteString(value227, dest);
+			ProtoWriter.WriteString(dailyQuestCompleteRewardInfo, dest);
 		}
 		if (instance.StorePurchaseDefaultTitleMailStr != null)
 		{
-			string value228 = instance.StorePurchaseDefaultTitleMailStr;
+			string storePurchaseDefaultTitleMailStr = instance.StorePurchaseDefaultTitleMailStr;
 			ProtoWriter.WriteFieldHeader(228, WireType.String, dest);
-			ProtoWriter.WriteString(value228, dest);
+			ProtoWriter.WriteString(storePurchaseDefaultTitleMailStr, dest);
 		}
 		if (instance.StorePurchasePackageTitleMailStr != null)
 		{
-			string value229 = instance.StorePurchasePackageTitleMailStr;
+			string storePurchasePackageTitleMailStr = instance.StorePurchasePackageTitleMailStr;
 			ProtoWriter.WriteFieldHeader(229, WireType.String, dest);
-			ProtoWriter.WriteString(value229, dest);
+			ProtoWriter.WriteString(storePurchasePackageTitleMailStr, dest);
 		}
 		if (instance.StorePurchaseDefaultContentsMailStr != null)
 		{
-			string value230 = instance.StorePurchaseDefaultContentsMailStr;
+			string storePurchaseDefaultContentsMailStr = instance.StorePurchaseDefaultContentsMailStr;
 			ProtoWriter.WriteFieldHeader(230, WireType.String, dest);
-			ProtoWriter.WriteString(value230, dest);
+			ProtoWriter.WriteString(storePurchaseDefaultContentsMailStr, dest);
 		}
 		if (instance.StorePurchaseContentsMailStr != null)
 		{
-			string value231 = instance.StorePurchaseContentsMailStr;
+			string storePurchaseContentsMailStr = instance.StorePurchaseContentsMailStr;
 			ProtoWriter.WriteFieldHeader(231, WireType.String, dest);
-			ProtoWriter.WriteString(value231, dest);
+			ProtoWriter.WriteString(storePurchaseContentsMailStr, dest);
 		}
 		if (instance.StorePurchasePackageContentsMailStr != null)
 		{
-			string value232 = instance.StorePurchasePackageContentsMailStr;
+			string storePurchasePackageContentsMailStr = instance.StorePurchasePackageContentsMailStr;
 			ProtoWriter.WriteFieldHeader(232, WireType.String, dest);
-			ProtoWriter.WriteString(value232, dest);
+			ProtoWriter.WriteString(storePurchasePackageContentsMailStr, dest);
 		}
 		{
-			int value233 = instance.CurrencyGoldBuyableStoreId;
+			int currencyGoldBuyableStoreId = instance.CurrencyGoldBuyableStoreId;
 			ProtoWriter.WriteFieldHeader(233, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value233, dest);
+			ProtoWriter.WriteInt32(currencyGoldBuyableStoreId, dest);
 		}
 		{
-			int value234 = instance.CurrencyGemBuyableStoreId;
+			int currencyGemBuyableStoreId = instance.CurrencyGemBuyableStoreId;
 			ProtoWriter.WriteFieldHeader(234, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value234, dest);
+			ProtoWriter.WriteInt32(currencyGemBuyableStoreId, dest);
 		}
 		{
-			int value235 = instance.CurrencyEnergyBuyableGoodsId;
+			int currencyEnergyBuyableGoodsId = instance.CurrencyEnergyBuyableGoodsId;
 			ProtoWriter.WriteFieldHeader(235, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value235, dest);
+			ProtoWriter.WriteInt32(currencyEnergyBuyableGoodsId, dest);
 		}
 		{
-			int value236 = instance.CurrencyValorBuyableGoodsId;
+			int currencyValorBuyableGoodsId = instance.CurrencyValorBuyableGoodsId;
 			ProtoWriter.WriteFieldHeader(236, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value236, dest);
+			ProtoWriter.WriteInt32(currencyValorBuyableGoodsId, dest);
 		}
 		{
-			int value237 = instance.BannerIdOnBuyGold1;
+			int bannerIdOnBuyGold1 = instance.BannerIdOnBuyGold1;
 			ProtoWriter.WriteFieldHeader(237, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value237, dest);
+			ProtoWriter.WriteInt32(bannerIdOnBuyGold1, dest);
 		}
 		{
-			int value238 = instance.BannerIdOnBuyGold2;
+			int bannerIdOnBuyGold2 = instance.BannerIdOnBuyGold2;
 			ProtoWriter.WriteFieldHeader(238, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value238, dest);
+			ProtoWriter.WriteInt32(bannerIdOnBuyGold2, dest);
 		}
 		{
-			int value239 = instance.BannerIdOnBuyGem1;
+			int bannerIdOnBuyGem1 = instance.BannerIdOnBuyGem1;
 			ProtoWriter.WriteFieldHeader(239, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value239, dest);
+			ProtoWriter.WriteInt32(bannerIdOnBuyGem1, dest);
 		}
 		{
-			int value240 = instance.BannerIdOnBuyGem2;
+			int bannerIdOnBuyGem2 = instance.BannerIdOnBuyGem2;
 			ProtoWriter.WriteFieldHeader(240, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value240, dest);
+			ProtoWriter.WriteInt32(bannerIdOnBuyGem2, dest);
 		}
 		{
-			int value241 = instance.CountDownTimerEndTodayTime;
+			int countDownTimerEndTodayTime = instance.CountDownTimerEndTodayTime;
 			ProtoWriter.WriteFieldHeader(241, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value241, dest);
+			ProtoWriter.WriteInt32(countDownTimerEndTodayTime, dest);
 		}
 		{
-			int value242 = instance.CountDownTimerClosingSoonTime;
+			int countDownTimerClosingSoonTime = instance.CountDownTimerClosingSoonTime;
 			ProtoWriter.WriteFieldHeader(242, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value242, dest);
+			ProtoWriter.WriteInt32(countDownTimerClosingSoonTime, dest);
 		}
 		{
-			int value243 = instance.LegionNameChangeGemCost;
+			int legionNameChangeGemCost = instance.LegionNameChangeGemCost;
 			ProtoWriter.WriteFieldHeader(243, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value243, dest);
+			ProtoWriter.WriteInt32(legionNameChangeGemCost, dest);
 		}
 		{
-			int value244 = instance.RaidOpenLegionLevel;
+			int raidOpenLegionLevel = instance.RaidOpenLegionLevel;
 			ProtoWriter.WriteFieldHeader(244, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value244, dest);
+			ProtoWriter.WriteInt32(raidOpenLegionLevel, dest);
 		}
 		if (instance.GachaTutorialCheckAlias != null)
 		{
-			string value245 = instance.GachaTutorialCheckAlias;
+			string gachaTutorialCheckAlias = instance.GachaTutorialCheckAlias;
 			ProtoWriter.WriteFieldHeader(245, WireType.String, dest);
-			ProtoWriter.WriteString(value245, dest);
+			ProtoWriter.WriteString(gachaTutorialCheckAlias, dest);
 		}
 		if (instance.GachaTutorialHideAlias != null)
 		{
-			string value246 = instance.GachaTutorialHideAlias;
+			string gachaTutorialHideAlias = instance.GachaTutorialHideAlias;
 			ProtoWriter.WriteFieldHeader(246, WireType.String, dest);
-			ProtoWriter.WriteString(value246, dest);
+			ProtoWriter.WriteString(gachaTutorialHideAlias, dest);
 		}
 		{
-			int value247 = instance.DelayTimeForIntroShow;
+			int delayTimeForIntroShow = instance.DelayTimeForIntroShow;
 			ProtoWriter.WriteFieldHeader(247, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value247, dest);
+			ProtoWriter.WriteInt32(delayTimeForIntroShow, dest);
 		}
 		{
-			int value248 = instance.DelayTimeForBattleStart;
+			int delayTimeForBattleStart = instance.DelayTimeForBattleStart;
 			ProtoWriter.WriteFieldHeader(248, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value248, dest);
+			ProtoWriter.WriteInt32(delayTimeForBattleStart, dest);
 		}
 		{
-			int value249 = instance.BeforeBlockTime;
+			int beforeBlockTime = instance.BeforeBlockTime;
 			ProtoWriter.WriteFieldHeader(249, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value249, dest);
+			ProtoWriter.WriteInt32(beforeBlockTime, dest);
 		}
 		{
-			int value250 = instance.AfterBlockTime;
+			int afterBlockTime = instance.AfterBlockTime;
 			ProtoWriter.WriteFieldHeader(250, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value250, dest);
+			ProtoWriter.WriteInt32(afterBlockTime, dest);
 		}
 		{
-			int value251 = instance.CharSelectSkillValue;
+			int charSelectSkillValue = instance.CharSelectSkillValue;
 			ProtoWriter.WriteFieldHeader(251, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value251, dest);
+			ProtoWriter.WriteInt32(charSelectSkillValue, dest);
 		}
 		{
-			int value252 = instance.MaxGold;
+			int maxGold = instance.MaxGold;
 			ProtoWriter.WriteFieldHeader(252, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value252, dest);
+			ProtoWriter.WriteInt32(maxGold, dest);
 		}
 		{
-			int value253 = instance.MaxGem;
+			int maxGem = instance.MaxGem;
 			ProtoWriter.WriteFieldHeader(253, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value253, dest);
+			ProtoWriter.WriteInt32(maxGem, dest);
 		}
 		{
-			int value254 = instance.MaxAether;
+			int maxAether = instance.MaxAether;
 			ProtoWriter.WriteFieldHeader(254, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value254, dest);
+			ProtoWriter.WriteInt32(maxAether, dest);
 		}
 		{
-			int value255 = instance.MaxSocialCoin;
+			int maxSocialCoin = instance.MaxSocialCoin;
 			ProtoWriter.WriteFieldHeader(255, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value255, dest);
+			ProtoWriter.WriteInt32(maxSocialCoin, dest);
 		}
 		{
-			int value256 = instance.MaxHonorCoin;
+			int maxHonorCoin = instance.MaxHonorCoin;
 			ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value256, dest);
+			ProtoWriter.WriteInt32(maxHonorCoin, dest);
 		}
 		{
-			int value257 = instance.MaxGuildCoin;
+			int maxGuildCoin = instance.MaxGuildCoin;
 			ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value257, dest);
+			ProtoWriter.WriteInt32(maxGuildCoin, dest);
 		}
 		{
-			int value258 = instance.GiftSocialCoinValue;
+			int giftSocialCoinValue = instance.GiftSocialCoinValue;
 			ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value258, dest);
+			ProtoWriter.WriteInt32(giftSocialCoinValue, dest);
 		}
 		if (instance.GiftSocialCoinMailStr != null)
 		{
-			string value259 = instance.GiftSocialCoinMailStr;
+			string giftSocialCoinMailStr = instance.GiftSocialCoinMailStr;
 			ProtoWriter.WriteFieldHeader(259, WireType.String, dest);
-			ProtoWriter.WriteString(value259, dest);
+			ProtoWriter.WriteString(giftSocialCoinMailStr, dest);
 		}
 		if (instance.AttendanceRewardMailStr != null)
 		{
-			string value260 = instance.AttendanceRewardMailStr;
+			string attendanceRewardMailStr = instance.AttendanceRewardMailStr;
 			ProtoWriter.WriteFieldHeader(260, WireType.String, dest);
-			ProtoWriter.WriteString(value260, dest);
+			ProtoWriter.WriteString(attendanceRewardMailStr, dest);
 		}
 		{
-			int value261 = instance.DailyQuestResetCount;
+			int dailyQuestResetCount = instance.DailyQuestResetCount;
 			ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value261, dest);
+			ProtoWriter.WriteInt32(dailyQuestResetCount, dest);
 		}
 		{
-			int value262 = instance.DailyQuestResetCostGem;
+			int dailyQuestResetCostGem = instance.DailyQuestResetCostGem;
 			ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value262, dest);
+			ProtoWriter.WriteInt32(dailyQuestResetCostGem, dest);
 		}
 		{
-			int value263 = instance.DailyRandomRewardAutoChargeCount;
+			int dailyRandomRewardAutoChargeCount = instance.DailyRandomRewardAutoChargeCount;
 			ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value263, dest);
+			ProtoWriter.WriteInt32(dailyRandomRewardAutoChargeCount, dest);
 		}
 		{
-			int value264 = instance.DailyRandomRewardChargeGem;
+			int dailyRandomRewardChargeGem = instance.DailyRandomRewardChargeGem;
 			ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value264, dest);
+			ProtoWriter.WriteInt32(dailyRandomRewardChargeGem, dest);
 		}
 		if (instance.EternityTowerFinishTimeSeasonRewardMailStr != null)
 		{
-			string value265 = instance.EternityTowerFinishTimeSeasonRewardMailStr;
+			string eternityTowerFinishTimeSeasonRewardMailStr = instance.EternityTowerFinishTimeSeasonRewardMailStr;
 			ProtoWriter.WriteFieldHeader(265, WireType.String, dest);
-			ProtoWriter.WriteString(value265, dest);
+			ProtoWriter.WriteString(eternityTowerFinishTimeSeasonRewardMailStr, dest);
 		}
 		if (instance.EternityTowerClearDurationSeasonRewardMailStr != null)
 		{
-			string value266 = instance.EternityTowerClearDurationSeasonRewardMailStr;
+			string eternityTowerClearDurationSeasonRewardMailStr = instance.EternityTowerClearDurationSeasonRewardMailStr;
 			ProtoWriter.WriteFieldHeader(266, WireType.String, dest);
-			ProtoWriter.WriteString(value266, dest);
+			ProtoWriter.WriteString(eternityTowerClearDurationSeasonRewardMailStr, dest);
 		}
 		if (instance.EternityTowerDeadHeroCountSeasonRewardMailStr != null)
 		{
-			string value267 = instance.EternityTowerDeadHeroCountSeasonRewardMailStr;
+			string eternityTowerDeadHeroCountSeasonRewardMailStr = instance.EternityTowerDeadHeroCountSeasonRewardMailStr;
 			ProtoWriter.WriteFieldHeader(267, WireType.String, dest);
-			ProtoWriter.WriteString(value267, dest);
+			ProtoWriter.WriteString(eternityTowerDeadHeroCountSeasonRewardMailStr, dest);
 		}
 		{
-			int value268 = instance.TransitEndShowDuration;
+			int transitEndShowDuration = instance.TransitEndShowDuration;
 			ProtoWriter.WriteFieldHeader(268, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value268, dest);
+			ProtoWriter.WriteInt32(transitEndShowDuration, dest);
 		}
 		{
-			int value269 = instance.BigDmgSkillPowerRate;
+			int bigDmgSkillPowerRate = instance.BigDmgSkillPowerRate;
 			ProtoWriter.WriteFieldHeader(269, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value269, dest);
+			ProtoWriter.WriteInt32(bigDmgSkillPowerRate, dest);
 		}
 		{
-			int value270 = instance.BenefitVipLevel;
+			int benefitVipLevel = instance.BenefitVipLevel;
 			ProtoWriter.WriteFieldHeader(270, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value270, dest);
+			ProtoWriter.WriteInt32(benefitVipLevel, dest);
 		}
 		{
-			int value271 = instance.WildcardReviveVipLevel;
+			int wildcardReviveVipLevel = instance.WildcardReviveVipLevel;
 			ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value271, dest);
+			ProtoWriter.WriteInt32(wildcardReviveVipLevel, dest);
 		}
 		{
-			int value272 = instance.SquadSpawnDelay;
+			int squadSpawnDelay = instance.SquadSpawnDelay;
 			ProtoWriter.WriteFieldHeader(272, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value272, dest);
+			ProtoWriter.WriteInt32(squadSpawnDelay, dest);
 		}
 		{
-			int value273 = instance.HudSkillToolTipActiveDelay;
+			int hudSkillToolTipActiveDelay = instance.HudSkillToolTipActiveDelay;
 			ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value273, dest);
+			ProtoWriter.WriteInt32(hudSkillToolTipActiveDelay, dest);
 		}
 		{
-			int value274 = instance.FirstGemPurchaseRate;
+			int firstGemPurchaseRate = instance.FirstGemPurchaseRate;
 			ProtoWriter.WriteFieldHeader(274, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value274, dest);
+			ProtoWriter.WriteInt32(firstGemPurchaseRate, dest);
 		}
 		{
-			int value275 = instance.OpenSecretStoreId;
+			int openSecretStoreId = instance.OpenSecretStoreId;
 			ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value275, dest);
+			ProtoWriter.WriteInt32(openSecretStoreId, dest);
 		}
 		{
-			int value276 = instance.OpenSecretStoreProbability;
+			int openSecretStoreProbability = instance.OpenSecretStoreProbability;
 			ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value276, dest);
+			ProtoWriter.WriteInt32(openSecretStoreProbability, dest);
 		}
 		{
-			int value277 = instance.OpenSecretStoreGachaGrade;
+			int openSecretStoreGachaGrade = instance.OpenSecretStoreGachaGrade;
 			ProtoWriter.WriteFieldHeader(277, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value277, dest);
+			ProtoWriter.WriteInt32(openSecretStoreGachaGrade, dest);
 		}
 		{
-			int value278 = instance.DailyPurchaseGemGiftValue;
+			int dailyPurchaseGemGiftValue = instance.DailyPurchaseGemGiftValue;
 			ProtoWriter.WriteFieldHeader(278, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value278, dest);
+			ProtoWriter.WriteInt32(dailyPurchaseGemGiftValue, dest);
 		}
 		if (instance.SenderSystemTitleMailStr != null)
 		{
-			string value279 = instance.SenderSystemTitleMailStr;
+			string senderSystemTitleMailStr = instance.SenderSystemTitleMailStr;
 			ProtoWriter.WriteFieldHeader(279, WireType.String, dest);
-			ProtoWriter.WriteString(value279, dest);
+			ProtoWriter.WriteString(senderSystemTitleMailStr, dest);
 		}
 		if (instance.AchievementContentsMailStr != null)
 		{
-			string value280 = instance.AchievementContentsMailStr;
+			string achievementContentsMailStr = instance.AchievementContentsMailStr;
 			ProtoWriter.WriteFieldHeader(280, WireType.String, dest);
-			ProtoWriter.WriteString(value280, dest);
+			ProtoWriter.WriteString(achievementContentsMailStr, dest);
 		}
 		if (instance.DailyQuestContentsMailStr != null)
 		{
-			string value281 = instance.DailyQuestContentsMailStr;
+			string dailyQuestContentsMailStr = instance.DailyQuestContentsMailStr;
 			ProtoWriter.WriteFieldHeader(281, WireType.String, dest);
-			ProtoWriter.WriteString(value281, dest);
+			ProtoWriter.WriteString(dailyQuestContentsMailStr, dest);
 		}
 		if (instance.DailyRouletteContentsMailStr != null)
 		{
-			string value282 = instance.DailyRouletteContentsMailStr;
+			string dailyRouletteContentsMailStr = instance.DailyRouletteContentsMailStr;
 			ProtoWriter.WriteFieldHeader(282, WireType.String, dest);
-			ProtoWriter.WriteString(value282, dest);
+			ProtoWriter.WriteString(dailyRouletteContentsMailStr, dest);
 		}
 		// These preview settings are strings, not booleans, so a null value is left out. They
 		// follow the same presence rule as the other strings.
 		if (instance.AllyTargetPreviewShow != null)
 		{
-			string value283 = instance.AllyTargetPreviewShow;
+			string allyTargetPreviewShow = instance.AllyTargetPreviewShow;
 			ProtoWriter.WriteFieldHeader(283, WireType.String, dest);
-			ProtoWriter.WriteString(value283, dest);
+			ProtoWriter.WriteString(allyTargetPreviewShow, dest);
 		}
 		if (instance.EnemyTargetPreviewShow != null)
 		{
-			string value284 = instance.EnemyTargetPreviewShow;
+			string enemyTargetPreviewShow = instance.EnemyTargetPreviewShow;
 			ProtoWriter.WriteFieldHeader(284, WireType.String, dest);
-			ProtoWriter.WriteString(value284, dest);
+			ProtoWriter.WriteString(enemyTargetPreviewShow, dest);
 		}
 		{
-			int value285 = instance.ContinueGemCount1;
+			int continueGemCount1 = instance.ContinueGemCount1;
 			ProtoWriter.WriteFieldHeader(285, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value285, dest);
+			ProtoWriter.WriteInt32(continueGemCount1, dest);
 		}
 		{
-			int value286 = instance.ContinueGemCount2;
+			int continueGemCount2 = instance.ContinueGemCount2;
 			ProtoWriter.WriteFieldHeader(286, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value286, dest);
+			ProtoWriter.WriteInt32(continueGemCount2, dest);
 		}
 		{
-			int value287 = instance.ContinueGemCount3;
+			int continueGemCount3 = instance.ContinueGemCount3;
 			ProtoWriter.WriteFieldHeader(287, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value287, dest);
+			ProtoWriter.WriteInt32(continueGemCount3, dest);
 		}
 		{
-			int value288 = instance.ContinueGemCount4;
+			int continueGemCount4 = instance.ContinueGemCount4;
 			ProtoWriter.WriteFieldHeader(288, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value288, dest);
+			ProtoWriter.WriteInt32(continueGemCount4, dest);
 		}
 		{
-			int value289 = instance.TankerSkillGroupRandomTime;
+			int tankerSkillGroupRandomTime = instance.TankerSkillGroupRandomTime;
 			ProtoWriter.WriteFieldHeader(289, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value289, dest);
+			ProtoWriter.WriteInt32(tankerSkillGroupRandomTime, dest);
 		}
 		{
-			int value290 = instance.MeleeDPSSkillGroupRandomTime;
+			int meleeDPSSkillGroupRandomTime = instance.MeleeDPSSkillGroupRandomTime;
 			ProtoWriter.WriteFieldHeader(290, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value290, dest);
+			ProtoWriter.WriteInt32(meleeDPSSkillGroupRandomTime, dest);
 		}
 		{
-			int value291 = instance.RangeDPSSkillGroupRandomTime;
+			int rangeDPSSkillGroupRandomTime = instance.RangeDPSSkillGroupRandomTime;
 			ProtoWriter.WriteFieldHeader(291, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value291, dest);
+			ProtoWriter.WriteInt32(rangeDPSSkillGroupRandomTime, dest);
 		}
 		{
-			int value292 = instance.SupporterSkillGroupRandomTime;
+			int supporterSkillGroupRandomTime = instance.SupporterSkillGroupRandomTime;
 			ProtoWriter.WriteFieldHeader(292, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value292, dest);
+			ProtoWriter.WriteInt32(supporterSkillGroupRandomTime, dest);
 		}
 		{
-			int value293 = instance.PrevResultDuration;
+			int prevResultDuration = instance.PrevResultDuration;
 			ProtoWriter.WriteFieldHeader(293, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value293, dest);
+			ProtoWriter.WriteInt32(prevResultDuration, dest);
 		}
 		{
-			int value294 = instance.GoodReviewShowingLevel;
+			int goodReviewShowingLevel = instance.GoodReviewShowingLevel;
 			ProtoWriter.WriteFieldHeader(294, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value294, dest);
+			ProtoWriter.WriteInt32(goodReviewShowingLevel, dest);
 		}
 		{
-			int value295 = instance.RegisterEncounterArenaDefenseHeroCount;
+			int registerEncounterArenaDefenseHeroCount = instance.RegisterEncounterArenaDefenseHeroCount;
 			ProtoWriter.WriteFieldHeader(295, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value295, dest);
+			ProtoWriter.WriteInt32(registerEncounterArenaDefenseHeroCount, dest);
 		}
 		{
-			int value296 = instance.SkillTargetPreviewOffsetY;
+			int skillTargetPreviewOffsetY = instance.SkillTargetPreviewOffsetY;
 			ProtoWriter.WriteFieldHeader(296, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value296, dest);
+			ProtoWriter.WriteInt32(skillTargetPreviewOffsetY, dest);
 		}
 		if (instance.SystemEffectAlias != null)
 		{
-			string value297 = instance.SystemEffectAlias;
+			string systemEffectAlias = instance.SystemEffectAlias;
 			ProtoWriter.WriteFieldHeader(297, WireType.String, dest);
-			ProtoWriter.WriteString(value297, dest);
+			ProtoWriter.WriteString(systemEffectAlias, dest);
 		}
 		{
-			int value298 = instance.EquipmentCompare2;
+			int equipmentCompare2 = instance.EquipmentCompare2;
 			ProtoWriter.WriteFieldHeader(298, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value298, dest);
+			ProtoWriter.WriteInt32(equipmentCompare2, dest);
 		}
 		{
-			int value299 = instance.EquipmentCompare3;
+			int equipmentCompare3 = instance.EquipmentCompare3;
 			ProtoWriter.WriteFieldHeader(299, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value299, dest);
+			ProtoWriter.WriteInt32(equipmentCompare3, dest);
 		}
 		{
-			int value300 = instance.ContinueStartDistance;
+			int continueStartDistance = instance.ContinueStartDistance;
 			ProtoWriter.WriteFieldHeader(300, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value300, dest);
+			ProtoWriter.WriteInt32(continueStartDistance, dest);
 		}
 		{
-			int value301 = instance.UINetworkLoadingPreDelay;
+			int uINetworkLoadingPreDelay = instance.UINetworkLoadingPreDelay;
 			ProtoWriter.WriteFieldHeader(301, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value301, dest);
+			ProtoWriter.WriteInt32(uINetworkLoadingPreDelay, dest);
 		}
 		{
-			int value302 = instance.TacticBattlePositionRadius;
+			int tacticBattlePositionRadius = instance.TacticBattlePositionRadius;
 			ProtoWriter.WriteFieldHeader(302, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value302, dest);
+			ProtoWriter.WriteInt32(tacticBattlePositionRadius, dest);
 		}
 		if (instance.NoCostFirstClearStageAlias1 != null)
 		{
-			string value303 = instance.NoCostFirstClearStageAlias1;
+			string noCostFirstClearStageAlias1 = instance.NoCostFirstClearStageAlias1;
 			ProtoWriter.WriteFieldHeader(303, WireType.String, dest);
-			ProtoWriter.WriteString(value303, dest);
+			ProtoWriter.WriteString(noCostFirstClearStageAlias1, dest);
 		}
 		if (instance.NoCostFirstClearStageAlias2 != null)
 		{
-			string value304 = instance.NoCostFirstClearStageAlias2;
+			string noCostFirstClearStageAlias2 = instance.NoCostFirstClearStageAlias2;
 			ProtoWriter.WriteFieldHeader(304, WireType.String, dest);
-			ProtoWriter.WriteString(value304, dest);
+			ProtoWriter.WriteString(noCostFirstClearStageAlias2, dest);
 		}
 		// The night push start and end times are sent as raw strings. This writer does not check
 		// their format.
 		if (instance.NightPushStartTime != null)
 		{
-			string value305 = instance.NightPushStartTime;
+			string nightPushStartTime = instance.NightPushStartTime;
 			ProtoWriter.WriteFieldHeader(305, WireType.String, dest);
-			ProtoWriter.WriteString(value305, dest);
+			ProtoWriter.WriteString(nightPushStartTime, dest);
 		}
 		if (instance.NightPushEndTime != null)
 		{
-			string value306 = instance.NightPushEndTime;
+			string nightPushEndTime = instance.NightPushEndTime;
 			ProtoWriter.WriteFieldHeader(306, WireType.String, dest);
-			ProtoWriter.WriteString(value306, dest);
+			ProtoWriter.WriteString(nightPushEndTime, dest);
 		}
 		{
-			int value307 = instance.CashPackageStoreId;
+			int cashPackageStoreId = instance.CashPackageStoreId;
 			ProtoWriter.WriteFieldHeader(307, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value307, dest);
+			ProtoWriter.WriteInt32(cashPackageStoreId, dest);
 		}
 		{
-			int value308 = instance.IntroShowOnlySpawnTime;
+			int introShowOnlySpawnTime = instance.IntroShowOnlySpawnTime;
 			ProtoWriter.WriteFieldHeader(308, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value308, dest);
+			ProtoWriter.WriteInt32(introShowOnlySpawnTime, dest);
 		}
 		{
-			int value309 = instance.WorldPageCount;
+			int worldPageCount = instance.WorldPageCount;
 			ProtoWriter.WriteFieldHeader(309, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value309, dest);
+			ProtoWriter.WriteInt32(worldPageCount, dest);
 		}
 		if (instance.UseFriendWildCardMailStr != null)
 		{
-			string value310 = instance.UseFriendWildCardMailStr;
+			string useFriendWildCardMailStr = instance.UseFriendWildCardMailStr;
 			ProtoWriter.WriteFieldHeader(310, WireType.String, dest);
-			ProtoWriter.WriteString(value310, dest);
+			ProtoWriter.WriteString(useFriendWildCardMailStr, dest);
 		}
 		{
-			int value311 = instance.LendFriendSocialCoinValue;
+			int lendFriendSocialCoinValue = instance.LendFriendSocialCoinValue;
 			ProtoWriter.WriteFieldHeader(311, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value311, dest);
+			ProtoWriter.WriteInt32(lendFriendSocialCoinValue, dest);
 		}
 		if (instance.SocialCoinItemAlias != null)
 		{
-			string value312 = instance.SocialCoinItemAlias;
+			string socialCoinItemAlias = instance.SocialCoinItemAlias;
 			ProtoWriter.WriteFieldHeader(312, WireType.String, dest);
-			ProtoWriter.WriteString(value312, dest);
+			ProtoWriter.WriteString(socialCoinItemAlias, dest);
 		}
 		{
-			int value313 = instance.StageAPMin;
+			int stageAPMin = instance.StageAPMin;
 			ProtoWriter.WriteFieldHeader(313, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value313, dest);
+			ProtoWriter.WriteInt32(stageAPMin, dest);
 		}
 		{
-			int value314 = instance.StageAPMax;
+			int stageAPMax = instance.StageAPMax;
 			ProtoWriter.WriteFieldHeader(314, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value314, dest);
+			ProtoWriter.WriteInt32(stageAPMax, dest);
 		}
 		{
-			int value315 = instance.UIFortressTopTabBuffBlinkStartTime;
+			int uIFortressTopTabBuffBlinkStartTime = instance.UIFortressTopTabBuffBlinkStartTime;
 			ProtoWriter.WriteFieldHeader(315, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value315, dest);
+			ProtoWriter.WriteInt32(uIFortressTopTabBuffBlinkStartTime, dest);
 		}
 		{
-			int value316 = instance.AttendancVipRewardRate;
+			int attendancVipRewardRate = instance.AttendancVipRewardRate;
 			ProtoWriter.WriteFieldHeader(316, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value316, dest);
+			ProtoWriter.WriteInt32(attendancVipRewardRate, dest);
 		}
 		if (instance.RotatioinGachaOpenAchievementAlias != null)
 		{
-			string value317 = instance.RotatioinGachaOpenAchievementAlias;
+			string rotatioinGachaOpenAchievementAlias = instance.RotatioinGachaOpenAchievementAlias;
 			ProtoWriter.WriteFieldHeader(317, WireType.String, dest);
-			ProtoWriter.WriteString(value317, dest);
+			ProtoWriter.WriteString(rotatioinGachaOpenAchievementAlias, dest);
 		}
 		{
-			int value318 = instance.PublishSocialHeroGrade;
+			int publishSocialHeroGrade = instance.PublishSocialHeroGrade;
 			ProtoWriter.WriteFieldHeader(318, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value318, dest);
+			ProtoWriter.WriteInt32(publishSocialHeroGrade, dest);
 		}
 		{
-			int value319 = instance.PublishSocialEquipmentLevel;
+			int publishSocialEquipmentLevel = instance.PublishSocialEquipmentLevel;
 			ProtoWriter.WriteFieldHeader(319, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value319, dest);
+			ProtoWriter.WriteInt32(publishSocialEquipmentLevel, dest);
 		}
 		if (instance.PublishSocialSummonHeroTid != null)
 		{
-			string value320 = instance.PublishSocialSummonHeroTid;
+			string publishSocialSummonHeroTid = instance.PublishSocialSummonHeroTid;
 			ProtoWriter.WriteFieldHeader(320, WireType.String, dest);
-			ProtoWriter.WriteString(value320, dest);
+			ProtoWriter.WriteString(publishSocialSummonHeroTid, dest);
 		}
 		if (instance.PublishSocialEvolutionHeroTid != null)
 		{
-			string value321 = instance.PublishSocialEvolutionHeroTid;
+			string publishSocialEvolutionHeroTid = instance.PublishSocialEvolutionHeroTid;
 			ProtoWriter.WriteFieldHeader(321, WireType.String, dest);
-			ProtoWriter.WriteString(value321, dest);
+			ProtoWriter.WriteString(publishSocialEvolutionHeroTid, dest);
 		}
 		if (instance.PublishSocialEnhanceEquipmentTid != null)
 		{
-			string value322 = instance.PublishSocialEnhanceEquipmentTid;
+			string publishSocialEnhanceEquipmentTid = instance.PublishSocialEnhanceEquipmentTid;
 			ProtoWriter.WriteFieldHeader(322, WireType.String, dest);
-			ProtoWriter.WriteString(value322, dest);
+			ProtoWriter.WriteString(publishSocialEnhanceEquipmentTid, dest);
 		}
 		if (instance.PublishSocialFindSocialDungeonTid != null)
 		{
-			string value323 = instance.PublishSocialFindSocialDungeonTid;
+			string publishSocialFindSocialDungeonTid = instance.PublishSocialFindSocialDungeonTid;
 			ProtoWriter.WriteFieldHeader(323, WireType.String, dest);
-			ProtoWriter.WriteString(value323, dest);
+			ProtoWriter.WriteString(publishSocialFindSocialDungeonTid, dest);
 		}
 		if (instance.PublishSocialFindRaidTid != null)
 		{
-			string value324 = instance.PublishSocialFindRaidTid;
+			string publishSocialFindRaidTid = instance.PublishSocialFindRaidTid;
 			ProtoWriter.WriteFieldHeader(324, WireType.String, dest);
-			ProtoWriter.WriteString(value324, dest);
+			ProtoWriter.WriteString(publishSocialFindRaidTid, dest);
 		}
 		if (instance.PublishSocialFindSecretStore != null)
 		{
-			string value325 = instance.PublishSocialFindSecretStore;
+			string publishSocialFindSecretStore = instance.PublishSocialFindSecretStore;
 			ProtoWriter.WriteFieldHeader(325, WireType.String, dest);
-			ProtoWriter.WriteString(value325, dest);
+			ProtoWriter.WriteString(publishSocialFindSecretStore, dest);
 		}
 		if (instance.PublishSocialCompoundHeroTid != null)
 		{
-			string value326 = instance.PublishSocialCompoundHeroTid;
+			string publishSocialCompoundHeroTid = instance.PublishSocialCompoundHeroTid;
 			ProtoWriter.WriteFieldHeader(326, WireType.String, dest);
-			ProtoWriter.WriteString(value326, dest);
+			ProtoWriter.WriteString(publishSocialCompoundHeroTid, dest);
 		}
 		{
-			int value327 = instance.UIScrollViewDragFactorHorizental;
+			int uIScrollViewDragFactorHorizental = instance.UIScrollViewDragFactorHorizental;
 			ProtoWriter.WriteFieldHeader(327, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value327, dest);
+			ProtoWriter.WriteInt32(uIScrollViewDragFactorHorizental, dest);
 		}
 		{
-			int value328 = instance.UIScrollViewDragFactorVertical;
+			int uIScrollViewDragFactorVertical = instance.UIScrollViewDragFactorVertical;
 			ProtoWriter.WriteFieldHeader(328, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value328, dest);
+			ProtoWriter.WriteInt32(uIScrollViewDragFactorVertical, dest);
 		}
 		{
-			int value329 = instance.RaidPartBreakTime;
+			int raidPartBreakTime = instance.RaidPartBreakTime;
 			ProtoWriter.WriteFieldHeader(329, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value329, dest);
+			ProtoWriter.WriteInt32(raidPartBreakTime, dest);
 		}
 		{
-			int value330 = instance.UIScrollViewMomentum;
+			int uIScrollViewMomentum = instance.UIScrollViewMomentum;
 			ProtoWriter.WriteFieldHeader(330, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value330, dest);
+			ProtoWriter.WriteInt32(uIScrollViewMomentum, dest);
 		}
 		{
-			int value331 = instance.UnlimitedMailPeriodDay;
+			int unlimitedMailPeriodDay = instance.UnlimitedMailPeriodDay;
 			ProtoWriter.WriteFieldHeader(331, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value331, dest);
+			ProtoWriter.WriteInt32(unlimitedMailPeriodDay, dest);
 		}
 		{
-			int value332 = instance.BattleRepeatDelayTime1;
+			int battleRepeatDelayTime1 = instance.BattleRepeatDelayTime1;
 			ProtoWriter.WriteFieldHeader(332, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value332, dest);
+			ProtoWriter.WriteInt32(battleRepeatDelayTime1, dest);
 		}
 		{
-			int value333 = instance.BattleRepeatDelayTime2;
+			int battleRepeatDelayTime2 = instance.BattleRepeatDelayTime2;
 			ProtoWriter.WriteFieldHeader(333, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value333, dest);
+			ProtoWriter.WriteInt32(battleRepeatDelayTime2, dest);
 		}
 		{
-			int value334 = instance.ShowIntroNameUI_DelayTime;
+			int showIntroNameUI_DelayTime = instance.ShowIntroNameUI_DelayTime;
 			ProtoWriter.WriteFieldHeader(334, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value334, dest);
+			ProtoWriter.WriteInt32(showIntroNameUI_DelayTime, dest);
 		}
 		{
-			int value335 = instance.AutoDownloadMega;
+			int autoDownloadMega = instance.AutoDownloadMega;
 			ProtoWriter.WriteFieldHeader(335, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value335, dest);
+			ProtoWriter.WriteInt32(autoDownloadMega, dest);
 		}
 		{
-			int value336 = instance.ChatCellMergerDelayTime;
+			int chatCellMergerDelayTime = instance.ChatCellMergerDelayTime;
 			ProtoWriter.WriteFieldHeader(336, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value336, dest);
+			ProtoWriter.WriteInt32(chatCellMergerDelayTime, dest);
 		}
 		{
-			int value337 = instance.ChatCellMax;
+			int chatCellMax = instance.ChatCellMax;
 			ProtoWriter.WriteFieldHeader(337, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value337, dest);
+			ProtoWriter.WriteInt32(chatCellMax, dest);
 		}
 		{
-			int value338 = instance.ChattingNormalTotalLimitTime;
+			int chattingNormalTotalLimitTime = instance.ChattingNormalTotalLimitTime;
 			ProtoWriter.WriteFieldHeader(338, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value338, dest);
+			ProtoWriter.WriteInt32(chattingNormalTotalLimitTime, dest);
 		}
 		{
-			int value339 = instance.ChattingNormalLimitTime;
+			int chattingNormalLimitTime = instance.ChattingNormalLimitTime;
 			ProtoWriter.WriteFieldHeader(339, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value339, dest);
+			ProtoWriter.WriteInt32(chattingNormalLimitTime, dest);
 		}
 		{
-			int value340 = instance.ChattingNormalLimitCount;
+			int chattingNormalLimitCount = instance.ChattingNormalLimitCount;
 			ProtoWriter.WriteFieldHeader(340, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value340, dest);
+			ProtoWriter.WriteInt32(chattingNormalLimitCount, dest);
 		}
 		{
-			int value341 = instance.ChattingNormalLimitBanTime;
+			int chattingNormalLimitBanTime = instance.ChattingNormalLimitBanTime;
 			ProtoWriter.WriteFieldHeader(341, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value341, dest);
+			ProtoWriter.WriteInt32(chattingNormalLimitBanTime, dest);
 		}
 		if (instance.NotDownloadDummyMeshDataPath != null)
 		{
-			string value342 = instance.NotDownloadDummyMeshDataPath;
+			string notDownloadDummyMeshDataPath = instance.NotDownloadDummyMeshDataPath;
 			ProtoWriter.WriteFieldHeader(342, WireType.String, dest);
-			ProtoWriter.WriteString(value342, dest);
+			ProtoWriter.WriteString(notDownloadDummyMeshDataPath, dest);
 		}
 		if (instance.NotDownloadDummyTextureAlias != null)
 		{
-			string value343 = instance.NotDownloadDummyTextureAlias;
+			string notDownloadDummyTextureAlias = instance.NotDownloadDummyTextureAlias;
 			ProtoWriter.WriteFieldHeader(343, WireType.String, dest);
-			ProtoWriter.WriteString(value343, dest);
+			ProtoWriter.WriteString(notDownloadDummyTextureAlias, dest);
 		}
 		{
 			// The stage enter type is checked the same way as the other enums, but it accepts only
 			// 0 to 8.
-			global::FENRALIO.EALStageEnterType value344 = instance.TeamMarkingStageType;
+			global::FENRALIO.EALStageEnterType teamMarkingStageType = instance.TeamMarkingStageType;
 			// The header is written before the value check. A rejected value leaves a header with
 			// no payload.
 			ProtoWriter.WriteFieldHeader(344, WireType.Variant, dest);
-			global::FENRALIO.EALStageEnterType eALStageEnterType = value344;
+			global::FENRALIO.EALStageEnterType eALStageEnterType = teamMarkingStageType;
 			if (eALStageEnterType != 0)
 			{
 				if (eALStageEnterType == (global::FENRALIO.EALStageEnterType)1)
@@ -4864,179 +4864,179 @@ public sealed partial class FENRALIOSchemaSerializer : TypeModel
 			}
 		}
 		{
-			int value345 = instance.WinDailyPoint;
+			int winDailyPoint = instance.WinDailyPoint;
 			ProtoWriter.WriteFieldHeader(345, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value345, dest);
+			ProtoWriter.WriteInt32(winDailyPoint, dest);
 		}
 		{
-			int value346 = instance.LoseDailyPoint;
+			int loseDailyPoint = instance.LoseDailyPoint;
 			ProtoWriter.WriteFieldHeader(346, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value346, dest);
+			ProtoWriter.WriteInt32(loseDailyPoint, dest);
 		}
 		if (instance.SocialDungeonPushTitleTid != null)
 		{
-			string value347 = instance.SocialDungeonPushTitleTid;
+			string socialDungeonPushTitleTid = instance.SocialDungeonPushTitleTid;
 			ProtoWriter.WriteFieldHeader(347, WireType.String, dest);
-			ProtoWriter.WriteString(value347, dest);
+			ProtoWriter.WriteString(socialDungeonPushTitleTid, dest);
 		}
 		if (instance.SocialDungeonPushBodyTid != null)
 		{
-			string value348 = instance.SocialDungeonPushBodyTid;
+			string socialDungeonPushBodyTid = instance.SocialDungeonPushBodyTid;
 			ProtoWriter.WriteFieldHeader(348, WireType.String, dest);
-			ProtoWriter.WriteString(value348, dest);
+			ProtoWriter.WriteString(socialDungeonPushBodyTid, dest);
 		}
 		if (instance.FindRaidPushTitleTid != null)
 		{
-			string value349 = instance.FindRaidPushTitleTid;
+			string findRaidPushTitleTid = instance.FindRaidPushTitleTid;
 			ProtoWriter.WriteFieldHeader(349, WireType.String, dest);
-			ProtoWriter.WriteString(value349, dest);
+			ProtoWriter.WriteString(findRaidPushTitleTid, dest);
 		}
 		if (instance.FindRaidPushBodyTid != null)
 		{
-			string value350 = instance.FindRaidPushBodyTid;
+			string findRaidPushBodyTid = instance.FindRaidPushBodyTid;
 			ProtoWriter.WriteFieldHeader(350, WireType.String, dest);
-			ProtoWriter.WriteString(value350, dest);
+			ProtoWriter.WriteString(findRaidPushBodyTid, dest);
 		}
 		if (instance.FindSecretStorePushTitleTid != null)
 		{
-			string value351 = instance.FindSecretStorePushTitleTid;
+			string findSecretStorePushTitleTid = instance.FindSecretStorePushTitleTid;
 			ProtoWriter.WriteFieldHeader(351, WireType.String, dest);
-			ProtoWriter.WriteString(value351, dest);
+			ProtoWriter.WriteString(findSecretStorePushTitleTid, dest);
 		}
 		if (instance.FindSecretStorePushBodyTid != null)
 		{
-			string value352 = instance.FindSecretStorePushBodyTid;
+			string findSecretStorePushBodyTid = instance.FindSecretStorePushBodyTid;
 			ProtoWriter.WriteFieldHeader(352, WireType.String, dest);
-			ProtoWriter.WriteString(value352, dest);
+			ProtoWriter.WriteString(findSecretStorePushBodyTid, dest);
 		}
 		if (instance.SocialDungeonPushIcon != null)
 		{
-			string value353 = instance.SocialDungeonPushIcon;
+			string socialDungeonPushIcon = instance.SocialDungeonPushIcon;
 			ProtoWriter.WriteFieldHeader(353, WireType.String, dest);
-			ProtoWriter.WriteString(value353, dest);
+			ProtoWriter.WriteString(socialDungeonPushIcon, dest);
 		}
 		if (instance.FindRaidPushIcon != null)
 		{
-			string value354 = instance.FindRaidPushIcon;
+			string findRaidPushIcon = instance.FindRaidPushIcon;
 			ProtoWriter.WriteFieldHeader(354, WireType.String, dest);
-			ProtoWriter.WriteString(value354, dest);
+			ProtoWriter.WriteString(findRaidPushIcon, dest);
 		}
 		if (instance.FindSecretStorePushIcon != null)
 		{
-			string value355 = instance.FindSecretStorePushIcon;
+			string findSecretStorePushIcon = instance.FindSecretStorePushIcon;
 			ProtoWriter.WriteFieldHeader(355, WireType.String, dest);
-			ProtoWriter.WriteString(value355, dest);
+			ProtoWriter.WriteString(findSecretStorePushIcon, dest);
 		}
 		{
-			int value356 = instance.ExchangeRate;
+			int exchangeRate = instance.ExchangeRate;
 			ProtoWriter.WriteFieldHeader(356, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value356, dest);
+			ProtoWriter.WriteInt32(exchangeRate, dest);
 		}
 		{
 			// A boolean, written as a one-byte varint 0 or 1 after its two-byte header.
-			bool value357 = instance.ExchangeRoundingDown;
+			bool exchangeRoundingDown = instance.ExchangeRoundingDown;
 			ProtoWriter.WriteFieldHeader(357, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value357, dest);
+			ProtoWriter.WriteBoolean(exchangeRoundingDown, dest);
 		}
 		{
-			int value358 = instance.NecklaceSlotRequiredHeroGrade;
+			int necklaceSlotRequiredHeroGrade = instance.NecklaceSlotRequiredHeroGrade;
 			ProtoWriter.WriteFieldHeader(358, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value358, dest);
+			ProtoWriter.WriteInt32(necklaceSlotRequiredHeroGrade, dest);
 		}
 		{
-			int value359 = instance.RingSlotRequiredHeroGrade;
+			int ringSlotRequiredHeroGrade = instance.RingSlotRequiredHeroGrade;
 			ProtoWriter.WriteFieldHeader(359, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value359, dest);
+			ProtoWriter.WriteInt32(ringSlotRequiredHeroGrade, dest);
 		}
 		{
-			int value360 = instance.RotationGachaResetTimeTag;
+			int rotationGachaResetTimeTag = instance.RotationGachaResetTimeTag;
 			ProtoWriter.WriteFieldHeader(360, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value360, dest);
+			ProtoWriter.WriteInt32(rotationGachaResetTimeTag, dest);
 		}
 		{
-			int value361 = instance.RotationGachaPromotionAutoScrollTime;
+			int rotationGachaPromotionAutoScrollTime = instance.RotationGachaPromotionAutoScrollTime;
 			ProtoWriter.WriteFieldHeader(361, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value361, dest);
+			ProtoWriter.WriteInt32(rotationGachaPromotionAutoScrollTime, dest);
 		}
 		{
-			int value362 = instance.EquipEnhanceMaxTimes;
+			int equipEnhanceMaxTimes = instance.EquipEnhanceMaxTimes;
 			ProtoWriter.WriteFieldHeader(362, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value362, dest);
+			ProtoWriter.WriteInt32(equipEnhanceMaxTimes, dest);
 		}
 		if (instance.FinishShowDataPath != null)
 		{
-			string value363 = instance.FinishShowDataPath;
+			string finishShowDataPath = instance.FinishShowDataPath;
 			ProtoWriter.WriteFieldHeader(363, WireType.String, dest);
-			ProtoWriter.WriteString(value363, dest);
+			ProtoWriter.WriteString(finishShowDataPath, dest);
 		}
 		{
-			int value364 = instance.FinishStepDuration;
+			int finishStepDuration = instance.FinishStepDuration;
 			ProtoWriter.WriteFieldHeader(364, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value364, dest);
+			ProtoWriter.WriteInt32(finishStepDuration, dest);
 		}
 		{
-			int value365 = instance.MaxGachaMileage;
+			int maxGachaMileage = instance.MaxGachaMileage;
 			ProtoWriter.WriteFieldHeader(365, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value365, dest);
+			ProtoWriter.WriteInt32(maxGachaMileage, dest);
 		}
 		{
-			int value366 = instance.StepUpGachaDuration;
+			int stepUpGachaDuration = instance.StepUpGachaDuration;
 			ProtoWriter.WriteFieldHeader(366, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value366, dest);
+			ProtoWriter.WriteInt32(stepUpGachaDuration, dest);
 		}
 		if (instance.PublishSocialTowerTid != null)
 		{
-			string value367 = instance.PublishSocialTowerTid;
+			string publishSocialTowerTid = instance.PublishSocialTowerTid;
 			ProtoWriter.WriteFieldHeader(367, WireType.String, dest);
-			ProtoWriter.WriteString(value367, dest);
+			ProtoWriter.WriteString(publishSocialTowerTid, dest);
 		}
 		{
-			int value368 = instance.AdditionalDownloadPackIndex_Epic1;
+			int additionalDownloadPackIndex_Epic1 = instance.AdditionalDownloadPackIndex_Epic1;
 			ProtoWriter.WriteFieldHeader(368, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value368, dest);
+			ProtoWriter.WriteInt32(additionalDownloadPackIndex_Epic1, dest);
 		}
 		{
-			int value369 = instance.AdditionalDownloadPackIndex_Epic5;
+			int additionalDownloadPackIndex_Epic5 = instance.AdditionalDownloadPackIndex_Epic5;
 			ProtoWriter.WriteFieldHeader(369, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value369, dest);
+			ProtoWriter.WriteInt32(additionalDownloadPackIndex_Epic5, dest);
 		}
 		{
-			int value370 = instance.EndPhaseCameraAttachTime;
+			int endPhaseCameraAttachTime = instance.EndPhaseCameraAttachTime;
 			ProtoWriter.WriteFieldHeader(370, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value370, dest);
+			ProtoWriter.WriteInt32(endPhaseCameraAttachTime, dest);
 		}
 		{
-			int value371 = instance.ChattingWhisperMaxCount;
+			int chattingWhisperMaxCount = instance.ChattingWhisperMaxCount;
 			ProtoWriter.WriteFieldHeader(371, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value371, dest);
+			ProtoWriter.WriteInt32(chattingWhisperMaxCount, dest);
 		}
 		{
-			int value372 = instance.ArenaRankingVisbleValue;
+			int arenaRankingVisbleValue = instance.ArenaRankingVisbleValue;
 			ProtoWriter.WriteFieldHeader(372, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value372, dest);
+			ProtoWriter.WriteInt32(arenaRankingVisbleValue, dest);
 		}
 		{
-			int value373 = instance.TowerRankingVisibleValue;
+			int towerRankingVisibleValue = instance.TowerRankingVisibleValue;
 			ProtoWriter.WriteFieldHeader(373, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value373, dest);
+			ProtoWriter.WriteInt32(towerRankingVisibleValue, dest);
 		}
 		if (instance.CameraToastTextureAlias != null)
 		{
-			string value374 = instance.CameraToastTextureAlias;
+			string cameraToastTextureAlias = instance.CameraToastTextureAlias;
 			ProtoWriter.WriteFieldHeader(374, WireType.String, dest);
-			ProtoWriter.WriteString(value374, dest);
+			ProtoWriter.WriteString(cameraToastTextureAlias, dest);
 		}
 		{
-			int value375 = instance.DownHitMotionWeightRate;
+			int downHitMotionWeightRate = instance.DownHitMotionWeightRate;
 			ProtoWriter.WriteFieldHeader(375, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value375, dest);
+			ProtoWriter.WriteInt32(downHitMotionWeightRate, dest);
 		}
 		{
 			// Field 376 is the highest number in use. A new member should take 377 or above, and
 			// its header stays two bytes up to field 2047.
-			int value376 = instance.VisualNovelTalkAuthNext;
+			int visualNovelTalkAuthNext = instance.VisualNovelTalkAuthNext;
 			ProtoWriter.WriteFieldHeader(376, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value376, dest);
+			ProtoWriter.WriteInt32(visualNovelTalkAuthNext, dest);
 		}
 	}
 }
