@@ -42,7 +42,7 @@ using FENRALIO;
                         // Once the object is created, the check is false for the rest of the loop.
                         // The new object is passed to NoteObject together with source at creation,
                         // before any member is set.
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // ReadInt32 interprets the value according to the wire type written for
                         // the field. This code applies no range check to plain int members.
@@ -54,7 +54,7 @@ using FENRALIO;
                         instance.formationAnglemin = intValue;
                         break;
                     case 2:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // The min and max members are read as independent fields, and this reader
                         // does not check their order. If a message sets formationAnglemax below
@@ -63,241 +63,241 @@ using FENRALIO;
                         instance.formationAnglemax = intValue;
                         break;
                     case 3:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.formationLine1AngleRatio = intValue;
                         break;
                     case 4:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.formationLine2AngleRatio = intValue;
                         break;
                     case 5:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.formationLine3AngleRatio = intValue;
                         break;
                     case 6:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.formationLine4AngleRatio = intValue;
                         break;
                     case 7:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.formationLine5AngleRatio = intValue;
                         break;
                     case 8:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.formationLine6AngleRatio = intValue;
                         break;
                     case 9:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.formationLineAngleRatioMax = intValue;
                         break;
                     case 10:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FormationAngleLine1 = intValue;
                         break;
                     case 11:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FormationAngleLine2 = intValue;
                         break;
                     case 12:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FormationAngleLine3 = intValue;
                         break;
                     case 13:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FormationAngleLine4 = intValue;
                         break;
                     case 14:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FormationLineMaxCount = intValue;
                         break;
                     case 15:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FormationAngleMultipleForRaid = intValue;
                         break;
                     case 16:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FormationAngleMultipleForArena = intValue;
                         break;
                     case 17:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AttackRangeRatio = intValue;
                         break;
                     case 18:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ShortMinimumRange = intValue;
                         break;
                     case 19:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LongMinimumRange = intValue;
                         break;
                     case 20:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ShortPositioningAttackRangeRatio = intValue;
                         break;
                     case 21:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LongPositioningAttackRangeRatio = intValue;
                         break;
                     case 22:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RepositionDuration = intValue;
                         break;
                     case 23:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BottomRatioOfTargetTriangle = intValue;
                         break;
                     case 24:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.maxAggroEnemy_Count = intValue;
                         break;
                     case 25:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DetectAggroValue = intValue;
                         break;
                     case 26:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DetectAggroMultipleForMainTanker = intValue;
                         break;
                     case 27:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SumDamageAggroValueForMainTanker = intValue;
                         break;
                     case 28:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MultipleDamageAggroValueForMainTanker = intValue;
                         break;
                     case 29:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DamageAggroMultiple = intValue;
                         break;
                     case 30:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AttackFrequencyAggroMultiple = intValue;
                         break;
                     case 31:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HealAggroMultiple = intValue;
                         break;
                     case 32:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PerpectparryAggroMultiple = intValue;
                         break;
                     case 33:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BounceAggroMultiple = intValue;
                         break;
                     case 34:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DodgeAggroMultiple = intValue;
                         break;
                     case 35:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ImmuneAggroMultiple = intValue;
                         break;
                     case 36:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AttackAreaWideAggroMultiple = intValue;
                         break;
                     case 37:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BuffDebuffAggroValue = intValue;
                         break;
                     case 38:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.aggroTargetChangePercent = intValue;
                         break;
                     case 39:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.partyValueOfAggro = intValue;
                         break;
                     case 40:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.partyAggroDistance = intValue;
                         break;
                     case 41:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ShortLongDivisionDistance = intValue;
                         break;
                     case 42:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // As with the formation angles, the Min and Max members here are separate
                         // fields. Their relative order is not checked on read.
@@ -305,31 +305,31 @@ using FENRALIO;
                         instance.desireSizeForInterpolateMoveMin = intValue;
                         break;
                     case 43:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.desireSizeForInterpolateMoveMax = intValue;
                         break;
                     case 44:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.rotationTimeForInterpolateMoveMin = intValue;
                         break;
                     case 45:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.rotationTimeForInterpolateMoveMax = intValue;
                         break;
                     case 46:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MoveAvoidDirKeepDuration = intValue;
                         break;
                     case 47:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // The RandomDurMin and RandomDurMax pair is stored without comparing the
                         // two values. Only the stored data decides whether Min is less than or
@@ -338,229 +338,229 @@ using FENRALIO;
                         instance.WayPointFly_RunPhaseRandomDurMin = intValue;
                         break;
                     case 48:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.WayPointFly_RunPhaseRandomDurMax = intValue;
                         break;
                     case 49:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.WayPointFlyRandomVerticalOffset = intValue;
                         break;
                     case 50:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.WayPointFlyRandomHorizontalOffset = intValue;
                         break;
                     case 51:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MoveSpeedMultipleForTacticMove = intValue;
                         break;
                     case 52:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ParryDamageReduceConstant = intValue;
                         break;
                     case 53:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CriticalscaleConstant = intValue;
                         break;
                     case 54:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DodgeConstant = intValue;
                         break;
                     case 55:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CriticalConstant = intValue;
                         break;
                     case 56:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DefendConstant = intValue;
                         break;
                     case 57:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ParryConstant = intValue;
                         break;
                     case 58:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PerfectParryConstant = intValue;
                         break;
                     case 59:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ResistConstant = intValue;
                         break;
                     case 60:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PhysicalDefendConstant = intValue;
                         break;
                     case 61:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MagicalDefendConstant = intValue;
                         break;
                     case 62:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PersistPowerConstant = intValue;
                         break;
                     case 63:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DamageToSPModifier = intValue;
                         break;
                     case 64:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalAccuracyMod_Good = intValue;
                         break;
                     case 65:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalAccuracyMod_Normal = intValue;
                         break;
                     case 66:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalAccuracyMod_Bad = intValue;
                         break;
                     case 67:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.missDamageRateMod = intValue;
                         break;
                     case 68:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ElementalGlancingRateMod_Good = intValue;
                         break;
                     case 69:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ElementalGlancingRateMod_Normal = intValue;
                         break;
                     case 70:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ElementalGlancingRateMod_Bad = intValue;
                         break;
                     case 71:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.GlancingDamageRate = intValue;
                         break;
                     case 72:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalSmiteRateMod_Good = intValue;
                         break;
                     case 73:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalSmiteRateMod_Normal = intValue;
                         break;
                     case 74:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalSmiteRateMod_Bad = intValue;
                         break;
                     case 75:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.smiteDamageRate = intValue;
                         break;
                     case 76:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalDamageRateMod_Good = intValue;
                         break;
                     case 77:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalDamageRateMod_Normal = intValue;
                         break;
                     case 78:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalDamageRateMod_Bad = intValue;
                         break;
                     case 79:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalCritRateMod_Good = intValue;
                         break;
                     case 80:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalCritRateMod_Normal = intValue;
                         break;
                     case 81:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.elementalCritRateMod_Bad = intValue;
                         break;
                     case 82:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.resistConvertRate = intValue;
                         break;
                     case 83:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.basicResistValue = intValue;
                         break;
                     case 84:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UnequipPriceRate = intValue;
                         break;
                     case 85:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // The mail period and keep values are plain ints here. No unit conversion
                         // or lower bound is applied when they are read.
@@ -568,61 +568,61 @@ using FENRALIO;
                         instance.NormalMailPeriodDay = intValue;
                         break;
                     case 86:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SocialMailPeriodDay = intValue;
                         break;
                     case 87:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BMMailPeriodDay = intValue;
                         break;
                     case 88:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxMailCount = intValue;
                         break;
                     case 89:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MailKeepDay = intValue;
                         break;
                     case 90:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RandomStoreId = intValue;
                         break;
                     case 91:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RandomStoreSize = intValue;
                         break;
                     case 92:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxEquipmentLevel = intValue;
                         break;
                     case 93:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ItemEnhanceAdditionalRate = intValue;
                         break;
                     case 94:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.TenthGachaCount = intValue;
                         break;
                     case 95:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // String fields use ReadString instead of ReadInt32. The member's type
                         // decides which reader method each case calls. Swapping a method without
@@ -636,25 +636,25 @@ using FENRALIO;
                             instance.WeeklyRefreshDayOfWeek = stringValue;
                         break;
                     case 96:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.WeeklyRefreshHour = intValue;
                         break;
                     case 97:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SPRegenTime = intValue;
                         break;
                     case 98:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HPRegenTime = intValue;
                         break;
                     case 99:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // Bool members are read with ReadBoolean and assigned directly. Since the
                         // message has no way to mark a field as unset, the flag keeps its earlier
@@ -663,25 +663,25 @@ using FENRALIO;
                         instance.ShowHPDecalPlayer = boolValue;
                         break;
                     case 100:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.ShowHPDecalEnemy = boolValue;
                         break;
                     case 101:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AutoSkillUseDelay = intValue;
                         break;
                     case 102:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SkillDecalEndShowTime = intValue;
                         break;
                     case 103:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // Float members are read with ReadSingle and stored without rounding or
                         // range checks. NaN or infinity in the data would be stored as is.
@@ -689,43 +689,43 @@ using FENRALIO;
                         instance.PawnSpeechBubbleDistance = floatValue;
                         break;
                     case 104:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MainStartSpawnDelayTime = intValue;
                         break;
                     case 105:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SubStartSpawnDelayTime = intValue;
                         break;
                     case 106:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.EmptyRuleBattleStartTime = intValue;
                         break;
                     case 107:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DelayBattleStartTime = intValue;
                         break;
                     case 108:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BattleHudDelayTime = intValue;
                         break;
                     case 109:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PhaseRegionTextDelayTime = intValue;
                         break;
                     case 110:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // TimeScale1, TimeScale2, TimeScale3 and TimeScaleHalf are the float
                         // members in this range. Changing one of them to an int member would
@@ -734,241 +734,241 @@ using FENRALIO;
                         instance.TimeScale1 = floatValue;
                         break;
                     case 111:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         floatValue = source.ReadSingle();
                         instance.TimeScale2 = floatValue;
                         break;
                     case 112:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         floatValue = source.ReadSingle();
                         instance.TimeScale3 = floatValue;
                         break;
                     case 113:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         floatValue = source.ReadSingle();
                         instance.TimeScaleHalf = floatValue;
                         break;
                     case 114:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HPFillSpeed = intValue;
                         break;
                     case 115:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.HPbarHead = boolValue;
                         break;
                     case 116:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.HPbarAlly = boolValue;
                         break;
                     case 117:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.HPbarEnemy = boolValue;
                         break;
                     case 118:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.HPbarEnemyBoss = boolValue;
                         break;
                     case 119:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MassiveNumDamageFont = intValue;
                         break;
                     case 120:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.autoSpawnDelay = intValue;
                         break;
                     case 121:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.autoNormalDelay = intValue;
                         break;
                     case 122:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.autoSPSkillDelay1 = intValue;
                         break;
                     case 123:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.autoSPSkillDelay2 = intValue;
                         break;
                     case 124:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.autoContextSkillDelay1 = intValue;
                         break;
                     case 125:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.autoContextSkillDelay2 = intValue;
                         break;
                     case 126:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HPbarOffHP = intValue;
                         break;
                     case 127:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HPbarOnTime = intValue;
                         break;
                     case 128:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.PassiveAnimHPbarOff = boolValue;
                         break;
                     case 129:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.ScreenFilterHPbarOn = boolValue;
                         break;
                     case 130:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.EnergyChargeTime = intValue;
                         break;
                     case 131:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ValorChargeTime = intValue;
                         break;
                     case 132:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         instance.TermsVisible = boolValue;
                         break;
                     case 133:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PartySPMax = intValue;
                         break;
                     case 134:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PartySPCount = intValue;
                         break;
                     case 135:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PPRegenTime = intValue;
                         break;
                     case 136:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PPRegenValue = intValue;
                         break;
                     case 137:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PartyRPMax = intValue;
                         break;
                     case 138:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RPRegenTime = intValue;
                         break;
                     case 139:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RPRegenValue = intValue;
                         break;
                     case 140:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DailyResetHour = intValue;
                         break;
                     case 141:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AssetBundleCacheByDependencyCount = intValue;
                         break;
                     case 142:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.holdFeedbackDuration = intValue;
                         break;
                     case 143:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LineChatDurationTime = intValue;
                         break;
                     case 144:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChatInputCount = intValue;
                         break;
                     case 145:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChatInputDurationTime = intValue;
                         break;
                     case 146:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UILongPressDelay = intValue;
                         break;
                     case 147:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ExplorePatternMaxCount = intValue;
                         break;
                     case 148:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ExploreMaxPoint = intValue;
                         break;
                     case 149:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ExploreSpendPoint = intValue;
                         break;
                     case 150:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         // Enum fields are checked before the cast, because a C# cast accepts any
@@ -985,211 +985,211 @@ using FENRALIO;
                         instance.ExploreInitCurrencyType = (global::FENRALIO.EALCurrencyType) intValue;
                         break;
                     case 151:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ExploreInitFeeCost = intValue;
                         break;
                     case 152:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxEquipmentSlot = intValue;
                         break;
                     case 153:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PrologueAlias = intValue;
                         break;
                     case 154:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MissingHpConstant = intValue;
                         break;
                     case 155:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoadingTipBattle = intValue;
                         break;
                     case 156:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoadingTipGameSystem = intValue;
                         break;
                     case 157:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoadingTipScenario = intValue;
                         break;
                     case 158:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoadingTipRaid = intValue;
                         break;
                     case 159:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoadingAdventure = intValue;
                         break;
                     case 160:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoadingTower = intValue;
                         break;
                     case 161:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoadingDungeon = intValue;
                         break;
                     case 162:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HeroAttributeExpBonusPercent = intValue;
                         break;
                     case 163:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HeroAttributeExpBonusPercentBySpecial = intValue;
                         break;
                     case 164:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HeroSkillRefreshCostGem = intValue;
                         break;
                     case 165:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxBossBuffIcon = intValue;
                         break;
                     case 166:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxBossDebuffIcon = intValue;
                         break;
                     case 167:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxBossBuffDebuffIcon = intValue;
                         break;
                     case 168:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AllHealCheckDuration = intValue;
                         break;
                     case 169:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ExtraCategoryCoolTime = intValue;
                         break;
                     case 170:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CommonActiveCoolTime = intValue;
                         break;
                     case 171:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.battleLeftTime1 = intValue;
                         break;
                     case 172:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.battleLeftTime2 = intValue;
                         break;
                     case 173:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.battleCountTime = intValue;
                         break;
                     case 174:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PoppingDeadPlayProbability_Hit = intValue;
                         break;
                     case 175:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PoppingDeadPlayProbability_CriticalHit = intValue;
                         break;
                     case 176:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PoppingDeadPlayProbability_Parry = intValue;
                         break;
                     case 177:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PoppingDeadPlayProbability_Smite = intValue;
                         break;
                     case 178:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DPSconstant = intValue;
                         break;
                     case 179:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DFPconstant = intValue;
                         break;
                     case 180:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HPSconstant = intValue;
                         break;
                     case 181:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.Tankerconstant = intValue;
                         break;
                     case 182:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MeleeDPSconstan = intValue;
                         break;
                     case 183:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RangeDPSconstant = intValue;
                         break;
                     case 184:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.Supportconstant = intValue;
                         break;
                     case 185:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         // For EALAbility the accepted range is 0 to 100 inclusive. For example,
@@ -1203,7 +1203,7 @@ using FENRALIO;
                         instance.displayAbility1 = (global::FENRALIO.EALAbility) intValue;
                         break;
                     case 186:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         if (intValue < 0 || intValue > 100)
@@ -1211,7 +1211,7 @@ using FENRALIO;
                         instance.displayAbility2 = (global::FENRALIO.EALAbility) intValue;
                         break;
                     case 187:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         if (intValue < 0 || intValue > 100)
@@ -1219,7 +1219,7 @@ using FENRALIO;
                         instance.displayAbility3 = (global::FENRALIO.EALAbility) intValue;
                         break;
                     case 188:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         if (intValue < 0 || intValue > 100)
@@ -1227,7 +1227,7 @@ using FENRALIO;
                         instance.displayAbility4 = (global::FENRALIO.EALAbility) intValue;
                         break;
                     case 189:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         if (intValue < 0 || intValue > 100)
@@ -1235,7 +1235,7 @@ using FENRALIO;
                         instance.displayAbility5 = (global::FENRALIO.EALAbility) intValue;
                         break;
                     case 190:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         if (intValue < 0 || intValue > 100)
@@ -1243,7 +1243,7 @@ using FENRALIO;
                         instance.displayAbility6 = (global::FENRALIO.EALAbility) intValue;
                         break;
                     case 191:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         if (intValue < 0 || intValue > 100)
@@ -1251,115 +1251,115 @@ using FENRALIO;
                         instance.displayAbility7 = (global::FENRALIO.EALAbility) intValue;
                         break;
                     case 192:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UsingSkillInfoTime = intValue;
                         break;
                     case 193:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AnimStandardSpeedOfDefaultAnimWalk = intValue;
                         break;
                     case 194:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AnimPlaySpeedOfDefaultAnimWalkMax = intValue;
                         break;
                     case 195:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxFriendCount = intValue;
                         break;
                     case 196:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxFriendWaitCount = intValue;
                         break;
                     case 197:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxFriendRequestCount = intValue;
                         break;
                     case 198:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FriendRequestExpiredDays = intValue;
                         break;
                     case 199:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RemoveFriendCount = intValue;
                         break;
                     case 200:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RecommendFriendSearchLegionLevel = intValue;
                         break;
                     case 201:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RecommendFriendCount = intValue;
                         break;
                     case 202:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RecommendFriendConditionDate = intValue;
                         break;
                     case 203:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SocialDungeonMaxUser = intValue;
                         break;
                     case 204:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaMatchIntervalSecond = intValue;
                         break;
                     case 205:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaDefaultRating = intValue;
                         break;
                     case 206:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaDropRating = intValue;
                         break;
                     case 207:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaStageAlias = intValue;
                         break;
                     case 208:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaRivalStageId = intValue;
                         break;
                     case 209:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaWinComboBuffSecond = intValue;
                         break;
                     case 210:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         // ArenaMatchResetCurrencyType uses the same 0 to 6 bound as
@@ -1372,847 +1372,847 @@ using FENRALIO;
                         instance.ArenaMatchResetCurrencyType = (global::FENRALIO.EALCurrencyType) intValue;
                         break;
                     case 211:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaMatchResetFeeCost = intValue;
                         break;
                     case 212:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaLimitRank = intValue;
                         break;
                     case 213:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.ArenaSeasonRewardMailStr = stringValue;
                         break;
                     case 214:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.ArenaDefenseRewardMailStr = stringValue;
                         break;
                     case 215:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaDefenseListMaxCount = intValue;
                         break;
                     case 216:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaAvengeListMaxCount = intValue;
                         break;
                     case 217:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaPlayerMaxCount = intValue;
                         break;
                     case 218:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaWildCardMaxCount = intValue;
                         break;
                     case 219:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaMaxAquireRating = intValue;
                         break;
                     case 220:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaRatingValue = intValue;
                         break;
                     case 221:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaSeasonEndNotiMinite = intValue;
                         break;
                     case 222:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ReturnBattleDelayTime = intValue;
                         break;
                     case 223:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.SocialDungeonRewardMailStr = stringValue;
                         break;
                     case 224:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.RaidRewardMailStr = stringValue;
                         break;
                     case 225:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DailyQuestMax = intValue;
                         break;
                     case 226:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.DailyQuestCompleteReward = stringValue;
                         break;
                     case 227:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.DailyQuestCompleteRewardInfo = stringValue;
                         break;
                     case 228:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.StorePurchaseDefaultTitleMailStr = stringValue;
                         break;
                     case 229:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.StorePurchasePackageTitleMailStr = stringValue;
                         break;
                     case 230:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.StorePurchaseDefaultContentsMailStr = stringValue;
                         break;
                     case 231:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.StorePurchaseContentsMailStr = stringValue;
                         break;
                     case 232:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.StorePurchasePackageContentsMailStr = stringValue;
                         break;
                     case 233:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CurrencyGoldBuyableStoreId = intValue;
                         break;
                     case 234:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CurrencyGemBuyableStoreId = intValue;
                         break;
                     case 235:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CurrencyEnergyBuyableGoodsId = intValue;
                         break;
                     case 236:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CurrencyValorBuyableGoodsId = intValue;
                         break;
                     case 237:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BannerIdOnBuyGold1 = intValue;
                         break;
                     case 238:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BannerIdOnBuyGold2 = intValue;
                         break;
                     case 239:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BannerIdOnBuyGem1 = intValue;
                         break;
                     case 240:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BannerIdOnBuyGem2 = intValue;
                         break;
                     case 241:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CountDownTimerEndTodayTime = intValue;
                         break;
                     case 242:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CountDownTimerClosingSoonTime = intValue;
                         break;
                     case 243:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LegionNameChangeGemCost = intValue;
                         break;
                     case 244:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RaidOpenLegionLevel = intValue;
                         break;
                     case 245:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.GachaTutorialCheckAlias = stringValue;
                         break;
                     case 246:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.GachaTutorialHideAlias = stringValue;
                         break;
                     case 247:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DelayTimeForIntroShow = intValue;
                         break;
                     case 248:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DelayTimeForBattleStart = intValue;
                         break;
                     case 249:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BeforeBlockTime = intValue;
                         break;
                     case 250:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AfterBlockTime = intValue;
                         break;
                     case 251:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CharSelectSkillValue = intValue;
                         break;
                     case 252:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxGold = intValue;
                         break;
                     case 253:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxGem = intValue;
                         break;
                     case 254:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxAether = intValue;
                         break;
                     case 255:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxSocialCoin = intValue;
                         break;
                     case 256:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxHonorCoin = intValue;
                         break;
                     case 257:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxGuildCoin = intValue;
                         break;
                     case 258:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.GiftSocialCoinValue = intValue;
                         break;
                     case 259:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.GiftSocialCoinMailStr = stringValue;
                         break;
                     case 260:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.AttendanceRewardMailStr = stringValue;
                         break;
                     case 261:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DailyQuestResetCount = intValue;
                         break;
                     case 262:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DailyQuestResetCostGem = intValue;
                         break;
                     case 263:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DailyRandomRewardAutoChargeCount = intValue;
                         break;
                     case 264:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DailyRandomRewardChargeGem = intValue;
                         break;
                     case 265:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.EternityTowerFinishTimeSeasonRewardMailStr = stringValue;
                         break;
                     case 266:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.EternityTowerClearDurationSeasonRewardMailStr = stringValue;
                         break;
                     case 267:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.EternityTowerDeadHeroCountSeasonRewardMailStr = stringValue;
                         break;
                     case 268:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.TransitEndShowDuration = intValue;
                         break;
                     case 269:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BigDmgSkillPowerRate = intValue;
                         break;
                     case 270:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BenefitVipLevel = intValue;
                         break;
                     case 271:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.WildcardReviveVipLevel = intValue;
                         break;
                     case 272:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SquadSpawnDelay = intValue;
                         break;
                     case 273:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.HudSkillToolTipActiveDelay = intValue;
                         break;
                     case 274:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FirstGemPurchaseRate = intValue;
                         break;
                     case 275:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.OpenSecretStoreId = intValue;
                         break;
                     case 276:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.OpenSecretStoreProbability = intValue;
                         break;
                     case 277:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.OpenSecretStoreGachaGrade = intValue;
                         break;
                     case 278:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DailyPurchaseGemGiftValue = intValue;
                         break;
                     case 279:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.SenderSystemTitleMailStr = stringValue;
                         break;
                     case 280:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.AchievementContentsMailStr = stringValue;
                         break;
                     case 281:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.DailyQuestContentsMailStr = stringValue;
                         break;
                     case 282:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.DailyRouletteContentsMailStr = stringValue;
                         break;
                     case 283:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.AllyTargetPreviewShow = stringValue;
                         break;
                     case 284:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.EnemyTargetPreviewShow = stringValue;
                         break;
                     case 285:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ContinueGemCount1 = intValue;
                         break;
                     case 286:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ContinueGemCount2 = intValue;
                         break;
                     case 287:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ContinueGemCount3 = intValue;
                         break;
                     case 288:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ContinueGemCount4 = intValue;
                         break;
                     case 289:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.TankerSkillGroupRandomTime = intValue;
                         break;
                     case 290:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MeleeDPSSkillGroupRandomTime = intValue;
                         break;
                     case 291:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RangeDPSSkillGroupRandomTime = intValue;
                         break;
                     case 292:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SupporterSkillGroupRandomTime = intValue;
                         break;
                     case 293:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PrevResultDuration = intValue;
                         break;
                     case 294:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.GoodReviewShowingLevel = intValue;
                         break;
                     case 295:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RegisterEncounterArenaDefenseHeroCount = intValue;
                         break;
                     case 296:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.SkillTargetPreviewOffsetY = intValue;
                         break;
                     case 297:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.SystemEffectAlias = stringValue;
                         break;
                     case 298:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.EquipmentCompare2 = intValue;
                         break;
                     case 299:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.EquipmentCompare3 = intValue;
                         break;
                     case 300:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ContinueStartDistance = intValue;
                         break;
                     case 301:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UINetworkLoadingPreDelay = intValue;
                         break;
                     case 302:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.TacticBattlePositionRadius = intValue;
                         break;
                     case 303:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.NoCostFirstClearStageAlias1 = stringValue;
                         break;
                     case 304:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.NoCostFirstClearStageAlias2 = stringValue;
                         break;
                     case 305:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.NightPushStartTime = stringValue;
                         break;
                     case 306:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.NightPushEndTime = stringValue;
                         break;
                     case 307:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.CashPackageStoreId = intValue;
                         break;
                     case 308:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.IntroShowOnlySpawnTime = intValue;
                         break;
                     case 309:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.WorldPageCount = intValue;
                         break;
                     case 310:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.UseFriendWildCardMailStr = stringValue;
                         break;
                     case 311:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LendFriendSocialCoinValue = intValue;
                         break;
                     case 312:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.SocialCoinItemAlias = stringValue;
                         break;
                     case 313:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         // StageAPMin and StageAPMax are stored without comparing the two values.
                         instance.StageAPMin = intValue;
                         break;
                     case 314:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.StageAPMax = intValue;
                         break;
                     case 315:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UIFortressTopTabBuffBlinkStartTime = intValue;
                         break;
                     case 316:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AttendancVipRewardRate = intValue;
                         break;
                     case 317:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.RotatioinGachaOpenAchievementAlias = stringValue;
                         break;
                     case 318:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PublishSocialHeroGrade = intValue;
                         break;
                     case 319:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.PublishSocialEquipmentLevel = intValue;
                         break;
                     case 320:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialSummonHeroTid = stringValue;
                         break;
                     case 321:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialEvolutionHeroTid = stringValue;
                         break;
                     case 322:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialEnhanceEquipmentTid = stringValue;
                         break;
                     case 323:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialFindSocialDungeonTid = stringValue;
                         break;
                     case 324:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialFindRaidTid = stringValue;
                         break;
                     case 325:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialFindSecretStore = stringValue;
                         break;
                     case 326:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialCompoundHeroTid = stringValue;
                         break;
                     case 327:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UIScrollViewDragFactorHorizental = intValue;
                         break;
                     case 328:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UIScrollViewDragFactorVertical = intValue;
                         break;
                     case 329:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RaidPartBreakTime = intValue;
                         break;
                     case 330:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UIScrollViewMomentum = intValue;
                         break;
                     case 331:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.UnlimitedMailPeriodDay = intValue;
                         break;
                     case 332:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BattleRepeatDelayTime1 = intValue;
                         break;
                     case 333:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.BattleRepeatDelayTime2 = intValue;
                         break;
                     case 334:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ShowIntroNameUI_DelayTime = intValue;
                         break;
                     case 335:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AutoDownloadMega = intValue;
                         break;
                     case 336:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChatCellMergerDelayTime = intValue;
                         break;
                     case 337:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChatCellMax = intValue;
                         break;
                     case 338:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChattingNormalTotalLimitTime = intValue;
                         break;
                     case 339:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChattingNormalLimitTime = intValue;
                         break;
                     case 340:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChattingNormalLimitCount = intValue;
                         break;
                     case 341:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChattingNormalLimitBanTime = intValue;
                         break;
                     case 342:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.NotDownloadDummyMeshDataPath = stringValue;
                         break;
                     case 343:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.NotDownloadDummyTextureAlias = stringValue;
                         break;
                     case 344:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         // EALStageEnterType accepts 0 to 8 inclusive. For example, 8 is stored and
@@ -2222,88 +2222,88 @@ using FENRALIO;
                         instance.TeamMarkingStageType = (global::FENRALIO.EALStageEnterType) intValue;
                         break;
                     case 345:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.WinDailyPoint = intValue;
                         break;
                     case 346:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.LoseDailyPoint = intValue;
                         break;
                     case 347:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.SocialDungeonPushTitleTid = stringValue;
                         break;
                     case 348:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.SocialDungeonPushBodyTid = stringValue;
                         break;
                     case 349:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.FindRaidPushTitleTid = stringValue;
                         break;
                     case 350:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.FindRaidPushBodyTid = stringValue;
                         break;
                     case 351:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.FindSecretStorePushTitleTid = stringValue;
                         break;
                     case 352:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.FindSecretStorePushBodyTid = stringValue;
                         break;
                     case 353:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.SocialDungeonPushIcon = stringValue;
                         break;
                     case 354:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.FindRaidPushIcon = stringValue;
                         break;
                     case 355:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.FindSecretStorePushIcon = stringValue;
                         break;
                     case 356:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ExchangeRate = intValue;
                         break;
                     case 357:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         boolValue = source.ReadBoolean();
                         // ExchangeRoundingDown is stored as read. This reader does not combine it
@@ -2311,118 +2311,118 @@ using FENRALIO;
                         instance.ExchangeRoundingDown = boolValue;
                         break;
                     case 358:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.NecklaceSlotRequiredHeroGrade = intValue;
                         break;
                     case 359:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RingSlotRequiredHeroGrade = intValue;
                         break;
                     case 360:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RotationGachaResetTimeTag = intValue;
                         break;
                     case 361:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.RotationGachaPromotionAutoScrollTime = intValue;
                         break;
                     case 362:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.EquipEnhanceMaxTimes = intValue;
                         break;
                     case 363:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.FinishShowDataPath = stringValue;
                         break;
                     case 364:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.FinishStepDuration = intValue;
                         break;
                     case 365:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.MaxGachaMileage = intValue;
                         break;
                     case 366:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.StepUpGachaDuration = intValue;
                         break;
                     case 367:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.PublishSocialTowerTid = stringValue;
                         break;
                     case 368:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AdditionalDownloadPackIndex_Epic1 = intValue;
                         break;
                     case 369:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.AdditionalDownloadPackIndex_Epic5 = intValue;
                         break;
                     case 370:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.EndPhaseCameraAttachTime = intValue;
                         break;
                     case 371:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ChattingWhisperMaxCount = intValue;
                         break;
                     case 372:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.ArenaRankingVisbleValue = intValue;
                         break;
                     case 373:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.TowerRankingVisibleValue = intValue;
                         break;
                     case 374:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         stringValue = source.ReadString();
                         if (stringValue != null)
                             instance.CameraToastTextureAlias = stringValue;
                         break;
                     case 375:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.DownHitMotionWeightRate = intValue;
                         break;
                     case 376:
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         intValue = source.ReadInt32();
                         instance.VisualNovelTalkAuthNext = intValue;
@@ -2433,7 +2433,7 @@ using FENRALIO;
                     default:
                         // The object is created here too. Even a message that holds only unknown
                         // fields returns a new DConstants rather than null.
-                        if ((object) instance == null)
+                        if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
                         // SkipField consumes the unknown field's value according to its wire type.
                         // This keeps the reader positioned at the next header. Without it, the
@@ -2445,7 +2445,7 @@ using FENRALIO;
             // This covers a message with no fields at all, where the loop body never ran. In that
             // case a new object with default member values is created, so callers never have to
             // handle a null result.
-            if ((object) instance == null)
+            if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::FENRALIO.DConstants(), source);
             // The returned object is either the caller's instance, updated in place, or the one
             // created above. Callers that passed an instance get that same instance back.
