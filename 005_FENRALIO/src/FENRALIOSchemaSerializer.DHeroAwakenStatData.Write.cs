@@ -27,40 +27,40 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         // reaches the default branch and throws. Readers must use the same numbers 0 to 11.
         switch (val) {
             case FENRALIO.EALClass.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALClass.Templar:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALClass.Gladiator:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALClass.Assassin:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALClass.Ranger:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALClass.Sorcerer:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALClass.Spiritmaster:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALClass.Chanter:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALClass.Cleric:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALClass.Rider:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALClass.ShootingStar:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALClass.Muse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             default:
                 // A value with no case ends the whole write with an exception, for example an int
@@ -82,315 +82,315 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         switch (stat1) {
             // NONE is written as 0 like any other member. An empty stat slot still emits field 2.
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             // The digits in a member name have nothing to do with its wire value. This case writes
             // 45.
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             // This member is separate from reduce_dmg_bewitched_90006 and writes 51, not 49.
             // Merging the two would change the bytes for one of them.
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
                 // The highest ability number is 100. Every ability number from 0 to 100 is below
                 // 128 and fits in one varint byte. A stat field therefore costs two bytes at
                 // fields 2 to 14 and three bytes at fields 17, 20 and 23, where the tag needs two
                 // bytes.
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // At this point field 1 and the tag for field 2 (0x10) are already in dest.
@@ -419,307 +419,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         switch (stat2) {
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // When this throws, fields 1 to 4 and the tag for field 5 are already in dest.
@@ -740,307 +740,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         switch (stat3) {
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // When this throws, fields 1 to 7 and the tag for field 8 are already in dest.
@@ -1061,307 +1061,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         switch (stat4) {
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // When this throws, fields 1 to 10 and the tag for field 11 are already in dest.
@@ -1382,307 +1382,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
         switch (stat5) {
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // When this throws, fields 1 to 13 and the tag for field 14 are already in dest.
@@ -1704,307 +1704,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
         switch (stat6) {
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // When this throws, fields 1 to 16 and the tag for field 17 are already in dest.
@@ -2025,307 +2025,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
         switch (stat7) {
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // When this throws, fields 1 to 19 and the tag for field 20 are already in dest.
@@ -2346,307 +2346,307 @@ public sealed partial class FENRALIOSchemaSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
         switch (stat8) {
             case FENRALIO.EALAbility.None:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case FENRALIO.EALAbility.Str:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case FENRALIO.EALAbility.Int:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case FENRALIO.EALAbility.Dex:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case FENRALIO.EALAbility.Will:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case FENRALIO.EALAbility.MaxHP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case FENRALIO.EALAbility.HPRegen:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case FENRALIO.EALAbility.InitialSP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case FENRALIO.EALAbility.AttackPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case FENRALIO.EALAbility.StunResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case FENRALIO.EALAbility.DownResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneReistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case FENRALIO.EALAbility.MezResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case FENRALIO.EALAbility.StunResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             case FENRALIO.EALAbility.DownResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
             case FENRALIO.EALAbility.AirBorneResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
             case FENRALIO.EALAbility.MezResistPierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
             case FENRALIO.EALAbility.HealModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
             case FENRALIO.EALAbility.DamageModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
             case FENRALIO.EALAbility.DamageTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             case FENRALIO.EALAbility.CriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             case FENRALIO.EALAbility.CriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
             case FENRALIO.EALAbility.DodgeRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
             case FENRALIO.EALAbility.ParryValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
             case FENRALIO.EALAbility.ParryValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
             case FENRALIO.EALAbility.ParryRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
             case FENRALIO.EALAbility.ParryDamageReduceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
             case FENRALIO.EALAbility.ImmuneRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
             case FENRALIO.EALAbility.HitValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
             case FENRALIO.EALAbility.HitValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
             case FENRALIO.EALAbility.HitRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
             case FENRALIO.EALAbility.AttackDrainValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
             case FENRALIO.EALAbility.SpellDrainRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
             case FENRALIO.EALAbility.SmiteRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
             case FENRALIO.EALAbility.ResistValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
             case FENRALIO.EALAbility.ResistValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
             case FENRALIO.EALAbility.ResistRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
             case FENRALIO.EALAbility.AccuracyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
             case FENRALIO.EALAbility.AntiCriticalScaleRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
             case FENRALIO.EALAbility.MaxHPRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
             case FENRALIO.EALAbility.CriticalValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
             case FENRALIO.EALAbility.DodgeValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
             case FENRALIO.EALAbility.PhysicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
             case FENRALIO.EALAbility.MagicalDefensePierceValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
             case FENRALIO.EALAbility.ConcentrateRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
             case FENRALIO.EALAbility.HealTakenModifyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
             case FENRALIO.EALAbility.PersistPowerValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
             case FENRALIO.EALAbility.PersistDefenseValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
             case FENRALIO.EALAbility.AggroMultiplyRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValue:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
             case FENRALIO.EALAbility.SPRegenValueRate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
             case FENRALIO.EALAbility.AttackSPRegenByCritical:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByHit:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByParry:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByResist:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
             case FENRALIO.EALAbility.AttackedSPRegenByDodge:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenForEnemy:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateBySkillUse:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
             case FENRALIO.EALAbility.PPRegenRateByEnemyKill:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
             case FENRALIO.EALAbility.waterattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
             case FENRALIO.EALAbility.fireattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
             case FENRALIO.EALAbility.treeattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
             case FENRALIO.EALAbility.lightattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
             case FENRALIO.EALAbility.darkattackrate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
             case FENRALIO.EALAbility.waterdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
             case FENRALIO.EALAbility.firedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
             case FENRALIO.EALAbility.treedefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
             case FENRALIO.EALAbility.lightdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
             case FENRALIO.EALAbility.darkdefenserate:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
             case FENRALIO.EALAbility.AP:
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             default:
                 // When this throws, fields 1 to 22 and the tag for field 23 are already in dest.
