@@ -65,7 +65,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             case global::PROTO.Enums.ResultCode.SERVER_ERROR_ENOUGH_RED_DIA_MYSTERY_GIFT_EXP : global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest); break;
             case global::PROTO.Enums.ResultCode.SERVER_ERROR_NOT_ALLOW_RED_DIA_MYSTERY_GIFT : global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest); break;
             case global::PROTO.Enums.ResultCode.SERVER_ERROR_ALREADY_ACQUIRE_RED_DIA_MYSTERY_REWARD : global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest); break;
-            case global::PROTO.Enums.ResultCode.SERVER_ERROR_NOT_ENOUGH_RED_DIA : global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest); break;
+            case global::PROTO.Enums.ResultCode.LCA0007 : global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest); break;
             case global::PROTO.Enums.ResultCode.SERVER_ERROR_OVER_RED_DIA : global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest); break;
             case global::PROTO.Enums.ResultCode.SERVER_ERROR_MYSTERY_GIFT_PIECE_TYPE : global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest); break;
             case global::PROTO.Enums.ResultCode.SERVER_ERROR_MYSTERY_GIFT_MOZAIC_LIMIT : global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest); break;

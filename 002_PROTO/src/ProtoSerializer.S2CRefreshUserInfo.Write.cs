@@ -211,7 +211,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case PROTO.Enums.ResultCode.ERR_GUILD_RAID_PLAY_USER_MEMBER_ONLY : ProtoBuf.ProtoWriter.WriteInt32((int)1732, dest); break;
         case PROTO.Enums.ResultCode.ERR_GUILD_RAID_PLAY_STAGE_CLEAR : ProtoBuf.ProtoWriter.WriteInt32((int)1733, dest); break;
         case PROTO.Enums.ResultCode.ERR_GUILD_RAID_USER_NOT_FOUND : ProtoBuf.ProtoWriter.WriteInt32((int)1734, dest); break;
-        case PROTO.Enums.ResultCode.ERR_GUILD_RAID_NOT_ENOUGH_COUNT : ProtoBuf.ProtoWriter.WriteInt32((int)1735, dest); break;
+        case PROTO.Enums.ResultCode.LCFORTRESS0035 : ProtoBuf.ProtoWriter.WriteInt32((int)1735, dest); break;
         case PROTO.Enums.ResultCode.ERR_GUILD_RAID_STATE_INCOMPLETED : ProtoBuf.ProtoWriter.WriteInt32((int)1736, dest); break;
         case PROTO.Enums.ResultCode.ERR_GUILD_RAID_STATUS_INCOMPLETED : ProtoBuf.ProtoWriter.WriteInt32((int)1737, dest); break;
         case PROTO.Enums.ResultCode.ERR_GUILD_RAID_NOT_CLEARED_STAGE : ProtoBuf.ProtoWriter.WriteInt32((int)1738, dest); break;

@@ -574,7 +574,7 @@ namespace Serialization.Ralmerio
                 case PROTO.Enums.ResultCode.LOBBY_GUILD_MASS_HUNT_IN_PROGRESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180002, writer); break;
                 case PROTO.Enums.ResultCode.LOBBY_GUILD_MASS_HUNT_OPEN_CONDITION_NOT_SATISFIED: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180003, writer); break;
                 case PROTO.Enums.ResultCode.LOBBY_GUILD_MASS_HUNT_CLOSING: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180004, writer); break;
-                case PROTO.Enums.ResultCode.LOBBY_GUILD_MASS_HUNT_IS_ALREADY_COMPLETE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180005, writer); break;
+                case PROTO.Enums.ResultCode.LCNPMAP80005: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180005, writer); break;
                 case PROTO.Enums.ResultCode.LOBBY_GUILD_MASS_HUNT_THEME_CHANGING: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180006, writer); break;
                 case PROTO.Enums.ResultCode.LOBBY_GUILD_MASS_HUNT_INVALID_THEME_ID: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180007, writer); break;
                 case PROTO.Enums.ResultCode.LOBBY_GUILD_MASS_HUNT_NOT_REACH_ADVANTAGE_CONDITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)1180008, writer); break;
